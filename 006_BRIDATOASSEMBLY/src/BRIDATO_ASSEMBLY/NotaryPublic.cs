@@ -1,0 +1,39 @@
+using Oblavel.BRIDATO.Utilities;
+using Oblavel.GhostAssembler.Common.Rendering;
+using Oblavel.GhostAssembler.Common.Interfaces;
+namespace Oblavel.BRIDATO.Assembly
+{
+	public class NotaryPublic : INotaryPublic
+	{
+		private IText _name;
+		private IDate _commisionExpiryDate;
+		public NotaryPublic(IText name, IDate commisionExpiryDate)
+		{
+			_name = name;
+			_commisionExpiryDate = commisionExpiryDate;
+		}
+		#region INotaryPublic Members
+
+		IRenderable INotaryPublic.Name
+		{
+			get { return new BaseRenderable<string>(_name.ToString()); }
+		}
+
+		IText INotaryPublic.NameAsText
+		{
+			get { return _name; }
+		}
+
+		IRenderable INotaryPublic.CommissionExpiryDate
+		{
+			get { return new BaseRenderable<IDate>(_commisionExpiryDate); }
+		}
+
+		IDate INotaryPublic.CommissionExpiryDateAsDate
+		{
+			get { return _commisionExpiryDate; }
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,22 @@
+using Oblavel.BRIDATO.Utilities;
+using Oblavel.GhostAssembler.Common.Rendering;
+using Oblavel.GhostAssembler.Common.Interfaces;
+namespace Oblavel.BRIDATO.Assembly
+{
+	public class PartiesItem : IPartiesItem
+	{
+		private Party _party;
+		public PartiesItem(Party party)
+		{
+			_party = party;
+		}
+		#region IPartiesItem Members
+
+		public IParty Party
+		{
+			get { return _party; }
+		}
+
+		#endregion
+	}
+}

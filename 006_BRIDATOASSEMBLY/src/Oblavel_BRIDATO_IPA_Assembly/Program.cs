@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.RTF;
+using Oblavel.TextLayout;
+using Oblavel.TextLayout.RichText;
+using Oblavel.GhostAssembler.Common.Rendering;
+
+namespace Oblavel.BRIDATO.Assembly
+{
+    static class Program
+    {
+		
+        /// <summary>
+		
+        /// The main entry point for the application.
+		
+        /// </summary>
+		
+        [STAThread]
+		
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+        }
+
+        
+    }
+}

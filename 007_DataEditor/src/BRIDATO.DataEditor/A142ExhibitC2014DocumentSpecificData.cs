@@ -1,0 +1,16 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Utilities.CommonConstants;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class A142ExhibitC2014DocumentSpecificData : DocumentSpecificDataBase
+    {
+        public A142ExhibitC2014DocumentSpecificData()
+        {
+            this.InitializeComponent();
+            this.PopulateRadioGroups();
+        }
+    }
+}

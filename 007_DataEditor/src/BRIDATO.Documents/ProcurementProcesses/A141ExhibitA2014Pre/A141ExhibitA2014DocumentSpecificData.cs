@@ -1,0 +1,24 @@
+using System;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+  public partial class A141ExhibitA2014DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
+  {
+    #region IGeneralProjectData Members
+
+    event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+    {
+      add { base.ShowDateTimePicker += value; }
+      remove { base.ShowDateTimePicker -= value; }
+    }
+
+    event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+    {
+      add { base.ShowDatePartTimePicker += value; }
+      remove { base.ShowDatePartTimePicker -= value; }
+    }
+
+    #endregion
+  }
+}

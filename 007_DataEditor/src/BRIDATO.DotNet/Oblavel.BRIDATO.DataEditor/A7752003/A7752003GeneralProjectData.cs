@@ -1,0 +1,157 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class A7752003GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+        #region Constructor
+        public A7752003GeneralProjectData()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region Events
+
+        [Category("Action")]
+        [Description("Fires when the control is edited.")]
+        public new event EventHandler ControlEdited;
+
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered")]
+        public new event TextboxSelectedHandler TextBoxSelected;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered or changed")]
+        public new event CheckBoxSelectedHandler CheckBoxSelected;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is left")]
+        public new event EventHandler TextBoxLeave;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event JumpButtonClickedHandler JumpButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event PartyButtonClickedHandler PartyButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a control's height changes")]
+        public new event EventHandler HeightChanged;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event SynchButtonClickedHandler SynchButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event HelpButtonClickedHandler HelpButtonClicked;
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add
+            {
+                base.ShowDateTimePicker += value;
+            }
+            remove
+            {
+                base.ShowDateTimePicker -= value;
+            }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add
+            {
+                base.ShowDatePartTimePicker += value;
+            }
+            remove
+            {
+                base.ShowDatePartTimePicker -= value;
+            }
+        }
+
+        private void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+            if (HeightChanged != null)
+            {
+                HeightChanged(sender, e);
+            }
+        }
+
+        private void TextBox_Leave(object sender, EventArgs e)
+        {
+            if (TextBoxLeave != null)
+            {
+                TextBoxLeave(sender, e);
+            }
+
+        }
+
+        private void Control_Edited(object sender, EventArgs e)
+        {
+            if (ControlEdited != null)
+            {
+                ControlEdited(sender, e);
+            }
+
+        }
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (TextBoxSelected != null)
+            {
+                TextBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (JumpButtonClicked != null)
+            {
+                JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (CheckBoxSelected != null)
+            {
+                CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (PartyButtonClicked != null)
+            {
+                PartyButtonClicked(sender, category);
+            }
+        }
+
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, helpText);
+            }
+        }
+
+        #endregion
+    }
+}

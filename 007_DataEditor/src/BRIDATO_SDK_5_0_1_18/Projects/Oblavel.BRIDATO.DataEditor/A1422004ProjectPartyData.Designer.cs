@@ -1,0 +1,1301 @@
+#region Using Directives
+
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Oblavel.BRIDATO.UIControlLibrary;
+using System.Runtime.CompilerServices;
+
+#endregion Using Directives
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class A1422004ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData
+    {
+        #region Constructor
+
+        public A1422004ProjectPartyData()
+        {
+            InitializeComponent();
+        }
+
+        #endregion Constructor
+
+        #region Event Handlers
+
+        [Description("Fires when the control is edited.")]
+        [Category("Action")]
+        public event EventHandler ControlEdited;
+
+        [Description("Fires when a textbox is entered")]
+        [Category("Action")]
+        public event TextboxSelectedHandler TextBoxSelected;
+
+        [Description("Fires when a textbox is entered or changed")]
+        [Category("Action")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+
+        [Description("Fires when a textbox is left")]
+        [Category("Action")]
+        public event EventHandler TextBoxLeave;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event PartyButtonClickedHandler PartyButtonClicked;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event SynchButtonClickedHandler SynchButtonClicked;
+
+        [Description("Fires when a control's height changes")]
+        [Category("Action")]
+        public event EventHandler HeightChanged;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event HelpButtonClickedHandler HelpButtonClicked;
+
+        #endregion Event Handlers
+
+        #region Field Event Handlers
+
+        void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+            if (HeightChanged != null)
+            {
+                HeightChanged(sender, e);
+            }
+        }
+
+        void TextBox_Leave(object sender, EventArgs e)
+        {
+            if (TextBoxLeave != null)
+            {
+                TextBoxLeave(sender, e);
+            }
+        }
+
+        void Control_Edited(object sender, EventArgs e)
+        {
+            if (ControlEdited != null)
+            {
+                ControlEdited(sender, e);
+            }
+        }
+
+        void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (TextBoxSelected != null)
+            {
+                TextBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (JumpButtonClicked != null)
+            {
+                JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+
+        void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (CheckBoxSelected != null)
+            {
+                CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (PartyButtonClicked != null)
+            {
+                PartyButtonClicked(sender, category);
+            }
+        }
+
+        void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        void HelpButton_Clicked(object sender, HelpTextEventArgs e)
+        {
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, e);
+            }
+        }
+
+        #endregion Field Event Handlers
+
+        #region Component Designer generated code
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.Item162 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel();
+            this.Item163 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item164 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item165 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item166 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item167 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item168 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel();
+            this.Item169 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item170 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item171 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item172 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item173 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item174 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel();
+            this.Item175 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item176 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item177 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item178 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel();
+            this.Item179 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item180 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item181 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item182 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item183 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item184 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item185 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel();
+            this.Item186 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item187 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item188 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item189 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item190 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item191 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item192 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel();
+            this.Item193 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel();
+            this.Item194 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item195 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item196 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel();
+            this.Item197 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item198 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.SuspendLayout();
+            // 
+            // Item162
+            // 
+            this.Item162.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item162.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item162.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item162.HeadingText = "Design-Builder";
+            this.Item162.Location = new System.Drawing.Point(0, 0);
+            this.Item162.MinimumSize = new System.Drawing.Size(0, 24);
+            this.Item162.Name = "this.Item162";
+            this.Item162.Size = new System.Drawing.Size(367, 27);
+            this.Item162.TabIndex = 162;
+            this.Item162.TabStop = false;
+            this.Item162.PartyButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.PartyButtonClickedHandler(this.PartyButton_Clicked);
+            this.Item162.PartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item162.PartyCategoryIndex = null;
+            // 
+            // Item163
+            // 
+            this.Item163.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item163.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item163.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item163.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item163.Bookmark = "bm_DesignBuilderFullFirmName";
+            this.Item163.BookmarkWords = "";
+            this.Item163.LabelText = "Name:";
+            this.Item163.HelpText = "";
+            this.Item163.Location = new System.Drawing.Point(0, 27);
+            this.Item163.Margin = new System.Windows.Forms.Padding(0);
+            this.Item163.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item163.Name = "this.Item163";
+            this.Item163.ProjectDataField = false;
+            this.Item163.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item163.PartyCategoryIndex = null;
+            this.Item163.ProjectPartyFieldName = "Name";
+            this.Item163.Size = new System.Drawing.Size(463, 43);
+            this.Item163.MultiLine = false;
+            this.Item163.TabIndex = 163;
+            this.Item163.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item163.TextBoxText = "";
+            this.Item163.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item163.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item163.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item163.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item163.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item163.Active = true;
+            // 
+            // Item164
+            // 
+            this.Item164.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item164.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item164.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item164.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item164.Bookmark = "bm_DesignBuilderLegalEntity";
+            this.Item164.BookmarkWords = "";
+            this.Item164.LabelText = "Legal Entity:";
+            this.Item164.HelpText = "";
+            this.Item164.Location = new System.Drawing.Point(0, 70);
+            this.Item164.Margin = new System.Windows.Forms.Padding(0);
+            this.Item164.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item164.Name = "this.Item164";
+            this.Item164.ProjectDataField = false;
+            this.Item164.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item164.PartyCategoryIndex = null;
+            this.Item164.ProjectPartyFieldName = "LegalEntity";
+            this.Item164.Size = new System.Drawing.Size(463, 43);
+            this.Item164.MultiLine = false;
+            this.Item164.TabIndex = 164;
+            this.Item164.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item164.TextBoxText = "";
+            this.Item164.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item164.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item164.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item164.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item164.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item164.Active = true;
+            // 
+            // Item165
+            // 
+            this.Item165.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item165.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item165.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item165.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item165.Bookmark = "bm_DesignBuilderLongAddress";
+            this.Item165.BookmarkWords = "";
+            this.Item165.LabelText = "Address:";
+            this.Item165.HelpText = "";
+            this.Item165.Location = new System.Drawing.Point(0, 113);
+            this.Item165.Margin = new System.Windows.Forms.Padding(0);
+            this.Item165.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item165.Name = "this.Item165";
+            this.Item165.ProjectDataField = false;
+            this.Item165.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item165.PartyCategoryIndex = null;
+            this.Item165.ProjectPartyFieldName = "Address";
+            this.Item165.Size = new System.Drawing.Size(463, 43);
+            this.Item165.MultiLine = true;
+            this.Item165.TabIndex = 165;
+            this.Item165.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item165.TextBoxText = "";
+            this.Item165.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item165.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item165.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item165.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item165.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item165.Active = true;
+            // 
+            // Item166
+            // 
+            this.Item166.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item166.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item166.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item166.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item166.Bookmark = "bm_DesignBuilderTelephone";
+            this.Item166.BookmarkWords = "";
+            this.Item166.LabelText = "Telephone Number:";
+            this.Item166.HelpText = "";
+            this.Item166.Location = new System.Drawing.Point(0, 156);
+            this.Item166.Margin = new System.Windows.Forms.Padding(0);
+            this.Item166.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item166.Name = "this.Item166";
+            this.Item166.ProjectDataField = false;
+            this.Item166.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item166.PartyCategoryIndex = null;
+            this.Item166.ProjectPartyFieldName = "TelNumber";
+            this.Item166.Size = new System.Drawing.Size(463, 43);
+            this.Item166.MultiLine = false;
+            this.Item166.TabIndex = 166;
+            this.Item166.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item166.TextBoxText = "";
+            this.Item166.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item166.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item166.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item166.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item166.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item166.PrefixedText = "Telephone Number: ";
+            this.Item166.Active = true;
+            // 
+            // Item167
+            // 
+            this.Item167.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item167.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item167.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item167.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item167.Bookmark = "bm_DesignBuilderFax";
+            this.Item167.BookmarkWords = "";
+            this.Item167.LabelText = "Fax Number:";
+            this.Item167.HelpText = "";
+            this.Item167.Location = new System.Drawing.Point(0, 199);
+            this.Item167.Margin = new System.Windows.Forms.Padding(0);
+            this.Item167.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item167.Name = "this.Item167";
+            this.Item167.ProjectDataField = false;
+            this.Item167.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item167.PartyCategoryIndex = null;
+            this.Item167.ProjectPartyFieldName = "FaxNumber";
+            this.Item167.Size = new System.Drawing.Size(463, 43);
+            this.Item167.MultiLine = false;
+            this.Item167.TabIndex = 167;
+            this.Item167.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item167.TextBoxText = "";
+            this.Item167.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item167.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item167.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item167.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item167.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item167.PrefixedText = "Fax Number: ";
+            this.Item167.Active = true;
+            // 
+            // Item168
+            // 
+            this.Item168.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item168.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item168.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item168.HeadingText = "Contractor";
+            this.Item168.Location = new System.Drawing.Point(0, 242);
+            this.Item168.MinimumSize = new System.Drawing.Size(0, 24);
+            this.Item168.Name = "this.Item168";
+            this.Item168.Size = new System.Drawing.Size(367, 27);
+            this.Item168.TabIndex = 168;
+            this.Item168.TabStop = false;
+            this.Item168.PartyButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.PartyButtonClickedHandler(this.PartyButton_Clicked);
+            this.Item168.PartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item168.PartyCategoryIndex = null;
+            // 
+            // Item169
+            // 
+            this.Item169.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item169.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item169.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item169.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item169.Bookmark = "bm_ContractorFullFirmName";
+            this.Item169.BookmarkWords = "";
+            this.Item169.LabelText = "Name:";
+            this.Item169.HelpText = "";
+            this.Item169.Location = new System.Drawing.Point(0, 269);
+            this.Item169.Margin = new System.Windows.Forms.Padding(0);
+            this.Item169.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item169.Name = "this.Item169";
+            this.Item169.ProjectDataField = false;
+            this.Item169.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item169.PartyCategoryIndex = null;
+            this.Item169.ProjectPartyFieldName = "Name";
+            this.Item169.Size = new System.Drawing.Size(463, 43);
+            this.Item169.MultiLine = false;
+            this.Item169.TabIndex = 169;
+            this.Item169.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item169.TextBoxText = "";
+            this.Item169.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item169.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item169.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item169.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item169.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item169.Active = true;
+            // 
+            // Item170
+            // 
+            this.Item170.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item170.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item170.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item170.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item170.Bookmark = "bm_ContractorLegalEntity";
+            this.Item170.BookmarkWords = "";
+            this.Item170.LabelText = "Legal Entity:";
+            this.Item170.HelpText = "";
+            this.Item170.Location = new System.Drawing.Point(0, 312);
+            this.Item170.Margin = new System.Windows.Forms.Padding(0);
+            this.Item170.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item170.Name = "this.Item170";
+            this.Item170.ProjectDataField = false;
+            this.Item170.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item170.PartyCategoryIndex = null;
+            this.Item170.ProjectPartyFieldName = "LegalEntity";
+            this.Item170.Size = new System.Drawing.Size(463, 43);
+            this.Item170.MultiLine = false;
+            this.Item170.TabIndex = 170;
+            this.Item170.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item170.TextBoxText = "";
+            this.Item170.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item170.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item170.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item170.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item170.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item170.Active = true;
+            // 
+            // Item171
+            // 
+            this.Item171.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item171.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item171.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item171.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item171.Bookmark = "bm_ContractorLongAddress";
+            this.Item171.BookmarkWords = "";
+            this.Item171.LabelText = "Address:";
+            this.Item171.HelpText = "";
+            this.Item171.Location = new System.Drawing.Point(0, 355);
+            this.Item171.Margin = new System.Windows.Forms.Padding(0);
+            this.Item171.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item171.Name = "this.Item171";
+            this.Item171.ProjectDataField = false;
+            this.Item171.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item171.PartyCategoryIndex = null;
+            this.Item171.ProjectPartyFieldName = "Address";
+            this.Item171.Size = new System.Drawing.Size(463, 43);
+            this.Item171.MultiLine = true;
+            this.Item171.TabIndex = 171;
+            this.Item171.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item171.TextBoxText = "";
+            this.Item171.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item171.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item171.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item171.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item171.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item171.Active = true;
+            // 
+            // Item172
+            // 
+            this.Item172.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item172.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item172.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item172.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item172.Bookmark = "bm_ContractorTelephone";
+            this.Item172.BookmarkWords = "";
+            this.Item172.LabelText = "Telephone Number:";
+            this.Item172.HelpText = "";
+            this.Item172.Location = new System.Drawing.Point(0, 398);
+            this.Item172.Margin = new System.Windows.Forms.Padding(0);
+            this.Item172.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item172.Name = "this.Item172";
+            this.Item172.ProjectDataField = false;
+            this.Item172.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item172.PartyCategoryIndex = null;
+            this.Item172.ProjectPartyFieldName = "TelNumber";
+            this.Item172.Size = new System.Drawing.Size(463, 43);
+            this.Item172.MultiLine = false;
+            this.Item172.TabIndex = 172;
+            this.Item172.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item172.TextBoxText = "";
+            this.Item172.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item172.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item172.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item172.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item172.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item172.PrefixedText = "Telephone Number: ";
+            this.Item172.Active = true;
+            // 
+            // Item173
+            // 
+            this.Item173.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item173.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item173.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item173.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item173.Bookmark = "bm_ContractorFax";
+            this.Item173.BookmarkWords = "";
+            this.Item173.LabelText = "Fax Number:";
+            this.Item173.HelpText = "";
+            this.Item173.Location = new System.Drawing.Point(0, 441);
+            this.Item173.Margin = new System.Windows.Forms.Padding(0);
+            this.Item173.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item173.Name = "this.Item173";
+            this.Item173.ProjectDataField = false;
+            this.Item173.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item173.PartyCategoryIndex = null;
+            this.Item173.ProjectPartyFieldName = "FaxNumber";
+            this.Item173.Size = new System.Drawing.Size(463, 43);
+            this.Item173.MultiLine = false;
+            this.Item173.TabIndex = 173;
+            this.Item173.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item173.TextBoxText = "";
+            this.Item173.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item173.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item173.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item173.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item173.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item173.PrefixedText = "Fax Number: ";
+            this.Item173.Active = true;
+            // 
+            // Item174
+            // 
+            this.Item174.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item174.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item174.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item174.HeadingText = "Owner";
+            this.Item174.Location = new System.Drawing.Point(0, 484);
+            this.Item174.MinimumSize = new System.Drawing.Size(0, 24);
+            this.Item174.Name = "this.Item174";
+            this.Item174.Size = new System.Drawing.Size(367, 27);
+            this.Item174.TabIndex = 174;
+            this.Item174.TabStop = false;
+            this.Item174.PartyButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.PartyButtonClickedHandler(this.PartyButton_Clicked);
+            this.Item174.PartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item174.PartyCategoryIndex = null;
+            // 
+            // Item175
+            // 
+            this.Item175.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item175.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item175.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item175.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item175.Bookmark = "bm_OwnerFullFirmName";
+            this.Item175.BookmarkWords = "";
+            this.Item175.LabelText = "Name:";
+            this.Item175.HelpText = "";
+            this.Item175.Location = new System.Drawing.Point(0, 511);
+            this.Item175.Margin = new System.Windows.Forms.Padding(0);
+            this.Item175.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item175.Name = "this.Item175";
+            this.Item175.ProjectDataField = false;
+            this.Item175.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item175.PartyCategoryIndex = null;
+            this.Item175.ProjectPartyFieldName = "Name";
+            this.Item175.Size = new System.Drawing.Size(463, 43);
+            this.Item175.MultiLine = false;
+            this.Item175.TabIndex = 175;
+            this.Item175.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item175.TextBoxText = "";
+            this.Item175.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item175.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item175.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item175.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item175.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item175.Active = true;
+            // 
+            // Item176
+            // 
+            this.Item176.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item176.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item176.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item176.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item176.Bookmark = "bm_OwnerLegalEntity";
+            this.Item176.BookmarkWords = "";
+            this.Item176.LabelText = "Legal Entity:";
+            this.Item176.HelpText = "";
+            this.Item176.Location = new System.Drawing.Point(0, 554);
+            this.Item176.Margin = new System.Windows.Forms.Padding(0);
+            this.Item176.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item176.Name = "this.Item176";
+            this.Item176.ProjectDataField = false;
+            this.Item176.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item176.PartyCategoryIndex = null;
+            this.Item176.ProjectPartyFieldName = "LegalEntity";
+            this.Item176.Size = new System.Drawing.Size(463, 43);
+            this.Item176.MultiLine = false;
+            this.Item176.TabIndex = 176;
+            this.Item176.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item176.TextBoxText = "";
+            this.Item176.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item176.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item176.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item176.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item176.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item176.Active = true;
+            // 
+            // Item177
+            // 
+            this.Item177.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item177.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item177.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item177.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item177.Bookmark = "bm_OwnerLongAddress";
+            this.Item177.BookmarkWords = "";
+            this.Item177.LabelText = "Address:";
+            this.Item177.HelpText = "";
+            this.Item177.Location = new System.Drawing.Point(0, 597);
+            this.Item177.Margin = new System.Windows.Forms.Padding(0);
+            this.Item177.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item177.Name = "this.Item177";
+            this.Item177.ProjectDataField = false;
+            this.Item177.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item177.PartyCategoryIndex = null;
+            this.Item177.ProjectPartyFieldName = "Address";
+            this.Item177.Size = new System.Drawing.Size(463, 43);
+            this.Item177.MultiLine = true;
+            this.Item177.TabIndex = 177;
+            this.Item177.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item177.TextBoxText = "";
+            this.Item177.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item177.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item177.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item177.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item177.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item177.Active = true;
+            // 
+            // Item178
+            // 
+            this.Item178.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item178.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item178.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Item178.HeadingText = "Design-Builder's Representative";
+            this.Item178.HelpText = "";
+            this.Item178.Location = new System.Drawing.Point(0, 640);
+            this.Item178.MinimumSize = new System.Drawing.Size(0, 20);
+            this.Item178.Name = "this.Item178";
+            this.Item178.Size = new System.Drawing.Size(463, 20);
+            this.Item178.TabIndex = 178;
+            this.Item178.TabStop = false;
+            this.Item178.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Heading;
+            this.Item178.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item178.Active = true;
+            // 
+            // Item179
+            // 
+            this.Item179.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item179.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item179.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item179.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item179.Bookmark = "bm_DesignBuilderRepName";
+            this.Item179.BookmarkWords = "";
+            this.Item179.LabelText = "Representative's Name:";
+            this.Item179.HelpText = "";
+            this.Item179.Location = new System.Drawing.Point(0, 660);
+            this.Item179.Margin = new System.Windows.Forms.Padding(0);
+            this.Item179.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item179.Name = "this.Item179";
+            this.Item179.ProjectDataField = false;
+            this.Item179.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item179.PartyCategoryIndex = null;
+            this.Item179.ProjectPartyFieldName = "RepName";
+            this.Item179.Size = new System.Drawing.Size(463, 43);
+            this.Item179.MultiLine = false;
+            this.Item179.TabIndex = 179;
+            this.Item179.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item179.TextBoxText = "";
+            this.Item179.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item179.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item179.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item179.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item179.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item179.Active = true;
+            // 
+            // Item180
+            // 
+            this.Item180.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item180.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item180.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item180.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item180.Bookmark = "bm_DesignBuilderRepAddress";
+            this.Item180.BookmarkWords = "";
+            this.Item180.LabelText = "Representative's Address:";
+            this.Item180.HelpText = "";
+            this.Item180.Location = new System.Drawing.Point(0, 703);
+            this.Item180.Margin = new System.Windows.Forms.Padding(0);
+            this.Item180.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item180.Name = "this.Item180";
+            this.Item180.ProjectDataField = false;
+            this.Item180.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item180.PartyCategoryIndex = null;
+            this.Item180.ProjectPartyFieldName = "RepAddress";
+            this.Item180.Size = new System.Drawing.Size(463, 43);
+            this.Item180.MultiLine = true;
+            this.Item180.TabIndex = 180;
+            this.Item180.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item180.TextBoxText = "";
+            this.Item180.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item180.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item180.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item180.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item180.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item180.Active = true;
+            // 
+            // Item181
+            // 
+            this.Item181.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item181.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item181.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item181.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item181.Bookmark = "bm_DesignBuilderRepTelephone";
+            this.Item181.BookmarkWords = "";
+            this.Item181.LabelText = "Representative's Telephone Number:";
+            this.Item181.HelpText = "";
+            this.Item181.Location = new System.Drawing.Point(0, 746);
+            this.Item181.Margin = new System.Windows.Forms.Padding(0);
+            this.Item181.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item181.Name = "this.Item181";
+            this.Item181.ProjectDataField = false;
+            this.Item181.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item181.PartyCategoryIndex = null;
+            this.Item181.ProjectPartyFieldName = "RepTelNumber";
+            this.Item181.Size = new System.Drawing.Size(463, 43);
+            this.Item181.MultiLine = false;
+            this.Item181.TabIndex = 181;
+            this.Item181.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item181.TextBoxText = "";
+            this.Item181.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item181.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item181.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item181.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item181.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item181.PrefixedText = "Telephone Number: ";
+            this.Item181.Active = true;
+            // 
+            // Item182
+            // 
+            this.Item182.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item182.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item182.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item182.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item182.Bookmark = "bm_DesignBuilderRepFax";
+            this.Item182.BookmarkWords = "";
+            this.Item182.LabelText = "Representative's Fax Number:";
+            this.Item182.HelpText = "";
+            this.Item182.Location = new System.Drawing.Point(0, 789);
+            this.Item182.Margin = new System.Windows.Forms.Padding(0);
+            this.Item182.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item182.Name = "this.Item182";
+            this.Item182.ProjectDataField = false;
+            this.Item182.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item182.PartyCategoryIndex = null;
+            this.Item182.ProjectPartyFieldName = "RepFaxNumber";
+            this.Item182.Size = new System.Drawing.Size(463, 43);
+            this.Item182.MultiLine = false;
+            this.Item182.TabIndex = 182;
+            this.Item182.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item182.TextBoxText = "";
+            this.Item182.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item182.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item182.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item182.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item182.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item182.PrefixedText = "Fax Number: ";
+            this.Item182.Active = true;
+            // 
+            // Item183
+            // 
+            this.Item183.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item183.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item183.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item183.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item183.Bookmark = "bm_DesignBuilderRepMobile";
+            this.Item183.BookmarkWords = "";
+            this.Item183.LabelText = "Representative's Mobile Number:";
+            this.Item183.HelpText = "";
+            this.Item183.Location = new System.Drawing.Point(0, 832);
+            this.Item183.Margin = new System.Windows.Forms.Padding(0);
+            this.Item183.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item183.Name = "this.Item183";
+            this.Item183.ProjectDataField = false;
+            this.Item183.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item183.PartyCategoryIndex = null;
+            this.Item183.ProjectPartyFieldName = "RepMobileNumber";
+            this.Item183.Size = new System.Drawing.Size(463, 43);
+            this.Item183.MultiLine = false;
+            this.Item183.TabIndex = 183;
+            this.Item183.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item183.TextBoxText = "";
+            this.Item183.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item183.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item183.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item183.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item183.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item183.PrefixedText = "Mobile Number: ";
+            this.Item183.Active = true;
+            // 
+            // Item184
+            // 
+            this.Item184.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item184.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item184.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item184.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item184.Bookmark = "bm_DesignBuilderRepEmail";
+            this.Item184.BookmarkWords = "";
+            this.Item184.LabelText = "Representative's Email Address:";
+            this.Item184.HelpText = "";
+            this.Item184.Location = new System.Drawing.Point(0, 875);
+            this.Item184.Margin = new System.Windows.Forms.Padding(0);
+            this.Item184.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item184.Name = "this.Item184";
+            this.Item184.ProjectDataField = false;
+            this.Item184.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item184.PartyCategoryIndex = null;
+            this.Item184.ProjectPartyFieldName = "RepEmailAddress";
+            this.Item184.Size = new System.Drawing.Size(463, 43);
+            this.Item184.MultiLine = false;
+            this.Item184.TabIndex = 184;
+            this.Item184.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item184.TextBoxText = "";
+            this.Item184.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item184.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item184.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item184.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item184.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item184.PrefixedText = "Email Address: ";
+            this.Item184.Active = true;
+            // 
+            // Item185
+            // 
+            this.Item185.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item185.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item185.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Item185.HeadingText = "Contractor's Representative";
+            this.Item185.HelpText = "";
+            this.Item185.Location = new System.Drawing.Point(0, 918);
+            this.Item185.MinimumSize = new System.Drawing.Size(0, 20);
+            this.Item185.Name = "this.Item185";
+            this.Item185.Size = new System.Drawing.Size(463, 20);
+            this.Item185.TabIndex = 185;
+            this.Item185.TabStop = false;
+            this.Item185.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Heading;
+            this.Item185.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item185.Active = true;
+            // 
+            // Item186
+            // 
+            this.Item186.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item186.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item186.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item186.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item186.Bookmark = "bm_ContractorRepName";
+            this.Item186.BookmarkWords = "";
+            this.Item186.LabelText = "Representative's Name:";
+            this.Item186.HelpText = "";
+            this.Item186.Location = new System.Drawing.Point(0, 938);
+            this.Item186.Margin = new System.Windows.Forms.Padding(0);
+            this.Item186.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item186.Name = "this.Item186";
+            this.Item186.ProjectDataField = false;
+            this.Item186.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item186.PartyCategoryIndex = null;
+            this.Item186.ProjectPartyFieldName = "RepName";
+            this.Item186.Size = new System.Drawing.Size(463, 43);
+            this.Item186.MultiLine = false;
+            this.Item186.TabIndex = 186;
+            this.Item186.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item186.TextBoxText = "";
+            this.Item186.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item186.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item186.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item186.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item186.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item186.Active = true;
+            // 
+            // Item187
+            // 
+            this.Item187.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item187.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item187.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item187.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item187.Bookmark = "bm_ContractorRepAddress";
+            this.Item187.BookmarkWords = "";
+            this.Item187.LabelText = "Representative's Address:";
+            this.Item187.HelpText = "";
+            this.Item187.Location = new System.Drawing.Point(0, 981);
+            this.Item187.Margin = new System.Windows.Forms.Padding(0);
+            this.Item187.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item187.Name = "this.Item187";
+            this.Item187.ProjectDataField = false;
+            this.Item187.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item187.PartyCategoryIndex = null;
+            this.Item187.ProjectPartyFieldName = "RepAddress";
+            this.Item187.Size = new System.Drawing.Size(463, 43);
+            this.Item187.MultiLine = true;
+            this.Item187.TabIndex = 187;
+            this.Item187.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item187.TextBoxText = "";
+            this.Item187.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item187.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item187.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item187.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item187.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item187.Active = true;
+            // 
+            // Item188
+            // 
+            this.Item188.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item188.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item188.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item188.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item188.Bookmark = "bm_ContractorRepTelephone";
+            this.Item188.BookmarkWords = "";
+            this.Item188.LabelText = "Representative's Telephone Number:";
+            this.Item188.HelpText = "";
+            this.Item188.Location = new System.Drawing.Point(0, 1024);
+            this.Item188.Margin = new System.Windows.Forms.Padding(0);
+            this.Item188.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item188.Name = "this.Item188";
+            this.Item188.ProjectDataField = false;
+            this.Item188.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item188.PartyCategoryIndex = null;
+            this.Item188.ProjectPartyFieldName = "RepTelNumber";
+            this.Item188.Size = new System.Drawing.Size(463, 43);
+            this.Item188.MultiLine = false;
+            this.Item188.TabIndex = 188;
+            this.Item188.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item188.TextBoxText = "";
+            this.Item188.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item188.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item188.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item188.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item188.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item188.PrefixedText = "Telephone Number: ";
+            this.Item188.Active = true;
+            // 
+            // Item189
+            // 
+            this.Item189.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item189.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item189.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item189.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item189.Bookmark = "bm_ContractorRepFax";
+            this.Item189.BookmarkWords = "";
+            this.Item189.LabelText = "Representative's Fax Number:";
+            this.Item189.HelpText = "";
+            this.Item189.Location = new System.Drawing.Point(0, 1067);
+            this.Item189.Margin = new System.Windows.Forms.Padding(0);
+            this.Item189.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item189.Name = "this.Item189";
+            this.Item189.ProjectDataField = false;
+            this.Item189.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item189.PartyCategoryIndex = null;
+            this.Item189.ProjectPartyFieldName = "RepFaxNumber";
+            this.Item189.Size = new System.Drawing.Size(463, 43);
+            this.Item189.MultiLine = false;
+            this.Item189.TabIndex = 189;
+            this.Item189.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item189.TextBoxText = "";
+            this.Item189.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item189.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item189.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item189.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item189.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item189.PrefixedText = "Fax Number: ";
+            this.Item189.Active = true;
+            // 
+            // Item190
+            // 
+            this.Item190.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item190.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item190.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item190.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item190.Bookmark = "bm_ContractorRepMobile";
+            this.Item190.BookmarkWords = "";
+            this.Item190.LabelText = "Representative's Mobile Number:";
+            this.Item190.HelpText = "";
+            this.Item190.Location = new System.Drawing.Point(0, 1110);
+            this.Item190.Margin = new System.Windows.Forms.Padding(0);
+            this.Item190.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item190.Name = "this.Item190";
+            this.Item190.ProjectDataField = false;
+            this.Item190.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item190.PartyCategoryIndex = null;
+            this.Item190.ProjectPartyFieldName = "RepMobileNumber";
+            this.Item190.Size = new System.Drawing.Size(463, 43);
+            this.Item190.MultiLine = false;
+            this.Item190.TabIndex = 190;
+            this.Item190.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item190.TextBoxText = "";
+            this.Item190.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item190.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item190.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item190.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item190.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item190.PrefixedText = "Mobile Number: ";
+            this.Item190.Active = true;
+            // 
+            // Item191
+            // 
+            this.Item191.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item191.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item191.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item191.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item191.Bookmark = "bm_ContractorRepEmail";
+            this.Item191.BookmarkWords = "";
+            this.Item191.LabelText = "Representative's Email Address:";
+            this.Item191.HelpText = "";
+            this.Item191.Location = new System.Drawing.Point(0, 1153);
+            this.Item191.Margin = new System.Windows.Forms.Padding(0);
+            this.Item191.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item191.Name = "this.Item191";
+            this.Item191.ProjectDataField = false;
+            this.Item191.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item191.PartyCategoryIndex = null;
+            this.Item191.ProjectPartyFieldName = "RepEmailAddress";
+            this.Item191.Size = new System.Drawing.Size(463, 43);
+            this.Item191.MultiLine = false;
+            this.Item191.TabIndex = 191;
+            this.Item191.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item191.TextBoxText = "";
+            this.Item191.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item191.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item191.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item191.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item191.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item191.PrefixedText = "Email Address: ";
+            this.Item191.Active = true;
+            // 
+            // Item192
+            // 
+            this.Item192.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item192.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item192.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Item192.HeadingText = "Signatures";
+            this.Item192.HelpText = "";
+            this.Item192.Location = new System.Drawing.Point(0, 1196);
+            this.Item192.MinimumSize = new System.Drawing.Size(0, 20);
+            this.Item192.Name = "this.Item192";
+            this.Item192.Size = new System.Drawing.Size(463, 20);
+            this.Item192.TabIndex = 192;
+            this.Item192.TabStop = false;
+            this.Item192.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Heading;
+            this.Item192.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item192.Active = true;
+            // 
+            // Item193
+            // 
+            this.Item193.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item193.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item193.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Item193.HeadingText = "Design-Builder's Representative";
+            this.Item193.HelpText = "";
+            this.Item193.Location = new System.Drawing.Point(0, 1216);
+            this.Item193.MinimumSize = new System.Drawing.Size(0, 20);
+            this.Item193.Name = "this.Item193";
+            this.Item193.Size = new System.Drawing.Size(463, 20);
+            this.Item193.TabIndex = 193;
+            this.Item193.TabStop = false;
+            this.Item193.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Heading;
+            this.Item193.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item193.Active = true;
+            // 
+            // Item194
+            // 
+            this.Item194.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item194.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item194.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item194.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item194.Bookmark = "bm_DesignBuilderRepName_1";
+            this.Item194.BookmarkWords = "";
+            this.Item194.LabelText = "Representative's Name:";
+            this.Item194.HelpText = "";
+            this.Item194.Location = new System.Drawing.Point(0, 1236);
+            this.Item194.Margin = new System.Windows.Forms.Padding(0);
+            this.Item194.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item194.Name = "this.Item194";
+            this.Item194.ProjectDataField = false;
+            this.Item194.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item194.PartyCategoryIndex = null;
+            this.Item194.ProjectPartyFieldName = "RepName";
+            this.Item194.Size = new System.Drawing.Size(463, 43);
+            this.Item194.MultiLine = false;
+            this.Item194.TabIndex = 194;
+            this.Item194.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item194.TextBoxText = "";
+            this.Item194.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item194.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item194.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item194.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item194.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item194.Active = true;
+            // 
+            // Item195
+            // 
+            this.Item195.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item195.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item195.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item195.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item195.Bookmark = "bm_DesignBuilderRepTitle";
+            this.Item195.BookmarkWords = "";
+            this.Item195.LabelText = "Representative's Title:";
+            this.Item195.HelpText = "";
+            this.Item195.Location = new System.Drawing.Point(0, 1279);
+            this.Item195.Margin = new System.Windows.Forms.Padding(0);
+            this.Item195.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item195.Name = "this.Item195";
+            this.Item195.ProjectDataField = false;
+            this.Item195.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DesignBuilder;
+            this.Item195.PartyCategoryIndex = null;
+            this.Item195.ProjectPartyFieldName = "RepTitle";
+            this.Item195.Size = new System.Drawing.Size(463, 43);
+            this.Item195.MultiLine = false;
+            this.Item195.TabIndex = 195;
+            this.Item195.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item195.TextBoxText = "";
+            this.Item195.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item195.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item195.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item195.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item195.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item195.Active = true;
+            // 
+            // Item196
+            // 
+            this.Item196.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item196.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item196.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Item196.HeadingText = "Contractor's Representative";
+            this.Item196.HelpText = "";
+            this.Item196.Location = new System.Drawing.Point(0, 1322);
+            this.Item196.MinimumSize = new System.Drawing.Size(0, 20);
+            this.Item196.Name = "this.Item196";
+            this.Item196.Size = new System.Drawing.Size(463, 20);
+            this.Item196.TabIndex = 196;
+            this.Item196.TabStop = false;
+            this.Item196.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Heading;
+            this.Item196.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item196.Active = true;
+            // 
+            // Item197
+            // 
+            this.Item197.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item197.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item197.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item197.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item197.Bookmark = "bm_ContractorRepName_1";
+            this.Item197.BookmarkWords = "";
+            this.Item197.LabelText = "Representative's Name:";
+            this.Item197.HelpText = "";
+            this.Item197.Location = new System.Drawing.Point(0, 1342);
+            this.Item197.Margin = new System.Windows.Forms.Padding(0);
+            this.Item197.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item197.Name = "this.Item197";
+            this.Item197.ProjectDataField = false;
+            this.Item197.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item197.PartyCategoryIndex = null;
+            this.Item197.ProjectPartyFieldName = "RepName";
+            this.Item197.Size = new System.Drawing.Size(463, 43);
+            this.Item197.MultiLine = false;
+            this.Item197.TabIndex = 197;
+            this.Item197.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item197.TextBoxText = "";
+            this.Item197.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item197.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item197.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item197.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item197.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item197.Active = true;
+            // 
+            // Item198
+            // 
+            this.Item198.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item198.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item198.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item198.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+            this.Item198.Bookmark = "bm_ContractorRepTitle";
+            this.Item198.BookmarkWords = "";
+            this.Item198.LabelText = "Representative's Title:";
+            this.Item198.HelpText = "";
+            this.Item198.Location = new System.Drawing.Point(0, 1385);
+            this.Item198.Margin = new System.Windows.Forms.Padding(0);
+            this.Item198.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item198.Name = "this.Item198";
+            this.Item198.ProjectDataField = false;
+            this.Item198.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Contractor;
+            this.Item198.PartyCategoryIndex = null;
+            this.Item198.ProjectPartyFieldName = "RepTitle";
+            this.Item198.Size = new System.Drawing.Size(463, 43);
+            this.Item198.MultiLine = false;
+            this.Item198.TabIndex = 198;
+            this.Item198.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item198.TextBoxText = "";
+            this.Item198.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item198.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item198.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item198.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item198.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item198.Active = true;
+            // 
+            // A1422004ProjectPartyData
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Controls.Add(this.Item198);
+            this.Controls.Add(this.Item197);
+            this.Controls.Add(this.Item196);
+            this.Controls.Add(this.Item195);
+            this.Controls.Add(this.Item194);
+            this.Controls.Add(this.Item193);
+            this.Controls.Add(this.Item192);
+            this.Controls.Add(this.Item191);
+            this.Controls.Add(this.Item190);
+            this.Controls.Add(this.Item189);
+            this.Controls.Add(this.Item188);
+            this.Controls.Add(this.Item187);
+            this.Controls.Add(this.Item186);
+            this.Controls.Add(this.Item185);
+            this.Controls.Add(this.Item184);
+            this.Controls.Add(this.Item183);
+            this.Controls.Add(this.Item182);
+            this.Controls.Add(this.Item181);
+            this.Controls.Add(this.Item180);
+            this.Controls.Add(this.Item179);
+            this.Controls.Add(this.Item178);
+            this.Controls.Add(this.Item177);
+            this.Controls.Add(this.Item176);
+            this.Controls.Add(this.Item175);
+            this.Controls.Add(this.Item174);
+            this.Controls.Add(this.Item173);
+            this.Controls.Add(this.Item172);
+            this.Controls.Add(this.Item171);
+            this.Controls.Add(this.Item170);
+            this.Controls.Add(this.Item169);
+            this.Controls.Add(this.Item168);
+            this.Controls.Add(this.Item167);
+            this.Controls.Add(this.Item166);
+            this.Controls.Add(this.Item165);
+            this.Controls.Add(this.Item164);
+            this.Controls.Add(this.Item163);
+            this.Controls.Add(this.Item162);
+            this.Name = "A1422004ProjectPartyData";
+            this.Size = new System.Drawing.Size(463, 2353);
+            this.ResumeLayout(false);
+        }
+
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel Item162;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item163;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item164;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item165;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item166;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item167;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel Item168;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item169;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item170;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item171;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item172;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item173;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel Item174;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item175;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item176;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item177;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item178;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item179;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item180;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item181;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item182;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item183;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item184;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item185;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item186;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item187;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item188;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item189;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item190;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item191;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item192;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item193;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item194;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item195;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item196;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item197;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item198;
+
+        #endregion Component Designer generated code
+    }
+}

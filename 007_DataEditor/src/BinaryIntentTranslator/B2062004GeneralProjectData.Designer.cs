@@ -1,0 +1,147 @@
+namespace Oblavel.BRIDATO.DataEditor
+{
+	partial class B2062004GeneralProjectData
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.Item10 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+			this.Item11 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+			this.Item12 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorFullDateLabel();
+			this.SuspendLayout();
+			// 
+			// Item10
+			// 
+			this.Item10.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+		    this.Item10.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.Item10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.Item10.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+			this.Item10.Bookmark = "bm_ProjectName";
+			this.Item10.BookmarkWords = "";
+			this.Item10.LabelText = "Project Name:";
+			this.Item10.HelpText = "State the official name or title of the facility. The Project Name may contain " +
+    "any character, including <>. *:\"?/\\|.";
+			this.Item10.Location = new System.Drawing.Point(0, 0);
+			this.Item10.Margin = new System.Windows.Forms.Padding(0);
+			this.Item10.MinimumSize = new System.Drawing.Size(0, 38);
+			this.Item10.Name = "this.Item10";
+			this.Item10.ProjectDataField = true;
+			this.Item10.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.None;
+			this.Item10.PartyCategoryIndex = null;
+			this.Item10.ProjectPartyFieldName = "";
+			this.Item10.Size = new System.Drawing.Size(463, 43);
+			this.Item10.MultiLine = false;
+			this.Item10.TabIndex = 10;
+			this.Item10.TextBoxBackColor = System.Drawing.Color.White;
+			this.Item10.TextBoxText = "";
+			this.Item10.Edited += new System.EventHandler(this.Control_Edited);
+			this.Item10.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+			this.Item10.Leave += new System.EventHandler(this.TextBox_Leave);
+			this.Item10.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+			this.Item10.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+			this.Item10.Active = true;
+			// 
+			// Item11
+			// 
+			this.Item11.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+		    this.Item11.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.Item11.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.Item11.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
+			this.Item11.Bookmark = "bm_ProjectLocation";
+			this.Item11.BookmarkWords = "";
+			this.Item11.LabelText = "Project Location:";
+			this.Item11.HelpText = "State the location of the Project site, including the address, if known.";
+			this.Item11.Location = new System.Drawing.Point(0, 43);
+			this.Item11.Margin = new System.Windows.Forms.Padding(0);
+			this.Item11.MinimumSize = new System.Drawing.Size(0, 38);
+			this.Item11.Name = "this.Item11";
+			this.Item11.ProjectDataField = true;
+			this.Item11.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.None;
+			this.Item11.PartyCategoryIndex = null;
+			this.Item11.ProjectPartyFieldName = "";
+			this.Item11.Size = new System.Drawing.Size(463, 43);
+			this.Item11.MultiLine = true;
+			this.Item11.TabIndex = 11;
+			this.Item11.TextBoxBackColor = System.Drawing.Color.White;
+			this.Item11.TextBoxText = "";
+			this.Item11.Edited += new System.EventHandler(this.Control_Edited);
+			this.Item11.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+			this.Item11.Leave += new System.EventHandler(this.TextBox_Leave);
+			this.Item11.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+			this.Item11.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+			this.Item11.Active = true;
+			// 
+			// Item12
+			// 
+			this.Item12.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+			this.Item12.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.Item12.Bookmark = "bm_AgreementDate";
+			this.Item12.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.fullDate;
+			this.Item12.HeadingText = "Owner-Architect or International Client-Consultant, Agreement Date:";
+			this.Item12.HelpText = "Date of the Agreement between the Project Owner and Architect or, when using B16" +
+    "1-2002 or B162-2002, the date of the Agreement between the Client (Project Owner" +
+    ") and the Consultant (US Architect).";
+			this.Item12.Location = new System.Drawing.Point(0, 86);
+			this.Item12.MinimumSize = new System.Drawing.Size(0, 51);
+			this.Item12.Name = "this.Item12";
+			this.Item12.ProjectDataField = true;
+			this.Item12.Size = new System.Drawing.Size(463, 57);
+			this.Item12.TabIndex = 12;
+			this.Item12.TextDate = "";
+			this.Item12.Edited += new System.EventHandler(this.Control_Edited);
+			this.Item12.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+			this.Item12.Leave += new System.EventHandler(this.TextBox_Leave);
+			this.Item12.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+			this.Item12.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+			this.Item12.ShowDateTimePicker += new System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs>(this.ShowDateTimePicker_Requested);
+			this.Item12.Active = true;
+			// 
+			// B2062004GeneralProjectData
+			// 
+		    this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+		    this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+		    this.AutoSize = true;
+		    this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+		    this.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.Controls.Add(this.Item12);
+			this.Controls.Add(this.Item11);
+			this.Controls.Add(this.Item10);
+			this.Name = "B2062004GeneralProjectData";
+			this.Size = new System.Drawing.Size(463, 2353);
+			this.ResumeLayout(false);
+
+		}
+
+		#endregion
+
+		private UIControlLibrary.DataEditorFullDateLabel Item12;
+		private UIControlLibrary.DataEditorEditLabel Item11;
+		private UIControlLibrary.DataEditorEditLabel Item10;
+	}
+}

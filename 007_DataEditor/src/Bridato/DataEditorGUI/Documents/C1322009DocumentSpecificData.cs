@@ -1,0 +1,20 @@
+using System;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+	public partial class C1322009DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
+	{
+		event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+		{
+			add { base.ShowDateTimePicker += value; }
+			remove { base.ShowDateTimePicker -= value; }
+		}
+
+		event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+		{
+			add { base.ShowDatePartTimePicker += value; }
+			remove { base.ShowDatePartTimePicker -= value; }
+		}
+	}
+}

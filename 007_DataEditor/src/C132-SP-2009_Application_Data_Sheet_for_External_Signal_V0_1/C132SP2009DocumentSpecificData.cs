@@ -1,0 +1,26 @@
+namespace Oblavel.BRIDATO.DataEditor
+{
+    using System;
+    using System.Windows.Forms;
+    using Oblavel.BRIDATO.Domain.Requirements;
+    using Oblavel.Forms.Documents;
+    using Oblavel.Logging;
+    using Oblavel.BRIDATO.Domain;
+    using Oblavel.BRIDATO.UIControlLibrary;
+
+    public partial class C132SP2009DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
+    {
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+    }
+}

@@ -1,0 +1,358 @@
+namespace Oblavel.BRIDATO.DataEditor {
+    using Oblavel.BRIDATO.UIControlLibrary;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    
+    
+    public class C191ExhibitDExhibitGG2009GeneralProjectData : DataEditorPanel, IGeneralProjectData {
+        
+        private EventHandler dtm;
+        
+        private TextboxSelectedHandler dtn;
+        
+        private CheckBoxSelectedHandler dto;
+        
+        private EventHandler dtp;
+        
+        private JumpButtonClickedHandler dtq;
+        
+        private PartyButtonClickedHandler dtr;
+        
+        private EventHandler dts;
+        
+        private SynchButtonClickedHandler dtt;
+        
+        private HelpButtonClickedHandler dtu;
+        
+        private DataEditorDateLabel Item3;
+        
+        private DataEditorEditLabel Item2;
+
+        private DataEditorEditLabel Item1;
+
+        private System.ComponentModel.IContainer components = null;
+        
+        public C191ExhibitDExhibitGG2009GeneralProjectData() {
+            this.InitializeComponent();
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Fires when the control is edited.")]
+        [System.ComponentModel.CategoryAttribute("Action")]
+        public event EventHandler ControlEdited {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dtm = ((EventHandler)(Delegate.Combine(this.dtm, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dtm = ((EventHandler)(Delegate.Remove(this.dtm, value)));
+            }
+        }
+        
+        [System.ComponentModel.CategoryAttribute("Action")]
+        [System.ComponentModel.DescriptionAttribute("Fires when a textbox is entered")]
+        public event TextboxSelectedHandler TextBoxSelected {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dtn = ((TextboxSelectedHandler)(Delegate.Combine(this.dtn, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dtn = ((TextboxSelectedHandler)(Delegate.Remove(this.dtn, value)));
+            }
+        }
+        
+        [System.ComponentModel.CategoryAttribute("Action")]
+        [System.ComponentModel.DescriptionAttribute("Fires when a textbox is entered or changed")]
+        public event CheckBoxSelectedHandler CheckBoxSelected {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dto = ((CheckBoxSelectedHandler)(Delegate.Combine(this.dto, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dto = ((CheckBoxSelectedHandler)(Delegate.Remove(this.dto, value)));
+            }
+        }
+        
+        [System.ComponentModel.CategoryAttribute("Action")]
+        [System.ComponentModel.DescriptionAttribute("Fires when a textbox is left")]
+        public event EventHandler TextBoxLeave {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dtp = ((EventHandler)(Delegate.Combine(this.dtp, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dtp = ((EventHandler)(Delegate.Remove(this.dtp, value)));
+            }
+        }
+        
+        [System.ComponentModel.CategoryAttribute("Action")]
+        [System.ComponentModel.DescriptionAttribute("Fires when a button is clicked")]
+        public event JumpButtonClickedHandler JumpButtonClicked {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dtq = ((JumpButtonClickedHandler)(Delegate.Combine(this.dtq, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dtq = ((JumpButtonClickedHandler)(Delegate.Remove(this.dtq, value)));
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Fires when a button is clicked")]
+        [System.ComponentModel.CategoryAttribute("Action")]
+        public event PartyButtonClickedHandler PartyButtonClicked {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dtr = ((PartyButtonClickedHandler)(Delegate.Combine(this.dtr, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dtr = ((PartyButtonClickedHandler)(Delegate.Remove(this.dtr, value)));
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Fires when a control\'s height changes")]
+        [System.ComponentModel.CategoryAttribute("Action")]
+        public event EventHandler HeightChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dts = ((EventHandler)(Delegate.Combine(this.dts, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dts = ((EventHandler)(Delegate.Remove(this.dts, value)));
+            }
+        }
+        
+        [System.ComponentModel.CategoryAttribute("Action")]
+        [System.ComponentModel.DescriptionAttribute("Fires when a button is clicked")]
+        public event SynchButtonClickedHandler SynchButtonClicked {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dtt = ((SynchButtonClickedHandler)(Delegate.Combine(this.dtt, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dtt = ((SynchButtonClickedHandler)(Delegate.Remove(this.dtt, value)));
+            }
+        }
+        
+        [System.ComponentModel.CategoryAttribute("Action")]
+        [System.ComponentModel.DescriptionAttribute("Fires when a button is clicked")]
+        public event HelpButtonClickedHandler HelpButtonClicked {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.dtu = ((HelpButtonClickedHandler)(Delegate.Combine(this.dtu, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.dtu = ((HelpButtonClickedHandler)(Delegate.Remove(this.dtu, value)));
+            }
+        }
+        
+        private void TextBox_HeightChanged(object sender, EventArgs e) {
+            if ((this.dts != null)) {
+                this.dts(sender, e);
+            }
+        }
+        
+        private void TextBox_Leave(object sender, EventArgs e) {
+            if ((this.dtp != null)) {
+                this.dtp(sender, e);
+            }
+        }
+        
+        private void Control_Edited(object sender, EventArgs e) {
+            if ((this.dtm != null)) {
+                this.dtm(sender, e);
+            }
+        }
+        
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName) {
+            if ((this.dtn != null)) {
+                this.dtn(sender, bookmarkName);
+            }
+        }
+        
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName) {
+            if ((this.dtq != null)) {
+                this.dtq(sender, bookmarkName);
+            }
+        }
+        
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName) {
+            if ((this.dto != null)) {
+                this.dto(sender, bookmarkName);
+            }
+        }
+        
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category) {
+            if ((this.dtr != null)) {
+                this.dtr(sender, category);
+            }
+        }
+        
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e) {
+            if ((this.dtt != null)) {
+                this.dtt(sender, e);
+            }
+        }
+        
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText) {
+            if ((this.dtu != null)) {
+                this.dtu(sender, helpText);
+            }
+        }
+        
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            this.Item1 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item2 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item3 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorDateLabel();
+            this.SuspendLayout();
+            // 
+            // Item1
+            // 
+            this.Item1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item1.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Normal;
+            this.Item1.Bookmark = "bm_ProjectName";
+            this.Item1.BookmarkWords = "";
+            this.Item1.LabelText = "Project Name:";
+            this.Item1.HelpText = "State the official name or title of the facility. The Project Name may contain an" +
+                "y character, including <>. *:\"?/\\|.";
+            this.Item1.Location = new System.Drawing.Point(0, 0);
+            this.Item1.Margin = new System.Windows.Forms.Padding(0);
+            this.Item1.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item1.Name = "this.Item1";
+            this.Item1.ProjectDataField = true;
+            this.Item1.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.None;
+            this.Item1.PartyCategoryIndex = null;
+            this.Item1.ProjectPartyFieldName = "";
+            this.Item1.Size = new System.Drawing.Size(463, 43);
+            this.Item1.MultiLine = false;
+            this.Item1.TabIndex = 1;
+            this.Item1.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item1.TextBoxText = "";
+            this.Item1.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item1.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item1.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item1.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item1.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item1.Active = true;
+            // 
+            // Item2
+            // 
+            this.Item2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item2.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item2.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Normal;
+            this.Item2.Bookmark = "bm_ProjectLocation";
+            this.Item2.BookmarkWords = "";
+            this.Item2.LabelText = "Project Location:";
+            this.Item2.HelpText = "State the location of the Project site, including the address, if known.";
+            this.Item2.Location = new System.Drawing.Point(0, 43);
+            this.Item2.Margin = new System.Windows.Forms.Padding(0);
+            this.Item2.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item2.Name = "this.Item2";
+            this.Item2.ProjectDataField = true;
+            this.Item2.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.None;
+            this.Item2.PartyCategoryIndex = null;
+            this.Item2.ProjectPartyFieldName = "";
+            this.Item2.Size = new System.Drawing.Size(463, 43);
+            this.Item2.MultiLine = true;
+            this.Item2.TabIndex = 2;
+            this.Item2.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item2.TextBoxText = "";
+            this.Item2.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item2.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item2.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item2.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item2.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item2.Active = true;
+            // 
+            // Item3
+            // 
+            this.Item3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item3.BookmarkDay = "bm_IPDContractDateDayWordsRanked";
+            this.Item3.BookmarkMonth = "bm_IPDContractDateMonthWords";
+            this.Item3.BookmarkYear = "bm_IPDContractDateYearWords";
+            this.Item3.HeadingText = "Construction Contract / IPD Date:";
+            this.Item3.HelpText = "Date of the Prime Construction Contract, or date of the Integrated Project Deliv" +
+                "ery (IPD) Agreement if using DORVIVIO Document A195-2008, B195-2008, C191-2009, C195-" +
+                "2008, C196-2008, C197-2008, C198-2010 or C199-2010.";
+            this.Item3.Location = new System.Drawing.Point(0, 86);
+            this.Item3.MinimumSize = new System.Drawing.Size(0, 167);
+            this.Item3.Name = "this.Item3";
+            this.Item3.ProjectDataField = true;
+            this.Item3.Size = new System.Drawing.Size(463, 174);
+            this.Item3.TabIndex = 3;
+            this.Item3.TextDay = "";
+            this.Item3.TextMonth = "";
+            this.Item3.TextYear = "";
+            this.Item3.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item3.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item3.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item3.TextBoxLeave += new System.EventHandler(this.TextBox_Leave);
+            this.Item3.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item3.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item3.ShowDatePartTimePicker += new System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs>(this.ShowDatePartTimePicker_Requested);
+            this.Item3.Active = true;
+            // 
+            // C191ExhibitDExhibitGG2009GeneralProjectData
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Controls.Add(this.Item3);
+            this.Controls.Add(this.Item2);
+            this.Controls.Add(this.Item1);
+            this.Name = "C191ExhibitDExhibitGG2009GeneralProjectData";
+            this.Size = new System.Drawing.Size(463, 2353);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        #region IGeneralProjectData Members
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+
+        #endregion
+    }
+}

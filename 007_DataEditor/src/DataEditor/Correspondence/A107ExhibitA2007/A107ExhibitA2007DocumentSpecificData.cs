@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+using Oblavel.BRIDATO.Domain;
+using Oblavel.BRIDATO.PresentationModel;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class A107ExhibitA2007DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
+    {
+        protected override void PopulateRadioGroups()
+        {
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+    }
+}

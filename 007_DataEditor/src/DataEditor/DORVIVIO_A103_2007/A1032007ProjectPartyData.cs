@@ -1,0 +1,37 @@
+using System;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class A1032007ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData
+    {
+        public A1032007ProjectPartyData()
+        {
+            InitializeComponent();
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add
+            {
+                base.ShowDateTimePicker += value;
+            }
+            remove
+            {
+                base.ShowDateTimePicker -= value;
+            }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add
+            {
+                base.ShowDatePartTimePicker += value;
+            }
+            remove
+            {
+                base.ShowDatePartTimePicker -= value;
+            }
+        }
+    }
+}

@@ -1,0 +1,234 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Utilities;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public class G6011994GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+        [Category("Action")]
+        [Description("Fires when the control is edited.")]
+        public event EventHandler ControlEdited = null;
+
+        private void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+            if (this.HeightChanged != null)
+                this.HeightChanged(sender, e);
+        }
+
+        private void TextBox_Leave(object sender, EventArgs e)
+        {
+            if (this.TextBoxLeave != null)
+                this.TextBoxLeave(sender, e);
+        }
+
+        private void Control_Edited(object sender, EventArgs e)
+        {
+            if (this.ControlEdited != null)
+                this.ControlEdited(sender, e);
+        }
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered")]
+        public event TextboxSelectedHandler TextBoxSelected = null;
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (this.TextBoxSelected != null)
+                this.TextBoxSelected(sender, bookmarkName);
+        }
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered or changed")]
+        public event CheckBoxSelectedHandler CheckBoxSelected = null;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is left")]
+        public new event EventHandler TextBoxLeave = null;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event JumpButtonClickedHandler JumpButtonClicked = null;
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (this.JumpButtonClicked != null)
+                this.JumpButtonClicked(sender, bookmarkName);
+        }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (this.CheckBoxSelected != null)
+                this.CheckBoxSelected(sender, bookmarkName);
+        }
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event PartyButtonClickedHandler PartyButtonClicked = null;
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (this.PartyButtonClicked != null)
+                this.PartyButtonClicked(sender, category);
+        }
+
+        [Category("Action")]
+        [Description("Fires when a control's height changes")]
+        public new event EventHandler HeightChanged = null;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event SynchButtonClickedHandler SynchButtonClicked = null;
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (this.SynchButtonClicked != null)
+                this.SynchButtonClicked(sender, e);
+        }
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event HelpButtonClickedHandler HelpButtonClicked = null;
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+            if (this.HelpButtonClicked != null)
+                this.HelpButtonClicked(sender, helpText);
+        }
+
+        public G6011994GeneralProjectData()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Item1 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item2 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.SuspendLayout();
+            // 
+            // Item1
+            // 
+            this.Item1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item1.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.nonbreaking;
+            this.Item1.Bookmark = "bm_ProjectName";
+            this.Item1.BookmarkWords = "";
+            this.Item1.LabelText = "Project Name:";
+            this.Item1.HelpText = "State the official name or title of the facility. The Project Name may contain a" +
+    "ny character, including <>. *:\"?/\\|.";
+            this.Item1.Location = new System.Drawing.Point(0, 0);
+            this.Item1.Margin = new System.Windows.Forms.Padding(0);
+            this.Item1.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item1.Name = "this.Item1";
+            this.Item1.ProjectDataField = true;
+            this.Item1.ProjectPartyCategory = Constants.PartyCategory.nothing;
+            this.Item1.PartyCategoryIndex = null;
+            this.Item1.ProjectPartyFieldName = "";
+            this.Item1.Size = new System.Drawing.Size(463, 43);
+            this.Item1.MultiLine = false;
+            this.Item1.TabIndex = 1;
+            this.Item1.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item1.TextBoxText = "";
+            this.Item1.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item1.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item1.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item1.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item1.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item1.Active = true;
+            // 
+            // Item2
+            // 
+            this.Item2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.Item2.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Item2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item2.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.nonbreaking;
+            this.Item2.Bookmark = "bm_ProjectLocation";
+            this.Item2.BookmarkWords = "";
+            this.Item2.LabelText = "Project Location:";
+            this.Item2.HelpText = "State the location of the Project site, including the address, if known.";
+            this.Item2.Location = new System.Drawing.Point(0, 43);
+            this.Item2.Margin = new System.Windows.Forms.Padding(0);
+            this.Item2.MinimumSize = new System.Drawing.Size(0, 38);
+            this.Item2.Name = "this.Item2";
+            this.Item2.ProjectDataField = true;
+            this.Item2.ProjectPartyCategory = Constants.PartyCategory.nothing;
+            this.Item2.PartyCategoryIndex = null;
+            this.Item2.ProjectPartyFieldName = "";
+            this.Item2.Size = new System.Drawing.Size(463, 43);
+            this.Item2.MultiLine = true;
+            this.Item2.TabIndex = 2;
+            this.Item2.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item2.TextBoxText = "";
+            this.Item2.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item2.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item2.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item2.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item2.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item2.Active = true;
+            // 
+            // G6011994GeneralProjectData
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Controls.Add(this.Item2);
+            this.Controls.Add(this.Item1);
+            this.Name = "G6011994GeneralProjectData";
+            this.Size = new System.Drawing.Size(463, 2353);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        DataEditorEditLabel Item2;
+        DataEditorEditLabel Item1;
+        #region IGeneralProjectData Members
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,210 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.Office.Interop.Word;
+using Oblavel.BRIDATO.UIControlLibrary;
+using System.ComponentModel;
+using Oblavel.BRIDATO.Utilities;
+using System.Drawing;
+using Oblavel.BRIDATO.Settings;
+using Oblavel.BRIDATO.Utilities.Constants;
+using System.Drawing.Drawing2D;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public class C191ExhibitDExhibitAA2009GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+        private DataEditorDateLabel Item3;
+        private DataEditorEditLabel Item2;
+        private DataEditorEditLabel Item1;
+        private IContainer components = null;
+
+        public C191ExhibitDExhibitAA2009GeneralProjectData()
+        {
+            InitializeComponent();
+        }
+
+        [Category("Action")]
+        [Description("Fires when the control is edited.")]
+        public event EventHandler ControlEdited;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered")]
+        public event TextboxSelectedHandler TextBoxSelected;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered or changed")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is left")]
+        public event EventHandler TextBoxLeave;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event PartyButtonClickedHandler PartyButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a control's height changes")]
+        public event EventHandler HeightChanged;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event SynchButtonClickedHandler SynchButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event HelpButtonClickedHandler HelpButtonClicked;
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+
+        private void TextBox_HeightChanged(object sender, EventArgs e) { if (HeightChanged != null) { HeightChanged(sender, e); } }
+
+        private void TextBox_Leave(object sender, EventArgs e) { if (TextBoxLeave != null) { TextBoxLeave(sender, e); } }
+
+        private void Control_Edited(object sender, EventArgs e) { if (ControlEdited != null) { ControlEdited(sender, e); } }
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName) { if (TextBoxSelected != null) { TextBoxSelected(sender, bookmarkName); } }
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName) { if (JumpButtonClicked != null) { JumpButtonClicked(sender, bookmarkName); } }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName) { if (CheckBoxSelected != null) { CheckBoxSelected(sender, bookmarkName); } }
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category) { if (PartyButtonClicked != null) { PartyButtonClicked(sender, category); } }
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e) { if (SynchButtonClicked != null) { SynchButtonClicked(sender, e); } }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText) { if (HelpButtonClicked != null) { HelpButtonClicked(sender, helpText); } }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.Item1 = new DataEditorEditLabel();
+            this.Item2 = new DataEditorEditLabel();
+            this.Item3 = new DataEditorDateLabel();
+            this.SuspendLayout();
+            // 
+            // Item1
+            // 
+            this.Item1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.Item1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item1.BackColor = Color.WhiteSmoke;
+            this.Item1.FieldFormat = FieldFormat.None;
+            this.Item1.Bookmark = "bm_ProjectName";
+            this.Item1.BookmarkWords = "";
+            this.Item1.LabelText = "Project Name:";
+            this.Item1.HelpText = "State the official name or title of the facility. The Project Name may contain any character, including <>. *:\"?/\\|.";
+            this.Item1.Location = new System.Drawing.Point(0, 0);
+            this.Item1.Margin = new Padding(0);
+            this.Item1.MinimumSize = new Size(0, 38);
+            this.Item1.Name = "this.Item1";
+            this.Item1.ProjectDataField = true;
+            this.Item1.ProjectPartyCategory = PartyCategory.None;
+            this.Item1.PartyCategoryIndex = null;
+            this.Item1.ProjectPartyFieldName = "";
+            this.Item1.Size = new Size(463, 43);
+            this.Item1.MultiLine = false;
+            this.Item1.TabIndex = 1;
+            this.Item1.TextBoxBackColor = Color.White;
+            this.Item1.TextBoxText = "";
+            this.Item1.Edited += new EventHandler(this.Control_Edited);
+            this.Item1.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item1.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item1.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item1.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item1.Active = true;
+            // 
+            // Item2
+            // 
+            this.Item2.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.Item2.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item2.BackColor = Color.WhiteSmoke;
+            this.Item2.FieldFormat = FieldFormat.None;
+            this.Item2.Bookmark = "bm_ProjectLocation";
+            this.Item2.BookmarkWords = "";
+            this.Item2.LabelText = "Project Location:";
+            this.Item2.HelpText = "State the location of the Project site, including the address, if known.";
+            this.Item2.Location = new System.Drawing.Point(0, 43);
+            this.Item2.Margin = new Padding(0);
+            this.Item2.MinimumSize = new Size(0, 38);
+            this.Item2.Name = "this.Item2";
+            this.Item2.ProjectDataField = true;
+            this.Item2.ProjectPartyCategory = PartyCategory.None;
+            this.Item2.PartyCategoryIndex = null;
+            this.Item2.ProjectPartyFieldName = "";
+            this.Item2.Size = new Size(463, 43);
+            this.Item2.MultiLine = true;
+            this.Item2.TabIndex = 2;
+            this.Item2.TextBoxBackColor = Color.White;
+            this.Item2.TextBoxText = "";
+            this.Item2.Edited += new EventHandler(this.Control_Edited);
+            this.Item2.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item2.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item2.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item2.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item2.Active = true;
+            // 
+            // Item3
+            // 
+            this.Item3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.Item3.BackColor = Color.WhiteSmoke;
+            this.Item3.BookmarkDay = "bm_IPDContractDateDayWordsRanked";
+            this.Item3.BookmarkMonth = "bm_IPDContractDateMonthWords";
+            this.Item3.BookmarkYear = "bm_IPDContractDateYearWords";
+            this.Item3.HeadingText = "Construction Contract / IPD Date:";
+            this.Item3.HelpText = "Date of the Prime Construction Contract, or date of the Integrated Project Delivery (IPD) Agreement if using DORVIVIO Document A195-2008, B195-2008, C191-2009, C195-2008, C196-2008, C197-2008, C198-2010 or C199-2010.";
+            this.Item3.Location = new System.Drawing.Point(0, 86);
+            this.Item3.MinimumSize = new Size(0, 167);
+            this.Item3.Name = "this.Item3";
+            this.Item3.ProjectDataField = true;
+            this.Item3.Size = new Size(463, 174);
+            this.Item3.TabIndex = 3;
+            this.Item3.TextDay = "";
+            this.Item3.TextMonth = "";
+            this.Item3.TextYear = "";
+            this.Item3.Edited += new EventHandler(this.Control_Edited);
+            this.Item3.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item3.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item3.TextBoxLeave += new EventHandler(this.TextBox_Leave);
+            this.Item3.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item3.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item3.ShowDatePartTimePicker += new EventHandler<ShowDateTimePickerArgs>(this.ShowDatePartTimePicker_Requested);
+            this.Item3.Active = true;
+            // 
+            // C191ExhibitDExhibitAA2009GeneralProjectData
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.BackColor = Color.WhiteSmoke;
+            this.Controls.Add(this.Item3);
+            this.Controls.Add(this.Item2);
+            this.Controls.Add(this.Item1);
+            this.Name = "C191ExhibitDExhibitAA2009GeneralProjectData";
+            this.Size = new Size(463, 2353);
+            this.ResumeLayout(false);
+        }
+    }
+}

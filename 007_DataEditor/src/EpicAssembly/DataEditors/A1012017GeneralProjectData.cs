@@ -1,0 +1,128 @@
+namespace Oblavel.BRIDATO.DataEditor
+{
+    using System;
+    using Oblavel.BRIDATO.Domain.Shared;
+    using Oblavel.BRIDATO.UIControlLibrary;
+    using System.ComponentModel;
+
+    public partial class A1012017GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+        ///<summary>Fires when the control is edited</summary>
+        [Category("Action"), Description("Fires when the control is edited.")]
+        public event EventHandler ControlEdited;
+        ///<summary>Fires when a textbox is entered</summary>
+        [Category("Action"), Description("Fires when a textbox is entered")]
+        public event TextboxSelectedHandler TextBoxSelected;
+        ///<summary>Fires when a textbox is entered or changed</summary>
+        [Category("Action"), Description("Fires when a textbox is entered or changed")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+        ///<summary>Fires when a textbox is left</summary>
+        [Category("Action"), Description("Fires when a textbox is left")]
+        public event EventHandler TextBoxLeave;
+        ///<summary>Fires when a button is clicked</summary>
+        [Category("Action"), Description("Fires when a button is clicked")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+        ///<summary>Fires when a button is clicked</summary>
+        [Category("Action"), Description("Fires when a button is clicked")]
+        public new event PartyButtonClickedHandler PartyButtonClicked;
+        ///<summary>Fires when a control's height changes</summary>
+        [Category("Action"), Description("Fires when a control's height changes")]
+        public event EventHandler HeightChanged;
+        ///<summary>Fires when a button is clicked</summary>
+        [Category("Action"), Description("Fires when a button is clicked")]
+        public new event SynchButtonClickedHandler SynchButtonClicked;
+        ///<summary>Fires when a button is clicked</summary>
+        [Category("Action"), Description("Fires when a button is clicked")]
+        public new event HelpButtonClickedHandler HelpButtonClicked;
+
+        public A1012017GeneralProjectData()
+            : base()
+        {
+            InitializeComponent();
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+
+        #region Event handlers
+
+        private void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+            if (HeightChanged != null) { HeightChanged(sender, e); }
+        }
+
+        private void TextBox_Leave(object sender, EventArgs e)
+        {
+            if (TextBoxLeave != null)
+            {
+                TextBoxLeave(sender, e);
+            }
+        }
+
+        private void Control_Edited(object sender, EventArgs e)
+        {
+            if (ControlEdited != null)
+            {
+                ControlEdited(sender, e);
+            }
+        }
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (TextBoxSelected != null)
+            {
+                TextBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (JumpButtonClicked != null)
+            {
+                JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (CheckBoxSelected != null)
+            {
+                CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (PartyButtonClicked != null)
+            {
+                PartyButtonClicked(sender, category);
+            }
+        }
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, helpText);
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DORVIVIO.AppDomain.Abstractions;
+using Oblavel.BRIDATO.Domain;
+using Oblavel.BRIDATO.Domain.Shared.Entities;
+using Oblavel.BRIDATO.PresentationModel;
+using Oblavel.BRIDATO.UIControlLibrary;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class C1052005GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+
+        #region Constructors
+
+        public C1052005GeneralProjectData()
+		{
+            InitializeComponent();
+        }
+
+        #endregion Constructors
+
+        #region Events
+
+        [Category("Action")]
+        [Description("Fires when the control is edited.")]
+		public new event EventHandler ControlEdited;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered")]
+		public new event TextboxSelectedHandler TextBoxSelected;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered or changed")]
+        public new event CheckBoxSelectedHandler CheckBoxSelected;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is left")]
+		public new event EventHandler TextBoxLeave;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event JumpButtonClickedHandler JumpButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event PartyButtonClickedHandler PartyButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a control's height changes")]
+		public new event EventHandler HeightChanged;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event SynchButtonClickedHandler SynchButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public new event HelpButtonClickedHandler HelpButtonClicked;
+
+        #endregion Events
+
+        #region Methods
+
+        private void TextBox_HeightChanged(object sender, EventArgs e)
+		{
+			if (HeightChanged != null)
+			{
+				HeightChanged(sender, e);
+			}
+		}
+
+        private void TextBox_Leave(object sender, EventArgs e)
+		{
+			if (TextBoxLeave != null)
+			{
+				TextBoxLeave(sender, e);
+			}
+		}
+
+        private void Control_Edited(object sender, EventArgs e)
+		{
+			if (ControlEdited != null)
+			{
+				ControlEdited(sender, e);
+			}
+		}      
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (TextBoxSelected != null)
+            {
+                TextBoxSelected(sender, bookmarkName);
+            }
+
+        }
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (JumpButtonClicked != null)
+            {
+                JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (CheckBoxSelected != null)
+            {
+                CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (PartyButtonClicked != null)
+            {
+                PartyButtonClicked(sender, category);
+            }
+        }
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, helpText);
+            }
+        }
+
+        #endregion Methods
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add
+            {
+                base.ShowDateTimePicker += value;
+            }
+            remove
+            {
+                base.ShowDateTimePicker -= value;
+            }
+        }
+
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add
+            {
+                base.ShowDatePartTimePicker += value;
+            }
+            remove
+            {
+                base.ShowDatePartTimePicker -= value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class A1051993ProjectPartyData
+    {
+        public A1051993ProjectPartyData()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+	public partial class B101SP2007ProjectPartyData : DataEditorPanel
+	{
+		public B101SP2007ProjectPartyData()
+		{
+			InitializeComponent();
+		}
+	}
+}

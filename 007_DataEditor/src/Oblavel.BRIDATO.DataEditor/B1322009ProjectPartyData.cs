@@ -1,0 +1,25 @@
+namespace Oblavel.BRIDATO.DataEditor {
+    using System;
+    using Oblavel.BRIDATO.UIControlLibrary;
+
+    public partial class B1322009ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData {
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker {
+            add {
+                base.ShowDateTimePicker += value;
+            }
+            remove {
+                base.ShowDateTimePicker -= value;
+            }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker {
+            add {
+                base.ShowDatePartTimePicker += value;
+            }
+            remove {
+                base.ShowDatePartTimePicker -= value;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain;
+using Oblavel.BRIDATO.Logging;
+using Oblavel.BRIDATO.Settings;
+using Oblavel.BRIDATO.UIControlLibrary;
+using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.Win32;
+using Oblavel.BRIDATO.Utilities.Model;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class B2032005ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData
+    {
+        public B2032005ProjectPartyData()
+        {
+            InitializeComponent();
+        }
+
+    }
+}

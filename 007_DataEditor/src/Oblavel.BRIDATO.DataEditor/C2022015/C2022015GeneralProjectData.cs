@@ -1,0 +1,240 @@
+namespace Oblavel.BRIDATO.DataEditor
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Oblavel.BRIDATO.UIControlLibrary;
+
+    public class C2022015GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+        private DataEditorEditLabel Item2;
+        private DataEditorEditLabel Item1;
+        private IContainer components = null;
+
+        public C2022015GeneralProjectData()
+        {
+            this.InitializeComponent();
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+
+        [Description("Fires when the control is edited.")]
+        [Category("Action")]
+        public event EventHandler ControlEdited;
+
+        [Description("Fires when a textbox is entered")]
+        [Category("Action")]
+        public event TextboxSelectedHandler TextBoxSelected;
+
+        [Description("Fires when a textbox is entered or changed")]
+        [Category("Action")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+
+        [Description("Fires when a textbox is left")]
+        [Category("Action")]
+        public event EventHandler TextBoxLeave;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event PartyButtonClickedHandler PartyButtonClicked;
+
+        [Description("Fires when a control's height changes")]
+        [Category("Action")]
+        public new event EventHandler HeightChanged;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event SynchButtonClickedHandler SynchButtonClicked;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event HelpButtonClickedHandler HelpButtonClicked;
+
+        private void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+            if (this.HeightChanged != null)
+            {
+                this.HeightChanged(sender, e);
+            }
+        }
+
+        private void TextBox_Leave(object sender, EventArgs e)
+        {
+            if (this.TextBoxLeave != null)
+            {
+                this.TextBoxLeave(sender, e);
+            }
+        }
+
+        private void Control_Edited(object sender, EventArgs e)
+        {
+            if (this.ControlEdited != null)
+            {
+                this.ControlEdited(sender, e);
+            }
+        }
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (this.TextBoxSelected != null)
+            {
+                this.TextBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (this.JumpButtonClicked != null)
+            {
+                this.JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (this.CheckBoxSelected != null)
+            {
+                this.CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (this.PartyButtonClicked != null)
+            {
+                this.PartyButtonClicked(sender, category);
+            }
+        }
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (this.SynchButtonClicked != null)
+            {
+                this.SynchButtonClicked(sender, e);
+            }
+        }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+            if (this.HelpButtonClicked != null)
+            {
+                this.HelpButtonClicked(sender, helpText);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+
+        #region Designer
+
+        [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+        private void InitializeComponent()
+        {
+            this.Item1 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item2 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.SuspendLayout();
+            // 
+            // Item1
+            // 
+            this.Item1.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            | AnchorStyles.Right)));
+            this.Item1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item1.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Standard;
+            this.Item1.Bookmark = "bm_ProjectName";
+            this.Item1.BookmarkWords = "";
+            this.Item1.LabelText = "Project Name:";
+            this.Item1.HelpText = "State the official name or title of the facility. The Project Name may contain a" +
+                "ny character, including <>. *:\"?/\\|.";
+            this.Item1.Location = new System.Drawing.Point(0, 0);
+            this.Item1.Margin = new Padding(0);
+            this.Item1.MinimumSize = new Size(0, 38);
+            this.Item1.Name = "this.Item1";
+            this.Item1.ProjectDataField = true;
+            this.Item1.ProjectPartyCategory = global::Oblavel.BRIDATO.Utilities.Constants.PartyCategory.None;
+            this.Item1.PartyCategoryIndex = null;
+            this.Item1.ProjectPartyFieldName = "";
+            this.Item1.Size = new System.Drawing.Size(463, 43);
+            this.Item1.MultiLine = false;
+            this.Item1.TabIndex = 1;
+            this.Item1.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item1.TextBoxText = "";
+            this.Item1.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item1.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item1.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item1.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item1.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item1.Active = true;
+            // 
+            // Item2
+            // 
+            this.Item2.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            | AnchorStyles.Right)));
+            this.Item2.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Item2.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Standard;
+            this.Item2.Bookmark = "bm_ProjectLocation";
+            this.Item2.BookmarkWords = "";
+            this.Item2.LabelText = "Project Location:";
+            this.Item2.HelpText = "State the location of the Project site, including the address, if known.";
+            this.Item2.Location = new System.Drawing.Point(0, 43);
+            this.Item2.Margin = new Padding(0);
+            this.Item2.MinimumSize = new Size(0, 38);
+            this.Item2.Name = "this.Item2";
+            this.Item2.ProjectDataField = true;
+            this.Item2.ProjectPartyCategory = global::Oblavel.BRIDATO.Utilities.Constants.PartyCategory.None;
+            this.Item2.PartyCategoryIndex = null;
+            this.Item2.ProjectPartyFieldName = "";
+            this.Item2.Size = new System.Drawing.Size(463, 43);
+            this.Item2.MultiLine = true;
+            this.Item2.TabIndex = 2;
+            this.Item2.TextBoxBackColor = System.Drawing.Color.White;
+            this.Item2.TextBoxText = "";
+            this.Item2.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item2.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item2.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item2.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item2.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item2.Active = true;
+            // 
+            // C2022015GeneralProjectData
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Controls.Add(this.Item2);
+            this.Controls.Add(this.Item1);
+            this.Name = "C2022015GeneralProjectData";
+            this.Size = new System.Drawing.Size(463, 2353);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,152 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class A4012017GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+        #region IGeneralProjectData Members
+
+        public A4012017GeneralProjectData()
+        {
+            InitializeComponent();
+        }
+
+        [Category("Action"),
+        Description("Fires when the control is edited.")]
+        public event EventHandler ControlEdited;
+
+
+        [Category("Action"),
+        Description("Fires when a textbox is entered")]
+        public event TextboxSelectedHandler TextBoxSelected;
+
+
+        [Category("Action"),
+        Description("Fires when a textbox is entered or changed")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+
+
+        [Category("Action"),
+        Description("Fires when a textbox is left")]
+        public event EventHandler TextBoxLeave;
+
+
+        [Category("Action"),
+        Description("Fires when a button is clicked")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+
+
+        [Category("Action"),
+        Description("Fires when a button is clicked")]
+        public event PartyButtonClickedHandler PartyButtonClicked;
+
+        [Category("Action"),
+        Description("Fires when a control's height changes")]
+        public event EventHandler HeightChanged;
+
+
+        [Category("Action"),
+        Description("Fires when a button is clicked")]
+        public event SynchButtonClickedHandler SynchButtonClicked;
+
+
+        [Category("Action"),
+        Description("Fires when a button is clicked")]
+        public event HelpButtonClickedHandler HelpButtonClicked;
+
+
+        void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+            if (HeightChanged != null)
+            {
+                HeightChanged(sender, e);
+            }
+        }
+
+        void TextBox_Leave(object sender, EventArgs e)
+        {
+            if (TextBoxLeave != null)
+            {
+                TextBoxLeave(sender, e);
+            }
+        }
+
+
+
+        void Control_Edited(object sender, EventArgs e)
+        {
+            if (ControlEdited != null)
+            {
+                ControlEdited(sender, e);
+            }
+        }
+
+        void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (TextBoxSelected != null)
+            {
+                TextBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (JumpButtonClicked != null)
+            {
+                JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+        void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (CheckBoxSelected != null)
+            {
+                CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+        void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (PartyButtonClicked != null)
+            {
+                PartyButtonClicked(sender, category);
+            }
+        }
+
+        void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, helpText);
+            }
+
+
+        }
+        #endregion
+        #region IGeneralProjectData Members
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,484 @@
+#region Using directives
+
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.UIControlLibrary;
+using Oblavel.BRIDATO.Utilities;
+using Oblavel.BRIDATO.PresentationModel;
+using Oblavel.BRIDATO.Domain.Shared;
+using Oblavel.BRIDATO.Domain.Interface;
+using Oblavel.BRIDATO.Domain.Model.CustomClasses;
+using Word = Microsoft.Office.Interop.Word;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+#endregion
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public class B2022009ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, IContactData, IGeneralProjectData
+    {
+        #region Events
+
+        /// <summary>
+        /// Fires when the control is edited
+        /// </summary>
+        [DescriptionAttribute("Fires when the control is edited.")]
+        [Category("Action")]
+        public event EventHandler ControlEdited;
+
+        /// <summary>
+        /// Fires when a textbox is entered
+        /// </summary>
+        [DescriptionAttribute("Fires when a textbox is entered")]
+        [Category("Action")]
+        public event TextboxSelectedHandler TextBoxSelected;
+
+        /// <summary>
+        /// Fires when a textbox is entered or changed
+        /// </summary>
+        [DescriptionAttribute("Fires when a textbox is entered or changed")]
+        [Category("Action")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+        
+        /// <summary>
+        /// Fires when a textbox is left
+        /// </summary>
+        [DescriptionAttribute("Fires when a textbox is left")]
+        [Category("Action")]
+        public event EventHandler TextBoxLeave;
+        
+        /// <summary>
+        /// Fires when a corresponding Jump Button is clicked
+        /// </summary>
+        [DescriptionAttribute("Fires when a button is clicked")]
+        [Category("Action")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+        
+        /// <summary>
+        /// Fires when a party button is clicked
+        /// </summary>
+        [DescriptionAttribute("Fires when a button is clicked")]
+        [Category("Action")]
+        public event PartyButtonClickedHandler PartyButtonClicked;
+
+        /// <summary>
+        ///  Fires when a synch button is clicked
+        /// </summary>
+        [DescriptionAttribute("Fires when a button is clicked")]
+        [Category("Action")]
+        public event SynchButtonClickedHandler SynchButtonClicked;
+
+        /// <summary>
+        /// Fires when the control's height changes
+        /// </summary>
+        [DescriptionAttribute("Fires when a control's height changes")]
+        [Category("Action")]
+        public event EventHandler HeightChanged;
+
+        /// <summary>
+        ///  Fires when the corresponding help button is clicked
+        /// </summary>
+        [DescriptionAttribute("Fires when a button is clicked")]
+        [Category("Action")]
+        public event HelpButtonClickedHandler HelpButtonClicked;
+
+        private void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+            if (HeightChanged != null)
+            {
+                HeightChanged(sender, e);
+            }
+        }
+
+        private void TextBox_Leave(object sender, EventArgs e)
+        {
+            if (TextBoxLeave != null)
+            {
+                TextBoxLeave(sender, e);
+            }
+        }
+
+        private void Control_Edited(object sender, EventArgs e)
+        {
+            if (ControlEdited != null)
+            {
+                ControlEdited(sender, e);
+            }
+        }
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (TextBoxSelected != null)
+            {
+                TextBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (JumpButtonClicked != null)
+            {
+                JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (CheckBoxSelected != null)
+            {
+                CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (PartyButtonClicked != null)
+            {
+                PartyButtonClicked(sender, category);
+            }
+        }
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs e)
+        {
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, e);
+            }
+        }
+
+        #endregion
+
+        #region IGeneralProjectData Members
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+
+        #endregion
+
+        #region IGeneralProjectData Members
+
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { this.ShowDateTimePicker += value; }
+            remove { this.ShowDateTimePicker -= value; }
+        }
+
+        #endregion
+
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item44;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item43;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item42;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel Item41;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item40;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item39;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item38;
+        private Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel Item37;
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.Container components = null;
+
+        #region PrototypeDataEditor()
+        /// <summary>
+        /// Constructor.
+        /// It initialises all its controls.
+        /// </summary>
+        public B2022009ProjectPartyData()
+        {
+            //
+            // Required designer support
+            //
+            InitializeComponent();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region InitializeComponent()
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// This method initialises all teh controls required for the bridato prototype.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Item37 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel();
+            this.Item38 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item39 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item40 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item41 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel();
+            this.Item42 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item43 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.Item44 = new Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel();
+            this.SuspendLayout();
+
+            // 
+            // Item37
+            // 
+            this.Item37.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item37.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item37.BackColor = Color.WhiteSmoke;
+            this.Item37.HeadingText = "Owner";
+            this.Item37.Location = new Point(0, 0);
+            this.Item37.MinimumSize = new Size(0, 24);
+            this.Item37.Name = "this.Item37";
+            this.Item37.Size = new Size(367, 27);
+            this.Item37.TabIndex = 37;
+            this.Item37.TabStop = false;
+            this.Item37.PartyButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.PartyButtonClickedHandler( this.PartyButton_Clicked );
+            this.Item37.PartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item37.PartyCategoryIndex = null;
+            // 
+            // Item38
+            // 
+            this.Item38.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item38.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item38.BackColor = Color.WhiteSmoke;
+            this.Item38.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Text;
+            this.Item38.Bookmark = "bm_OwnerFullFirmName";
+            this.Item38.BookmarkWords = "";
+            this.Item38.LabelText = "Name:";
+            this.Item38.HelpText = "";
+            this.Item38.Location = new Point(0, 27);
+            this.Item38.Margin = new Padding(0);
+            this.Item38.MinimumSize = new Size(0, 38);
+            this.Item38.Name = "this.Item38";
+            this.Item38.ProjectDataField = false;
+            this.Item38.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item38.PartyCategoryIndex = null;
+            this.Item38.ProjectPartyFieldName = "Name";
+            this.Item38.Size = new Size(463, 43);
+            this.Item38.MultiLine = false;
+            this.Item38.TabIndex = 38;
+            this.Item38.TextBoxBackColor = Color.White;
+            this.Item38.TextBoxText = "";
+            this.Item38.Edited += new EventHandler(this.Control_Edited);
+            this.Item38.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item38.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item38.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item38.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item38.Active = true;
+
+
+
+            // 
+            // Item39
+            // 
+            this.Item39.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item39.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item39.BackColor = Color.WhiteSmoke;
+            this.Item39.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Text;
+            this.Item39.Bookmark = "bm_OwnerLegalEntity";
+            this.Item39.BookmarkWords = "";
+            this.Item39.LabelText = "Legal Entity:";
+            this.Item39.HelpText = "";
+            this.Item39.Location = new Point(0, 70);
+            this.Item39.Margin = new Padding(0);
+            this.Item39.MinimumSize = new Size(0, 38);
+            this.Item39.Name = "this.Item39";
+            this.Item39.ProjectDataField = false;
+            this.Item39.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item39.PartyCategoryIndex = null;
+            this.Item39.ProjectPartyFieldName = "LegalEntity";
+            this.Item39.Size = new Size(463, 43);
+            this.Item39.MultiLine = false;
+            this.Item39.TabIndex = 39;
+            this.Item39.TextBoxBackColor = Color.White;
+            this.Item39.TextBoxText = "";
+            this.Item39.Edited += new EventHandler(this.Control_Edited);
+            this.Item39.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item39.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item39.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item39.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item39.Active = true;
+
+
+
+            // 
+            // Item40
+            // 
+            this.Item40.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item40.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item40.BackColor = Color.WhiteSmoke;
+            this.Item40.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Text;
+            this.Item40.Bookmark = "bm_OwnerLongAddress";
+            this.Item40.BookmarkWords = "";
+            this.Item40.LabelText = "Address:";
+            this.Item40.HelpText = "";
+            this.Item40.Location = new Point(0, 113);
+            this.Item40.Margin = new Padding(0);
+            this.Item40.MinimumSize = new Size(0, 38);
+            this.Item40.Name = "this.Item40";
+            this.Item40.ProjectDataField = false;
+            this.Item40.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+            this.Item40.PartyCategoryIndex = null;
+            this.Item40.ProjectPartyFieldName = "Address";
+            this.Item40.Size = new Size(463, 43);
+            this.Item40.MultiLine = true;
+            this.Item40.TabIndex = 40;
+            this.Item40.TextBoxBackColor = Color.White;
+            this.Item40.TextBoxText = "";
+            this.Item40.Edited += new EventHandler(this.Control_Edited);
+            this.Item40.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item40.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item40.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item40.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item40.Active = true;
+            // 
+            // Item41
+            // 
+            this.Item41.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item41.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item41.BackColor = Color.WhiteSmoke;
+            this.Item41.HeadingText = "Architect";
+            this.Item41.Location = new Point(0, 156);
+            this.Item41.MinimumSize = new Size(0, 24);
+            this.Item41.Name = "this.Item41";
+            this.Item41.Size = new Size(367, 27);
+            this.Item41.TabIndex = 41;
+            this.Item41.TabStop = false;
+            this.Item41.PartyButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.PartyButtonClickedHandler( this.PartyButton_Clicked );
+            this.Item41.PartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Architect;
+            this.Item41.PartyCategoryIndex = null;
+            // 
+            // Item42
+            // 
+            this.Item42.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item42.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item42.BackColor = Color.WhiteSmoke;
+            this.Item42.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Text;
+            this.Item42.Bookmark = "bm_ArchitectFullFirmName";
+            this.Item42.BookmarkWords = "";
+            this.Item42.LabelText = "Name:";
+            this.Item42.HelpText = "";
+            this.Item42.Location = new Point(0, 183);
+            this.Item42.Margin = new Padding(0);
+            this.Item42.MinimumSize = new Size(0, 38);
+            this.Item42.Name = "this.Item42";
+            this.Item42.ProjectDataField = false;
+            this.Item42.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Architect;
+            this.Item42.PartyCategoryIndex = null;
+            this.Item42.ProjectPartyFieldName = "Name";
+            this.Item42.Size = new Size(463, 43);
+            this.Item42.MultiLine = false;
+            this.Item42.TabIndex = 42;
+            this.Item42.TextBoxBackColor = Color.White;
+            this.Item42.TextBoxText = "";
+            this.Item42.Edited += new EventHandler(this.Control_Edited);
+            this.Item42.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item42.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item42.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item42.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item42.Active = true;
+            // 
+            // Item43
+            // 
+            this.Item43.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item43.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item43.BackColor = Color.WhiteSmoke;
+            this.Item43.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Text;
+            this.Item43.Bookmark = "bm_ArchitectLegalEntity";
+            this.Item43.BookmarkWords = "";
+            this.Item43.LabelText = "Legal Entity:";
+            this.Item43.HelpText = "";
+            this.Item43.Location = new Point(0, 226);
+            this.Item43.Margin = new Padding(0);
+            this.Item43.MinimumSize = new Size(0, 38);
+            this.Item43.Name = "this.Item43";
+            this.Item43.ProjectDataField = false;
+            this.Item43.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Architect;
+            this.Item43.PartyCategoryIndex = null;
+            this.Item43.ProjectPartyFieldName = "LegalEntity";
+            this.Item43.Size = new Size(463, 43);
+            this.Item43.MultiLine = false;
+            this.Item43.TabIndex = 43;
+            this.Item43.TextBoxBackColor = Color.White;
+            this.Item43.TextBoxText = "";
+            this.Item43.Edited += new EventHandler(this.Control_Edited);
+            this.Item43.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item43.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item43.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item43.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item43.Active = true;
+            // 
+            // Item44
+            // 
+            this.Item44.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.Item44.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.Item44.BackColor = Color.WhiteSmoke;
+            this.Item44.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Text;
+            this.Item44.Bookmark = "bm_ArchitectLongAddress";
+            this.Item44.BookmarkWords = "";
+            this.Item44.LabelText = "Address:";
+            this.Item44.HelpText = "";
+            this.Item44.Location = new Point(0, 269);
+            this.Item44.Margin = new Padding(0);
+            this.Item44.MinimumSize = new Size(0, 38);
+            this.Item44.Name = "this.Item44";
+            this.Item44.ProjectDataField = false;
+            this.Item44.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Architect;
+            this.Item44.PartyCategoryIndex = null;
+            this.Item44.ProjectPartyFieldName = "Address";
+            this.Item44.Size = new Size(463, 43);
+            this.Item44.MultiLine = true;
+            this.Item44.TabIndex = 44;
+            this.Item44.TextBoxBackColor = Color.White;
+            this.Item44.TextBoxText = "";
+            this.Item44.Edited += new EventHandler(this.Control_Edited);
+            this.Item44.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
+            this.Item44.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item44.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
+            this.Item44.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item44.Active = true;
+
+            // 
+            // B2022009ProjectPartyData
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.BackColor = Color.WhiteSmoke;
+            this.Controls.Add((Control)this.Item44);
+            this.Controls.Add((Control)this.Item43);
+            this.Controls.Add((Control)this.Item42);
+            this.Controls.Add((Control)this.Item41);
+            this.Controls.Add((Control)this.Item40);
+            this.Controls.Add((Control)this.Item39);
+            this.Controls.Add((Control)this.Item38);
+            this.Controls.Add((Control)this.Item37);
+            this.Name = "B2022009ProjectPartyData";
+            this.Size = new System.Drawing.Size(463, 2353);
+
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using Oblavel.BRIDATO.UIControlLibrary;
+using System.ComponentModel;
+
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class B1032007GeneralProjectData : IGeneralProjectData
+    {
+
+        [Description("Fires when the control is edited.")]
+        [Category("Action")]
+        public event EventHandler ControlEdited;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is entered")]
+        public event TextboxSelectedHandler TextBoxSelected;
+
+        [Description("Fires when a textbox is entered or changed")]
+        [Category("Action")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+
+        [Category("Action")]
+        [Description("Fires when a textbox is left")]
+        public event EventHandler TextBoxLeave;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event PartyButtonClickedHandler PartyButtonClicked;
+
+        [Category("Action")]
+        [Description("Fires when a control's height changes")]
+        public event EventHandler HeightChanged;
+
+        [Category("Action")]
+        [Description("Fires when a button is clicked")]
+        public event SynchButtonClickedHandler SynchButtonClicked;
+
+        [Description("Fires when a button is clicked")]
+        [Category("Action")]
+        public event HelpButtonClickedHandler HelpButtonClicked;
+
+
+        #region  Event Forwarding
+
+        #region  Textbox
+
+        private void TextBox_HeightChanged(object sender, EventArgs e)
+        {
+                if (HeightChanged != null)
+                {
+                    HeightChanged(sender, e);
+                }
+        }
+
+
+        private void TextBox_Leave(object sender, EventArgs e)
+        {
+                if (TextBoxLeave != null)
+                    TextBoxLeave(sender, e);
+        }
+
+        private void Control_Edited(object sender, EventArgs e)
+        {
+                if (ControlEdited != null)
+                    ControlEdited(sender, e);
+        }
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+
+                if (TextBoxSelected != null)
+                    TextBoxSelected(sender, bookmarkName);
+        }
+
+        #endregion
+
+        #region JumpButton
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+
+                if (JumpButtonClicked != null)
+                    JumpButtonClicked(sender, bookmarkName);
+        }
+        #endregion
+
+        #region CheckBox
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+
+                if (CheckBoxSelected != null)
+                    CheckBoxSelected(sender, bookmarkName);
+        }
+        #endregion
+
+        #region Party Button
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+                if (PartyButtonClicked != null)
+                    PartyButtonClicked(sender, category);
+        }
+        #endregion
+
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, helpText);
+            }
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,23 @@
+namespace Oblavel.BRIDATO.DataEditor
+{
+    using System;
+
+    using Oblavel.BRIDATO.Domain;
+    using Oblavel.BRIDATO.PresentationModel;
+    using Oblavel.BRIDATO.UIControlLibrary;
+
+    public partial class B1712013DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
+    {
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+    }
+}

@@ -1,0 +1,146 @@
+using System;
+using Oblavel.BRIDATO.UIControlLibrary;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    /// <summary>
+    /// Description of A121ExhibitA2014GeneralProjectData.
+    /// </summary>
+    public partial class A121ExhibitA2014GeneralProjectData : DataEditorPanel, IGeneralProjectData
+    {
+        #region Constructor
+
+        public A121ExhibitA2014GeneralProjectData()
+        {
+            InitializeComponent();
+        }
+
+        #endregion //constructor
+
+        #region Event Handlers
+
+        [System.ComponentModel.Description("Fires when the control is edited.")]
+        [System.ComponentModel.Category("Action")]
+        public event System.EventHandler ControlEdited;
+
+        [System.ComponentModel.Description("Fires when a textbox is entered")]
+        [System.ComponentModel.Category("Action")]
+        public event TextboxSelectedHandler TextBoxSelected;
+
+        [System.ComponentModel.Description("Fires when a textbox is entered or changed")]
+        [System.ComponentModel.Category("Action")]
+        public event CheckBoxSelectedHandler CheckBoxSelected;
+
+        [System.ComponentModel.Category("Action")]
+        [System.ComponentModel.Description("Fires when a textbox is left")]
+        public event System.EventHandler TextBoxLeave;
+
+        [System.ComponentModel.Description("Fires when a button is clicked")]
+        [System.ComponentModel.Category("Action")]
+        public event JumpButtonClickedHandler JumpButtonClicked;
+
+        [System.ComponentModel.Category("Action")]
+        [System.ComponentModel.Description("Fires when a button is clicked")]
+        public event PartyButtonClickedHandler PartyButtonClicked;
+
+        [System.ComponentModel.Category("Action")]
+        [System.ComponentModel.Description("Fires when a control's height changes")]
+        public event System.EventHandler HeightChanged;
+
+        [System.ComponentModel.Category("Action")]
+        [System.ComponentModel.Description("Fires when a button is clicked")]
+        public event SynchButtonClickedHandler SynchButtonClicked;
+
+        [System.ComponentModel.Category("Action")]
+        [System.ComponentModel.Description("Fires when a button is clicked")]
+        public event HelpButtonClickedHandler HelpButtonClicked;
+
+        #endregion //Event Handlers
+
+        private void TextBox_HeightChanged(object sender, System.EventArgs e)
+        {
+            if (HeightChanged != null)
+            {
+                HeightChanged(sender, e);
+            }
+        }
+
+        private void TextBox_Leave(object sender, System.EventArgs e)
+        {
+            if (TextBoxLeave != null)
+            {
+                TextBoxLeave(sender, e);
+            }
+        }
+
+        private void Control_Edited(object sender, System.EventArgs e)
+        {
+            if (ControlEdited != null)
+            {
+                ControlEdited(sender, e);
+            }
+        }
+
+        private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (TextBoxSelected != null)
+            {
+                TextBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (JumpButtonClicked != null)
+            {
+                JumpButtonClicked(sender, bookmarkName);
+            }
+        }
+
+        private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName)
+        {
+            if (CheckBoxSelected != null)
+            {
+                CheckBoxSelected(sender, bookmarkName);
+            }
+        }
+
+        private void PartyButton_Clicked(object sender, PartyButtonEventArgs category)
+        {
+            if (PartyButtonClicked != null)
+            {
+                PartyButtonClicked(sender, category);
+            }
+        }
+
+        private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
+        {
+            if (SynchButtonClicked != null)
+            {
+                SynchButtonClicked(sender, e);
+            }
+        }
+
+        private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
+        {
+            if (HelpButtonClicked != null)
+            {
+                HelpButtonClicked(sender, helpText);
+            }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
+        {
+            add { base.ShowDateTimePicker += value; }
+            remove { base.ShowDateTimePicker -= value; }
+        }
+
+        event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDatePartTimePicker
+        {
+            add { base.ShowDatePartTimePicker += value; }
+            remove { base.ShowDatePartTimePicker -= value; }
+        }
+    }
+    //End of the public partial class A121ExhibitA2014GeneralProjectData
+
+}

@@ -1,0 +1,12 @@
+using Oblavel.BRIDATO.Utilities.Constants;
+using DORVIVIOExports;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    public partial class C1421997DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
+    {
+        protected override void PopulateRadioGroups()
+        {
+        }
+    }
+}

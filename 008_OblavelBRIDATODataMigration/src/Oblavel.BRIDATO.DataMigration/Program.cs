@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Utilities.Extensions.IO;
+using Oblavel.BRIDATO.Utilities.Projects;
+using Oblavel.IO;
+using Oblavel.BRIDATO.Utilities.Constants.Enums;
+using Text = Oblavel.BRIDATO.Resources.Languages.DataMigration;
+using Oblavel.BRIDATO.Settings;
+
+namespace Oblavel.BRIDATO.DataMigration
+{
+    class Program
+    {
+        [STAThread]
+        public static void Main()
+        {
+            //the conversion activities do not start in this class
+            Template.LoadMigrationTables();
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            ConversionProgress form = new ConversionProgress();
+            form.ShowDialog();
+            CustomUserSettings.Instance.Save();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Oblavel.BRIDATO.Licensing
+{
+    public interface ILicenseEvents
+    {
+        event EventHandler Changed;
+    }
+}

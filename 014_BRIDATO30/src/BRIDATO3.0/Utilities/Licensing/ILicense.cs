@@ -1,0 +1,7 @@
+namespace Oblavel.BRIDATO.Licensing
+{
+	public interface ILicense
+	{
+        string ToString();
+    }
+}

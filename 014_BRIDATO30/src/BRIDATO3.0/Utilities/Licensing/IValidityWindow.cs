@@ -1,0 +1,11 @@
+using System;
+
+namespace Oblavel.BRIDATO.Licensing
+{
+    public interface IValidityWindow
+    {
+        DateTime Start { get; }
+        DateTime End { get; }
+        double Duration { get; }
+    }
+}

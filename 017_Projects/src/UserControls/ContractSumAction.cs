@@ -1,0 +1,9 @@
+namespace Oblavel.BRIDATO.Plugins.PluginBase
+{
+    public enum ContractSumAction
+    {
+        Increase,
+        Decrease,
+        Unchanged,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Oblavel.BRIDATO.Plugins.PluginBase
+{
+    public enum ContractTimeAction
+    {
+        Increase,
+        Decrease,
+        Unchanged
+    }
+}

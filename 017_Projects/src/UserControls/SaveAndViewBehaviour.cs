@@ -1,0 +1,8 @@
+namespace Oblavel.BRIDATO.Plugins.PluginBase
+{
+    public enum SaveAndViewBehaviour
+    {
+        SaveAndView,
+        SaveOnly,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Oblavel.BRIDATO.Plugins.PluginBase
+{
+    using Oblavel.BRIDATO.Domain.DomainModel.Drafts.DraftPreparers;
+	using System.Windows.Forms;
+
+
+    [System.Obsolete("ancient unused code", true)]
+	public interface IUserInputDialog
+	{
+		DialogResult ShowDialog();
+	    DTOBase DTO { get; }
+	}
+}

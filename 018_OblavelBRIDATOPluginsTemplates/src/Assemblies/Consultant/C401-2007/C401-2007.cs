@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel;
+
+namespace Oblavel.BRIDATO.Plugins.C401_2007
+{
+    /// <summary>
+    /// C401-2007 Plugin
+    /// </summary>
+    public class C401_2007 : PluginBaseClass, IWAPlugin
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public C401_2007()
+        {
+            PluginId = "C401-2007";
+            this.HasDocumentSpecificDataInput = false;
+            AutoNumber = false;
+
+            Template = new Template(); 
+            Template.TemplateCode = "C401-2007";
+            Template.Version = new Version("4.16.0.0");
+            Template.DisplayTemplateCode = "C401-2007";
+            Template.InstructionSheet = "C401-2007";
+            Template.AssemblyCode = 1;
+            Template.AssemblyType = (AssemblyType)Template.AssemblyCode;
+            Template.PreviousTemplate = "C141-1997";
+            Template.DORVIVIO_DocNo = "C401";
+            Template.DORVIVIO_DocNoPrefix = "C401";
+            Template.DORVIVIO_DocNoSuffix = "";
+            Template.DORVIVIO_DocYearSuffix = "";
+            Template.DORVIVIO_DocTitle1 = "Standard Form of Agreement Between Architect and Consultant";
+            Template.DORVIVIO_DocTitle2 = "";
+            Template.DocShortTitle = "Architect-Consultant Agreement";
+            Template.DORVIVIO_ExtraInfo = " (formerly C141™ – 1997)";
+            Template.DORVIVIO_DocCopyright = "Copyright © 1963, 1967, 1970, 1974, 1979, 1987, 1997 and 2007 by ";
+            Template.DORVIVIO_DocYear = "2007";
+            Template.DocFamily = "Conventional (A201)";
+            Template.DocSeries = "C-Series";
+            Template.DataEditor = true;
+            Template.SidebarText = "";
+            Template.Hide = false;
+
+            Template.DraftPrefix = "C401-2007";
+            Template.IncludeD401 = true;
+            Template.RequiresInitialing = true;
+            Template.HasCalculations = false;
+            Template.DocUnits = 25;
+
+            Template.DisplayTitle = "Architect/Consultant Agreement";
+
+            Template.DigitalSignature = true;
+            Template.RetirementDate = "10/31/2018";
+            Template.RetirementText = "";
+            Template.ReplacedBy = "C401-2017";
+
+            Template.ExcelDraft = false;
+
+            Template.FormSections = "";
+
+            DocumentPartyCategories = new List<PartyCategory>()
+            {
+                 PartyCategory.FormOwner
+			,PartyCategory.RightsOfUser
+            };
+
+
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e); 
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e); 
+        }
+
+        List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories(); 
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return base.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                base.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get { return base.PluginId; }
+        }
+
+        Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates.ITemplate IPlugin.Template
+        {
+            get { return this.Template; }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get { return base.OriginalRtf; }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get { return base.AutoNumber; }
+        }
+
+        #endregion
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get { return base.DialogFillList; }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get { return base.DialogFillMatrix; }
+        }
+    }
+
+
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+namespace Oblavel.BRIDATO.Plugins.B202_2009
+{
+    public class B202_2009 : PluginBaseClass, IWAPlugin
+    {
+        public B202_2009()
+        {
+            this.PluginId = "B202-2009";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+
+            this.Template = new PluginBase.Template();
+            this.Template.TemplateCode = "B202-2009";
+            this.Template.Version = new Version("4.16.0.0");
+            this.Template.DisplayTemplateCode = "B202-2009";
+            this.Template.InstructionSheet = "B202-2009";
+            this.Template.AssemblyCode = 1;
+            this.Template.AssemblyType = (AssemblyType)this.Template.AssemblyCode;
+            this.Template.PreviousTemplate = "-";
+
+            this.Template.DORVIVIO_DocNo = "B202";
+            this.Template.DORVIVIO_DocNoPrefix = "B202";
+            this.Template.DORVIVIO_DocNoSuffix = "";
+            this.Template.DORVIVIO_DocYearSuffix = "";
+            this.Template.DORVIVIO_DocTitle1 = "Standard Form of Architect’s Services:";
+            this.Template.DORVIVIO_DocTitle2 = " Programming";
+            this.Template.DocShortTitle = "Architect's Services: Programming";
+            this.Template.DORVIVIO_ExtraInfo = "";
+            this.Template.DORVIVIO_DocCopyright = "Copyright © 2009 by ";
+            this.Template.DORVIVIO_DocYear = "2009";
+
+            this.Template.DocFamily = "Conventional (A201)";
+            this.Template.DocSeries = "B-Series";
+            this.Template.DataEditor = true;
+            this.Template.SidebarText = "This document provides the Architect’s scope of services only and must be used with an owner-architect agreement. It may be used with DORVIVIO Document G802™–2007, Amendment to the Professional Services Agreement, to create a modification to any owner-architect agreement.";
+            this.Template.Hide = false;
+            this.Template.DraftPrefix = "B202-2009";
+
+            this.Template.IncludeD401 = true;
+            this.Template.RequiresInitialing = true;
+            this.Template.HasCalculations = false;
+            this.Template.DocUnits = 10;
+            this.Template.DisplayTitle = "Architect's Services: Programming";
+            this.Template.DigitalSignature = false;
+
+            //to support 2007 changes
+            this.Template.RetirementDate = "";
+            this.Template.RetirementText = "";
+            this.Template.ReplacedBy = "";
+            this.Template.ExcelDraft = false;
+            this.Template.FormSections = "3";
+
+            this.DocumentPartyCategories = new List<PartyCategory>()
+            {
+                        PartyCategory.ArchitectCustomerRecordCategory,
+                        PartyCategory.ArchitectDocumentPartyCategory
+            };
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(System.Collections.Generic.Dictionary<string, string> e)
+        {
+            this.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(System.Collections.Generic.List<System.Collections.Generic.List<string>> e)
+        {
+            this.AddDialogFillMatrix(e);
+        }
+
+        System.Collections.Generic.List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return this.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return this.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                this.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get
+            {
+                return this.PluginId;
+            }
+        }
+
+        Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates.ITemplate IPlugin.Template
+        {
+            get
+            {
+                return this.Template;
+            }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get
+            {
+                return this.OriginalRtf;
+            }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get
+            {
+                return this.AutoNumber;
+            }
+        }
+
+        System.Collections.Generic.Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get
+            {
+                return this.DialogFillList;
+            }
+        }
+
+        System.Collections.Generic.List<System.Collections.Generic.List<string>> IPlugin.DialogFillMatrix
+        {
+            get
+            {
+                return this.DialogFillMatrix;
+            }
+        }
+
+        #endregion
+    }
+}

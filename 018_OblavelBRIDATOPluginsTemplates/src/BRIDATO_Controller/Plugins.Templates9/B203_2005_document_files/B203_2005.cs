@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+namespace Oblavel.BRIDATO.Plugins.B203_2005
+{
+    public class B203_2005 : PluginBaseClass, IWAPlugin
+    {
+        public B203_2005()
+        {
+            this.PluginId = "B203-2005";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+
+            this.Template = new PluginBase.Template();
+            this.Template.TemplateCode = "B203-2005";
+            this.Template.Version = new Version("4.16.0.0");
+            this.Template.DisplayTemplateCode = "B203-2005";
+            this.Template.InstructionSheet = "B203-2005";
+            this.Template.AssemblyCode = 1;
+            this.Template.AssemblyType = (AssemblyType)this.Template.AssemblyCode;
+            this.Template.PreviousTemplate = "-";
+
+            this.Template.DORVIVIO_DocNo = "B203";
+            this.Template.DORVIVIO_DocNoPrefix = "B203";
+            this.Template.DORVIVIO_DocNoSuffix = "";
+            this.Template.DORVIVIO_DocYearSuffix = "";
+            this.Template.DORVIVIO_DocTitle1 = "Standard Form of Architect’s Services:";
+            this.Template.DORVIVIO_DocTitle2 = " Site Evaluation and Planning";
+            this.Template.DocShortTitle = "Architect's Services: Site Evaluation and Planning";
+            this.Template.DORVIVIO_ExtraInfo = "";
+            this.Template.DORVIVIO_DocCopyright = "Copyright © 2005 by ";
+            this.Template.DORVIVIO_DocYear = "2005";
+
+            this.Template.DocFamily = "Conventional (A201)";
+            this.Template.DocSeries = "B-Series";
+            this.Template.DataEditor = true;
+            this.Template.SidebarText = "This document provides the Architect’s scope of services only and must be used with an owner-architect agreement. It may be used with DORVIVIO Document B141™–1997, Standard Form of Agreement Between Owner and Architect, to provide the Architect’s sole scope of services, or with B141 in conjunction with other standard form services documents. It may also be used with G606™–2000, Amendment to the Professional Services Agreement, to create a modification to any owner-architect agreement.";
+            this.Template.Hide = false;
+            this.Template.DraftPrefix = "B203-2005";
+
+            this.Template.IncludeD401 = true;
+            this.Template.RequiresInitialing = true;
+            this.Template.HasCalculations = false;
+            this.Template.DocUnits = 10;
+            this.Template.DisplayTitle = "Architect's Services: Site Evaluation and Planning";
+            this.Template.DigitalSignature = false;
+
+            //to support 2007 changes
+            this.Template.RetirementDate = "5/31/2009";
+            this.Template.RetirementText = "";
+            this.Template.ReplacedBy = "B203-2007";
+            this.Template.ExcelDraft = false;
+            this.Template.FormSections = "3";
+
+            this.DocumentPartyCategories = new List<PartyCategory>()
+            {
+                        PartyCategory.ArchitectCustomerRecordCategory,
+                        PartyCategory.ArchitectDocumentPartyCategory
+            };
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(System.Collections.Generic.Dictionary<string, string> e)
+        {
+            this.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(System.Collections.Generic.List<System.Collections.Generic.List<string>> e)
+        {
+            this.AddDialogFillMatrix(e);
+        }
+
+        System.Collections.Generic.List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return this.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return this.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                this.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get
+            {
+                return this.PluginId;
+            }
+        }
+
+        Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates.ITemplate IPlugin.Template
+        {
+            get
+            {
+                return this.Template;
+            }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get
+            {
+                return this.OriginalRtf;
+            }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get
+            {
+                return this.AutoNumber;
+            }
+        }
+
+        System.Collections.Generic.Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get
+            {
+                return this.DialogFillList;
+            }
+        }
+
+        System.Collections.Generic.List<System.Collections.Generic.List<string>> IPlugin.DialogFillMatrix
+        {
+            get
+            {
+                return this.DialogFillMatrix;
+            }
+        }
+
+        #endregion
+    }
+}

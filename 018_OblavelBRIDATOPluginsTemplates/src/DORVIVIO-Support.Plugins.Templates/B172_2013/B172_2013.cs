@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+
+namespace Oblavel.BRIDATO.Plugins.B172_2013
+{
+    /// <summary>
+    /// This class is used to describe the properties of B172-2013
+    /// </summary>
+    public class B172_2013 : PluginBaseClass, IWAPlugin, IPlugin
+    {
+        /// <summary>
+        /// Initializes a class of type B172_2013 that implements IPlugin
+        /// </summary>
+        public B172_2013()
+        {
+            this.PluginId = "B172-2013";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+            this.Template = new Template
+                                {
+                                    TemplateCode = "B172-2013",
+		                            Version = new Version("4.16.0.0"),
+                                    DisplayTemplateCode = "B172-2013",
+                                    InstructionSheet = "B172-2013",
+                                    AssemblyCode = 1,
+                                    PreviousTemplate = "-",
+                                    DORVIVIO_DocNo = "B172",
+                                    DORVIVIO_DocNoPrefix = "B172",
+                                    DORVIVIO_DocNoSuffix = "",
+                                    DORVIVIO_DocYearSuffix = "",
+                                    DORVIVIO_DocTitle1 = "Standard Form of Agreement Between Owner and Architect",
+                                    DORVIVIO_DocTitle2 = " for Architect of Record Services",
+                                    DocShortTitle = "Owner-Architect Agreement - AOR Services",
+                                    DORVIVIO_ExtraInfo = "",
+                                    DORVIVIO_DocCopyright = "Copyright © 2013 by ",
+                                    DORVIVIO_DocYear = "2013",
+                                    DocFamily = "Program Management",
+                                    DocSeries = "B-Series",
+                                    DataEditor = true,
+                                    SidebarText = "",
+                                    Hide = false,
+                                    DraftPrefix = "B172-2013",
+                                    IncludeD401 = true,
+                                    RequiresInitialing = true,
+                                    HasCalculations = false,
+                                    DocUnits = 25,
+                                    DisplayTitle = "Owner/Architect Agreement - AOR Services",
+                                    DigitalSignature = true,
+                                    RetirementDate = "",
+                                    RetirementText = "",
+                                    ReplacedBy = "",
+                                    ExcelDraft = false,
+                                    FormSections = ""
+                                };
+            this.Template.AssemblyType = (AssemblyType)this.Template.AssemblyCode;
+
+            DocumentPartyCategories = new List<PartyCategory> {PartyCategory.Architect, PartyCategory.ArchitectOfRecord};
+        }
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return this.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return this.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                this.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get
+            {
+                return this.PluginId;
+            }
+        }
+
+        ITemplate IPlugin.Template
+        {
+            get
+            {
+                return this.Template;
+            }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get
+            {
+                return this.OriginalRtf;
+            }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get
+            {
+                return this.AutoNumber;
+            }
+        }
+
+
+
+
+
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get
+            {
+                return this.DialogFillList;
+            }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get
+            {
+                return this.DialogFillMatrix;
+            }
+        }
+    }
+}

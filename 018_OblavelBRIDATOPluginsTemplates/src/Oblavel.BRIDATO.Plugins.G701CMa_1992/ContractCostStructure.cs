@@ -1,0 +1,10 @@
+using Oblavel.BRIDATO.Plugins.G701CMa_1992.Properties;
+namespace Oblavel.BRIDATO.Plugins.G701CMa_1992
+{
+ public enum ContractCostStructure
+ {
+  ContractSum,
+  SubcontractSum, 
+  GuaranteedMaximumPrice
+ }
+}

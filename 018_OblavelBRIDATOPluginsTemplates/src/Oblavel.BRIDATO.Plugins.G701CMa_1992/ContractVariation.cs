@@ -1,0 +1,9 @@
+using Oblavel.BRIDATO.Plugins.G701CMa_1992.Properties;
+namespace Oblavel.BRIDATO.Plugins.G701CMa_1992
+{
+ public enum ContractVariation
+ {
+  ContractorToOwner,
+  SubcontractorToContractor
+ }
+}

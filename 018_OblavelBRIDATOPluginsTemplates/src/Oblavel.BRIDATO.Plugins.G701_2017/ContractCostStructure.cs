@@ -1,0 +1,10 @@
+using Oblavel.BRIDATO.Plugins.G701_2017.Properties;
+namespace Oblavel.BRIDATO.Plugins.G701_2017
+{
+ public enum ContractCostStructure
+ {
+  ContractSum,
+  SubcontractSum, 
+  GuaranteedMaximumPrice
+ }
+}

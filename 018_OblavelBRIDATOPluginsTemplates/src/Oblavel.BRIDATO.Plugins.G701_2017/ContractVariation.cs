@@ -1,0 +1,9 @@
+using Oblavel.BRIDATO.Plugins.G701_2017.Properties;
+namespace Oblavel.BRIDATO.Plugins.G701_2017
+{
+ public enum ContractVariation
+ {
+  ContractorToOwner,
+  SubcontractorToContractor
+ }
+}

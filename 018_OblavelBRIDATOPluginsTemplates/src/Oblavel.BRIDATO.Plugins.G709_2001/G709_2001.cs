@@ -1,0 +1,143 @@
+namespace Oblavel.BRIDATO.Plugins.G709_2001
+{
+    using Oblavel.BRIDATO.Domain.Plugins;
+    using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+    using Oblavel.BRIDATO.Plugins.PluginBase;
+    using Oblavel.BRIDATO.Utilities.Constants;
+    using System;
+    using System.Collections.Generic;
+    using System.Windows.Forms;
+
+    public class G709_2001 : PluginBaseClass, IWAPlugin
+    {
+        public G709_2001()
+        {
+            base.PluginId = "G709-2001";
+            base.HasDocumentSpecificDataInput = true;
+            base.AutoNumber = true;
+            base.Template = new Template();
+            base.Template.TemplateCode = "G709-2001";
+            base.Template.Version = new Version("4.16.0.0");
+            base.Template.DisplayTemplateCode = "G709-2001";
+            base.Template.InstructionSheet = "G709-2001";
+            base.Template.AssemblyCode = 3;
+            base.Template.AssemblyType = (AssemblyType)base.Template.AssemblyCode;
+            base.Template.PreviousTemplate = "-";
+            base.Template.DORVIVIO_DocNo = "G709";
+            base.Template.DORVIVIO_DocNoPrefix = "G709";
+            base.Template.DORVIVIO_DocNoSuffix = "";
+            base.Template.DORVIVIO_DocYearSuffix = "";
+            base.Template.DORVIVIO_DocTitle1 = "Work Changes Proposal Request";
+            base.Template.DORVIVIO_DocTitle2 = "";
+            base.Template.DocShortTitle = "Work Changes Proposal Request";
+            base.Template.DORVIVIO_ExtraInfo = "";
+            base.Template.DORVIVIO_DocCopyright = "Copyright © 1993 and 2001 by ";
+            base.Template.DORVIVIO_DocYear = "2001";
+            base.Template.DocFamily = "Contract Administration and Project Management Forms";
+            base.Template.DocSeries = "G-Series";
+            base.Template.DataEditor = false;
+            base.Template.SidebarText = "";
+            base.Template.Hide = false;
+            base.Template.DraftPrefix = "G709-2001";
+            base.Template.IncludeD401 = false;
+            base.Template.RequiresInitialing = false;
+            base.Template.HasCalculations = false;
+            base.Template.DocUnits = DocunitType.ACSES;
+            base.Template.DisplayTitle = "Work Changes Proposal Request";
+            base.Template.DigitalSignature = true;
+            base.Template.RetirementDate = "";
+            base.Template.RetirementText = "";
+            base.Template.ReplacedBy = "";
+            base.Template.ExcelDraft = false;
+            base.Template.FormSections = "";
+            this.DocumentPartyCategories = new List<PartyCategory> { PartyCategory.Architect, PartyCategory.Contractor, PartyCategory.Surety };
+        }
+
+        public override Dictionary<string, string> ShowInputDialog(IWin32Window owner)
+        {
+            using (UserInputForm form = new UserInputForm(this))
+            {
+                if (form.ShowDialog(owner) == DialogResult.OK)
+                {
+                    return form.DialogFillList;
+                }
+                return null;
+            }
+        }
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return base.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                base.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get
+            {
+                return base.PluginId;
+            }
+        }
+
+        ITemplate IPlugin.Template
+        {
+            get
+            {
+                return base.Template;
+            }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get
+            {
+                return base.OriginalRtf;
+            }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get
+            {
+                return base.AutoNumber;
+            }
+        }
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get
+            {
+                return base.DialogFillList;
+            }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get
+            {
+                return base.DialogFillMatrix;
+            }
+        }
+    }
+}

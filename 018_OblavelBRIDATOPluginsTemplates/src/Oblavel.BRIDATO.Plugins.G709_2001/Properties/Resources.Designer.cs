@@ -1,0 +1,57 @@
+namespace Oblavel.BRIDATO.Plugins.G709_2001.Properties
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.Globalization;
+    using System.Resources;
+    using System.Runtime.CompilerServices;
+
+    [CompilerGenerated, GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0"), DebuggerNonUserCode]
+    internal class Resources
+    {
+        private static ResourceManager resourceMan;
+        private static CultureInfo resourceCulture;
+
+        internal Resources()
+        {
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    ResourceManager manager = new ResourceManager("Oblavel.BRIDATO.Plugins.G709_2001.Properties.Resources", typeof(Oblavel.BRIDATO.Plugins.G709_2001.Properties.Resources).Assembly);
+                    resourceMan = manager;
+                }
+                return resourceMan;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static CultureInfo Culture
+        {
+            get
+            {
+                return resourceCulture;
+            }
+            set
+            {
+                resourceCulture = value;
+            }
+        }
+
+        internal static Bitmap DORVIVIOLogo
+        {
+            get
+            {
+                object obj2 = ResourceManager.GetObject("DORVIVIOLogo", resourceCulture);
+                return (Bitmap) obj2;
+            }
+        }
+    }
+}

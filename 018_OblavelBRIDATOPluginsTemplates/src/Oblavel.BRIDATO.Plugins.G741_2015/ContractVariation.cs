@@ -1,0 +1,10 @@
+using Oblavel.BRIDATO.Plugins.G741_2015.Properties;
+namespace  Oblavel.BRIDATO.Plugins.G741_2015
+{
+
+ public enum ContractVariation
+ {
+  ContractorToOwner,
+  SubcontractorToContractor
+ }
+}

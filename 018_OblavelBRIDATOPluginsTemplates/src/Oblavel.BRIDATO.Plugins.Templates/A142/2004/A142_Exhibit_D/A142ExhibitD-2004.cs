@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
+
+namespace Oblavel.BRIDATO.Plugins.A142ExhibitD_2004 
+{	
+	public class A142ExhibitD_2004 : PluginBaseClass, IWAPlugin
+	{
+		public A142ExhibitD_2004()
+		{
+			PluginId                                = "A142ExhibitD-2004";
+			HasDocumentSpecificDataInput        = false;
+			AutoNumber                                   = false;
+
+			Template = new Template();
+
+            Template.TemplateCode                   = "A142ExhibitD-2004";
+            Template.Version                        = new Version("4.16.0.0");
+            Template.DisplayTemplateCode            = "A142-2004 Exhibit D";
+            Template.InstructionSheet               = "A142ExhibitD-2004";
+            Template.AssemblyCode                   = 1;    
+            Template.AssemblyType                   = (AssemblyType) Template.AssemblyCode;
+            Template.PreviousTemplate               = "-";
+
+			Template.DORVIVIO_DocNo                      = "A142-ExhibitD";
+            Template.DORVIVIO_DocNoPrefix                = "A142";
+            Template.DORVIVIO_DocNoSuffix                = "";
+            Template.DORVIVIO_DocYearSuffix              = " Exhibit D";
+            Template.DORVIVIO_DocTitle1                  = "Determination of the Cost of the Work";
+            Template.DORVIVIO_DocTitle2                  = "";
+            Template.DocShortTitle                  = "Exhibit D";
+            Template.DORVIVIO_ExtraInfo                  = "";
+            Template.DORVIVIO_DocCopyright               = "Copyright © 2004 by ";
+            Template.DORVIVIO_DocYear                    = "2004";
+            Template.DocFamily                      = "Design-Build";
+            Template.DocSeries                      = "A-Series";
+
+            Template.DataEditor                     = true;
+            Template.SidebarText                    = "Consultation with an attorney is also encouraged with respect to professional licensing requirements in the jurisdiction where the Project is located.";
+            Template.Hide                           = false;       
+            Template.DraftPrefix                    = "A142ExhibitD-2004";
+
+            Template.IncludeD401                       = false;
+            Template.RequiresInitialing                = true;
+            Template.HasCalculations                   = false;
+            Template.DocUnits                          = 0;
+
+            Template.DisplayTitle                      = "Design-Builder/Contractor Agreement, Ex. D: Determination of Cost of Work";            
+            Template.DigitalSignature                  = false;
+            Template.RetirementDate                    = "12/31/2015";
+            Template.RetirementText                    = "";
+            Template.ReplacedBy                        = "A142-2014";
+            Template.ExcelDraft                        = false;
+            Template.FormSections                      = "";
+
+            DocumentPartyCategories = new List<PartyCategory> { PartyCategory.Owner, PartyCategory.Contractor };        
+		}
+
+		#region IPlugin Members
+
+		void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+		void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+		List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }        
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get { return base.HasDocumentSpecificDataInput; }
+            set { base.HasDocumentSpecificDataInput = value; }
+        }
+
+        string IPlugin.PluginId
+        {
+            get { return base.PluginId; }
+        }
+
+        ITemplate IPlugin.Template
+        {
+            get { return base.Template; }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get { return base.OriginalRtf; }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get { return base.AutoNumber; }
+        }
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get { return base.DialogFillList; }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get { return base.DialogFillMatrix; }
+        }
+
+		#endregion
+	}
+}

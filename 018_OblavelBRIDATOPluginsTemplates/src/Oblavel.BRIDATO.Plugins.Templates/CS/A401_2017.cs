@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+
+namespace Oblavel.BRIDATO.Plugins.A401_2017
+{
+    public class A401_2017 : PluginBaseClass, IWAPlugin
+    {
+        public A401_2017()
+        {
+            PluginId = "A401-2017";
+            HasDocumentSpecificDataInput = false;
+            AutoNumber = false;
+
+            // Default template parameters
+            Template = new Template();
+
+            Template.TemplateCode = "A401-2017";
+            Template.Version = new Version("4.16.0.0");
+            Template.DisplayTemplateCode = "A401-2017";
+            Template.InstructionSheet = "A401-2017";
+            Template.AssemblyCode = 1; // The value of an enumerated type Oblavel.BRIDATO.Utilities.Constants.AssemblyType
+            Template.AssemblyType = (Utilities.Constants.AssemblyType)Template.AssemblyCode;
+            
+            Template.PreviousTemplate = @"-";
+         
+            Template.DORVIVIO_DocNo = @"A401";
+            Template.DORVIVIO_DocNoPrefix = @"A401";
+            Template.DORVIVIO_DocNoSuffix = @"";
+            Template.DORVIVIO_DocYearSuffix = @"";
+            Template.DORVIVIO_DocTitle1 = @"Standard Form of Agreement Between Contractor and Subcontractor";
+            Template.DORVIVIO_DocTitle2 = @"";
+            Template.DocShortTitle = @"Contractor-Subcontractor Agreement";
+            Template.DORVIVIO_ExtraInfo = @"";
+            Template.DORVIVIO_DocCopyright = @"Copyright © 1915, 1925, 1937, 1951, 1958, 1961, 1963, 1966, 1967, 1972, 1978, 1987, 1997, 2007 and 2017 by ";
+            Template.DORVIVIO_DocYear = @"2017";
+            Template.DocFamily = @"Conventional (A201)";
+            Template.DocSeries = "A-Series";
+            Template.DataEditor = true;
+            Template.SidebarText = @"DORVIVIO Document A201™–2017, General Conditions of the Contract for Construction, is adopted in this document by reference.";
+            Template.Hide = false;
+            Template.DraftPrefix = "A401-2017";
+            Template.IncludeD401 = true;
+            Template.RequiresInitialing = true;
+            Template.HasCalculations = false;
+            Template.DocUnits = 25;
+            Template.DisplayTitle = @"Contractor/Subcontractor Agreement";
+            Template.DigitalSignature = true;
+            Template.RetirementDate = @"";
+            Template.RetirementText = @"";
+            Template.ReplacedBy = @"";
+            Template.ExcelDraft = false;
+            Template.FormSections = @"";
+
+            /* The following parties are associated with this document. */
+            DocumentPartyCategories = new List<Utilities.Constants.PartyCategory>() {
+                Utilities.Constants.PartyCategory.Contractor,
+                Utilities.Constants.PartyCategory.Witness,
+                Utilities.Constants.PartyCategory.Owner,
+                Utilities.Constants.PartyCategory.Subcontractor
+            };
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<Utilities.Constants.PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return base.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                base.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get { return base.PluginId; }
+        }
+
+        ITemplate IPlugin.Template
+        {
+            get { return base.Template; }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get { return base.OriginalRtf; }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get { return base.AutoNumber; }
+        }
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get { return base.DialogFillList; }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get { return base.DialogFillMatrix; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.Utilities;
+
+using Excel = Oblavel.AllaVio.Excel;
+
+namespace Oblavel.BRIDATO.Plugins.G808_2017
+{
+    public class G808_2017 : PluginBaseClass, IWAPlugin
+    {
+        public G808_2017()
+            : base()
+        {
+            PluginId = "G808-2017";
+            HasDocumentSpecificDataInput = false;
+            AutoNumber = false;
+
+            // set the template details:
+
+            Template = new PluginBase.Template();
+
+            Template.TemplateCode = "G808-2017";
+            Template.Version = new Version(4, 16, 0, 0);
+            Template.DisplayTemplateCode = "G808-2017";
+            Template.InstructionSheet = "G808-2017";
+            Template.AssemblyCode = 5;
+            Template.AssemblyType = (AssemblyType)Template.AssemblyCode;
+            Template.PreviousTemplate = "-";
+            Template.DORVIVIO_DocNo = "G808";
+            Template.DORVIVIO_DocNoPrefix = "G808";
+            Template.DORVIVIO_DocNoSuffix = "";
+            Template.DORVIVIO_DocYearSuffix = "";
+            Template.DORVIVIO_DocTitle1 = "Project Directory and Design Data Summary";
+            Template.DORVIVIO_DocTitle2 = "";
+            Template.DocShortTitle = "Project Directory and Design Data Summary";
+            Template.DORVIVIO_ExtraInfo = "";
+            Template.DORVIVIO_DocCopyright = "Copyright © 2001 and 2017 by ";
+            Template.DORVIVIO_DocYear = "2017";
+            Template.DocFamily = "Contract Administration and Project Management Forms";
+            Template.DocSeries = "G-Series";
+            Template.DataEditor = false;
+            Template.SidebarText = "";
+            Template.Hide = false;
+            Template.DraftPrefix = "G808-2017";
+            Template.IncludeD401 = false;
+            Template.RequiresInitialing = false;
+            Template.HasCalculations = false;
+            Template.DocUnits = 5;
+            Template.DisplayTitle = "Project Directory and Design Data Summary";
+            Template.DigitalSignature = false;
+            Template.RetirementDate = "";
+            Template.RetirementText = "";
+            Template.ReplacedBy = "";
+            Template.ExcelDraft = false;
+            Template.FormSections = "";
+
+            // set the section document parties:..
+
+            DocumentPartyCategories = new List<PartyCategory>();
+            DocumentPartyCategories.Add(PartyCategory.Project);
+            DocumentPartyCategories.Add(PartyCategory.Subcontractors);
+            DocumentPartyCategories.Add(PartyCategory.Contractor);
+
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput { get { return base.HasDocumentSpecificDataInput; } set { base.HasDocumentSpecificDataInput = value; } }
+        string IPlugin.PluginId { get { return base.PluginId; } }
+        ITemplate IPlugin.Template { get { return base.Template; } }
+        byte[] IPlugin.OriginalRtf { get { return base.OriginalRtf; } }
+        bool IPlugin.AutoNumber { get { return base.AutoNumber; } }
+        Dictionary<string, string> IPlugin.DialogFillList { get { return base.DialogFillList; } }
+        List<List<string>> IPlugin.DialogFillMatrix { get { return base.DialogFillMatrix; } }
+        #endregion
+    }
+
+
+}

@@ -1,0 +1,134 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+namespace Oblavel.BRIDATO.Plugins.B142_2004
+{
+    public class B142_2004: PluginBaseClass, IWAPlugin
+    {
+        public B142_2004()
+        {
+            PluginId = "B142-2004";
+            HasDocumentSpecificDataInput = false;
+            AutoNumber = false;
+            Template = new Template();
+            Template.TemplateCode = "B142-2004";
+            Template.Version = new System.Version("4.16.0.0");
+            Template.DisplayTemplateCode = "B142-2004";
+            Template.InstructionSheet = "B142-2004";
+            Template.AssemblyCode = 1;
+            Template.AssemblyType = (AssemblyType)Template.AssemblyCode;
+            Template.PreviousTemplate = "-";
+            Template.DORVIVIO_DocNo = "B142";
+            Template.DORVIVIO_DocNoPrefix = "B142";
+            Template.DORVIVIO_DocNoSuffix = "";
+            Template.DORVIVIO_DocYearSuffix = "";
+            Template.DORVIVIO_DocTitle1 = "Standard Form of Agreement Between Owner and Consultant";
+            Template.DORVIVIO_DocTitle2 = " where the Owner contemplates using the design-build method of project delivery";
+            Template.DocShortTitle = "Owner-Consultant Agreement";
+            Template.DORVIVIO_ExtraInfo = "";
+            Template.DORVIVIO_DocCopyright = "Copyright © 2004 by ";
+            Template.DORVIVIO_DocYear = "2004";
+            Template.DocFamily = "Design-Build";
+            Template.DocSeries = "B-Series";
+            Template.DataEditor = true;
+            Template.SidebarText = "Consultation with an attorney is also encouraged with respect to professional licensing requirements in the jurisdiction where the Project is located.";
+            Template.Hide = false;
+            Template.DraftPrefix = "B142-2004";
+            Template.IncludeD401 = true;
+            Template.RequiresInitialing = true;
+            Template.HasCalculations = false;
+            Template.DocUnits = 25;
+            Template.DisplayTitle = "Owner/Consultant Agreement";
+            Template.DigitalSignature = true;
+            Template.RetirementDate = "12/31/2015";
+            Template.RetirementText = "";
+            Template.ReplacedBy = "C141-2014";
+            Template.ExcelDraft = false;
+            Template.FormSections = "";
+            DocumentPartyCategories = new List<PartyCategory> { PartyCategory.Advisors };
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return base.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                base.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get
+            {
+                return base.PluginId;
+            }
+        }
+
+        ITemplate IPlugin.Template
+        {
+            get
+            {
+                return base.Template;
+            }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get
+            {
+                return base.OriginalRtf;
+            }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get
+            {
+                return base.AutoNumber;
+            }
+        }
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get
+            {
+                return base.DialogFillList;
+            }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get
+            {
+                return base.DialogFillMatrix;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,93 @@
+namespace Oblavel.BRIDATO.Plugins.C195_2008
+{
+    /// <summary>
+    /// Oblavel.BRIDATO.Plugins.C195_2008
+    /// </summary>
+    public class C195_2008 : Oblavel.BRIDATO.Plugins.PluginBase.PluginBaseClass, Oblavel.BRIDATO.Domain.Plugins.IWAPlugin
+    {
+        #region CONSTRUCTORS
+        public C195_2008()
+        {
+            this.PluginId = "C195-2008";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+
+            this.Template = (Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates.ITemplate)new Oblavel.BRIDATO.Plugins.PluginBase.Template();
+            this.Template.TemplateCode = "C195-2008";
+            this.Template.Version = new System.Version("4.16.0.0");
+
+            this.Template.DisplayTemplateCode = "C195-2008";
+            this.Template.InstructionSheet = "C195-2008"; // Name of instruction sheet html file
+            this.Template.AssemblyCode = 1;
+            this.Template.AssemblyType = (Oblavel.BRIDATO.Utilities.Constants.AssemblyType)this.Template.AssemblyCode;
+            this.Template.PreviousTemplate = "-";
+
+            this.Template.DORVIVIO_DocNo = "C195";
+            this.Template.DORVIVIO_DocNoPrefix = "C195";
+            this.Template.DORVIVIO_DocNoSuffix = "";
+            this.Template.DORVIVIO_DocYearSuffix = "";
+            this.Template.DORVIVIO_DocTitle1 = "Standard Form Single Purpose Entity Agreement for Integrated Project Delivery";
+            this.Template.DORVIVIO_DocTitle2 = "";
+            this.Template.DocShortTitle = "Single Purpose Entity Agreement";
+            this.Template.DORVIVIO_ExtraInfo = " (rev. 10/09)";
+            this.Template.DORVIVIO_DocCopyright = "Copyright © 2008 by ";
+            this.Template.DORVIVIO_DocYear = "2008";
+
+            this.Template.DocFamily = "Integrated Project Delivery (IPD)";
+            this.Template.DocSeries = "C-Series";
+            
+            this.Template.DataEditor = true;
+            this.Template.SidebarText = "";
+            this.Template.Hide = false;
+            this.Template.DraftPrefix = "C195-2008";
+            this.Template.IncludeD401 = true;
+            this.Template.RequiresInitialing = true;
+            this.Template.HasCalculations = false;
+            this.Template.DocUnits = 25;
+            this.Template.DisplayTitle = "SPE Agreement for Integrated Project Delivery";
+            this.Template.DigitalSignature = true;
+            this.Template.RetirementDate = "";
+            this.Template.RetirementText = "";
+            this.Template.ReplacedBy = "";
+            this.Template.ExcelDraft = false;
+            this.Template.FormSections = "3";
+
+            this.DocumentPartyCategories = new System.Collections.Generic.List<Oblavel.BRIDATO.Utilities.Constants.PartyCategory>
+            {
+                Oblavel.BRIDATO.Utilities.Constants.PartyCategory.SimpleEntity,
+                Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Architect,
+                Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner
+            };
+        }
+        #endregion CONSTRUCTORS
+
+        #region OPERATIONS
+        void Oblavel.BRIDATO.Domain.Plugins.IPlugin.AddDialogFillList(System.Collections.Generic.Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+        void Oblavel.BRIDATO.Domain.Plugins.IPlugin.AddDialogFillMatrix(System.Collections.Generic.List<System.Collections.Generic.List<string>> e) 
+        {
+            base.AddDialogFillMatrix(e);
+        }
+        System.Collections.Generic.List<Oblavel.BRIDATO.Utilities.Constants.PartyCategory> Oblavel.BRIDATO.Domain.Plugins.IPlugin.GetPartyCategories() 
+        {
+            return base.GetPartyCategories();
+        }
+        #endregion OPERATIONS
+
+        #region PROPERTIES
+        bool Oblavel.BRIDATO.Domain.Plugins.IPlugin.HasDocumentSpecificDataInput 
+        {
+            get { return base.HasDocumentSpecificDataInput; }
+            set { base.HasDocumentSpecificDataInput = value; }
+        }
+        string Oblavel.BRIDATO.Domain.Plugins.IPlugin.PluginId { get { return base.PluginId; } }
+        Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates.ITemplate Oblavel.BRIDATO.Domain.Plugins.IPlugin.Template { get { return base.Template; } }
+        byte[] Oblavel.BRIDATO.Domain.Plugins.IPlugin.OriginalRtf { get { return base.OriginalRtf; } }
+        bool Oblavel.BRIDATO.Domain.Plugins.IPlugin.AutoNumber { get { return base.AutoNumber; } }
+        System.Collections.Generic.Dictionary<string, string> Oblavel.BRIDATO.Domain.Plugins.IPlugin.DialogFillList { get { return base.DialogFillList; } }
+        System.Collections.Generic.List<System.Collections.Generic.List<string>> Oblavel.BRIDATO.Domain.Plugins.IPlugin.DialogFillMatrix { get { return base.DialogFillMatrix; } }
+        #endregion PROPERTIES
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Oblavel.BRIDATO.Plugins.A312PaymentBond_2010
+{
+    using Oblavel.BRIDATO.Domain.Plugins;
+    using Oblavel.BRIDATO.Plugins.PluginBase;
+    using Oblavel.BRIDATO.Utilities.Constants;
+    using Oblavel.BRIDATO.Utilities.CustomExceptions;
+
+    /// <summary>
+    /// Template Class
+    /// </summary>
+    public class A312PaymentBond_2010 : PluginBaseClass, IWAPlugin, IPlugin
+    {
+        /// <summary>
+        /// 2010 Constructor
+        /// </summary>
+        public A312PaymentBond_2010()
+        {
+            // PluginID
+            this.PluginId = "A312PaymentBond-2010";
+
+            // has document specific data form
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+
+            // create the template metadata
+            this.Template = new Template();
+            this.Template.TemplateCode = "A312PaymentBond-2010";
+            this.Template.Version = new System.Version("4.16.0.0");
+            this.Template.DisplayTemplateCode = "A312-2010 Payment Bond";
+            this.Template.InstructionSheet = "A312-2010";
+            this.Template.AssemblyCode = 1;
+            this.Template.AssemblyType = (AssemblyType)this.Template.AssemblyCode;
+            this.Template.PreviousTemplate = "-";
+            this.Template.DORVIVIO_DocNo = "A312-Payment Bond";
+            this.Template.DORVIVIO_DocNoPrefix = "A312";
+            this.Template.DORVIVIO_DocNoSuffix = "";
+            this.Template.DORVIVIO_DocYearSuffix = "";
+            this.Template.DORVIVIO_DocTitle1 = "Payment Bond";
+            this.Template.DORVIVIO_DocTitle2 = "";
+            this.Template.DocShortTitle = "Payment Bond";
+            this.Template.DORVIVIO_ExtraInfo = " Payment Bond";
+            this.Template.DORVIVIO_DocCopyright = "";
+            this.Template.DORVIVIO_DocYear = "2010";
+            this.Template.DocFamily = "Contract Administration and Project Management Forms";
+            this.Template.DocSeries = "A-Series";
+            this.Template.DataEditor = true;
+
+            this.Template.SidebarText =
+                "Any singular reference to Contractor, Surety, Owner or other party shall be considered plural where applicable.";
+            
+            this.Template.Hide = false;
+            this.Template.DraftPrefix = "A312PaymentBond-2010";
+            this.Template.IncludeD401 = true;
+            this.Template.RequiresInitialing = true;
+            this.Template.HasCalculations = false;
+            this.Template.DocUnits = 5;
+            this.Template.DisplayTitle = "Payment Bond";
+            this.Template.DigitalSignature = true;
+            this.Template.RetirementDate = "";
+            this.Template.RetirementText = "";
+            this.Template.ReplacedBy = "";
+            this.Template.ExcelDraft = false;
+            this.Template.FormSections = "";
+
+            this.DocumentPartyCategories = new List<PartyCategory>() { PartyCategory.Contractor,
+                                                                       PartyCategory.Surety,
+                                                                       PartyCategory.Owner };
+
+        }
+    }
+}

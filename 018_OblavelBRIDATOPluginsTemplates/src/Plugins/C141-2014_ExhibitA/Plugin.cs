@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+namespace Oblavel.BRIDATO.Plugins.C141ExhibitA_2014
+{
+    public class C141ExhibitA_2014 : PluginBaseClass, Oblavel.BRIDATO.Domain.Plugins.IWAPlugin
+    {
+        public C141ExhibitA_2014()
+        {
+            this.PluginId = "C141ExhibitA-2014";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+            this.Template = new Oblavel.BRIDATO.Plugins.PluginBase.Template();
+            this.Template.TemplateCode = "C141ExhibitA-2014";
+            this.Template.Version = new System.Version("4.16.0.0");
+            this.Template.DisplayTemplateCode = "C141-2014 Exhibit A";
+            this.Template.InstructionSheet = "C141-2014";
+            this.Template.AssemblyCode = 1;
+            this.Template.AssemblyType = (Oblavel.BRIDATO.Utilities.Constants.AssemblyType)Template.AssemblyCode;
+            this.Template.PreviousTemplate = "B142-2004";
+            this.Template.DORVIVIO_DocNo = "C141-ExhibitA";
+            this.Template.DORVIVIO_DocNoPrefix = "C141";
+            this.Template.DORVIVIO_DocNoSuffix = "";
+            this.Template.DORVIVIO_DocYearSuffix = " Exhibit A";
+            this.Template.DORVIVIO_DocTitle1 = "Consultant's Services";
+            this.Template.DORVIVIO_DocTitle2 = "";
+            this.Template.DocShortTitle = "Exhibit A";
+            this.Template.DORVIVIO_ExtraInfo = "";
+            this.Template.DORVIVIO_DocCopyright = "Copyright © 2004 and 2014 by ";
+            this.Template.DORVIVIO_DocYear = "2014";
+            this.Template.DocFamily = "Design-Build";
+            this.Template.DocSeries = "C-Series";
+            this.Template.DataEditor = true;
+            this.Template.SidebarText = "";
+            this.Template.Hide = false;
+            this.Template.DraftPrefix = "C141ExhibitA-2014";
+            this.Template.IncludeD401 = false;
+            this.Template.RequiresInitialing = true;
+            this.Template.HasCalculations = false;
+            this.Template.DocUnits = 0;
+            this.Template.DisplayTitle = "Owner/Consultant Agreement, Ex. A: Consultant's Services";
+            this.Template.DigitalSignature = false;
+            this.Template.RetirementDate = "";
+            this.Template.RetirementText = "";
+            this.Template.ReplacedBy = "";
+            this.Template.ExcelDraft = false;
+            this.Template.FormSections = "";
+            DocumentPartyCategories = new List<PartyCategory>()
+            {
+                 Constants.PartyCategory.ProceeddPartyDeveloperOwner
+               , Constants.PartyCategory.ProceeddPartyMainConsultant
+            };
+        }
+        #region IPlugin Members
+        void Oblavel.BRIDATO.Domain.Plugins.IPlugin.AddDialogFillList( System.Collections.Generic.Dictionary<string, string> e )
+        {
+            base.AddDialogFillList( e );
+        }
+        void Oblavel.BRIDATO.Domain.Plugins.IPlugin.AddDialogFillMatrix( List<List<string>> e )
+        {
+            base.AddDialogFillMatrix( e );
+        }
+       List<PartyCategory> Oblavel.BRIDATO.Domain.Plugins.IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+       bool Oblavel.BRIDATO.Domain.Plugins.IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return base.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                base.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+       string Oblavel.BRIDATO.Domain.Plugins.IPlugin.PluginId
+        {
+            get { return base.PluginId; }
+        }
+
+        Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates.ITemplate Oblavel.BRIDATO.Domain.Plugins.IPlugin.Template
+        {
+            get { return base.Template; }
+        }
+
+        byte[] Oblavel.BRIDATO.Domain.Plugins.IPlugin.OriginalRtf
+        {
+            get { return base.OriginalRtf; }
+        }
+
+        bool Oblavel.BRIDATO.Domain.Plugins.IPlugin.AutoNumber
+        {
+            get { return base.AutoNumber; }
+        }
+
+        System.Collections.Generic.Dictionary<string, string> Oblavel.BRIDATO.Domain.Plugins.IPlugin.DialogFillList
+        {
+            get { return base.DialogFillList; }
+        }
+
+        List<List<string>> Oblavel.BRIDATO.Domain.Plugins.IPlugin.DialogFillMatrix
+        {
+            get { return base.DialogFillMatrix; }
+        }
+#endregion
+    }
+}

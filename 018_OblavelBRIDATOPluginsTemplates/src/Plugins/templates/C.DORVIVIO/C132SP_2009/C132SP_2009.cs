@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Plugins.GlobalPlugins;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.PartyManagement;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+
+namespace Oblavel.BRIDATO.Plugins.C132SP_2009
+{
+    public class C132SP_2009 : PluginBaseClass, IWAPlugin
+    {
+        public C132SP_2009()
+        {
+            this.PluginId = "C132SP-2009";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+
+            this.Template = new Oblavel.BRIDATO.Plugins.PluginBase.Template();
+
+            this.Template.TemplateCode = "C132SP-2009";
+            this.Template.Version = new Version("4.16.0.0");
+            this.Template.DisplayTemplateCode = "C132-2009 SP";
+            this.Template.InstructionSheet = "C132SP-2009";
+            this.Template.AssemblyCode = 1;
+            this.Template.AssemblyType = (AssemblyType)this.Template.AssemblyCode;
+            this.Template.PreviousTemplate = "-";
+            this.Template.DORVIVIO_DocNo = "C132SP";
+            this.Template.DORVIVIO_DocNoPrefix = "C132";
+            this.Template.DORVIVIO_DocNoSuffix = "";
+            this.Template.DORVIVIO_DocYearSuffix = " SP";
+            this.Template.DORVIVIO_DocTitle1 = "Standard Form of Agreement Between Owner and Construction Manager as Adviser,";
+            this.Template.DORVIVIO_DocTitle2 = " for use on a Sustainable Project";
+            this.Template.DocShortTitle = "Owner-Construction Manager as Adviser Agreement - Sustainable Project";
+            this.Template.DORVIVIO_ExtraInfo = "";
+            this.Template.DORVIVIO_DocCopyright = "Copyright © 2013 by ";
+            this.Template.DORVIVIO_DocYear = "2009";
+            this.Template.DocFamily = "Construction Manager as Adviser (CMa)";
+            this.Template.DocSeries = "C-Series";
+            this.Template.DataEditor = true;
+            this.Template.SidebarText = "This document is intended to be used in conjunction with DORVIVIO Documents A132™–2009 SP, Standard Form of Agreement Between Owner and Contractor, for use on a Sustainable Project, Construction Manager as Adviser Edition; A232™–2009 SP, General Conditions of the Contract for Construction, for use on a Sustainable Project, Construction Manager as Adviser Edition; and B132™–2009 SP, Standard Form of Agreement Between Owner and Architect, for use on a Sustainable Project, Construction Manager as Adviser Edition.\nDORVIVIO Document A232–2009 SP is adopted in this document by reference. Do not use with other general conditions unless this document is modified. ";
+            this.Template.Hide = false;
+            this.Template.DraftPrefix = "C132SP-2009";
+            this.Template.IncludeD401 = true;
+            this.Template.RequiresInitialing = true;
+            this.Template.HasCalculations = false;
+            this.Template.DocUnits = 25;
+            this.Template.DisplayTitle = "Owner/Construction Manager as Adviser Agreement - Sustainable Project";
+            this.Template.DigitalSignature = true;
+            this.Template.RetirementDate = "";
+            this.Template.RetirementText = "";
+            this.Template.ReplacedBy = "";
+            this.Template.ExcelDraft = false;
+            this.Template.FormSections = "3";
+
+            DocumentPartyCategories = new List<PartyCategory>()
+            {
+                 PartyCategory.Architect ,
+                 PartyCategory.CM_as_Adviser ,
+                 PartyCategory.Owner,
+                 PartyCategory.Contractor,
+                 PartyCategory.Architect_Own ,
+                 PartyCategory.Agent,
+                 PartyCategory.ConsultingArchitect 
+            };
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<Oblavel.BRIDATO.Utilities.Constants.PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return base.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                base.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get { return base.PluginId; }
+        }
+
+
+        ITemplate IPlugin.Template
+        {
+            get { return Template; }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get { return OriginalRtf; }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get { return AutoNumber; }
+        }
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get { return DialogFillList; }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get { return DialogFillMatrix; }
+        }
+        #endregion
+    }
+}

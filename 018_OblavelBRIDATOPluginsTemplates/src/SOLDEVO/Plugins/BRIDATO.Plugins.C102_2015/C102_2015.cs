@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Domain.Shared.ResultCodes;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Utilities;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+namespace Oblavel.BRIDATO.Plugins.C102_2015
+{
+
+
+
+
+
+
+    /// ***********************************************************
+    public class C102_2015 : PluginBaseClass, IWAPlugin
+    /// ***********************************************************
+    {
+
+        public C102_2015()
+        {
+            // set up the basic required sepcs
+
+            // General for plugins
+            this.PluginId = "C102-2015";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+    
+            // template
+            this.Template = new Template();
+            this.Template.TemplateCode = "C102-2015";
+            this.Template.Version = new Version("4.16.0.0");
+            this.Template.DisplayTemplateCode = "C102-2015";
+            this.Template.InstructionSheet = "C102-2015";  
+            this.Template.AssemblyCode = 1;
+            this.Template.AssemblyType = (AssemblyType)Template.AssemblyCode;
+    
+            this.Template.PreviousTemplate = @"-";
+     
+            // the crazy DORVIVIO numbers and text
+            this.Template.DORVIVIO_DocNo = "C102";
+            this.Template.DORVIVIO_DocNoPrefix = "C102";
+            this.Template.DORVIVIO_DocNoSuffix = "";
+            this.Template.DORVIVIO_DocYearSuffix = "";
+            this.Template.DORVIVIO_DocTitle1 = "Standard Form of Teaming Agreement Between Team Manager and Team Member";
+            this.Template.DORVIVIO_DocTitle2 = " for the Purpose of Responding to a Solicitation and Pursuing a Project";
+            this.Template.DocShortTitle = "Team Manager-Team Member Teaming Agreement";
+            this.Template.DORVIVIO_ExtraInfo = ""; 
+            this.Template.DORVIVIO_DocCopyright = @"Copyright © 2015 by ";
+            this.Template.DORVIVIO_DocYear = "2015";
+            this.Template.DocFamily = "Conventional (A201)";
+            this.Template.DocSeries = "C-Series";
+
+            this.Template.DataEditor = true; // this determines whether the Excel data editor is applicable
+
+            this.Template.SidebarText = @"";
+            this.Template.Hide = false; //determines if the template is to be asked or just left for inclusion
+
+            this.Template.DraftPrefix = "C102-2015";
+
+            // flags        
+            this.Template.IncludeD401 = true;
+            this.Template.RequiresInitialing = true;
+            this.Template.HasCalculations = false;
+            this.Template.DocUnits = 25;  //points size
+            this.Template.DisplayTitle = "Team Manager/Team Member Teaming Agreement";
+            this.Template.DigitalSignature = true;
+            this.Template.RetirementDate = "";
+            this.Template.RetirementText = @"";
+
+            // this is the replacement doc
+            this.Template.ReplacedBy = "";
+
+
+ 
+            this.Template.ExcelDraft = false;
+
+            this.Template.FormSections = "";
+
+            // party categories
+            DocumentPartyCategories = new List<PartyCategory>()
+            {
+                PartyCategory.Architect
+            };
+
+        }
+
+
+      
+
+        #region Implementatation of IPlugin interface
+
+        #region Methods
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+        #endregion
+        #region Properties
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get { return base.HasDocumentSpecificDataInput; }
+            set { base.HasDocumentSpecificDataInput = value; }
+        }
+
+        string IPlugin.PluginId
+        {
+            get { return base.PluginId; }
+        }
+
+        ITemplate IPlugin.Template
+        {
+            get { return base.Template; }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get { return base.OriginalRtf; }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get { return base.AutoNumber; }
+        }
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get { return base.DialogFillList; }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get { return base.DialogFillMatrix; }
+        }
+
+        #endregion
+
+        #endregion
+
+    }
+}

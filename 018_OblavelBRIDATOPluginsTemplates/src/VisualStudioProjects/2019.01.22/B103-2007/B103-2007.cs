@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Plugins.PluginBase;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+
+namespace Oblavel.BRIDATO.Plugins.B103_2007
+{
+    public class B103_2007 : PluginBaseClass, IWAPlugin
+{
+
+        public B103_2007()
+        {
+            this.PluginId = "B103-2007";
+            this.HasDocumentSpecificDataInput = false;
+            this.AutoNumber = false;
+
+            this.Template = new PluginBase.Template();
+            Template.TemplateCode = "B103-2007";
+            Template.Version = new Version("4.16.0.0");
+            Template.DisplayTemplateCode = "B103-2007";
+            Template.InstructionSheet = "B103-2007";
+            Template.AssemblyCode = 1;
+            Template.AssemblyType = (AssemblyType)Template.AssemblyCode;
+            Template.PreviousTemplate = "-";
+            Template.DORVIVIO_DocNo = "B103";
+            Template.DORVIVIO_DocNoPrefix = "B103";
+            Template.DORVIVIO_DocNoSuffix = "";
+            Template.DORVIVIO_DocYearSuffix = "";
+            Template.DORVIVIO_DocTitle1 = "Standard Form of Agreement Between Owner and Architect";
+            Template.DORVIVIO_DocTitle2 = " for a Large or Complex Project";
+            Template.DocShortTitle = "Owner-Architect Agreement";
+            Template.DORVIVIO_ExtraInfo = "";
+            Template.DORVIVIO_DocCopyright = "Copyright © 2007 by ";
+            Template.DORVIVIO_DocYear = "2007";
+            Template.DocFamily = "Conventional (A201)";
+            Template.DocSeries = "B-Series";
+            Template.DataEditor = true;
+            Template.SidebarText = "";
+            Template.Hide = false;
+            Template.DraftPrefix = "B103-2007";
+            Template.IncludeD401 = true;
+            Template.RequiresInitialing = true;
+            Template.HasCalculations = false;
+            Template.DocUnits = 25;
+            Template.DisplayTitle = "Owner/Architect Agreement - Large or Complex Project";
+            Template.DigitalSignature = true;
+            Template.RetirementDate = "10/31/2018";
+            Template.RetirementText = "";
+            Template.ReplacedBy = "B103-2017";
+            Template.ExcelDraft = false;
+            Template.FormSections = "3";
+
+            DocumentPartyCategories = new List<PartyCategory>()
+            {
+                PartyCategory.Owner,
+                PartyCategory.General,
+                PartyCategory.BICProject,
+                PartyCategory.BICArchitect,
+                PartyCategory.MEP,
+                PartyCategory.MEPEngineer,
+                PartyCategory.Architect,
+                PartyCategory.Structural,
+                PartyCategory.CivilEngineer
+            };
+        }
+
+        #region IPlugin Members
+
+        void IPlugin.AddDialogFillList(Dictionary<string, string> e)
+        {
+            base.AddDialogFillList(e);
+        }
+
+        void IPlugin.AddDialogFillMatrix(List<List<string>> e)
+        {
+            base.AddDialogFillMatrix(e);
+        }
+
+        List<Constants.PartyCategory> IPlugin.GetPartyCategories()
+        {
+            return base.GetPartyCategories();
+        }
+
+        bool IPlugin.HasDocumentSpecificDataInput
+        {
+            get
+            {
+                return base.HasDocumentSpecificDataInput;
+            }
+            set
+            {
+                base.HasDocumentSpecificDataInput = value;
+            }
+        }
+
+        string IPlugin.PluginId
+        {
+            get { return PluginId; }
+        }
+
+        Domain.Shared.DomainModel.Templates.ITemplate IPlugin.Template
+        {
+            get { return Template; }
+        }
+
+        byte[] IPlugin.OriginalRtf
+        {
+            get { return OriginalRtf; }
+        }
+
+        bool IPlugin.AutoNumber
+        {
+            get { return this.AutoNumber; }
+        }
+
+        Dictionary<string, string> IPlugin.DialogFillList
+        {
+            get { return base.DialogFillList; }
+        }
+
+        List<List<string>> IPlugin.DialogFillMatrix
+        {
+            get { return base.DialogFillMatrix; }
+        }
+
+        #endregion
+    }
+}

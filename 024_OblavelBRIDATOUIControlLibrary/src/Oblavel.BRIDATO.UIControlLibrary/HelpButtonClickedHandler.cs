@@ -1,0 +1,5 @@
+namespace Oblavel.BRIDATO.UIControlLibrary
+{
+    public delegate void HelpButtonClickedHandler(object sender, HelpTextEventArgs e);
+
+}

@@ -1,0 +1,4 @@
+namespace Oblavel.BRIDATO.UIControlLibrary
+{
+    public delegate void JumpButtonClickedHandler(object sender, BookmarkNameEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Oblavel.BRIDATO.UIControlLibrary
+{
+    public delegate void PartyButtonClickedHandler(object sender, PartyButtonEventArgs e);
+}

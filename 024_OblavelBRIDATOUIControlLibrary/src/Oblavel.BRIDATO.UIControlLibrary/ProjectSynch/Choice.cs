@@ -1,0 +1,9 @@
+namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
+{
+    public enum Choice
+    {
+        None,
+        UseDoc,
+        UseProject,
+    }
+}

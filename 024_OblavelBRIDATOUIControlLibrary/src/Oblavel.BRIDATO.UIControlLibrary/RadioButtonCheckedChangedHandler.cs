@@ -1,0 +1,4 @@
+namespace Oblavel.BRIDATO.UIControlLibrary
+{
+    public delegate void RadioButtonCheckedChangedHandler(object sender, RadioButtonCheckedChangedEventArgs e);
+}

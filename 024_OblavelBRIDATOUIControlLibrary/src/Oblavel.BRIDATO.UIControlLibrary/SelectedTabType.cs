@@ -1,0 +1,10 @@
+namespace Oblavel.BRIDATO.UIControlLibrary
+{
+    public enum SelectedTabType
+    {
+        Project,
+        Parties,
+        Document
+    }
+
+}

@@ -1,0 +1,4 @@
+namespace Oblavel.BRIDATO.UIControlLibrary
+{
+    public delegate void SynchButtonClickedHandler(object sender, BookmarkNameEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Oblavel.BRIDATO.UIControlLibrary
+{
+    public delegate void TextboxSelectedHandler(object sender, BookmarkNameEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Oblavel.BRIDATO.WinformsClient.UserInterface
+{
+    public delegate void RemoveControlsDelegate();
+}

@@ -1,0 +1,43 @@
+namespace Oblavel.BRIDATO.Utilities.Constants
+{
+	public enum PartyCategory
+	{
+        All = 0,
+		Accountant,
+		Architect,
+		Attorney,
+		CivilEngineer,
+		ConstructionManager,
+		Consultant,
+		Contractor,
+		CostConsultant,
+        CostEstimator = 32,
+		DesignBuilder = 9,
+		DesignBuildersConsultant,
+		ElectricalEngineer,
+		GeotechnicalEngineer,
+		InsuranceAdvisor,
+		InternationalFamilyClient,
+		InternationalFamilyConsultant,
+		InternationalFamilyLocalArchitect,
+		LandSurveyor,
+		MechanicalEngineer,
+		Owner,
+		SchedulingConsultant,
+		StructuralEngineer,
+		Subcontractor,
+		Surety,
+		ValueAnalysisConsultant,
+		Vendor,
+		TransmittingParty,
+		ReceivingParty,
+        AdditionalParties = 33,
+        ConsultantSelect,
+        DBConsultantSelect,
+        DeveloperBuilder,
+        BuildingEnvelopeConsultant,
+        ProgramManager,
+        DesignManager,
+        OwnersConsultant
+	}
+}

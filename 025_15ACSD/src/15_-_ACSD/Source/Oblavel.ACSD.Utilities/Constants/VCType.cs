@@ -1,0 +1,10 @@
+namespace Oblavel.BRIDATO.Utilities.Constants
+{
+    public enum VCType
+    {
+        CleanPDF = 1,
+        ComparativePDF = 2,
+        ComparativeWord = 3,
+        Cancel = 4
+    }
+}

@@ -1,0 +1,9 @@
+namespace Oblavel.BRIDATO.Utilities.Constants
+{
+    public enum VarianceMarkupFormat
+    {
+        Unknown = 0,
+        Comparative,
+        Clean
+    }
+}

@@ -1,0 +1,8 @@
+namespace Oblavel.BRIDATO.Utilities
+{
+    public enum Language
+    {
+        English,
+        Afrikaans
+    }
+}

@@ -1,0 +1,12 @@
+#region using directives
+#endregion
+
+namespace Oblavel.BRIDATO.VarianceChecker
+{
+    #region enum SidebarIndicator
+    public enum SidebarIndicator
+    {
+        OptionalHyphen, ZeroWidthBreak, BarTab, NoSideBar
+    }
+    #endregion
+}

@@ -1,0 +1,9 @@
+namespace Oblavel.BRIDATO.Word
+{
+    public enum PrintMode
+    {
+        Portrait,
+        Landscape,
+        MixedOrientation
+    }
+}

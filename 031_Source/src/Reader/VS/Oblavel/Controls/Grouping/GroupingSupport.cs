@@ -1,0 +1,8 @@
+namespace Oblavel.Controls
+{
+	public enum GroupingSupport
+	{
+		Groupable,
+		NotGroupable,
+	}
+}

@@ -1,0 +1,10 @@
+namespace Oblavel.GhostAssembler.Common.CodeGeneration
+{
+	public enum ClassModifier
+	{
+		None,
+		Abstract,
+		Sealed,
+		Static,
+	}
+}

@@ -1,0 +1,13 @@
+namespace Oblavel.GhostAssembler.Common.CodeGeneration
+{
+	public enum MemberImplementation
+	{
+		Instance,
+		Static,
+		Virtual,
+		Override,
+		OverrideSealed,
+		Abstract,
+		New,
+	}
+}

@@ -1,0 +1,7 @@
+namespace Oblavel.TextLayout
+{
+	public class TableCellFrameList: Oblavel.TextLayout.Generic.ListBase<TableCellFrame>
+	{
+
+	}
+}

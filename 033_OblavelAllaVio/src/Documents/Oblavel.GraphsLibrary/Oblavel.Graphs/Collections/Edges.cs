@@ -1,0 +1,6 @@
+using Oblavel.Graphs.Elements;
+
+namespace Oblavel.Graphs.Collections {
+    public class Edges : ElementList<Edge> {    
+    }
+}

@@ -1,0 +1,7 @@
+using Oblavel.Graphs.Elements;
+
+namespace Oblavel.Graphs.Collections {
+    public class Vertices : ElementList<Vertex> {
+        
+    }
+}

@@ -1,0 +1,7 @@
+namespace Oblavel.AllaVio
+{
+    public class ExampleValueSource
+    {
+        public static string AttributeName = "ExampleValueSource";
+    }
+}

@@ -1,0 +1,13 @@
+using Oblavel.TextLayout;
+using Oblavel.UndoManager;
+
+namespace Oblavel.AllaVio.Serialization
+{
+    public class Anchor
+    {
+        public Anchor()
+        {
+
+        }
+    }
+}

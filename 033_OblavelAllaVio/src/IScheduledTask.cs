@@ -1,0 +1,7 @@
+namespace Oblavel.TextLayout
+{
+	public interface IScheduledTask
+	{
+		void Do();
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Oblavel.TextLayout
+{
+	public interface IScrapDocument : IDisposable
+	{
+		IDocumentModel Document { get; }
+		IRichDocumentController Controller { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Oblavel.TextLayout
+{
+	public interface ISimpleFeature : IFeature
+	{
+		void Strip(IDocumentModel document);
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Oblavel.TextLayout
+{
+	public interface ITextAttachment : ICloneable
+	{
+		object Tag {get;set;}
+	}
+}

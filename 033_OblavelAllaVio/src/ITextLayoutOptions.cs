@@ -1,0 +1,7 @@
+namespace Oblavel.TextLayout
+{
+	public interface ITextLayoutOptions
+	{
+		IGeneralOptions GeneralOptions{get;set;}
+	}
+}

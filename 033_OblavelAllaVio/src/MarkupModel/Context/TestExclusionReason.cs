@@ -1,0 +1,10 @@
+namespace Oblavel.AllaVio.MarkupModel.Context
+{
+    public enum TestExclusionReason
+    {
+        AlwaysTrue,
+        AlwaysFalse,
+        Used,
+        MutuallyExclusive
+    }
+}

@@ -1,0 +1,11 @@
+namespace Oblavel.AllaVio.MarkupModel
+{
+    public enum DescriptionSource
+    {
+        UnparsedUserText,
+        ParsedUserText,
+        InvalidUserText,
+
+        AutoText = ParsedUserText
+    }
+}

@@ -1,0 +1,7 @@
+namespace Oblavel.AllaVio.MarkupModel
+{
+    public interface IConditionalInstruction : IMultiPartInstruction
+    {
+        bool HasElsePart();
+    }
+}

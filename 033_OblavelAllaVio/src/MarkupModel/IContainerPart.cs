@@ -1,0 +1,11 @@
+using Oblavel.AllaVio.Common;
+using Oblavel.AllaVio.ConceptLibrary;
+using Oblavel.AllaVio.ConceptLibrary.DomainNodes;
+
+namespace Oblavel.AllaVio.MarkupModel
+{
+    public interface IContainerPart : IPart
+    {
+        IInstructionList Instructions { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Oblavel.AllaVio.MarkupModel
+{
+    public enum InputKind
+    {
+        Path,
+        FillPoint,
+        Conditional,
+        ForEach
+    }
+}

@@ -1,0 +1,9 @@
+namespace Oblavel.AllaVio.MarkupModel.PathFinder
+{
+    public enum NodeState
+    {
+        Available,
+        Redundant,
+        Unavailable
+    }
+}

@@ -1,0 +1,11 @@
+using Oblavel.AllaVio.ConceptLibrary;
+
+namespace Oblavel.AllaVio.MarkupModel
+{
+    public enum PathKinds
+    {
+         FillPointPath, 
+         ConditionalPath,
+         ListPath 
+    }
+}

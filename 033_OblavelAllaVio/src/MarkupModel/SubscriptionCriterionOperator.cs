@@ -1,0 +1,7 @@
+namespace Oblavel.AllaVio.MarkupModel
+{
+    public enum SubscriptionCriterionOperator
+    {
+        Equals
+    }
+}

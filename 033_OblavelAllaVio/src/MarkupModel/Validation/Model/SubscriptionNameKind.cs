@@ -1,0 +1,8 @@
+namespace Oblavel.AllaVio.MarkupModel.Validation.Model
+{
+    public enum SubscriptionNameKind
+    {
+        Literal,
+        Path 
+    }
+}

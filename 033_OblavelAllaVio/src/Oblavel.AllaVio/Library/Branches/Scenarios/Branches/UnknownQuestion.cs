@@ -1,0 +1,7 @@
+namespace Oblavel.AllaVio.Scenarios {
+	public class UnknownQuestion : Question {
+		public UnknownQuestion()
+			: base(" ", false) {
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Oblavel.GhostFill.RTF
+{
+    public   enum RtfControlType
+    {
+        None,
+        Flag,
+        Toggle,
+        Value,
+        Unique,
+        Destination,
+        Symbol
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace Oblavel.AllaVio
+{
+    public class LayoutViewTextContainer : Oblavel.TextLayout.TextContainerWithHeaderAndFooter
+    {
+        public LayoutViewTextContainer()
+        {
+        }
+    }
+}

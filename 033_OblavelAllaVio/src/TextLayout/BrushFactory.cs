@@ -1,0 +1,23 @@
+namespace Oblavel.TextLayout
+{
+	/// <summary>
+	/// Public API: shading style.
+	/// </summary>
+	public enum BrushKind
+	{
+		Solid,
+		GradientNS,
+		Horizontal,
+		Vertical,
+		ForwardDiagonal,
+		BackwardDiagonal,
+		Cross,
+		DiagonalCross,
+		DarkHorizontal,
+		DarkVertical,
+		DarkForwardDiagonal,
+		DarkBackwardDiagonal,
+		DarkCross,
+		DarkDiagonalCross
+	}
+}

@@ -1,0 +1,12 @@
+namespace Oblavel.TextLayout
+{
+	/// <summary>
+	/// Public API: capitalisation style of text.
+	/// </summary>
+	public enum Caps
+	{
+		Off = 0,
+		SmallCaps = 1,
+		AllCaps = 2
+	}
+}

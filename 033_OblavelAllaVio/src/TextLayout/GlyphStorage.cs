@@ -1,0 +1,47 @@
+namespace Oblavel.TextLayout
+{
+	#region Public enum
+	/// <summary>
+	/// Event args for the immediate count changed event
+	/// </summary>
+	public delegate void GlyphStorageCountChangedEventHandler
+		(object sender, GlyphStorageCountChangedEventArgs e);
+
+	/// <summary>
+	/// Event args for the invalidated event
+	/// </summary>
+	public delegate void GlyphStorageInvalidatedEventHandler
+		(object sender, GlyphStorageInvalidatedEventArgs e);
+	#endregion
+
+	public enum GlyphKind: byte
+	{
+		Normal				= 0x00,
+		Space				= 0x01,
+		Tab					= 0x02,
+		LineBreak			= 0x04,
+		ParagraphBreak		= 0x08,
+		PageBreak			= 0x10,
+		ColumnBreak			= 0x20,
+		Attachment			= 0x40,
+		ControlGlyphs		= Space+Tab+LineBreak+ParagraphBreak+PageBreak+ColumnBreak+Attachment,
+		BreakGlyphs			= LineBreak+ParagraphBreak+PageBreak+ColumnBreak,
+		DecimalPoint		= 0x80
+	}
+
+    public enum GlyphStyleRendering
+	{
+		None								= 0x00,
+		HighlightCustomFormatting			= 0x01
+	}
+
+	public enum GlyphCacheMode: byte
+	{
+		None					= 0x00,
+		Glyphs					= 0x01,
+		Advancements			= 0x02,
+		GlyphsAndAdvancements	= 0x03,
+		Runs					= 0x04,
+		All						= 0x07
+	}
+}

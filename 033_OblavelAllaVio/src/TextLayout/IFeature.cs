@@ -1,0 +1,7 @@
+namespace Oblavel.TextLayout
+{
+	public interface IFeature
+	{
+		string Name{get;}
+	}
+}

@@ -1,0 +1,11 @@
+namespace Oblavel.GhostFill.RTF
+{
+    public enum RtfProcessMessage
+    {
+        Initialize,
+        Control,
+        Symbol,
+        Scope,
+        Finish
+    }
+}

@@ -1,0 +1,38 @@
+namespace Oblavel.GhostFill.RTF
+{
+    public enum RtfStateGroup
+    {
+        None,
+        DocFmt,
+        SectFmt,
+        ParFmt,
+        CharFmt,
+        RowFmt,
+        NewCellDef,
+        NewBrdrDef,
+        NewTabDef,
+        NewACDef,
+        FmtPool,
+        Unicode,
+        ShpFmt,
+        NewColDef,
+        EndMarker,
+        ColTbl,
+        FontTbl,
+        FileTbl,
+        OverrideTbl,
+        PN,
+        PNSecLvl,
+        Character,
+        Picture,
+        Current,
+        CharText,
+        Section,
+        ListTbl,
+        Skip,
+        SpecChar,
+        StyleSheet,
+        Info,
+        UserProps,
+    }
+}
