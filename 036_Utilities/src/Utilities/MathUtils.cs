@@ -55,6 +55,11 @@ namespace Oblavel.Utilities
       return new Fraction(wholeNumPart, numerator, denominator);
     }
 
+    public static decimal RoundTo2DecimalPlaces(decimal value)
+    {
+      return decimal.Round(value, 2, MidpointRounding.AwayFromZero);
+    }
+
     public static decimal TruncateDecimal(decimal value, int decimalPlaces)
     {
       return TruncateAtDigit(value, -decimalPlaces);

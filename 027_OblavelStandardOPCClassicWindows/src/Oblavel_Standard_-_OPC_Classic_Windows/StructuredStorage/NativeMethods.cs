@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Text;
 using Oblavel.BRIDATO.Win32.PInvoke;
+using IStorage = Microsoft.VisualStudio.OLE.Interop.IStorage;
 
 namespace Oblavel.BRIDATO.Win32.StructuredStorage
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using IStorage = Microsoft.VisualStudio.OLE.Interop.IStorage;
 
 namespace Oblavel.BRIDATO.Win32.StructuredStorage
 {

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Oblavel.BRIDATO.Win32.PInvoke;
 using Microsoft.VisualStudio.OLE.Interop;
+using STATSTG = Microsoft.VisualStudio.OLE.Interop.STATSTG;
 
 
 namespace Oblavel.BRIDATO.Win32
@@ -358,7 +359,10 @@ namespace Oblavel.BRIDATO.Win32
     {
       if (stream == null)
         return;
-      Marshal.ReleaseComObject(stream);
+      if (stream is IDisposable) // the managed compound file of PInvoke.StructuredStorage (no ole32)
+        ((IDisposable) stream).Dispose();
+      else
+        Marshal.ReleaseComObject(stream);
       stream = null;
     }
 
@@ -370,7 +374,10 @@ namespace Oblavel.BRIDATO.Win32
     {
       if (storage == null)
         return;
-      Marshal.ReleaseComObject(storage);
+      if (storage is IDisposable) // the managed compound file of PInvoke.StructuredStorage (no ole32)
+        ((IDisposable) storage).Dispose();
+      else
+        Marshal.ReleaseComObject(storage);
       storage = null;
     }
   }

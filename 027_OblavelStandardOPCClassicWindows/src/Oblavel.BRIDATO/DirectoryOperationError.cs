@@ -1,0 +1,17 @@
+namespace Oblavel.BRIDATO.Win32
+{
+	/// <summary>
+	/// The reason a directory operation (see <see cref="DirectoryOperation"/>) failed.
+	/// </summary>
+	public enum DirectoryOperationError
+	{
+		None,
+		PathInvalid,
+		PathTooLong,
+		NetworkUnavailable,
+		LogonFailure,
+		IO,
+		Security,
+		UnauthorizedAccess
+	}
+}
