@@ -9,6 +9,7 @@ using System.Xml;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using Oblavel.BRIDATO.Win32;
+using Action = Oblavel.BRIDATO.Utilities.Action;
 
 namespace Oblavel.BRIDATO.Logging
 {
@@ -55,6 +56,9 @@ namespace Oblavel.BRIDATO.Logging
 			}
 			catch(IOException) {
 				_logDirectory = null;
+			}
+			catch(PlatformNotSupportedException) {
+				// no access control lists off Windows (Mono): the folder is used as it is
 			}
 		}
 
@@ -284,6 +288,8 @@ namespace Oblavel.BRIDATO.Logging
 					Action action;
 					lock(((ICollection)_pendingWrites).SyncRoot) {
 						action = _pendingWrites.Dequeue();
+						if(_pendingWrites.Count > 0)
+							_sync.NewItemEvent.Set();	// items queued together signal the event once: wake again for the rest
 					}
 					WriteAction(action);
 				}

@@ -17,6 +17,17 @@ namespace Oblavel.BRIDATO.Logging
 		SelectProject,
 		Contacts,
 		Templates,
+		InitializeApplication,
+		StartApplication,
+		EndApplication,
+		CreateForm,
+		RefreshProjectTree,
+		RefreshDocuments,
+		ProjectDialog,
+		ChangeProjectSelection,
+		ProjectSummaryRefresh,
+		Short,
+		Now,
 	}
 
 	public static class Timing
