@@ -6,6 +6,8 @@ using Oblavel.Win32.PInvoke;
 
 namespace System.Windows.Forms
 {
+	using Size = System.Drawing.Size;	// not System.Windows.Size (WindowsBase)
+
 	/// <example>
 	/// 	<code>
 	/// static Program()

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Oblavel.BRIDATO.Logging;
+using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Utilities;
 using Xunit;
 
@@ -116,6 +117,43 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal(((int)Time.InitializeApplication).ToString(), values[1]);
             Assert.Equal("InitializeApplication", values[2]);
             Assert.True(TimeSpan.Parse(values[3]) >= TimeSpan.FromMilliseconds(15));
+        }
+    
+        [Fact]
+        public void UserSettingsAreSavedAndReadBack()
+        {
+            // StaticSettings keeps them in %LOCALAPPDATA%\DORVIVIO\DORVIVIO4.config: point it at the test folder
+            FieldInfo file = typeof(StaticSettings).GetField("StaticConfigFile", BindingFlags.NonPublic | BindingFlags.Static);
+            object userFile = file.GetValue(null);
+            string config = Path.Combine(_dir, "DORVIVIO4.config");
+            file.SetValue(null, config);
+            CustomUserSettings settings = CustomUserSettings.Instance;
+            try
+            {
+                settings.Reload();
+                Assert.Equal("Never", settings.IncludeDigitalSignature);
+                Assert.Equal(Path.Combine(CustomUserSettings.DefaultBasePath, "ActiveProjects"), settings.ActiveProjectsPath);
+
+                settings.IncludeDigitalSignature = "Always";
+                settings.DefaultSignatoryName = "Jane Architect";
+                settings.WordSaveFormat = OfficeSaveFormat.Office2007AndLater;
+                settings.DETTransparency = 7;
+                settings.FirstVersionRun = false;
+                settings.Save();
+                Assert.Contains("Jane Architect", File.ReadAllText(config));
+
+                settings.Reload();
+                Assert.Equal("Always", settings.IncludeDigitalSignature);
+                Assert.Equal("Jane Architect", settings.DefaultSignatoryName);
+                Assert.Equal(OfficeSaveFormat.Office2007AndLater, settings.WordSaveFormat);
+                Assert.Equal(7, settings.DETTransparency);
+                Assert.False(settings.FirstVersionRun);
+            }
+            finally
+            {
+                file.SetValue(null, userFile);
+                settings.Reload();
+            }
         }
     }
 }

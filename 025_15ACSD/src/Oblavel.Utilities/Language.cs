@@ -3,6 +3,7 @@ namespace Oblavel.BRIDATO.Utilities
     public enum Language
     {
         English,
-        Afrikaans
+        Afrikaans,
+        AmericanEnglish
     }
 }

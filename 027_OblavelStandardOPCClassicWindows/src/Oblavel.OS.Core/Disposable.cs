@@ -28,6 +28,15 @@ namespace Oblavel
 			get { return _disposed != 0; }
 		}
 
+		/// <summary>
+		/// Throws an <see cref="ObjectDisposedException"/> when this object has been disposed.
+		/// </summary>
+		protected void CheckIfDisposed()
+		{
+			if (Disposed)
+				throw new ObjectDisposedException(GetType().FullName);
+		}
+
 		public void Dispose()
 		{
 			Dispose(true);

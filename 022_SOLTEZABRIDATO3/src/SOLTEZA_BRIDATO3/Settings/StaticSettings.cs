@@ -56,7 +56,8 @@ namespace Oblavel.BRIDATO.Settings
 						value.PropertyValue = DateTime.Parse(setting.Value);
 						break;
 					default:
-						value.PropertyValue = setting.Value;
+						Type type = value.Property.PropertyType;	// an enum is written by name: read it back as the enum
+						value.PropertyValue = type.IsEnum ? Enum.Parse(type, setting.Value) : setting.Value;
 						break;
 				}
 			}

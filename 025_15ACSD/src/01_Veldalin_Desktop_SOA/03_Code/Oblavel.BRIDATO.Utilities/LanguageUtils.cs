@@ -1,4 +1,5 @@
 using System;
+using Oblavel.Utilities;
 
 namespace Oblavel.BRIDATO.Utilities
 {
