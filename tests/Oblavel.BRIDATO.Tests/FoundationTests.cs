@@ -7,6 +7,8 @@ using System.Threading;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Utilities;
+using Oblavel.BRIDATO.Win32;
+using Oblavel.IO.BRIDATO;
 using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
@@ -155,5 +157,91 @@ namespace Oblavel.BRIDATO.Tests
                 settings.Reload();
             }
         }
-    }
+    
+        [Fact]
+        public void DirectoriesAreCreatedTestedAndDeletedToTheTrash()
+        {
+            string folder = Path.Combine(_dir, "Projects", "Active");
+            Assert.Equal(DirectoryOperationError.IO, DirectoryOperation.DirectoryReadable(folder));
+            Assert.True(DirectoryOperation.CreateDirectory(folder));
+            Assert.True(DirectoryOperation.IsDirectoryWritable(folder));
+            Assert.True(DirectoryOperation.IsDirectoryReadable(folder));
+            Assert.False(DirectoryOperation.CreateDirectory("bad\0path"));
+
+            // Folder.RemoveFolder deletes a project folder to the recycle bin: off Windows, the user's trash
+            string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(_dir, "share"));
+            try
+            {
+                Assert.True(FileOperation.DeleteFilesToRecycleBin(new[] { folder }, FileOperation.Flags.NoConfirmation));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+            }
+            Assert.False(Directory.Exists(folder));
+            Assert.True(Directory.Exists(Path.Combine(_dir, "share", "Trash", "files", "Active")));
+            Assert.Contains("Path=" + folder, File.ReadAllText(Path.Combine(_dir, "share", "Trash", "info", "Active.trashinfo")));
+        }
+
+        [Fact]
+        public void FileNamesAreMadeUniqueValidAndCompared()
+        {
+            string draft = Path.Combine(_dir, "A101-2017 Draft.docx");
+            Assert.Equal(draft, FileName.GetUniqueName(draft, FileName.Type.FileName));
+            File.WriteAllText(draft, "");
+            File.WriteAllText(Path.Combine(_dir, "A101-2017 Draft (1).docx"), "");
+            Assert.Equal(Path.Combine(_dir, "A101-2017 Draft (2).docx"), FileName.GetUniqueName(draft, FileName.Type.FileName));
+
+            Assert.Equal("ProjectNorth.docx", FileName.RemoveInvalidChars("Project/North.docx"));
+            Assert.False(FileName.IsValid("a/b"));
+            Assert.True(FileName.AreEquivalent(draft, Path.Combine(_dir, "x", "..", "A101-2017 Draft.docx")));
+
+            File.SetAttributes(draft, FileAttributes.ReadOnly);
+            using (FileName.TemporaryUnreadonly(draft))
+                File.WriteAllText(draft, "written");
+            Assert.True((File.GetAttributes(draft) & FileAttributes.ReadOnly) != 0);
+            File.SetAttributes(draft, FileAttributes.Normal);
+        }
+
+        [Fact]
+        public void FileAssassinDeletesAQueuedFile()
+        {
+            // its list of files to delete lives in %APPDATA% and %ProgramData%: point both at the test folder
+            string list = Path.Combine(_dir, "FilesToBeDeleted.xml");
+            foreach (string field in new[] { "_currentUserFilename", "_allUsersFilename" })
+                typeof(FileAssassin).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, list);
+
+            string pdf = Path.Combine(_dir, "print.pdf");
+            File.WriteAllText(pdf, "%PDF");
+            FileAssassin.Add(pdf);
+            for (int i = 0; i < 50 && File.Exists(pdf); i++)
+                Thread.Sleep(100);
+            Assert.False(File.Exists(pdf));
+            for (int i = 0; i < 50 && File.Exists(list); i++)
+                Thread.Sleep(100);
+            Assert.False(File.Exists(list));
+        }
+
+        [Fact]
+        public void DocumentDataIsKeptInItsStorageAndSummaryProperties()
+        {
+            // the per-document DORVIVIO storage (NTFS stream "file:DORVIVIO" on Windows, a side file here)
+            string doc = Path.Combine(_dir, "A101-2017 Draft.doc");
+            File.WriteAllText(doc, "");
+            string storage = DocumentDataMining.GetStorageName(doc);
+            DocumentDataMining.WriteStorage(storage, new[] { "DORVIVIO_ProjectID", "DORVIVIO_TemplateCode" }, new[] { "9f1c", "A101-2017" });
+            DocumentDataMining.WriteStorage(storage, new[] { "DORVIVIO_ProjectID" }, new[] { "77" });
+            Assert.Equal(new[] { "77", "A101-2017", null }, DocumentDataMining.ReadStorage(storage, "DORVIVIO_ProjectID", "DORVIVIO_TemplateCode", "Missing"));
+
+            // the storage is an OLE compound file: its summary and custom property sets (through DSOFile)
+            Assert.Null(DocumentDataMining.ReadDocumentSummaryProperty(storage, "DORVIVIO_ProjectID"));
+            DocumentDataMining.WriteDocumentSummaryProperty(storage, "DORVIVIO_ProjectID", "9f1c");
+            DocumentDataMining.WriteDocumentSummaryProperty(storage, "DORVIVIO_DocumentType", "Draft");
+            DocumentDataMining.WriteDocumentSummaryProperty(storage, "DORVIVIO_ProjectID", "42");
+            Assert.Equal("42", DocumentDataMining.ReadDocumentSummaryProperty(storage, "dorvivio_projectid"));
+            Assert.Equal("Draft", DocumentDataMining.ReadDocumentSummaryProperty(storage, "DORVIVIO_DocumentType"));
+            Assert.Equal(new[] { "77" }, DocumentDataMining.ReadStorage(storage, "DORVIVIO_ProjectID"));
+        }
+}
 }

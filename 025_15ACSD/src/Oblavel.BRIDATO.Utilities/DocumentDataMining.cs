@@ -253,6 +253,48 @@ namespace Oblavel.BRIDATO.Utilities
             return null; // so we know the difference between empty and not found
         }
 
+        public static void WriteDocumentSummaryProperty(string fileName, string propertyName, string value)
+        {
+            if (File.Exists(fileName))
+            {
+                OleDocumentProperties oleDocumentProperties = CreateDocumentProperties();
+
+                try
+                {
+                    oleDocumentProperties.Open(fileName, false, dsoFileOpenOptions.dsoOptionDefault);
+
+                    try
+                    {
+                        object val = value ?? string.Empty;
+                        CustomProperty property = null;
+                        foreach (CustomProperty cp in oleDocumentProperties.CustomProperties)
+                        {
+                            if (string.Compare(cp.Name, propertyName, true) == 0)
+                            {
+                                property = cp;
+                                break;
+                            }
+                        }
+
+                        if (property != null)
+                            property.Value = val;
+                        else
+                            oleDocumentProperties.CustomProperties.Add(propertyName, ref val);
+                    }
+                    finally
+                    {
+                        oleDocumentProperties.Close(true);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Trace.WriteLine(new string('_', 80));
+                    System.Diagnostics.Trace.WriteLine("ERROR: DocumentDataMining.WriteDocumentSummaryProperty: " + fileName);
+                    System.Diagnostics.Trace.WriteLine(ex.ToString());
+                }
+            }
+        }
+
         [Obsolete("", true)]
         public static bool ReadDocumentSummaryProperty(string fileName, Dictionary<string, string> properties)
         {
