@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Settings;
@@ -242,6 +243,39 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal("42", DocumentDataMining.ReadDocumentSummaryProperty(storage, "dorvivio_projectid"));
             Assert.Equal("Draft", DocumentDataMining.ReadDocumentSummaryProperty(storage, "DORVIVIO_DocumentType"));
             Assert.Equal(new[] { "77" }, DocumentDataMining.ReadStorage(storage, "DORVIVIO_ProjectID"));
+        }
+
+        [Fact]
+        public void ZipArchivesAreWrittenAndRead()
+        {
+            string zip = Path.Combine(_dir, "Project.zip");
+            byte[] text = Encoding.UTF8.GetBytes(string.Join("\n", Enumerable.Repeat("Owner-Architect Agreement", 200)));
+            DateTime modified = new DateTime(2017, 4, 3, 10, 20, 30);
+            using (var archive = Oblavel.Compression.Zip.ZipArchive.Create(zip))
+            {
+                archive.Comment = "DORVIVIO project";
+                archive.AddFile("Drafts/A101.txt", Oblavel.Compression.Zip.ZipCompression.Deflate, modified, "draft")
+                    .ReadFileDataFromStream(new MemoryStream(text).Read);
+                archive.AddFile("empty.bin", Oblavel.Compression.Zip.ZipCompression.None)
+                    .ReadFileDataFromStream(new MemoryStream(new byte[0]).Read);
+            }
+
+            using (var archive = Oblavel.Compression.Zip.ZipArchive.Open(zip))
+            {
+                Assert.Equal("DORVIVIO project", archive.Comment);
+                var draft = archive.Files[0];
+                Assert.Equal(Path.Combine("Drafts", "A101.txt"), draft.Name);
+                Assert.Equal(text.Length, draft.Size);
+                Assert.Equal(modified, draft.ModifyTime);
+                Assert.Equal("draft", draft.Comment);
+                Assert.Equal(Oblavel.Compression.Zip.ZipCompression.Deflate, draft.Compression);
+                Assert.True(draft.CompressionRatio < 0.1);
+                Assert.False(draft.WasStreamed);
+                Assert.Equal(text, draft.ReadFileData());
+                Assert.Equal(0, archive.Files[1].Size);
+                string saved = draft.SaveFile(Path.Combine(_dir, "out"));
+                Assert.Equal(text, File.ReadAllBytes(saved));
+            }
         }
 }
 }
