@@ -97,9 +97,9 @@ namespace Oblavel.Compression.Zip
                 if (ZipUtils.ReadUInt32(_stream) != ZipConstants.LocalFileHeaderSignature)
                     throw new InvalidDataException("Bad local file header: " + central.FileName);
                 ZipLocalFileEntry local = new ZipLocalFileEntry(_stream, position);
-                if (local.ZipGeneralPurposeBits.HasDataDescriptor)
+                if (local.ZipGeneralPurposeBits.HasDataDescriptor || local.ZipLocalFileHeader.CompressedSize == uint.MaxValue)
                 {
-                    // streamed: the sizes and CRC are in the central directory
+                    // streamed (or sizes left to a Zip64 field): the sizes and CRC are in the central directory
                     local.ZipLocalFileHeader.Crc32 = central.ZipCentralFileHeader.Crc32;
                     local.ZipLocalFileHeader.CompressedSize = central.ZipCentralFileHeader.CompressedSize;
                     local.ZipLocalFileHeader.UncompressedSize = central.ZipCentralFileHeader.UncompressedSize;
