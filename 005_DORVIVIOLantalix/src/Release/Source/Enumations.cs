@@ -122,5 +122,19 @@ namespace Oblavel.BRIDATO.Licensing
         /// The seat is multiseat. Renewals for multiseat systems are not supported.
         /// </summary>
         MultiSeat = 1024,
+
+        /// <summary>
+        /// An error on this computer after the webservice answered (installing the license, checking the order number).
+        /// </summary>
+        ClientError = 2048,
+
+        // The names the licensing forms use for the values above.
+        Timeout = OptionsTimeout,
+        ProcessError = OptionsUnrecoverable,
+        MultiseatLicense = MultiSeat,
+        Declined = ConfirmationInvalidCreditCard,
+        OrderProcessingError = ConfirmationUnrecoverableError,
+        CreditCardError = ConfirmationCreditCardError,
+        WebServerError = ConfirmationTimeout,
     }
 }
