@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Text;
 using Oblavel.Types.Exceptions;
 using Oblavel.Utilities;
-using Oblavel.Reporting;
 using System.Reflection;
 using System.Deployment.Application;
 using System.IO;
@@ -466,7 +465,8 @@ namespace Oblavel.Forms
 
             try
             {
-                networkDeployed = ApplicationDeployment.IsNetworkDeployed;
+                // Read through a delegate: Mono has no ApplicationDeployment, and a direct read would stop this whole method compiling there.
+                networkDeployed = ((Func<bool>)(() => ApplicationDeployment.IsNetworkDeployed))();
             }
             catch
             {

@@ -2653,14 +2653,15 @@ namespace Oblavel.Controls
                         ColumnCount = 0;
                     }
 
-                    if (rowCount != RowCount)
-                    {
-                        RowCount = rowCount;
-                    }
-
+                    // Columns before rows: Mono's DataGridView fails adding rows to a virtual grid without columns.
                     if (colCount != ColumnCount)
                     {
                         ColumnCount = colCount;
+                    }
+
+                    if (rowCount != RowCount)
+                    {
+                        RowCount = rowCount;
                     }
 
                     ConfigureColumns();

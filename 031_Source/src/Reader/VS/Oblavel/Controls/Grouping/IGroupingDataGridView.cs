@@ -17,7 +17,8 @@ namespace Oblavel.Controls
 	{
 		GroupOrRow,
 		Group,
-		Row
+		Row,
+		Any = GroupOrRow
 	}
 
 	public enum SelectionOptions

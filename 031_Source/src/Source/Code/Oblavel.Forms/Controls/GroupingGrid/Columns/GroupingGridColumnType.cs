@@ -563,12 +563,12 @@ namespace Oblavel.Controls
 
 		public DateTimeGroupEnum GetGroupEnum(RowType row)
 		{
-			return GetCellValueTyped(row).ToDateTimeGroup();
+			return DateTimeUtils.ToDateTimeGroup(GetCellValueTyped(row));
 		}
 
 		public String GetGroupDescription(RowType row)
 		{
-			return GetGroupEnum(row).ToDateTimeGroupDescription();
+			return DateTimeUtils.ToDateTimeGroupDescription(GetGroupEnum(row));
 		}
 
 		protected override CellViewData GetGroupView(RowType row)
