@@ -216,9 +216,12 @@ namespace DevComponents.DotNetBar
             TabItem tab = TabAt(e.Location);
             if (CanReorderTabs && _pressedTab != null && tab != null && tab != _pressedTab && e.Button == MouseButtons.Left)
             {
+                int oldIndex = Tabs.IndexOf(_pressedTab);
                 Tabs.Move(_pressedTab, Tabs.IndexOf(tab));
+                // Keep the move only once the pointer is over the dragged tab in its new place (tabs of unequal width).
+                if (TabAt(e.Location) == _pressedTab) tab = _pressedTab;
+                else Tabs.Move(_pressedTab, oldIndex);
                 TabsChanged();
-                tab = _pressedTab;
             }
             SetHotTab(tab);
         }
