@@ -1,0 +1,21 @@
+namespace DORVIVIO.Lantalix.DorvivioWebService {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lantalix.com/2005/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.lantalix.com/2005/", IsNullable=false)]
+    public partial class AuthorizationToken : System.Web.Services.Protocols.SoapHeader {
+        
+        private string tokenField;
+        
+        /// <remarks/>
+        public string Token {
+            get {
+                return this.tokenField;
+            }
+            set {
+                this.tokenField = value;
+            }
+        }
+    }
+}
