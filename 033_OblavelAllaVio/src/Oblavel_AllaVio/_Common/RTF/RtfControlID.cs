@@ -974,5 +974,10 @@ namespace Oblavel.GhostFill.RTF
         formula_character,
         closing_brace,
         nonbreaking_space,
+        // aliases of the dummy control, used for "no control"
+        NONE = unknown_control,
+        invalid = unknown_control,
+        // a style kept as a plain paragraph style (\s)
+        staticstyle = s,
     }
 }

@@ -66,7 +66,8 @@ namespace Oblavel.GhostFill.RTF
 		TabKind,
 		TabLead,
 		Underline,
-		VertFrame
+		VertFrame,
+		unknown_mutex = None
 	};
 
 
@@ -102,7 +103,8 @@ namespace Oblavel.GhostFill.RTF
 		SDATA,
 		Style,
 		TabDef,
-		Text
+		Text,
+		unknown_tag = None
 	};
 
 	/// <summary>

@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Oblavel.GhostFill.RTF;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    public class TextTests
+    {
+        private const string Sample =
+            @"{\rtf1\ansi\ansicpg1252\deff0{\fonttbl{\f0\fswiss Arial;}{\f1\froman Times New Roman;}}" +
+            @"{\colortbl;\red255\green0\blue0;}" +
+            @"{\stylesheet{\s0 Normal;}{\s1\sbasedon0 Heading 1;}}" +
+            @"{\*\generator Tests;}\paperw12240\paperh15840" + "\r\n" +
+            @"\pard\plain\s1 Title\par" + "\r\n" +
+            @"\pard\plain Plain {\b bold} and {\i\cf1 red} caf\'e9 \u8364?\tab end\par" + "\r\n" +
+            @"\trowd\cellx2000\cellx4000\pard\intbl A\cell B\cell\row" + "\r\n" +
+            @"\pard Last}";
+
+        [Fact]
+        public void RtfIsParsedIntoTheTreeAndWrittenBack()
+        {
+            RtfDocument doc = new RtfDocument(Sample);
+
+            Assert.Equal(2, doc.FontTable.Count);
+            Assert.Equal("Times New Roman", doc.FontTable[1].Name);
+            Assert.Equal(255, doc.ColorTable[1].Red);
+            Assert.Equal("Heading 1", doc.StyleSheet[1].Name);
+
+            RtfParagraph title = doc.Section1.Child as RtfParagraph;
+            Assert.NotNull(title);
+            Assert.Equal(1, title.Formatting.LookupValueOrDefault(RtfControlID.s));
+            RtfParagraph body = title.Next as RtfParagraph;
+            RtfCharText bold = body.Child.Next as RtfCharText;
+            Assert.Equal("bold", bold.PlainText);
+            Assert.True(bold.Formatting.LookupValueOrDefault(RtfControlID.b) > 0);
+
+            RtfRow row = body.Next as RtfRow;
+            Assert.NotNull(row);
+            RtfCell second = row.Child.Next as RtfCell;
+            Assert.Equal(4000, second.X);
+
+            string text = "Title\r\nPlain bold and red caf\u00e9 \u20ac\tend\r\nA\tB\r\nLast\r\n";
+            Assert.Equal(text, doc.ToString(true));
+
+            // Written back as RTF and read again, the document says the same.
+            string rtf = doc.ToString();
+            RtfDocument again = new RtfDocument(rtf);
+            Assert.Equal(text, again.ToString(true));
+            Assert.Equal(rtf, again.ToString());
+        }
+
+        [Fact]
+        public void TextThatIsNotRtfIsRefused()
+        {
+            Assert.Throws<RtfException>(() => new RtfDocument("plain words"));
+        }
+
+        [Fact]
+        public void RtfDomLiteProgramWritesTheTextOfItsDocument()
+        {
+            // The program reads and writes fixed Windows paths; on Linux these are file names in the
+            // current folder, made here at that literal name.
+            string dir = Path.Combine(Path.GetTempPath(), "rtfdomlite-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string cwd = Environment.CurrentDirectory;
+            TextReader stdin = Console.In;
+            TextWriter stdout = Console.Out;
+            try
+            {
+                File.WriteAllText(Path.Combine(dir, "C:\\old\\Documents and Settings\\jdoe\\Desktop\\DemoDocs\\Software Supplier Agreement.rtf"),
+                    @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\pard\f0 Software Supplier Agreement\par\pard Between the parties.\par}");
+                Environment.CurrentDirectory = dir;
+                Console.SetIn(new StringReader("\n"));
+                Console.SetOut(new StringWriter());
+
+                Type program = typeof(RtfDocument).Assembly.GetType("Oblavel.GhostFill.RTF.Program", true);
+                program.GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] });
+
+                string output = File.ReadAllText(Path.Combine(dir, "C:\\Documents and Settings\\jdoe\\Desktop\\output.txt"));
+                RtfDocument written = new RtfDocument(output);
+                Assert.Equal("Software Supplier Agreement\r\nBetween the parties.\r\n", written.ToString(true));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+                Console.SetIn(stdin);
+                Console.SetOut(stdout);
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
