@@ -4,6 +4,11 @@ namespace Oblavel.BRIDATO.Word
     {
         Portrait,
         Landscape,
-        MixedOrientation
+        MixedOrientation,
+        // The names the callers use (028 ProcessHandler, 020 ProcessFinalProduction).
+        Mixed = MixedOrientation,
+        Sidebars,
+        MarkupAnnotations,
+        NoMarkup
     }
 }

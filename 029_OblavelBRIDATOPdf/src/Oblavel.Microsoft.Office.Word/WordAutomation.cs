@@ -357,7 +357,7 @@ namespace Oblavel.BRIDATO.Word
             string sidebarText = "\r\n" + template.SidebarText;
             using (IDisposable documentUnprotect = _document.TemporaryUnprotect())
             {
-                HeaderFooter hfr = _document.Sections[0].HeadersAndFooters[HeadersAndFooters.Type.wdHeaderFooterFirstPage];
+                HeadersAndFooters.HeaderAndFooter hfr = _document.Sections[0].HeadersAndFooters[HeadersAndFooters.Type.wdHeaderFooterFirstPage];
                 foreach (WordRange range in hfr.Range.EnumerateFrames())
                 {
                     range.InsertText(sidebarText, false);

@@ -42,7 +42,7 @@ namespace Microsoft.Office
         /// <param name="disposeManagedResources"></param>
         protected override void Disposing(bool disposeManagedResources)
         {
-                Marshal.ReleaseComObject(_variables);
+                if (Marshal.IsComObject(_variables)) Marshal.ReleaseComObject(_variables);
                 _variables = null;
         }
 

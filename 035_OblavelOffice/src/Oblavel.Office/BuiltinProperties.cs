@@ -36,7 +36,7 @@ namespace Microsoft.Office
 			}
 			finally
 			{
-				Marshal.ReleaseComObject(builtinproperties);
+				if (Marshal.IsComObject(builtinproperties)) Marshal.ReleaseComObject(builtinproperties);
 			}
 		}
 

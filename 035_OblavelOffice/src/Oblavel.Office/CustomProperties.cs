@@ -37,7 +37,7 @@ namespace Microsoft.Office
 			}
 			finally
 			{
-				Marshal.ReleaseComObject(customproperties);
+				if (Marshal.IsComObject(customproperties)) Marshal.ReleaseComObject(customproperties);
 			}
 		}
 

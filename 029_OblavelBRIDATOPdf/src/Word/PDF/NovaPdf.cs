@@ -17,13 +17,6 @@ using WordDocument = Microsoft.Office.Word.WordDocument;
 
 namespace Oblavel.BRIDATO.Word
 {
-	public enum PrintMode
-	{
-		MixedOrientation,
-		Portrait,
-		Landscape
-	}
-
 	public class NovaPdf : Disposable
 	{
 

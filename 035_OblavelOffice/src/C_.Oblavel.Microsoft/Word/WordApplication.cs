@@ -37,6 +37,9 @@ namespace Microsoft.Office.Word
       /// Use an already-running instance of Microsoft Word. If none exists, create a new instance. 
       /// </summary>
       UseRunningOrCreateNew = CreateNew | UseRunningInstance,
+
+      // The names the callers use: each starts a new, hidden instance.
+      New = CreateNew, Hidden = CreateNew, Invisible = CreateNew, WordProcessWithAppLiveryHelper = CreateNew,
     }
 
     #endregion

@@ -46,6 +46,20 @@ namespace Microsoft.Office.Word
       return _document.Bookmarks.Exists(name);
     }
 
+    /// <summary>
+    /// Gets the bookmark with the specified name, or <c>null</c> if the document has none.
+    /// </summary>
+    public WordBookmark this[string name]
+    {
+      get
+      {
+        foreach (Word.Bookmark bookmark in _document.Bookmarks)
+          if (string.Equals(bookmark.Name, name, StringComparison.CurrentCultureIgnoreCase))
+            return new WordBookmark(bookmark, _wordDocument);
+        return null;
+      }
+    }
+
     #endregion
     #region IEnumerable<WordBookmark> Members
 
@@ -102,7 +116,7 @@ namespace Microsoft.Office.Word
 
     protected override void Disposing(bool disposeManagedResources)
     {
-      Marshal.ReleaseComObject(_bookmark);
+      if (Marshal.IsComObject(_bookmark)) Marshal.ReleaseComObject(_bookmark);
       _bookmark = null;
       _parent.ObjectDisposed(this);
     }

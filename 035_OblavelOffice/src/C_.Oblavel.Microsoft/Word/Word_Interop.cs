@@ -201,6 +201,36 @@ namespace Microsoft.Office.Word
       selection.Delete(ref o, ref i);
     }
 
+    internal static bool ExecuteFind(Find find, WordFind.Type type, string findText, string replaceText, bool matchCase, bool matchWildcards, bool forward)
+    {
+      if (find == null)
+        throw new ArgumentNullException("find");
+      object text = findText;
+      object replaceWith = (object)replaceText ?? _missing;
+      object replace = (WdReplace)type; // Find, ReplaceOne and ReplaceAll are wdReplaceNone, wdReplaceOne and wdReplaceAll
+      object caseSensitive = matchCase;
+      object wildcards = matchWildcards;
+      object direction = forward;
+      object wrap = WdFindWrap.wdFindStop;
+      return find.Execute(
+        ref text,
+        ref caseSensitive, // MatchCase
+        ref _false, // MatchWholeWord
+        ref wildcards, // MatchWildcards
+        ref _false, // MatchSoundsLike
+        ref _false, // MatchAllWordForms
+        ref direction, // Forward
+        ref wrap, // Wrap
+        ref _false, // Format
+        ref replaceWith, // ReplaceWith
+        ref replace, // Replace
+        ref _missing, // MatchKashida
+        ref _missing, // MatchDiacritics
+        ref _missing, // MatchAlefHamza
+        ref _missing // MatchControl
+      );
+    }
+
     internal static void Print(Microsoft.Office.Interop.Word._Document document)
     {
       if (document == null)

@@ -19,7 +19,9 @@ namespace Microsoft.Office.Excel
 			None = 0,
 			CreateNew = 1,
 			UseRunningInstance = 2,
-			UseRunningOrCreateNew = CreateNew | UseRunningInstance
+			UseRunningOrCreateNew = CreateNew | UseRunningInstance,
+			// The names the callers use: each starts a new, hidden instance.
+			New = CreateNew, Invisible = CreateNew, MinimallyWithNoDefaultWorkbook = CreateNew
 		}
 
 		#endregion Nested Types
@@ -144,7 +146,7 @@ namespace Microsoft.Office.Excel
 						if (_wasCreated && _application.Visible == false)
 						{
 							_application.Quit();
-							Marshal.ReleaseComObject(_application);
+							if (Marshal.IsComObject(_application)) Marshal.ReleaseComObject(_application);
 						}
 					}
 				}

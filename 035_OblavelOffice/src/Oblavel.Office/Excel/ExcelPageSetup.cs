@@ -39,7 +39,7 @@ namespace Microsoft.Office.Excel
 			}
 			finally
 			{
-				Marshal.ReleaseComObject(_pageSetup);
+				if (Marshal.IsComObject(_pageSetup)) Marshal.ReleaseComObject(_pageSetup);
 				_pageSetup = null;
 			}
 		}

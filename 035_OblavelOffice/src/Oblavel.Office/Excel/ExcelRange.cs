@@ -52,7 +52,7 @@ namespace Microsoft.Office.Excel
 			{
 				if (_range != null)
 				{
-					Marshal.ReleaseComObject(_range);
+					if (Marshal.IsComObject(_range)) Marshal.ReleaseComObject(_range);
 					_range = null;
 				}
 			}

@@ -41,7 +41,7 @@ namespace Microsoft.Office.Word
         {
             if (_field != null)
             {
-                Marshal.ReleaseComObject(_field);
+                if (Marshal.IsComObject(_field)) Marshal.ReleaseComObject(_field);
                 _field = null;
             }
         }

@@ -41,7 +41,7 @@ namespace Microsoft.Office.Word
 
         protected override void Disposing(bool disposeManagedResources)
         {
-            Marshal.ReleaseComObject(_range);
+            if (Marshal.IsComObject(_range)) Marshal.ReleaseComObject(_range);
             _range = null;
 
             if (_document != null) _document.ObjectDisposed(this);

@@ -22,7 +22,7 @@ namespace Microsoft.Office.Word
 
         protected override void Disposing(bool disposeManagedResources)
         {
-            Marshal.ReleaseComObject(_section);
+            if (Marshal.IsComObject(_section)) Marshal.ReleaseComObject(_section);
             _section = null;
 
             _document.ObjectDisposed(this);
@@ -205,6 +205,9 @@ namespace Microsoft.Office.Word
             FirstPageFooter = (int)WdHeaderFooterIndex.wdHeaderFooterFirstPage + numHeaderAndFooterTypes,
             EvenPagesFooter = (int)WdHeaderFooterIndex.wdHeaderFooterEvenPages + numHeaderAndFooterTypes,
             OddPagesFooter = PrimaryFooter,
+
+            // The name the callers use.
+            wdHeaderFooterFirstPage = FirstPageHeader,
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Microsoft.Office.Word
         {
             if (disposeManagedResources)
             {
-                Marshal.ReleaseComObject(_find);
+                if (Marshal.IsComObject(_find)) Marshal.ReleaseComObject(_find);
                 _find = null;
             }
         }

@@ -32,7 +32,7 @@ using global::Microsoft.Office.Interop.Excel;
             }
             finally
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(_workbook);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(_workbook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_workbook);
                 _workbook = null;
             }
         }
@@ -75,6 +75,8 @@ using global::Microsoft.Office.Interop.Excel;
             Xls2003 = (int)global::Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, // Excel 2003 .xls
             Xls2007 = (int)global::Microsoft.Office.Interop.Excel.XlFileFormat.xlExcel8, // Excel 2007 .xls
             Xlsx = (int)global::Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbook, // Excel 2007+ .xlsx (Open XML)
+            // The names the callers use.
+            WorkbookNormal = Xls2003, xlNormal = Xls2003, Excel8 = Xls2007, xlExcel8 = Xls2007, xlOpenXMLWorkbook = Xlsx,
         }
 
         /// <summary>Mimic Excel's File/SaveAs command.</summary>
@@ -193,7 +195,7 @@ using global::Microsoft.Office.Interop.Excel;
             {
                 if (_worksheet != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(_worksheet);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(_worksheet)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_worksheet);
                     _worksheet = null;
                 }
             }
@@ -357,7 +359,7 @@ using global::Microsoft.Office.Interop.Excel;
                     }
                     finally
                     {
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(footerPicLeft);   
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(footerPicLeft)) System.Runtime.InteropServices.Marshal.ReleaseComObject(footerPicLeft);   
                     }
                     try
                     {
@@ -372,7 +374,7 @@ using global::Microsoft.Office.Interop.Excel;
                 }
                 finally
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(setup);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(setup)) System.Runtime.InteropServices.Marshal.ReleaseComObject(setup);
                 }
             }
         }

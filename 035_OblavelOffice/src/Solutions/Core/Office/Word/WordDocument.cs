@@ -20,7 +20,12 @@ namespace Microsoft.Office.Word
 		{
 			WordDocument = (int) Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocument,
 			WordDocumentX = (int) Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocumentDefault,
-			RichTextFormat = (int) WdSaveFormat.wdFormatRTF
+			RichTextFormat = (int) WdSaveFormat.wdFormatRTF,
+			// The names the callers use.
+			Doc = WordDocument, Document = WordDocument, wdFormatDocument = WordDocument,
+			Docx = WordDocumentX, wdFormatDocumentDefault = WordDocumentX,
+			Rtf = RichTextFormat, wdFormatRTF = RichTextFormat,
+			Format2003DocXml = 11 // WdSaveFormat.wdFormatXML, the Word 2003 XML document
 		}
 
 		private class WordDocument2 : WordDocument
@@ -116,7 +121,7 @@ namespace Microsoft.Office.Word
 			finally
 			{
 				InternalClose();
-				Marshal.ReleaseComObject(_document);
+				if (Marshal.IsComObject(_document)) Marshal.ReleaseComObject(_document);
 				_document = null;
 				_parent.ObjectDisposed(this);
 			}
@@ -331,7 +336,7 @@ namespace Microsoft.Office.Word
 			}
 			finally
 			{
-				Marshal.ReleaseComObject (range);
+				if (Marshal.IsComObject(range)) Marshal.ReleaseComObject (range);
 			}
 		}
 
@@ -358,7 +363,7 @@ namespace Microsoft.Office.Word
 			range.Collapse(ref unitStart);
 			range.InsertBreak(ref section);
 
-			Marshal.ReleaseComObject(range);
+			if (Marshal.IsComObject(range)) Marshal.ReleaseComObject(range);
 		}
 
 		public void Protect(SecureString password)
@@ -802,6 +807,7 @@ namespace Microsoft.Office.Word
 		public enum ViewType
 		{
 			PrintPreview = (int) WdViewType.wdPrintPreview,
+			WrapToWindow = 6, // WdViewType.wdWebView, the view that wraps the lines to the window
 		}
 
 		public WordCompatibilityOptions CompatibilityOptions
