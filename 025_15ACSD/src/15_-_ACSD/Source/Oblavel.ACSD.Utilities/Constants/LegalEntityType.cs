@@ -16,5 +16,8 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         ProfessionalCorporation = 11,
         LimitedLiabilityCompany = 12,
         Other = 13,
+
+        // named by callers in other parts
+        OTHER,
     }
 }

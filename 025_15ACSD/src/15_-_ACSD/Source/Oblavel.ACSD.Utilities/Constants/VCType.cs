@@ -5,6 +5,17 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         CleanPDF = 1,
         ComparativePDF = 2,
         ComparativeWord = 3,
-        Cancel = 4
+        Cancel = 4,
+
+        // named by callers in other parts
+        CANCEL,
+        CHANGEBARS,
+        Clean,
+        CleanUp,
+        Comparative,
+        Compare,
+        INLINECHANGES,
+        Null,
+        WordComparative,
     }
 }

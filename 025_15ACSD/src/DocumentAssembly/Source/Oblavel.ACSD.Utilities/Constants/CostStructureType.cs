@@ -7,6 +7,10 @@ namespace Oblavel.BRIDATO.Utilities.Constants
     public enum CostStructureType
     {
         GuaranteedMaximumPrice = 1,
-        ContractSum = 2
+        ContractSum = 2,
+
+        // named by callers in other parts
+        COSTSOFTHEWORK,
+        Lump,
     }
 }
