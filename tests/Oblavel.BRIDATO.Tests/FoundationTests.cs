@@ -210,18 +210,28 @@ namespace Oblavel.BRIDATO.Tests
         {
             // its list of files to delete lives in %APPDATA% and %ProgramData%: point both at the test folder
             string list = Path.Combine(_dir, "FilesToBeDeleted.xml");
-            foreach (string field in new[] { "_currentUserFilename", "_allUsersFilename" })
-                typeof(FileAssassin).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, list);
-
-            string pdf = Path.Combine(_dir, "print.pdf");
-            File.WriteAllText(pdf, "%PDF");
-            FileAssassin.Add(pdf);
-            for (int i = 0; i < 50 && File.Exists(pdf); i++)
-                Thread.Sleep(100);
-            Assert.False(File.Exists(pdf));
-            for (int i = 0; i < 50 && File.Exists(list); i++)
-                Thread.Sleep(100);
-            Assert.False(File.Exists(list));
+            FieldInfo[] fields = new[] { "_currentUserFilename", "_allUsersFilename" }
+                .Select(f => typeof(FileAssassin).GetField(f, BindingFlags.NonPublic | BindingFlags.Static)).ToArray();
+            object[] userLists = fields.Select(f => f.GetValue(null)).ToArray();
+            foreach (FieldInfo field in fields)
+                field.SetValue(null, list);
+            try
+            {
+                string pdf = Path.Combine(_dir, "print.pdf");
+                File.WriteAllText(pdf, "%PDF");
+                FileAssassin.Add(pdf);
+                for (int i = 0; i < 50 && File.Exists(pdf); i++)
+                    Thread.Sleep(100);
+                Assert.False(File.Exists(pdf));
+                for (int i = 0; i < 50 && File.Exists(list); i++)
+                    Thread.Sleep(100);
+                Assert.False(File.Exists(list));
+            }
+            finally
+            {
+                for (int i = 0; i < fields.Length; i++)
+                    fields[i].SetValue(null, userLists[i]);
+            }
         }
 
         [Fact]
