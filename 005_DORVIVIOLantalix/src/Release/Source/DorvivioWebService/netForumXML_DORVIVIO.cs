@@ -5,7 +5,7 @@ namespace DORVIVIO.Lantalix.DorvivioWebService {
     
     /// <remarks/>
     /// The DORVIVIO custom netForum service: licence renewal options, renewal, renewal query and log upload.
-    /// No address of the service is in the tree: the /RenewalURL switch gives it.
+    /// No address of the service is in the tree: the /RenewalURL switch gives it (LicenseManager.RenewalURL).
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="netForumXML_DORVIVIOSoap", Namespace="http://www.lantalix.com/2005/")]
@@ -15,8 +15,8 @@ namespace DORVIVIO.Lantalix.DorvivioWebService {
         
         /// <remarks/>
         public netForumXML_DORVIVIO() {
-            string url;
-            if (new Oblavel.BRIDATO.Utilities.CommandLine().GetSwitch("/RenewalURL", out url) && !string.IsNullOrEmpty(url)) {
+            string url = Oblavel.BRIDATO.Licensing.LicenseManager.RenewalURL;
+            if (!string.IsNullOrEmpty(url)) {
                 this.Url = url;
             }
         }

@@ -20,7 +20,13 @@ namespace Oblavel.BRIDATO.Licensing
             GracePeriodExceeded,
             LicenseExpired,
             Unlicensed,
-            Invalid
+            Invalid,
+            OptOut,     // never returned by GetLicenseStatus
+            Trial,      // never returned by GetLicenseStatus
+            Valid = LicenseValid,
+            Current = LicenseValid,
+            GracePeriod = InGracePeriod,
+            Expired = LicenseExpired
         }
 
         private static CommandLine _commandLine = new CommandLine();
@@ -139,6 +145,18 @@ namespace Oblavel.BRIDATO.Licensing
         public static string LogFileURL
         {
             get { return Resources.LicenseManager.LogFileUploadUri.ToString(); }
+        }
+
+        /// <summary>
+        /// The online renewal web service (switch /RenewalURL); no address of it is in the program.
+        /// </summary>
+        public static string RenewalURL
+        {
+            get
+            {
+                string url;
+                return _commandLine.GetSwitch("/RenewalURL", out url) ? url : null;
+            }
         }
 
         private static ILicenseEvents _licenseEvents;

@@ -3,13 +3,13 @@ namespace DORVIVIO.Lantalix.NetForumWebService {
     
     
     // The constructor, the token header and the Authenticate method of netForumXML (the only ones its callers use).
-    // No address of the service is in the tree: the /RenewalURL switch gives it.
+    // No address of the service is in the tree: the /RenewalURL switch gives it (LicenseManager.RenewalURL).
     public partial class netForumXML {
         
         /// <remarks/>
         public netForumXML() {
-            string url;
-            if (new Oblavel.BRIDATO.Utilities.CommandLine().GetSwitch("/RenewalURL", out url) && !string.IsNullOrEmpty(url)) {
+            string url = Oblavel.BRIDATO.Licensing.LicenseManager.RenewalURL;
+            if (!string.IsNullOrEmpty(url)) {
                 this.Url = url;
             }
         }

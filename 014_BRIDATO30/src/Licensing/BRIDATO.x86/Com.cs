@@ -1,0 +1,15 @@
+using DORVIVIOContractDocuments;
+
+namespace BRIDATO.x86
+{
+    /// <summary>
+    /// Creates the COM objects of the licence component (DORVIVIOContractDocuments.dll).
+    /// </summary>
+    public static class Com
+    {
+        public static ICOM Licensing()
+        {
+            return new LicensingClass();
+        }
+    }
+}
