@@ -2,7 +2,7 @@
 // coclass DocumentClass). A document holds its stories, sections, bookmarks, fields, form fields, variables,
 // document properties, compatibility options, protection and tracked insertions in memory.
 // File format: Save/SaveAs in the .doc/.docx/.xml formats writes an own XML file ("BRIDATO Word stand-in document":
-// root <wordDocument>, the main text, sections with headers/footers and page setup, bookmarks, fields, form fields,
+// root <wordDocument>, the main text, sections with headers/footers and page setup, bookmarks, fields, form fields, frames,
 // variables, built-in and custom properties, compatibility options, protection with a SHA-256 of the password);
 // wdFormatRTF writes RTF (text with \par, \sect, bookmarks as {\*\bkmkstart}/{\*\bkmkend}); wdFormatText plain
 // text. Documents.Open reads the own XML, RTF (text and bookmarks), .docx through NPOI (paragraph text) or plain text.
@@ -26,6 +26,7 @@ namespace Microsoft.Office.Interop.Word
         internal readonly List<FieldData> _fields = new List<FieldData>();
         internal readonly List<FormFieldData> _formFields = new List<FormFieldData>();
         internal readonly List<RevisionData> _revisions = new List<RevisionData>();
+        internal readonly List<FrameData> _frames = new List<FrameData>();
         internal readonly List<string[]> _variables = new List<string[]>();
         internal readonly Dictionary<int, bool> _compatibility = new Dictionary<int, bool>();
         private DocumentProperties _custom = new DocumentProperties(false);
@@ -71,7 +72,7 @@ namespace Microsoft.Office.Interop.Word
         public Paragraphs Paragraphs { get { return Content.Paragraphs; } }
         public Characters Characters { get { return Content.Characters; } }
         public Tables Tables { get { return new Tables(); } }
-        public Frames Frames { get { return new Frames(); } }
+        public Frames Frames { get { return new Frames((Document)this, null); } }
         public TablesOfContents TablesOfContents { get { return new TablesOfContents(); } }
         public PageSetup PageSetup { get { return _sections[0].PageSetup; } }
         public CompatibilityIndexer Compatibility { get { return new CompatibilityIndexer(this); } }
@@ -591,6 +592,12 @@ namespace Microsoft.Office.Interop.Word
                     w.WriteAttributeString("textType", ((int)f.TextType).ToString());
                     w.WriteEndElement();
                 }
+                foreach (FrameData f in _frames)
+                {
+                    w.WriteStartElement("frame");
+                    SpanAttributes(w, f);
+                    w.WriteEndElement();
+                }
                 foreach (string[] v in _variables)
                 {
                     w.WriteStartElement("variable");
@@ -718,6 +725,8 @@ namespace Microsoft.Office.Interop.Word
                     Name = e.GetAttribute("name"), Type = (WdFieldType)int.Parse(e.GetAttribute("type")), Enabled = e.GetAttribute("enabled") != "0",
                     Checked = e.GetAttribute("checked") == "1", TextType = (WdTextFormFieldType)int.Parse(e.GetAttribute("textType"))
                 }, e);
+            foreach (XmlElement e in root.SelectNodes("frame"))
+                AddAnchor(_frames, new FrameData(), e);
             foreach (XmlElement e in root.SelectNodes("variable"))
                 _variables.Add(new[] { e.GetAttribute("name"), Unescape(e.GetAttribute("value")) });
             foreach (XmlElement e in root.SelectNodes("builtInProperty"))

@@ -3,12 +3,13 @@
 // ("\r" paragraph end, "\f" section break, "\v" line break). Bookmarks, fields, form fields and the Range objects
 // handed out are spans of a story that follow every edit as Word's do (text replaced inside a span stays in it;
 // a span that exactly covers the replaced text covers the new text). Range, Find (with Word wildcards), Font,
-// Characters, Paragraphs, Frames and Tables (always empty here: no layout) live here.
+// Characters, Paragraphs, Frames and Tables (always empty here: the model has no tables) live here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -81,6 +82,8 @@ namespace Microsoft.Office.Interop.Word
             {
                 bool grow = s == exact || (s.Start == es && s.End == ee && exact != null);
                 int ns = Map(s.Start, start, end, delta, true), ne = Map(s.End, start, end, delta, false);
+                if (s is FormFieldData && start == end && s.Start == start)
+                    grow = true;
                 if (grow)
                 {
                     ns = Math.Min(s.Start, start);
@@ -229,7 +232,7 @@ namespace Microsoft.Office.Interop.Word
         public Paragraphs Paragraphs { get { return new Paragraphs(this); } }
         public Characters Characters { get { return new Characters(this); } }
         public Revisions Revisions { get { return new Revisions(Doc, this); } }
-        public Frames Frames { get { return new Frames(); } }
+        public Frames Frames { get { return new Frames(Doc, this); } }
         public Tables Tables { get { return new Tables(); } }
 
         public IEnumerator GetEnumerator()
@@ -270,10 +273,10 @@ namespace Microsoft.Office.Interop.Word
             Format = false;
         }
 
-        public bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards,
-            ref object MatchSoundsLike, ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format,
-            ref object ReplaceWith, ref object Replace, ref object MatchKashida, ref object MatchDiacritics,
-            ref object MatchAlefHamza, ref object MatchControl)
+        public bool Execute([Optional, DefaultParameterValue(null)] ref object FindText, [Optional, DefaultParameterValue(null)] ref object MatchCase, [Optional, DefaultParameterValue(null)] ref object MatchWholeWord, [Optional, DefaultParameterValue(null)] ref object MatchWildcards,
+            [Optional, DefaultParameterValue(null)] ref object MatchSoundsLike, [Optional, DefaultParameterValue(null)] ref object MatchAllWordForms, [Optional, DefaultParameterValue(null)] ref object Forward, [Optional, DefaultParameterValue(null)] ref object Wrap, [Optional, DefaultParameterValue(null)] ref object Format,
+            [Optional, DefaultParameterValue(null)] ref object ReplaceWith, [Optional, DefaultParameterValue(null)] ref object Replace, [Optional, DefaultParameterValue(null)] ref object MatchKashida, [Optional, DefaultParameterValue(null)] ref object MatchDiacritics,
+            [Optional, DefaultParameterValue(null)] ref object MatchAlefHamza, [Optional, DefaultParameterValue(null)] ref object MatchControl)
         {
             if (!IsMissing(FindText)) Text = Convert.ToString(FindText);
             if (!IsMissing(MatchCase)) this.MatchCase = Convert.ToBoolean(MatchCase);
@@ -285,7 +288,7 @@ namespace Microsoft.Office.Interop.Word
             return Run(replace);
         }
 
-        /// <summary>The short form that newer callers use.</summary>
+        /// <summary>The short form that newer callers use (the ref form takes optional ref arguments, as late-bound callers pass Missing).</summary>
         public bool Execute(object FindText = null, object MatchCase = null, object MatchWholeWord = null, object MatchWildcards = null,
             object ReplaceWith = null, object Replace = null)
         {
@@ -478,17 +481,75 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
-    /// <summary>Frames: this stand-in lays out nothing, so no text sits in a frame.</summary>
+    internal class FrameData : Span { }
+
+    /// <summary>Frames: stretches of a story marked as framed (Frames.Add); the stand-in lays nothing out.</summary>
     public class Frames : StandInObject, IEnumerable
     {
-        public int Count { get { return 0; } }
-        public Frame this[int Index] { get { throw Refused("The requested member of the collection does not exist."); } }
-        public IEnumerator GetEnumerator() { return new Frame[0].GetEnumerator(); }
+        private readonly Document _doc;
+        private readonly Range _within;
+
+        internal Frames(Document doc, Range within)
+        {
+            _doc = doc;
+            _within = within;
+        }
+
+        private List<FrameData> Items
+        {
+            get
+            {
+                List<FrameData> items = _doc._frames.FindAll(f => _within == null ? f.Story == _doc._main : f.Story == _within.Story && f.Start >= _within.Start && f.End <= _within.End);
+                items.Sort((a, b) => a.Start.CompareTo(b.Start));
+                return items;
+            }
+        }
+
+        public int Count { get { return Items.Count; } }
+
+        public Frame this[int Index]
+        {
+            get
+            {
+                List<FrameData> items = Items;
+                if (Index < 1 || Index > items.Count)
+                    throw Refused("The requested member of the collection does not exist.");
+                return new Frame(_doc, items[Index - 1]);
+            }
+        }
+
+        public Frame Add(Range Range)
+        {
+            FrameData data = new FrameData { Story = Range.Story, Start = Range.Start, End = Range.End };
+            Range.Story.Anchors.Add(data);
+            _doc._frames.Add(data);
+            return new Frame(_doc, data);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Items.ConvertAll(f => new Frame(_doc, f)).GetEnumerator();
+        }
     }
 
     public class Frame : StandInObject
     {
-        public Range Range { get; internal set; }
+        private readonly Document _doc;
+        private readonly FrameData _data;
+
+        internal Frame(Document doc, FrameData data)
+        {
+            _doc = doc;
+            _data = data;
+        }
+
+        public Range Range { get { return new Range(_data.Story, _data.Start, _data.End); } }
+
+        public void Delete()
+        {
+            _data.Story.Anchors.Remove(_data);
+            _doc._frames.Remove(_data);
+        }
     }
 
     /// <summary>Tables: the text model has no tables.</summary>
