@@ -1,0 +1,11 @@
+namespace Oblavel.TextLayout
+{
+	/// <summary>
+	/// Page orientation.
+	/// </summary>
+	public enum Orientation
+	{
+		Portrait,
+		Landscape,
+	}
+}
