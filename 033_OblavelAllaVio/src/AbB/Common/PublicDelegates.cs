@@ -45,7 +45,16 @@ namespace Oblavel.Actions
     {
         GetModelValue,
         SetModelValue,
-        GetActionEnabled
+        GetActionEnabled,
+        // The tasks an ActionHandler raises (the callers name each in two ways).
+        Initialize,
+        Update = Initialize,
+        GetViewValue,
+        SetProvider = GetViewValue,
+        Execute,
+        ProcessAction = Execute,
+        Process = Execute,
+        Enable
     }
 
     public interface IAction
