@@ -81,7 +81,7 @@ namespace Microsoft.Office.Interop.Excel
             return new Range(_sheet, row, column, row, column);
         }
 
-        public class OffsetIndexer
+        public class OffsetIndexer : StandInObject
         {
             private readonly Range _range;
 

@@ -80,7 +80,7 @@ namespace Microsoft.Office.Interop.Excel
         public bool ProtectScenarios { get { return _sheet.ScenarioProtect; } }
 
         /// <summary>Indexed property Range["A1"], Range["A1","B2"], Range[cell1, cell2], Range["SomeName"].</summary>
-        public class RangeIndexer
+        public class RangeIndexer : StandInObject
         {
             private readonly _Worksheet _owner;
 

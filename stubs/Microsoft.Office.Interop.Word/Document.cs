@@ -83,7 +83,7 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>Indexed property Compatibility[WdCompatibility].</summary>
-        public class CompatibilityIndexer
+        public class CompatibilityIndexer : StandInObject
         {
             private readonly _Document _doc;
 

@@ -11,7 +11,16 @@ namespace Microsoft.Office.Core
 {
     public delegate void _CommandBarButtonEvents_ClickEventHandler(CommandBarButton Ctrl, ref bool CancelDefault);
 
-    public class CommandBars : IEnumerable
+    /// <summary>Base of the stand-in objects: reachable from other AppDomains for the life of the process, as COM objects are.</summary>
+    public abstract class StandInCoreObject : MarshalByRefObject
+    {
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+    }
+
+    public class CommandBars : StandInCoreObject, IEnumerable
     {
         private readonly List<CommandBar> _bars = new List<CommandBar>();
 
@@ -52,7 +61,7 @@ namespace Microsoft.Office.Core
         }
     }
 
-    public class CommandBar
+    public class CommandBar : StandInCoreObject
     {
         private readonly CommandBars _parent;
 
@@ -75,7 +84,7 @@ namespace Microsoft.Office.Core
         }
     }
 
-    public class CommandBarControls : IEnumerable
+    public class CommandBarControls : StandInCoreObject, IEnumerable
     {
         private readonly List<CommandBarControl> _controls = new List<CommandBarControl>();
 
@@ -128,7 +137,7 @@ namespace Microsoft.Office.Core
         }
     }
 
-    public class CommandBarControl
+    public class CommandBarControl : StandInCoreObject
     {
         internal CommandBarControls Owner;
 

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Office.Core
 {
-    public class DocumentProperties : IEnumerable
+    public class DocumentProperties : StandInCoreObject, IEnumerable
     {
         /// <summary>The built-in properties that Word and Excel always have.</summary>
         public static readonly string[] BuiltInNames =
@@ -89,7 +89,7 @@ namespace Microsoft.Office.Core
         }
     }
 
-    public class DocumentProperty
+    public class DocumentProperty : StandInCoreObject
     {
         private readonly DocumentProperties _parent;
 
