@@ -138,6 +138,9 @@ namespace Microsoft.Office.Interop.Word
                     return;
                 }
                 Doc.CheckEditable(this);
+                // the story's final paragraph mark stays, as in Word
+                if (_span.End == Story.Length && _span.End > _span.Start && Story.Text[Story.Length - 1] == '\r')
+                    _span.End--;
                 Story.Replace(_span.Start, _span.End, value, _span);
             }
         }
