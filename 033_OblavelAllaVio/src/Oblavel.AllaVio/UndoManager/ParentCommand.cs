@@ -5,7 +5,7 @@ namespace Oblavel.UndoManager {
     /// <summary>
     /// A command that groups other commands into one undoable step.
     /// </summary>
-    public sealed class ParentCommand : CommandContainer, IParentCommand {
+    public sealed class ParentCommand : CommandContainer, IParentCommand, IAppendableCommand, IClassedCommand {
         private string _description;
         private bool _frozen;
         private List<ICommand> _commands = new List<ICommand>();

@@ -14,8 +14,38 @@ namespace Oblavel.Serialization
 	/// Details are specific to the hosting application.
 	/// </remarks>
 	/// <see cref="ISerializerProvider"/>
-	public interface SerializerPickerHint
+	public class SerializerPickerHint
 	{
+		private readonly string _name;
+		private readonly string _version;
+
+		public SerializerPickerHint(string name, string version)
+		{
+			_name = name;
+			_version = version;
+		}
+
+		/// <summary>Name of the serialized format (for example "ConceptLibrary").</summary>
+		public string Name { get { return _name; } }
+
+		/// <summary>Version of the format (for example "1.3").</summary>
+		public string Version { get { return _version; } }
+
+		public override bool Equals(object obj)
+		{
+			SerializerPickerHint other = obj as SerializerPickerHint;
+			return other != null && string.Equals(_name, other._name) && string.Equals(_version, other._version);
+		}
+
+		public override int GetHashCode()
+		{
+			return (_name ?? string.Empty).GetHashCode() ^ (_version ?? string.Empty).GetHashCode();
+		}
+
+		public override string ToString()
+		{
+			return _name + " " + _version;
+		}
 	}
 
 	/// <summary>
