@@ -1,11 +1,14 @@
 using System.Windows.Forms;
 
-namespace Oblavel.Utilities
+namespace Oblavel.Forms
 {
+    /// <summary>
+    /// Keyboard state helpers.
+    /// </summary>
     public static class KeyboardUtils
     {
         /// <summary>
-        /// Determines whether a Shift key is held down now.
+        /// Gets a value indicating whether a shift key is held down.
         /// </summary>
         public static bool ShiftIsDown()
         {
