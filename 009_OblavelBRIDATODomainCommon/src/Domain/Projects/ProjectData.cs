@@ -1,0 +1,88 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using Oblavel.BRIDATO.Domain.DataProvider;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
+using Oblavel.BRIDATO.Utilities.Constants;
+
+namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
+{
+    /// <summary>
+    /// The data of one project. The provider that loaded it saves it back.
+    /// </summary>
+    [Serializable]
+    public class ProjectData : IProjectData
+    {
+        private readonly List<ITeamMember> _projectTeam = new List<ITeamMember>();
+
+        [NonSerialized]
+        private IVersionedProvider _provider;
+
+        public ProjectData()
+        {
+            ID = Guid.NewGuid();
+            Status = ProjectStatus.Active;
+            CostStructure = CostStructureType.ContractSum;
+        }
+
+        public Guid ID { get; set; }
+        public string Name { get; set; }
+        public string ListName { get; set; }
+        public string DetailedDescription { get; set; }
+        public string Location { get; set; }
+        public DateTime? ConstructionContractDate { get; set; }
+        public bool HasConstructionContractDate { get; set; }
+        public DateTime? AgreementDate { get; set; }
+        public bool HasAgreementDate { get; set; }
+        public string ArchitectsProjectNumber { get; set; }
+        public string ContractorsProjectNumber { get; set; }
+        public string OwnersProjectNumber { get; set; }
+        public CostStructureType CostStructure { get; set; }
+        public decimal? Cost { get; set; }
+        public bool ContractForGeneralConstruction { get; set; }
+        public string ContractForOther { get; set; }
+        public ProjectStatus Status { get; set; }
+
+        /// <summary>The cost as the documents print it ("$1,234.00"), empty when there is none.</summary>
+        public string CostString
+        {
+            get { return Cost.HasValue ? Cost.Value.ToString("C", CultureInfo.GetCultureInfo("en-US")) : string.Empty; }
+        }
+
+        public List<ITeamMember> ProjectTeam
+        {
+            get { return _projectTeam; }
+        }
+
+        public IVersionedProvider Provider
+        {
+            get { return _provider; }
+            set { _provider = value; }
+        }
+
+        public string ProviderVersion
+        {
+            get { return _provider == null ? null : _provider.Version; }
+        }
+
+        public Hashtable GetProjectTeamMembers(List<PartyCategory> categories)
+        {
+            Hashtable result = new Hashtable();
+            if (categories == null)
+                return result;
+            foreach (PartyCategory category in categories)
+            {
+                if (result.ContainsKey(category))
+                    continue;
+                result[category] = _projectTeam.Find(delegate(ITeamMember m) { return m != null && m.Category == category; });
+            }
+            return result;
+        }
+
+        public override string ToString()
+        {
+            return Name ?? string.Empty;
+        }
+    }
+}

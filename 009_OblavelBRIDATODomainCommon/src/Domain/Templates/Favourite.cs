@@ -1,0 +1,66 @@
+using System;
+using System.Xml.Serialization;
+using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+
+namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
+{
+    /// <summary>
+    /// A favourite template as kept in Favorites.xml: a name, a type and a path (template code or document file).
+    /// </summary>
+    [Serializable]
+    public class Favourite : IFavouriteTemplate
+    {
+        private string _path;
+        private ITemplate _template;
+        private IDocument _document;
+
+        public string Name { get; set; }
+        public FavouriteType Type { get; set; }
+
+        public string Path
+        {
+            get { return _path; }
+            set
+            {
+                _path = value;
+                _template = null;
+            }
+        }
+
+        /// <summary>The standard template; looked up by code from <see cref="Path"/> when read from file.</summary>
+        [XmlIgnore]
+        public ITemplate Template
+        {
+            get
+            {
+                if (_template == null && Type != FavouriteType.Document && !string.IsNullOrEmpty(_path))
+                    _template = TemplateManager.Instance.GetTemplateFromCode(_path);
+                return _template;
+            }
+            set
+            {
+                _template = value;
+                if (value != null)
+                    _path = value.TemplateCode;
+            }
+        }
+
+        [XmlIgnore]
+        public IDocument Document
+        {
+            get { return _document; }
+            set
+            {
+                _document = value;
+                if (value != null)
+                    _path = value.Filename;
+            }
+        }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using Oblavel.BRIDATO.Domain.DataProvider;
+using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+
+namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
+{
+    /// <summary>
+    /// The standard templates (one per plug-in), the custom templates and the favourites, read through the template providers.
+    /// </summary>
+    public class TemplateManager : ITemplateManager
+    {
+        private static readonly TemplateManager _instance = new TemplateManager();
+
+        private readonly VersionedProviders<ITemplateProvider> _templateProviders = new VersionedProviders<ITemplateProvider>();
+        private List<ITemplate> _standardTemplates;
+        private List<IDocument> _customTemplates;
+        private List<IFavouriteTemplate> _favouriteTemplates;
+
+        public static TemplateManager Instance
+        {
+            get { return _instance; }
+        }
+
+        public VersionedProviders<ITemplateProvider> TemplateProviders
+        {
+            get { return _templateProviders; }
+        }
+
+        public IEnumerable<IFavouritesProvider> FavouriteProviders
+        {
+            get
+            {
+                foreach (ITemplateProvider provider in _templateProviders)
+                {
+                    IFavouritesProvider favourites = provider as IFavouritesProvider;
+                    if (favourites != null)
+                        yield return favourites;
+                }
+            }
+        }
+
+        public List<ITemplate> StandardTemplates
+        {
+            get
+            {
+                if (_standardTemplates == null)
+                {
+                    List<ITemplate> list = new List<ITemplate>();
+                    foreach (ITemplateProvider provider in _templateProviders)
+                        list.AddRange(provider.GetStandardTemplates());
+                    _standardTemplates = list;
+                }
+                return _standardTemplates;
+            }
+        }
+
+        public List<IDocument> CustomTemplates
+        {
+            get
+            {
+                if (_customTemplates == null)
+                {
+                    List<IDocument> list = new List<IDocument>();
+                    foreach (ITemplateProvider provider in _templateProviders)
+                        list.AddRange(provider.GetCustomTemplates());
+                    _customTemplates = list;
+                }
+                return _customTemplates;
+            }
+        }
+
+        public List<IFavouriteTemplate> FavouriteTemplates
+        {
+            get
+            {
+                if (_favouriteTemplates == null)
+                {
+                    List<IFavouriteTemplate> list = new List<IFavouriteTemplate>();
+                    foreach (ITemplateProvider provider in _templateProviders)
+                    {
+                        try
+                        {
+                            list.AddRange(provider.GetFavouriteTemplates());
+                        }
+                        catch (TemplateException ex)
+                        {
+                            System.Diagnostics.Trace.WriteLine(ex);
+                        }
+                    }
+                    _favouriteTemplates = list;
+                }
+                return _favouriteTemplates;
+            }
+        }
+
+        public void CacheAllTemplates()
+        {
+            _standardTemplates = null;
+            _customTemplates = null;
+            _favouriteTemplates = null;
+            GC.KeepAlive(StandardTemplates);
+            GC.KeepAlive(CustomTemplates);
+            GC.KeepAlive(FavouriteTemplates);
+        }
+
+        /// <summary>Reads the custom templates again (after one was added, renamed or deleted).</summary>
+        public void RefreshCustomTemplates()
+        {
+            _customTemplates = null;
+        }
+
+        public List<IFavouriteTemplate> RefreshFavourites()
+        {
+            List<IFavouriteTemplate> list = new List<IFavouriteTemplate>();
+            foreach (IFavouritesProvider provider in FavouriteProviders)
+                list.AddRange(provider.RefreshFavouriteTemplates());
+            _favouriteTemplates = list;
+            return list;
+        }
+
+        public ITemplate GetTemplateFromCode(string templateCode)
+        {
+            if (string.IsNullOrEmpty(templateCode))
+                return null;
+            foreach (ITemplate template in StandardTemplates)
+            {
+                if (string.Equals(template.TemplateCode, templateCode, StringComparison.OrdinalIgnoreCase))
+                    return template;
+            }
+            return null;
+        }
+
+        public ITemplate GetTemplate(string templateCode)
+        {
+            return GetTemplateFromCode(templateCode);
+        }
+    }
+}
