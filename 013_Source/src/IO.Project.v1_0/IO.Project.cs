@@ -51,7 +51,7 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
 
 		public string Version
 		{
-			get { return BRIDATO.IO.Project.v1_0.Versions.v1_0; }
+			get { return Versions.v1_0; }
 		}
 		#endregion
 	}

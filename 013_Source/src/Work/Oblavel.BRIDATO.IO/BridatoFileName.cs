@@ -49,7 +49,7 @@ namespace Oblavel.BRIDATO.IO
             string name = FileName.RemoveInvalidChars(basename).TrimEnd(new char[] { '.' });
             if (String.IsNullOrEmpty(name.Trim()))
             {
-                name = FileName.GetUniqueName(Path.Combine(directory, "New Project"), FileName.Type.Directory);
+                name = FileName.GetUniqueName(Path.Combine(directory, "New Project"), FileName.Type.DirectoryName);
 
                 // FileName.GetUniqueName will return a file path, but as an unknown
                 // type, so we need the filename off the path to make a
@@ -83,7 +83,7 @@ namespace Oblavel.BRIDATO.IO
             string name = FileName.RemoveInvalidChars(basename).TrimEnd(new char[] { '.' });
             if (String.IsNullOrEmpty(name.Trim()))
             {
-                name = FileName.GetUniqueName(Path.Combine(directory, "New Project"), FileName.Type.File);
+                name = FileName.GetUniqueName(Path.Combine(directory, "New Project"), FileName.Type.FileName);
 
                 // FileName.GetUniqueName will return a file path, but as an unknown
                 // type, so we need the filename off the path to make a
@@ -99,7 +99,7 @@ namespace Oblavel.BRIDATO.IO
 
             sf = SafeLengthFileName(filenameGetter, name);
 
-            sf = FileName.GetUniqueName(sf, FileName.Type.File);
+            sf = FileName.GetUniqueName(sf, FileName.Type.FileName);
 
             return sf;
         }
@@ -110,7 +110,7 @@ namespace Oblavel.BRIDATO.IO
             string name = FileName.RemoveInvalidChars(basename).TrimEnd(new char[] { '.' });
             if (String.IsNullOrEmpty(name.Trim()))
             {
-                name = FileName.GetUniqueName(Path.Combine(directory, "New Contact"), FileName.Type.File);
+                name = FileName.GetUniqueName(Path.Combine(directory, "New Contact"), FileName.Type.FileName);
 
                 // FileName.GetUniqueName will return a file path, but as an unknown
                 // type, so we need the filename off the path to make a
@@ -122,7 +122,7 @@ namespace Oblavel.BRIDATO.IO
 
             sf = SafeLengthFileName(filenameGetter, name);
 
-            sf = FileName.GetUniqueName(sf, FileName.Type.File);
+            sf = FileName.GetUniqueName(sf, FileName.Type.FileName);
 
             return sf;
         }

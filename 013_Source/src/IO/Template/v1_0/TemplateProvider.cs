@@ -80,7 +80,7 @@ namespace Oblavel.BRIDATO.IO.Template.v1_0
 			if (Oblavel.IO.DirectoryIO.Exists(folder))
 			{
 				Oblavel.IO.FileEnumerator enumerator =
-					new Oblavel.IO.FileEnumerator(folder, "*.doc", false, ~FileAttributes.None,
+					new Oblavel.IO.FileEnumerator(folder, "*.doc", false, ~(FileAttributes)0,
 						FileAttributes.Hidden | FileAttributes.Directory | FileAttributes.Temporary);
 
 				foreach (Oblavel.IO.FindData fd in enumerator)

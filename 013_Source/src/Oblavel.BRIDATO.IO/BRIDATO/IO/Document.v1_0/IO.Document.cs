@@ -4,9 +4,7 @@ using System.IO;
 
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Plugins;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.IO.Folder.v1_1;
@@ -164,7 +162,7 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
 			else 
 				//just move a file
 			{
-				destination = FileName.GetUniqueName(destination, BRIDATO.Win32.FileName.Type.Filename);
+				destination = FileName.GetUniqueName(destination, BRIDATO.Win32.FileName.Type.FileName);
 				File.Copy(source, destination, false);
 				File.Delete(source);
 			}
@@ -223,7 +221,7 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
 
 		public string Version
 		{
-			get { return BRIDATO.IO.Document.v1_0.Versions.v1_0; }
+			get { return Versions.v1_0; }
 		}
 		#endregion
 	}

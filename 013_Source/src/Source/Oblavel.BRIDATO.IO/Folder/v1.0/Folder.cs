@@ -60,7 +60,7 @@ namespace Oblavel.BRIDATO.IO.Folder.v1_0
                     // for casing on case insensitive filesystem
                     if (string.Compare(sdi.Name, ddi.Name, true) == 0)
                     {
-                        string unique = FileName.GetUniqueName(sdi.FullName, FileName.Type.Directory);
+                        string unique = FileName.GetUniqueName(sdi.FullName, FileName.Type.DirectoryName);
                         sdi.MoveTo(unique);
                     }
                     sdi.MoveTo(ddi.FullName);

@@ -51,7 +51,7 @@ namespace Oblavel.BRIDATO.IO.Folder.v1_1
 					// for casing on case insensitive filesystem
 					if (string.Compare(sdi.Name, ddi.Name, true) == 0)
 					{
-						string unique = FileName.GetUniqueName(sdi.FullName, FileName.Type.Directory);
+						string unique = FileName.GetUniqueName(sdi.FullName, FileName.Type.DirectoryName);
 						sdi.MoveTo(unique);
 					}
 					sdi.MoveTo(ddi.FullName);

@@ -45,7 +45,7 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
             if (!Directory.Exists(_contractsFolderLibraryPath))
                 return;
 
-            List<string> lstFiles = Find.GetFiles(_contractsFolderLibraryPath, "*.xml", false, (FileAttributes)(-1), FileAttributes.Directory);
+            List<string> lstFiles = new List<string>(Directory.GetFiles(_contractsFolderLibraryPath, "*.xml"));
 
             IContact o;
             foreach (string filename in lstFiles) {

@@ -35,7 +35,7 @@ namespace Oblavel.BRIDATO.IO.Project {
             CheckProviderExists();
 
             SerializerPickerHint hint = new SerializerPickerHint(Serializer.Name, version);
-            IStreamSerializer serializer = StreamSerializerPicker.RequestStreamSerializer(hint, SerializerRole.Deserializer);
+            IStreamSerializer serializer = StreamSerializerPicker.RequestStreamSerializer(hint, SerializerRole.Deserialize);
             return serializer.Deserialize(stream) as IProjectData;
         }
 
@@ -56,7 +56,7 @@ namespace Oblavel.BRIDATO.IO.Project {
             CheckProviderExists();
 
             SerializerPickerHint hint = new SerializerPickerHint(Serializer.Name, version);
-            IStreamSerializer serializer = StreamSerializerPicker.RequestStreamSerializer(hint, SerializerRole.Serializer);
+            IStreamSerializer serializer = StreamSerializerPicker.RequestStreamSerializer(hint, SerializerRole.Serialize);
             serializer.Serialize(stream, data);
         }
 

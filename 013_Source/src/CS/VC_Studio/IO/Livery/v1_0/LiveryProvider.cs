@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.IO;
-using Oblavel.BRIDATO.Domain.Resources.Shared;
 using Oblavel.BRIDATO.Utilities;
 using Providers = Oblavel.BRIDATO.Domain.Shared.DataProvider;
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml.Serialization;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
-using Oblavel.Serialization.SerializerAdapters;
 using Oblavel.Serialization;
 
 namespace Oblavel.BRIDATO.IO.ProjectSet
@@ -45,7 +44,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
             CheckProviderExists();
 
             var hint = new SerializerPickerHint( Name, version );
-            var deserializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Deserializer );
+            var deserializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Deserialize );
             return deserializer.Deserialize( stream );
         }
 
@@ -65,7 +64,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
             CheckProviderExists();
 
             var hint = new SerializerPickerHint( Name, version );
-            var serializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Serializer );
+            var serializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Serialize );
             serializer.Serialize( stream, data);
         }
 

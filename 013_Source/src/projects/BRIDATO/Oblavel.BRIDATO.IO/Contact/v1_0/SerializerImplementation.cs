@@ -4,6 +4,7 @@ using System.IO;
 
 using Oblavel.Serialization;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 
 namespace Oblavel.BRIDATO.IO.Contact.v1_0 {

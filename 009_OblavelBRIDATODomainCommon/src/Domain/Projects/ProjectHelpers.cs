@@ -1,0 +1,24 @@
+using Oblavel.BRIDATO.Domain.DataProvider;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
+
+namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
+{
+    /// <summary>
+    /// The provider of a project and the hint (location) it gives for it.
+    /// </summary>
+    public static class ProjectHelpers
+    {
+        public static bool GetProvider(IProjectData project, out IProjectProvider provider)
+        {
+            provider = project == null ? null : project.Provider as IProjectProvider;
+            return provider != null;
+        }
+
+        public static bool GetHint(IProjectData project, out IProjectHint hint)
+        {
+            hint = null;
+            IProjectProvider provider;
+            return GetProvider(project, out provider) && provider.GetHint(project, out hint) && hint != null;
+        }
+    }
+}
