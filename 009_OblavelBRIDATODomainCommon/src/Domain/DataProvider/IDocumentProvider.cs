@@ -15,5 +15,7 @@ namespace Oblavel.BRIDATO.Domain.DataProvider
         bool DeleteDocument(IDocument document);
         bool Launch(IProjectData project, IDocument document);
         bool Exists(string name);
+        /// <summary>The G-forms of the project.</summary>
+        IGFormProvider GetGFormProvider(IProjectData project);
     }
 }

@@ -4,6 +4,7 @@ using Oblavel.Serialization;
 using System.IO;
 using System.Xml;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;

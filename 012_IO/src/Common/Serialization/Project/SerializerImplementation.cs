@@ -8,6 +8,7 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.IO.Contact.GhostFill;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.Serialization;
 using System.IO;
 using System.Text.RegularExpressions;

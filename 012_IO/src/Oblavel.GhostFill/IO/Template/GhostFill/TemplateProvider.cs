@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using Oblavel.BRIDATO.Domain.DataProvider;
-using Oblavel.BRIDATO.Domain.DomainModel.Code;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.GhostFill.GFL;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
