@@ -129,7 +129,7 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
         {
             Directory.CreateDirectory(Path.GetDirectoryName(filename));
             data.Status = Status;
-            using (FileName.TemporaryUnreadonly(filename))
+            using (File.Exists(filename) ? FileName.TemporaryUnreadonly(filename) : null)
             using (FileStream stream = new FileStream(filename, FileMode.Create, FileAccess.Write))
                 Serializer.Serialize(data, stream, Version);
             Adopt(data, filename);

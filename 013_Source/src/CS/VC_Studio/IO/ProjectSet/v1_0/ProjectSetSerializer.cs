@@ -157,7 +157,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
                                     var fileUri = new Uri( projItem.Location, UriKind.RelativeOrAbsolute );
                                     if ( fileUri.IsAbsoluteUri )
                                     {
-                                        var parts = projItem.Location.Split( '\\' );
+                                        var parts = projItem.Location.Split( '\\', '/' );
                                         var len = parts.Length;
                                         var found = String.Format( "\\{0}\\{1}", parts[ len - 2 ], parts[ len - 1 ] );
                                         var corrected = myProjectsPath + found;
@@ -227,7 +227,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
                         var fileUri = new Uri( item.Location, UriKind.RelativeOrAbsolute );
                         if ( fileUri.IsAbsoluteUri )
                         {
-                            var parts = item.Location.Split( '\\' );
+                            var parts = item.Location.Split( '\\', '/' );
                             var len = parts.Length;
                             var found = String.Format( "\\{0}\\{1}", parts[ len - 2 ], parts[ len - 1 ] );
                             var corrected = myProjectsPath + found;
