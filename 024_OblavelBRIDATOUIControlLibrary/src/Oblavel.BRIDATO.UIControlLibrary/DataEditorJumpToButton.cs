@@ -29,7 +29,8 @@ namespace Oblavel.BRIDATO.UIControlLibrary
 
             btnHelp.FlatStyle = FlatStyle.Popup;
             btnHelp.Size = new Size(20, 20);
-            btnHelp.Text = "?";
+            btnHelp.BackgroundImage = Properties.Resources.HelpButtonIcon;
+            btnHelp.BackgroundImageLayout = ImageLayout.Center;
             btnHelp.TabStop = false;
             btnHelp.Visible = false;
             btnHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;

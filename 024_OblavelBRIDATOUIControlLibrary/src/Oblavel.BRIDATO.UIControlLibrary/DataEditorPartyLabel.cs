@@ -21,9 +21,8 @@ namespace Oblavel.BRIDATO.UIControlLibrary
             lblHeading.AutoSize = true;
 
             btnParty.Text = "Select...";
-            btnParty.FlatStyle = FlatStyle.Popup;
-            btnParty.Size = new Size(70, 20);
-            btnParty.Top = 3;
+            btnParty.Size = new Size(75, 23);
+            btnParty.Top = 2;
             btnParty.TabStop = false;
             btnParty.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnParty.Click += delegate
@@ -37,7 +36,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
             BackColor = Color.WhiteSmoke;
             Controls.Add(lblHeading);
             Controls.Add(btnParty);
-            Size = new Size(280, 27);
+            Size = new Size(280, 28);
             btnParty.Left = Width - btnParty.Width - 8;
         }
 

@@ -64,6 +64,8 @@ namespace Oblavel.Controls
 		string _filter = string.Empty;
 		bool _populated;
 		bool _updatingCombo;
+		bool _showFilter;
+		bool _showReGroupCombo;
 		int _borderWidth;
 
 		#endregion
@@ -95,6 +97,8 @@ namespace Oblavel.Controls
 			_topPanel.Height = _filterTextBox.PreferredHeight + 4;
 			_topPanel.Padding = new Padding(0, 0, 0, 4);
 			_topPanel.Visible = false;
+			_filterTextBox.Visible = false;
+			_reGroupCombo.Visible = false;
 			_topPanel.Controls.Add(_filterTextBox);
 			_topPanel.Controls.Add(_reGroupCombo);
 
@@ -989,22 +993,24 @@ namespace Oblavel.Controls
 		[DefaultValue(false)]
 		public bool ShowFilter
 		{
-			get { return _filterTextBox.Visible; }
+			get { return _showFilter; }
 			set
 			{
+				_showFilter = value;
 				_filterTextBox.Visible = value;
-				_topPanel.Visible = ShowFilter || ShowReGroupCombo;
+				_topPanel.Visible = _showFilter || _showReGroupCombo;
 			}
 		}
 
 		[DefaultValue(false)]
 		public bool ShowReGroupCombo
 		{
-			get { return _reGroupCombo.Visible; }
+			get { return _showReGroupCombo; }
 			set
 			{
+				_showReGroupCombo = value;
 				_reGroupCombo.Visible = value;
-				_topPanel.Visible = ShowFilter || ShowReGroupCombo;
+				_topPanel.Visible = _showFilter || _showReGroupCombo;
 			}
 		}
 
