@@ -1,12 +1,12 @@
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface.General
 {
-    public class NameValidationEventArgs : System.EventArgs
+    public class ValidationEventArgs : System.EventArgs
     {
         private string _name;
         private bool _isValid;
         private string _error;
 
-        public NameValidationEventArgs(string name) 
+        public ValidationEventArgs(string name) 
         {
             _name = name;
         }
