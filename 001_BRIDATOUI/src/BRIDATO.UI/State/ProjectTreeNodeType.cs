@@ -7,6 +7,8 @@ namespace BRIDATO.UI.State
     {
         None,
         ProjectNodeTag,
-        Folder
+        Folder,
+        ProjectNode = ProjectNodeTag,
+        FolderNode = Folder
     }
 }

@@ -33,7 +33,11 @@ namespace BRIDATO.UI
     {
         RecentlyAccessedDate,
         LastModifiedDate,
-        ProjectName
+        ProjectName,
+        Name = ProjectName,
+        LastAccessed = RecentlyAccessedDate,
+        LastModified = LastModifiedDate,
+        OpenDate = RecentlyAccessedDate
     }
 
     public enum ProjectSubSet
@@ -424,7 +428,8 @@ namespace BRIDATO.UI.State
 
     public enum ProjectTreeNodeType
     {
-        None, ProjectNodeTag, Folder
+        None, ProjectNodeTag, Folder,
+        ProjectNode = ProjectNodeTag, FolderNode = Folder
     }
 
     public class ProjectTreeNodeState

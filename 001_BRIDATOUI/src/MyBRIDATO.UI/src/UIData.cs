@@ -8,6 +8,9 @@ namespace BRIDATO.UI
     {
         None,
         Project,
-        Folder
+        Folder,
+        Document,
+        ProjectNode = Project,
+        FolderNode = Folder
     }
 }

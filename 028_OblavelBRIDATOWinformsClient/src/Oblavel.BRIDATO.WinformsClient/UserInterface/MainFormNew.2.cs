@@ -604,8 +604,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                         ResumeRefreshActions();
                     }
 
-                    if (DocumentsProjectSubSetChanged != null)
-                        DocumentsProjectSubSetChanged(this, null);
+                    if (ProjectListSubsetChanged != null)
+                        ProjectListSubsetChanged(this, null);
                 }
             }
         }

@@ -164,6 +164,11 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     _updating--;
             }
 
+            public bool AllowUpdate
+            {
+                get { return _updating == 0; }
+            }
+
             private void Update()
             {
                 this._currentProjectItem = this._form._documentsProjectTreeView.SelectedProject;

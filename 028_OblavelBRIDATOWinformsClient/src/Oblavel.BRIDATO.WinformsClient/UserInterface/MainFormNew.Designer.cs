@@ -922,10 +922,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.homePage.CreateNewProjectClicked += new System.EventHandler(this.homePage_CreateNewProjectClicked);
             this.homePage.ViewAllProjectsClicked += new System.EventHandler(this.homePage_ViewAllProjectsClicked);
             this.homePage.ViewAllTemplatesClick += new System.EventHandler(this.homePage_ViewAllTemplatesClick);
-            this.homePage.RecentProjectClicked += new MyBRIDATO.UI.ProjectItemEventHandler(this.homePage_RecentProjectClicked);
-            this.homePage.ViewAllDocumentsClicked += new MyBRIDATO.UI.ProjectItemEventHandler(this.homePage_ViewAllDocumentsClicked);
-            this.homePage.ListedDocClicked += new MyBRIDATO.UI.DocumentEventHandler(this.homePage_ListedDocClicked);
-            this.homePage.TemplateClick += new MyBRIDATO.UI.FavouriteTemplateEventHandler(this.homePage_TemplateClick);
+            this.homePage.RecentProjectClicked += new MyBRIDATO.UI.RecentProjectClickedHandler(this.homePage_RecentProjectClicked);
+            this.homePage.ViewAllDocumentsClicked += new MyBRIDATO.UI.RecentProjectClickedHandler(this.homePage_ViewAllDocumentsClicked);
+            this.homePage.ListedDocClicked += new MyBRIDATO.UI.ListedDocClickedHandler(this.homePage_ListedDocClicked);
+            this.homePage.TemplateClick += new MyBRIDATO.UI.TemplateClickHandler(this.homePage_TemplateClick);
             this.homePage.RenewClicked += new System.EventHandler(this.homePageLicenseInfo_RenewClicked);
             this.homePage.MoveLicenseClicked += new System.EventHandler(this.homePageLicenseInfo_MoveLicenseClicked);
             this.homePage.CheckUpdateClicked += new System.EventHandler(this.homePageLicenseInfo_CheckUpdateClicked);

@@ -80,7 +80,7 @@ namespace Oblavel.BRIDATO
                     }
 
                     // Open the file in Notepad
-                    Process p = Process.Start("notepad", "\"" + tempFile + "\"");
+                    System.Diagnostics.Process p = System.Diagnostics.Process.Start("notepad", "\"" + tempFile + "\"");
                     p.WaitForInputIdle(3000);
 
                     // Delete the temp file
@@ -254,13 +254,13 @@ namespace Oblavel.BRIDATO
 
                 //open tracing output document in operating system
                 if (tracingOutput != null)
-                    Process.Start(tracingOutput);
+                    System.Diagnostics.Process.Start(tracingOutput);
 
                 Timing.LogEventTime("Total running time", Time.EndApplication);
                 Timing.SaveToFile(timingOutput);
                 //open timing output document in operating system
                 if (timingOutput != null)
-                    Process.Start(timingOutput);
+                    System.Diagnostics.Process.Start(timingOutput);
             }
         }
 
