@@ -69,7 +69,7 @@ namespace Oblavel.BRIDATO.Tests
                         Log.Commit();
                         entries = Log.GetAllLogEntries();
                     }
-                    Assert.Equal(new[] { Actions.NewDraft, Actions.GenerateFinal }, entries.Select(a => a.Type).ToArray());
+                    Assert.Equal(new[] { Oblavel.BRIDATO.Utilities.Actions.NewDraft, Oblavel.BRIDATO.Utilities.Actions.GenerateFinal }, entries.Select(a => a.Type).ToArray());
                     Assert.Equal("A101-2017", entries[1].DocNumber);
                     Assert.Contains("Format='Clean'", entries[1].Parameters);
                     Assert.True(File.Exists(Path.Combine(_dir, "DORVIVIOLog.log")));

@@ -8,6 +8,13 @@ namespace Oblavel.BRIDATO.Tests
 {
     public class TextTests
     {
+        private static string PlainText(RtfObject node)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            node.WritePlainText(sb);
+            return sb.ToString();
+        }
+
         private const string Sample =
             @"{\rtf1\ansi\ansicpg1252\deff0{\fonttbl{\f0\fswiss Arial;}{\f1\froman Times New Roman;}}" +
             @"{\colortbl;\red255\green0\blue0;}" +
@@ -49,6 +56,46 @@ namespace Oblavel.BRIDATO.Tests
             RtfDocument again = new RtfDocument(rtf);
             Assert.Equal(text, again.ToString(true));
             Assert.Equal(rtf, again.ToString());
+        }
+
+        [Fact]
+        public void WordDestinationsAreKeptSkippedOrReadAsTheirKind()
+        {
+            // Destinations as Word writes them: document info and generator (kept as raw RTF), a header,
+            // a list with its rendered \listtext (rebuilt, so skipped), a field, a bookmark, a picture with
+            // its \nonshppict alternative (skipped), and \upr with its Unicode \ud part.
+            string rtf =
+                @"{\rtf1\ansi\ansicpg1252\uc1\deff0{\fonttbl{\f0\froman\fcharset0{\*\panose 02020603050405020304}Times New Roman;}}" +
+                @"{\colortbl;\red0\green0\blue255;}{\*\listtable{\list\listtemplateid-1\listsimple{\listlevel\levelnfc0\levelstartat1" +
+                @"{\leveltext\'02\'00.;}{\levelnumbers\'01;}\fi-360\li720}{\listname ;}\listid1}}" +
+                @"{\*\listoverridetable{\listoverride\listid1\listoverridecount0\ls1}}{\info{\title T}{\author jdoe}}{\*\generator Word;}" +
+                @"\sectd{\header \pard\plain Head\par}\pard\plain Price: \u8364\'80 100 {\*\bkmkstart P}{\*\bkmkend P}" +
+                @"{\field{\*\fldinst PAGE}{\fldrslt 1}}\par" +
+                @"{\listtext 1.\tab}\pard\ls1\fi-360\li720 Item\par" +
+                @"\pard {\*\shppict{\pict\pngblip\picw1\pich1 89504e47}}{\nonshppict{\pict\wmetafile8 0100}}" +
+                @" End \upr{caf\'e9}{\*\ud{caf\u233\'e9}}.\par}";
+
+            RtfDocument doc = new RtfDocument(rtf);
+
+            Assert.Equal("Times New Roman", doc.FontTable[0].Name);
+            Assert.Equal(255, doc.ColorTable[1].Blue);
+            Assert.Equal(1, doc.ListTable.Count);
+            RtfContainer header = (RtfContainer)doc.Section1.Headers[0];
+            Assert.Equal(RtfControlID.header, header.Control);
+            Assert.Equal("Head\r\n", PlainText(header.Child));
+
+            string text = "Price: \u20ac 100 \r\n1.\tItem\r\n End caf\u00e9.\r\n";
+            Assert.Equal(text, doc.ToString(true));
+
+            RtfField field = null;
+            for (RtfObject t = doc.Section1.Child.Child; t != null && field == null; t = t.Next) field = t.Child as RtfField;
+            Assert.Equal("PAGE", PlainText(field.Instructions.Child).TrimEnd());
+
+            string written = doc.ToString();
+            Assert.Contains(@"\info {\title T}{\author jdoe}", written);
+            Assert.Contains(@"89504e47", written);
+            Assert.DoesNotContain("wmetafile", written);
+            Assert.Equal(text, new RtfDocument(written).ToString(true));
         }
 
         [Fact]

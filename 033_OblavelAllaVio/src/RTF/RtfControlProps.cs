@@ -97,14 +97,14 @@ namespace Oblavel.GhostFill.RTF
 				shading chcbpat chcfpat chshdng brdrw brdrcf brsp pnstart pnindent pnf pnfs pncf pnsp pnlvl levelnfc levelnfcn
 				leveljc leveljcn levelfollow levelstartat levelindent levelspace levelprev levelprevspace levellegal
 				levelnorestart levelold levelpicture listid listtemplateid leveltemplateid listoverridecount listrestarthdn
-				listsimple listhybrid fcharset fprq cpg fid frelative fosnum af afs acf alang adn aup aexpnd picw pich picwgoal
+				fcharset fprq cpg fid frelative fosnum af afs acf alang adn aup aexpnd picw pich picwgoal
 				pichgoal picscalex picscaley piccropl piccropr piccropt piccropb wmetafile blipupi bliptag bin shpleft shptop
 				shpright shpbottom shpz shplid shpwr shpwrk posx posy posnegx posnegy absw absh dxfrtext dfrmtxtx dfrmtxty
 				dropcapli dropcapt linemod linex linestarts pgnstarts pgnx pgny sbasedon snext slink spriority styrsid
 				viewkind viewscale viewzk ftnstart aftnstart ds ts tsrowd version vern edmins nofpages nofwords nofchars
 				nofcharsws id yr mo dy hr min sec psz stshfdbch stshfloch stshfhich stshfbi rsidroot insrsid charrsid
-				pararsid sectrsid delrsid tblrsid rsid ulc ltrch? gcw cgrid fet dghspace dgvspace dghorigin dgvorigin dghshow
-				dgvshow jcompress jexpand horzdoc? pgbrdropt brdrart binfsxn binsxn linestart chbrdr? animtext cufi culi curi
+				pararsid sectrsid delrsid tblrsid rsid ulc ltrch? gcw fet red green blue sectlinegrid dghspace dgvspace dghorigin dgvorigin dghshow
+				dgvshow horzdoc? pgbrdropt brdrart binfsxn binsxn linestart chbrdr? animtext cufi culi curi
 				lisa lisb liu? tscellwidth tscellwidthfts bkmkcolf bkmkcoll fromhtml? doctype qk? sftnstart saftnstart
 				pndecd? pnlvl");
 
@@ -218,6 +218,12 @@ namespace Oblavel.GhostFill.RTF
 			// Values assumed where a control is absent.
 			Default[(int)RtfControlID.uc] = 1;
 			Default[(int)RtfControlID.fs] = 24;
+			Default[(int)RtfControlID.afs] = 24;
+			Default[(int)RtfControlID.alang] = 1033;
+			Default[(int)RtfControlID.langfe] = 1033;
+			Default[(int)RtfControlID.langnp] = 1033;
+			Default[(int)RtfControlID.langfenp] = 1033;
+			Default[(int)RtfControlID.deflangfe] = 1033;
 			Default[(int)RtfControlID.itap] = 1;
 			Default[(int)RtfControlID.ansicpg] = 1252;
 			Default[(int)RtfControlID.sl] = 0;

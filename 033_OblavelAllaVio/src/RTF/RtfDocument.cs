@@ -269,7 +269,9 @@ namespace Oblavel.GhostFill.RTF
 				}
 
 				RtfControlType type = RtfControlProps.ControlType[(int)id];
-				int v = value ?? ((type == RtfControlType.Value || type == RtfControlType.Unique)
+				// A control without a parameter: flags and toggles are on; a value control takes its
+				// default, or 1 (a value control written bare, such as \listsimple, means "on").
+				int v = value ?? ((type == RtfControlType.Value || type == RtfControlType.Unique) && RtfControlProps.Default[(int)id] != 0
 					? RtfControlProps.Default[(int)id] : 1);
 
 				if (type == RtfControlType.Destination)
