@@ -406,13 +406,25 @@ namespace Microsoft.Office.Interop.Word
             SaveFormat = (int)WdSaveFormat.wdFormatDocumentDefault;
         }
 
-        /// <summary>Printing: with PrintToFile and an OutputFileName the text is written there; no printer is driven.</summary>
+        /// <summary>Printing: with PrintToFile and an OutputFileName the text is written there; else the text goes to the default printer of the print-spool stand-in.</summary>
         public void PrintOutOld(ref object Background, ref object Append, ref object Range, ref object OutputFileName,
             ref object From, ref object To, ref object Item, ref object Copies, ref object Pages, ref object PageType,
             ref object PrintToFile, ref object Collate, ref object FileName, ref object ActivePrinterMacGX)
         {
             if (!IsMissing(OutputFileName) && !IsMissing(PrintToFile) && System.Convert.ToBoolean(PrintToFile))
                 File.WriteAllText(System.Convert.ToString(OutputFileName), _main.Text.ToString().Replace("\r", Environment.NewLine));
+            else
+            {
+                // To the default printer: a job in the print-spool stand-in (stubs/Interop.novapiLib/PrintSpool.cs) that the
+                // default printer takes; where no default printer is set there, nothing is printed.
+                string spool = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "BRIDATO-spool");
+                if (File.Exists(System.IO.Path.Combine(spool, "default-printer")))
+                {
+                    string job = System.IO.Path.Combine(spool, DateTime.UtcNow.Ticks.ToString("D19") + "-" + Guid.NewGuid().ToString("N"));
+                    File.WriteAllText(job + ".tmp", _main.Text.ToString());
+                    File.Move(job + ".tmp", job + ".job");
+                }
+            }
         }
 
         public void PrintOut(object Background = null, object Append = null, object Range = null, object OutputFileName = null)

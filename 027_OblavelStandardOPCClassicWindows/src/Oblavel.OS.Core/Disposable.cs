@@ -37,6 +37,14 @@ namespace Oblavel
 				throw new ObjectDisposedException(GetType().FullName);
 		}
 
+		/// <summary>
+		/// Gets an object that releases the COM object when disposed (a stand-in object that is no COM object has nothing to release).
+		/// </summary>
+		public static IDisposable GetMarshalledComObjectWrapper(object comObject)
+		{
+			return System.Runtime.InteropServices.Marshal.IsComObject(comObject) ? new Oblavel.COM.MarshalledComObject(comObject) : (IDisposable)new DelegateDisposable(delegate { });
+		}
+
 		public void Dispose()
 		{
 			Dispose(true);

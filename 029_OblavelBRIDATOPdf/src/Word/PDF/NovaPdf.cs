@@ -17,6 +17,8 @@ using WordDocument = Microsoft.Office.Word.WordDocument;
 
 namespace Oblavel.BRIDATO.Word
 {
+	using Settings = Oblavel.BRIDATO.Word.Properties.Settings; // not the namespace Oblavel.BRIDATO.Settings
+
 	public class NovaPdf : Disposable
 	{
 

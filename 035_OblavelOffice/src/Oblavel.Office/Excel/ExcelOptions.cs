@@ -35,7 +35,7 @@ namespace Microsoft.Office.Excel
 		{
 			get
 			{
-				ExcelWorkbook.SaveFormat defaultSaveFormat = _application.DefaultSaveFormat;
+				ExcelWorkbook.SaveFormat defaultSaveFormat = (ExcelWorkbook.SaveFormat)_application.DefaultSaveFormat;
 				switch (defaultSaveFormat)
 				{
 					case ExcelWorkbook.SaveFormat.Xls2003:

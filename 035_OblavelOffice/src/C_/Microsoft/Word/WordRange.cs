@@ -114,6 +114,6 @@ namespace Microsoft.Office.Word
             }
         }
 
-        public object Style { get { return _range.Style; } }
+        public object Style { get { return _range.Style; } set { _range.Style = value; } }
     }
 }

@@ -12,6 +12,7 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         CustomTemplate = 8,
 
         None = 9,
-        ProjectManual = 10
+        ProjectManual = 10,
+        NA = None // the name 035's MultilayeredProperties uses
 	}
 }

@@ -82,7 +82,7 @@ using global::Microsoft.Office.Interop.Excel;
         /// <summary>Mimic Excel's File/SaveAs command.</summary>
         public void SaveAs(string filename, SaveFormat format)
         {
-            Interop.SaveWorkbookAs(_workbook, filename, format);
+            Interop.SaveWorkbookAs(_workbook, filename, (XlFileFormat)format);
         }
 
         public ExcelWorksheet ActiveSheet { get { return new ExcelWorksheet(this, (_Worksheet)_workbook.ActiveSheet); } }

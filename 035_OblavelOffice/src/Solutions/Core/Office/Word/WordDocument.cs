@@ -184,7 +184,7 @@ namespace Microsoft.Office.Word
 				}
 			}
 
-			Interop.SaveDocumentAs(_document, filename, format);
+			Interop.SaveDocumentAs(_document, filename, (WdSaveFormat)format);
 		}
 
 		public void Close()
