@@ -26,5 +26,7 @@ namespace Oblavel.BRIDATO.Domain.Plugins
         void AddProjectData(IProjectData projectData);
         /// <summary>Asks the user for the document-specific data; null when cancelled.</summary>
         Dictionary<string, string> ShowInputDialog(IWin32Window owner);
+        /// <summary>Writes the rows of a G-form table (the dialog's matrix) into the draft workbook.</summary>
+        void SetMatrixCells(Microsoft.Office.Excel.ExcelWorkbook workbook, List<List<string>> matrix);
     }
 }

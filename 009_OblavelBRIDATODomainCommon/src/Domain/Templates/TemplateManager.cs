@@ -132,9 +132,13 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
             return null;
         }
 
-        public ITemplate GetTemplate(string templateCode)
+        /// <summary>The template of a code, in the given version when one is given (null: any version).</summary>
+        public ITemplate GetTemplate(string templateCode, Version version)
         {
-            return GetTemplateFromCode(templateCode);
+            ITemplate template = GetTemplateFromCode(templateCode);
+            if (template != null && version != null && template.Version != version)
+                return null;
+            return template;
         }
     }
 }
