@@ -233,6 +233,22 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("School Board", owner.Name);
                 Assert.Equal(LegalEntityType.JointVenture, owner.Contact.LegalEntity);
                 Assert.Equal(IO.Versions.GhostFill, project.ProviderVersion);
+
+                File.WriteAllText(Path.Combine(projectDir, "Dialogs", "Application 3.xml"),
+                    "<object name=\"G702\">" +
+                    "<property name=\"DocID\"><![CDATA[G702-1992]]></property>" +
+                    "<property name=\"ApplicationNumber\"><![CDATA[3]]></property>" +
+                    "<property name=\"TotalEarnedLessRetainage\"><![CDATA[1500]]></property>" +
+                    "<property name=\"OrigContractSum\"><![CDATA[98000]]></property>" +
+                    "<property name=\"DistributionList\"><![CDATA[Owner, Architect]]></property></object>", Encoding.ASCII);
+                Domain.DataProvider.IGFormProvider gforms = new IO.Document.GhostFill.FileDataProvider().GetGFormProvider(project);
+                Assert.Empty(gforms.GetG701());
+                Domain.DomainModel.Documents.IG702 g702 = Assert.Single(gforms.GetG702());
+                Assert.Equal(3, g702.AutoIncrementNumber.ToInt32());
+                Assert.Equal(1500d, g702.TotalEarnedLessRetainage);
+                Assert.Equal(98000d, g702.ContractSum);
+                Assert.Equal("X", g702.DistOwner);
+                Assert.Equal("", g702.DistContractor);
             }
         }
     }

@@ -61,7 +61,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
         public IGFormProvider GetGFormProvider(IProjectData project)
         {
-            return new Oblavel.BRIDATO.IO.Document.v1_0.GFormProvider(project);
+            return new GFormProvider(project);
         }
     }
 }
