@@ -131,18 +131,28 @@ namespace Oblavel.BRIDATO.Tests
         [Fact]
         public void OnlineRenewal_IsRefusedByTheRenewalService()
         {
-            // The calls OnlineRenewal (015) makes on the thread pool: options, renewal, renewal query, log upload.
-            OnlineRenewalClient client = new OnlineRenewalClient();
-            OrderDetails order = new OrderDetails(new CreditCardDetails(), "A-1234567", LicenseManager.Information.ProfileNumber);
+            OnlineRenewal renewal = new OnlineRenewal();
+            renewal.OrderDetails.OrderNumber = "A-1234567";
+            GetOptionsAsyncEventArgs options = null;
+            ProcessRenewalAsyncEventArgs processed = null, queried = null;
+            using (AutoResetEvent done = new AutoResetEvent(false))
+            {
+                renewal.RenewalOptionsLoaded += (s, e) => { options = e; done.Set(); };
+                renewal.LoadOptionsAsync();
+                Assert.True(done.WaitOne(30000));
 
-            GetOptionsAsyncEventArgs options = client.DownloadOptions(order.OrderNumber, "");
-            ProcessRenewalAsyncEventArgs processed = client.ProcessRenewal(order);
-            ProcessRenewalAsyncEventArgs queried = client.QueryRenewal(order);
-            bool uploaded = client.UploadLogFile(new LogFileDetails { OrderNumber = order.OrderNumber, LogFileText = "log" });
+                renewal.RenewalProcessed += (s, e) => { if (processed == null) processed = e; else queried = e; done.Set(); };
+                renewal.ProcessRenewalAsync();
+                Assert.True(done.WaitOne(30000));
+                renewal.QueryRenewalAsync();
+                Assert.True(done.WaitOne(30000));
+            }
+            // LogFileUpload's call once a renewal succeeded
+            bool uploaded = new OnlineRenewalClient().UploadLogFile(new LogFileDetails { OrderNumber = "A-1234567", LogFileText = "log" });
 
             Assert.False(options.Success);
-            Assert.Empty(options.Options);
             Assert.Equal(DownloadErrors.ProcessError, options.Errors);
+            Assert.Empty(renewal.RenewalOptions);
             foreach (ProcessRenewalAsyncEventArgs result in new[] { processed, queried })
             {
                 Assert.False(result.Success);
