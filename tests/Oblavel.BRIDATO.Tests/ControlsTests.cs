@@ -1,11 +1,24 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
+using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.Controls;
+using Oblavel.Forms;
 using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
 {
+    /// <summary>
+    /// These tests show windows and hook the application's exception handler: they run alone, not beside other tests' windows.
+    /// </summary>
+    [CollectionDefinition("ControlsTests", DisableParallelization = true)]
+    public class ControlsTestsCollection
+    {
+    }
+
+    [Collection("ControlsTests")]
     public class ControlsTests
     {
         class Person
@@ -50,6 +63,106 @@ namespace Oblavel.BRIDATO.Tests
 
                 grid.SelectedRow = people[3];
                 Assert.Same(people[3], grid.SelectedRow);
+            }
+        }
+
+        class Document : IWordDocProvider
+        {
+            public readonly Dictionary<string, string> Bookmarks = new Dictionary<string, string>();
+
+            public BookmarkValue GetBookmarkValue(string bookmark)
+            {
+                return Bookmarks.ContainsKey(bookmark) ? new BookmarkValue { Value = Bookmarks[bookmark] } : BookmarkValue.DefaultDeleted;
+            }
+
+            public void SetBookmarkText(string bookmarkName, string text)
+            {
+                Bookmarks[bookmarkName] = text;
+            }
+
+            public bool BookmarkExists(string bookmark)
+            {
+                return Bookmarks.ContainsKey(bookmark);
+            }
+        }
+
+        [Fact]
+        public void DataEditorFieldEditsItsBookmarkAndNamesItWhenEntered()
+        {
+            Document document = new Document();
+            document.Bookmarks["bm_ContractSum"] = "$100.00";
+
+            using (Form form = new Form())
+            {
+                DataEditorEditLabel field = new DataEditorEditLabel
+                {
+                    LabelText = "Contract Sum:",
+                    Bookmark = "bm_ContractSum",
+                    FieldFormat = FieldFormat.Currency,
+                    PrefixedText = "$",
+                };
+                form.Controls.Add(new TextBox());
+                form.Controls.Add(field);
+                string selected = null;
+                field.TextboxSelected += (sender, e) => selected = e.bookmarkName;
+                form.Show();
+
+                field.UpdateValueFromDocument(document);
+                Assert.Equal("100.00", field.TextBoxText);
+
+                field.Controls["richTextBox"].Focus();
+                Application.DoEvents();
+                Assert.Equal("bm_ContractSum", selected);
+
+                field.TextBoxText = "1234.5";
+                field.SaveValueToDocument(document);
+                Assert.Equal("$1,234.50", document.Bookmarks["bm_ContractSum"]);
+            }
+        }
+
+        [Fact]
+        public void UnhandledExceptionReachesTheHandlerWhichWritesItsReport()
+        {
+            string reportName = "ControlsTests " + Guid.NewGuid().ToString("N") + ".txt";
+            string reportFile = Path.Combine(Path.GetTempPath(), reportName);
+            ExceptionHandler.ExceptionEMailAttachmentName = reportName;
+            ExceptionHandler.ProductName = "BRIDATO test";
+            ExceptionHandler.BuildErrorReport = ExceptionHandler.BuildErrorReportDefault;
+            ExceptionForm shown = null;
+
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is ExceptionForm)
+                    {
+                        shown = (ExceptionForm)form;
+                        form.DialogResult = DialogResult.Ignore;
+                        break;
+                    }
+                }
+            };
+            closer.Start();
+
+            try
+            {
+                ExceptionHandler.InitGlobalHandler();
+                Application.OnThreadException(new InvalidOperationException("The grid lost its rows."));
+
+                Assert.NotNull(shown);
+                Assert.Equal(DialogResult.Ignore, shown.DialogResult);
+                Assert.Equal(reportFile, shown.ReportFile);
+                string report = File.ReadAllText(reportFile);
+                Assert.True(report.Contains("BRIDATO test Error Report"), report);
+                Assert.Contains("The grid lost its rows.", report);
+                Assert.Contains("System.InvalidOperationException", report);
+                Assert.Contains("[Network Deployed]", report);
+            }
+            finally
+            {
+                closer.Dispose();
+                File.Delete(reportFile);
             }
         }
     }
