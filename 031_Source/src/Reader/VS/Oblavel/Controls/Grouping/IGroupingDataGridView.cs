@@ -18,13 +18,15 @@ namespace Oblavel.Controls
 		GroupOrRow,
 		Group,
 		Row,
-		Any = GroupOrRow
+		Any = GroupOrRow,
+		Document = Row
 	}
 
 	public enum SelectionOptions
 	{
 		VisibleOnly,
-		CanExpand
+		CanExpand,
+		KeepExistingSelection = VisibleOnly
 	}
 
 	public enum SelectionScrolling
@@ -32,7 +34,8 @@ namespace Oblavel.Controls
 		None,
 		Top,
 		Center,
-		IntoView
+		IntoView,
+		AutoScroll = IntoView
 	}
 
 	public interface IGroupingDataGridView
