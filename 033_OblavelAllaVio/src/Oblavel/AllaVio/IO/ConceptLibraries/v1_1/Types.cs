@@ -75,6 +75,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1 {
         }
     }
     
+#if DUPLICATE_OF_CONCEPTMODEL_V1_1 // KindList and AttributeList are built once, from lib/conceptModel_v1_1.cs (same generator classes, with its XML namespace)
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.oblavel.com/AllaVio/ConceptLibrary/1.1")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -186,6 +187,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1 {
             }
         }
     }
+#endif
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.oblavel.com/AllaVio/ConceptLibrary/1.1")]
