@@ -1,0 +1,34 @@
+namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
+{
+	/// <summary>
+	/// The member a concept-library item maps to in generated code: its name and, where the
+	/// code map gives one, its type.
+	/// </summary>
+	public sealed class MemberDescription
+	{
+		private string _name;
+		private TypeDescription _type;
+
+		public MemberDescription(string name)
+			: this(name, null)
+		{
+		}
+
+		public MemberDescription(string name, TypeDescription type)
+		{
+			this._name = name ?? "";
+			this._type = type;
+		}
+
+		public string Name
+		{
+			get { return _name; }
+		}
+
+		/// <summary>The member's type; null when the code map leaves it to the generator.</summary>
+		public TypeDescription Type
+		{
+			get { return _type; }
+		}
+	}
+}
