@@ -9,7 +9,7 @@ using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.RTF;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
-using Oblavel.BRIDATO.Utilities.Conversions;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
 using Oblavel.BRIDATO.Licensing;
 using Oblavel.BRIDATO.Settings;
