@@ -28,7 +28,12 @@ namespace novapiLib
             {
                 Directory.CreateDirectory(Folder);
                 if (value == null)
+                {
+                    // no default printer: an empty spool goes away
                     File.Delete(DefaultPrinterFile);
+                    if (Directory.GetFileSystemEntries(Folder).Length == 0)
+                        Directory.Delete(Folder);
+                }
                 else
                     File.WriteAllText(DefaultPrinterFile, value);
             }
