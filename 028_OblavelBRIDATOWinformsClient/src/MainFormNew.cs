@@ -1,13 +1,8 @@
-using BRIDATO.Domain.Shared;
-using BRIDATO.Domain.Shared.Services;
 
 using Oblavel.BRIDATO.Logging;
-using Oblavel.BRIDATO.Microsoft;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.UI;
 using Oblavel.BRIDATO.WinformsClient.Properties;
-using Oblavel.BRIDATO.WinformsClient.SecurityInfo;
 using Oblavel.BRIDATO.WinformsClient.UserInterface.General;
 using Oblavel.AllaVio;
 using System;
@@ -17,14 +12,10 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.WinformsClient.UserInterface.SystemManagement;
 using MyBRIDATO.UI;
 using BRIDATO.UI.State;
-using Oblavel.BRIDATO.WinformsClient.UserInterface.Builder;
-using Oblavel.BRIDATO.WinformsClient.UserInterface.DataEditors.DORVIVIO_A101;
 using System.ComponentModel;
 using BRIDATO.UI;
-using Oblavel.BRIDATO.Domain.PresentationModel.Services;
 using Oblavel.Forms;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface

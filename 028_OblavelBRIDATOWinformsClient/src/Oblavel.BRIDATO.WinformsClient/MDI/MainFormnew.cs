@@ -15,7 +15,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using BRIDATO.UI;
-using BRIDATO.UI.DocumentExternalEditor;
 using BRIDATO.UI.State;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
@@ -35,17 +34,14 @@ using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.WinformsClient.UILogic;
 using Oblavel.BRIDATO.WinformsClient.UserInterface;
-using Oblavel.BRIDATO.WinformsClient.UserInterface.BRIDATOControls;
 using Oblavel.Forms;
 using Microsoft.Office;
 using UI = BRIDATO.UI;
 using Domain = Oblavel.BRIDATO.Domain;
 using Localization = Oblavel.BRIDATO.UserInterface.Localization;
 using Microsoft.Office.Interop.Word;
-using BRIDATO.UI.CommonExtensions;
 using System.Reflection;
 using System.Drawing.Imaging;
-using Oblavel.BRIDATO.Domain.Common;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {

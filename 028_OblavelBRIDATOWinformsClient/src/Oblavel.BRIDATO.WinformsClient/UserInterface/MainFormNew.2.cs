@@ -7,33 +7,18 @@ using System.Threading;
 using System.Windows.Forms;
 using BRIDATO.UI;
 
-using Interop.DORVIVIOContractDocuments;
 
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.DomainModel;
-using Oblavel.BRIDATO.Domain.DomainModel.DORVIVIO;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
-using Oblavel.BRIDATO.Domain.DomainModel.TemplateDocuments;
-using Oblavel.BRIDATO.Domain.DomainModel.V4;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
-using Oblavel.BRIDATO.DomainWord;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.PresentationModel.Clipboard;
-using Oblavel.BRIDATO.PresentationModel.Documents;
-using Oblavel.BRIDATO.PresentationModel.PagePreviewWord;
 using Oblavel.BRIDATO.PresentationModel.Projects;
-using Oblavel.BRIDATO.PresentationModel.Tasks;
 using Oblavel.BRIDATO.PresentationModel.Templates;
-using Oblavel.BRIDATO.PresentationModel.V4;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.UI.Grids;
-using Oblavel.BRIDATO.UIControlLibrary.DataModels.Documents;
-using Oblavel.BRIDATO.UI.Entities;
-using Oblavel.BRIDATO.UI.ImageDisplay;
-using Oblavel.BRIDATO.UI.UserData;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Process;
@@ -44,9 +29,7 @@ using Desktop = Oblavel.BRIDATO.Domain.DataProvider.Desktop;
 using BRIDATO.UI.State;
 using DevComponents.DotNetBar;
 using Oblavel.BRIDATO.Win32;
-using Oblavel.BRIDATO.UI;
 using Oblavel.AllaVio;
-using Oblavel.BRIDATO.Domain.V4;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {

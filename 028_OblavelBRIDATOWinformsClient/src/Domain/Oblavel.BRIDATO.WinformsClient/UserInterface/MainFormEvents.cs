@@ -11,7 +11,6 @@ using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.DataProvider;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Licensing;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;

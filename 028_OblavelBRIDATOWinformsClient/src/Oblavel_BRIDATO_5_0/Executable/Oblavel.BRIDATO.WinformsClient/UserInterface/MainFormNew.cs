@@ -20,13 +20,11 @@ using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Contacts;
-using Oblavel.Logging;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.PresentationModel.Projects;
 using Oblavel.BRIDATO.PresentationModel.Templates;
 using Oblavel.BRIDATO.WinformsClient.UserInterface.General;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.WinformsClient.ConstructionOperations;
 using Oblavel.BRIDATO.WinformsClient.Properties;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
@@ -34,8 +32,6 @@ using Microsoft.Win32;
 using MyBRIDATO.UI;
 using BRIDATO.UI;
 using BRIDATO.UI.State;
-using BRIDATO.UI.Actions;
-using BRIDATO.UI.DocumentGroups;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {
