@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.IO.Document.v1_0;
 using Oblavel.BRIDATO.PresentationModel.Projects;
 

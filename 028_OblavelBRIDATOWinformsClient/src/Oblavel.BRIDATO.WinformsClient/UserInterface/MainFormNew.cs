@@ -12,6 +12,7 @@ using System.Reflection;
 using Oblavel.BRIDATO.Domain.Plugins;
 
 using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
@@ -27,17 +28,14 @@ using BRIDATO.UI.State;
 using BRIDATO.UI;
 using Oblavel.Forms;
 using MyBRIDATO.UI;
-using MicrosoftNS = Oblavel.BRIDATO.WinformsClient.Microsoft;
 using OblavelNS = Oblavel.BRIDATO.WinformsClient;
 using Office = Microsoft.Office.Core;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using System.Text;
 
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using d = global::Oblavel.BRIDATO.Word.Document;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.Excel;
-using VarianceChecker = Oblavel.BRIDATO.VarianceChecker.Controller;
 
 using AIACD = DORVIVIOContractDocuments;
 using Oblavel.BRIDATO.Domain;
@@ -350,13 +348,13 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             items.Add(CreateMenuItem("Cut", acCutToClipboard));
             items.Add(CreateMenuItem("Copy", acCopyToClipboard));
             items.Add(CreateMenuItem("Paste", acPasteFromClipboard));
-            items.Add(this.CreateSeparator());
+            items.Add(CreateSeparator());
 
             //Basic operations
             items.Add(CreateMenuItem("Delete", acDeleteDocument));
             items.Add(CreateMenuItem("Rename", acRenameDocument));
             items.Add(CreateMenuItem("Identify Document", acIdentifyDocument));
-            items.Add(this.CreateSeparator());
+            items.Add(CreateSeparator());
 
             //Variance checker
             items.Add(CreateMenuItem("Variance Check", acVarianceCheck));

@@ -375,17 +375,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         void _cutOperation_CutOperationEvent(object sender, CutOperationEventArgs e)
         {
-            MethodInvoker del = delegate()
-            {
-                List<IDocument> documents = new List<IDocument>(_clipboard.Count);
-                foreach (object docInQueue in _clipboard)
-                {
-                    IDocument document = docInQueue as IDocument;
-                    if (document != null)
-                        documents.Add(document);
-                }
-                this.SetGroupingGridItemCutState(documents, e.IsCut);
-            };
+            MethodInvoker del = new CutOperationEventDispatcher() { form = this, e = e }.HandleEvent;
             if (this.grdDocuments.InvokeRequired)
                 this.grdDocuments.Invoke(del);
             else

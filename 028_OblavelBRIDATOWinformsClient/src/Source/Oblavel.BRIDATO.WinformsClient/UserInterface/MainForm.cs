@@ -395,9 +395,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.acDeleteDocument.ActionShortCuts = "Del";
             this.acDeleteTemplate.ActionShortCuts = (string)null;
             this.acDeleteContact.ActionShortCuts = (string)null;
-            this.acCopyToClipboard.ActionShortCuts = this._shortcutCopyToClipboard;
-            this.acCutToClipboard.ActionShortCuts = this._shortcutCutToClipboard;
-            this.acPasteFromClipboard.ActionShortCuts = this._shortcutPasteFromClipboard;
+            this.acCopyToClipboard.ActionShortCuts = _shortcutCopyToClipboard;
+            this.acCutToClipboard.ActionShortCuts = _shortcutCutToClipboard;
+            this.acPasteFromClipboard.ActionShortCuts = _shortcutPasteFromClipboard;
             this.acRenameProjectOrFolder.ActionShortCuts = (string)null;
             this.acRenameDocument.ActionShortCuts = "F2";
             this.acRenameTemplate.ActionShortCuts = (string)null;
@@ -409,7 +409,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.acDeleteDocument.ActionShortCuts = (string)null;
             this.acDeleteTemplate.ActionShortCuts = (string)null;
             this.acDeleteContact.ActionShortCuts = (string)null;
-            this.acPasteFromClipboard.ActionShortCuts = this._shortcutPasteFromClipboard;
+            this.acPasteFromClipboard.ActionShortCuts = _shortcutPasteFromClipboard;
             this.acRenameProjectOrFolder.ActionShortCuts = "F2";
             this.acRenameDocument.ActionShortCuts = (string)null;
             this.acRenameTemplate.ActionShortCuts = (string)null;
