@@ -26,7 +26,15 @@ namespace BRIDATO.UI
         StandardTemplatesDialog,
         FavoriteTemplatesDialog,
         CustomTemplatesDialog,
-        StandardTemplatesID
+        StandardTemplatesID,
+        DocumentsGrid = Documents,
+        TemplateStdGrid = StandardTemplates,
+        TemplateCustomGrid = CustomTemplates,
+        TemplateFavoriteGrid = FavoriteTemplates,
+        ContactsGrid = Contacts,
+        Standard = StandardTemplates,
+        Custom = CustomTemplates,
+        Favourites = FavoriteTemplates
     }
 
     public enum ProjectTreeSortType
@@ -44,7 +52,10 @@ namespace BRIDATO.UI
     {
         Active,
         Archive,
-        Recent
+        Recent,
+        Favourites,
+        Archived = Archive,
+        Project = Active
     }
 }
 

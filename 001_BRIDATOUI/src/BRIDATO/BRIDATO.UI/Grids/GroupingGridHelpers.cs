@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Oblavel.Controls;
 using Oblavel.BRIDATO.PresentationModel.Templates;
 using Oblavel.BRIDATO.PresentationModel.Projects;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.BRIDATO;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
@@ -16,7 +15,6 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
-using Oblavel.BRIDATO.DomainModel;
 using Oblavel.BRIDATO.Win32;
 using DocumentType = Oblavel.BRIDATO.Utilities.Constants.DocumentType;
 

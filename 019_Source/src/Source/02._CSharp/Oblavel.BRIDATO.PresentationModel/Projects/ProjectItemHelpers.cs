@@ -233,7 +233,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
             internal static void GetProjectID(Object state)
             {
                 Guid id;
-                GetProjectID((ProjectItem)state, true, out id);
+                ProjectItemHelpers.GetProjectID((ProjectItem)state, true, out id);
             }
         }
 
