@@ -9,7 +9,9 @@ namespace Oblavel.BRIDATO.DataMigration
         Progress,
         Error,
         ActionSuccess,
-        ActionFailed
+        ActionFailed,
+        Failure,
+        Success
     }
 
     public enum ActionState

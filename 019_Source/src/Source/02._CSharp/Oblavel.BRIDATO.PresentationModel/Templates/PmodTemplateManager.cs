@@ -15,7 +15,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Templates
 		#region Data
 
 		private ITemplateManager _templateMgrData;
-		private SelectedTemplateTabType _tabSelected;
+		private SelectedTemplateTab _tabSelected;
 
 		private TemplatesGroupedBy _standardListGroupedBy;
 		private TemplateList _standardListTemplates;
@@ -67,7 +67,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Templates
 
 		#region Properties
 
-		public SelectedTemplateTabType TabSelected
+		public SelectedTemplateTab TabSelected
 		{
 			get { return _tabSelected; }
 			set { _tabSelected = value; }

@@ -3,7 +3,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Templates
 	/// <summary>
 	/// Pmod variables holding template configuration parameters for use in Template Application
 	/// </summary>
-	public enum SelectedTemplateTabType
+	public enum SelectedTemplateTab
 	{
 		StandardOff				= 0,
 		Standard				= 1,
@@ -11,5 +11,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Templates
 		Custom					= 3,
 		FavouritesOff			= 4,
 		Favourites				= 5,
+		Favorites				= Favourites,
+		None					= 6,
 	}
 }
