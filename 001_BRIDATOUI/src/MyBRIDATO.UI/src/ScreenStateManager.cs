@@ -526,7 +526,7 @@ namespace BRIDATO.UI.State
         {
             get
             {
-                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"DORVIVIO\UIState.xml");
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "DORVIVIO", "UIState.xml");
             }
         }
 

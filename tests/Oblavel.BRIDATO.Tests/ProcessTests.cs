@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using BRIDATO.UI;
+using BRIDATO.UI.State;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>
+    /// Parts 001, 019, 020 and 008: UI state, presentation model, document production and data migration.
+    /// </summary>
+    [Collection("Domain")]
+    public class ProcessTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "bridato-process-" + Guid.NewGuid().ToString("N"));
+        private readonly string _dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+
+        public ProcessTests()
+        {
+            Directory.CreateDirectory(_dir);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(_dir, "local"));
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dataHome);
+            try { Directory.Delete(_dir, true); } catch (IOException) { }
+        }
+
+        /// <summary>The main form as UIState sees it: window, project list and the IForm events.</summary>
+        private class StateForm : Form, IForm
+        {
+            public event EventHandler ProjectListWidthChanged;
+            public event EventHandler ProjectListCollapseChanged;
+            public event EventHandler ProjectListSortTypeChanged;
+            public event EventHandler ProjectListSubsetChanged;
+            public event TreeViewEventHandler ProjectTreeSelectionChanged;
+
+            private int _projectListWidth;
+
+            public Dictionary<string, DevComponents.DotNetBar.TabControl> RequestTabsToWatch() { return new Dictionary<string, DevComponents.DotNetBar.TabControl>(); }
+            public Dictionary<string, GridInfo> RequestGridsToWatch() { return new Dictionary<string, GridInfo>(); }
+            public void SuspendRefreshActions() { }
+            public void ResumeRefreshActions() { }
+            public void SelectProjectTreeNode(ProjectTreeNodeState state) { }
+            public bool ProjectListCollapsed { get; set; }
+            public ProjectSubSet TreeViewProjectSubSet { get; set; }
+            public ProjectTreeSortType ProjectListSortType { get; set; }
+
+            public int ProjectListWidth
+            {
+                get { return _projectListWidth; }
+                set
+                {
+                    _projectListWidth = value;
+                    if (ProjectListWidthChanged != null)
+                        ProjectListWidthChanged(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        [Fact]
+        public void MainFormLayoutIsSavedAndRestored()
+        {
+            Directory.CreateDirectory(Path.Combine(_dir, "local", "DORVIVIO"));
+            using (StateForm form = new StateForm())
+            {
+                UIState.Load(form);
+                form.StartPosition = FormStartPosition.Manual;
+                form.Show();
+                form.Location = new Point(40, 30);
+                form.Size = new Size(700, 500);
+                form.ProjectListWidth = 321;
+                form.Close();
+            }
+            UIState.Save();
+            Assert.True(File.Exists(Path.Combine(_dir, "local", "DORVIVIO", "UIState.xml")));
+
+            using (StateForm form = new StateForm())
+            {
+                UIState.Load(form);
+                Assert.Equal(new Point(40, 30), form.Location);
+                Assert.Equal(new Size(700, 500), form.Size);
+                Assert.Equal(321, form.ProjectListWidth);
+            }
+        }
+    }
+}
