@@ -281,7 +281,11 @@ namespace Microsoft.Office.Word
             /// <summary>
             /// Strike through.
             /// </summary>
-            StrikeThrough = 1       
+            StrikeThrough = 1,
+            /// <summary>
+            /// No mark (wdDeletedTextMarkNone).
+            /// </summary>
+            None = 4
         }
         #endregion
 
@@ -294,7 +298,11 @@ namespace Microsoft.Office.Word
             /// <summary>
             /// A left border.
             /// </summary>
-            LeftBorder = 1            
+            LeftBorder = 1,
+            /// <summary>
+            /// No mark (wdRevisedLinesMarkNone).
+            /// </summary>
+            None = 0
         }
         #endregion
 
@@ -311,7 +319,11 @@ namespace Microsoft.Office.Word
             /// <summary>
             /// Draft view and outline view
             /// </summary>
-            InLine = 1
+            InLine = 1,
+            /// <summary>
+            /// The name WordAutomation uses when printing a final: revisions in line, no balloons beside the text.
+            /// </summary>
+            AcceptAll = InLine
         }
         #endregion
     }
