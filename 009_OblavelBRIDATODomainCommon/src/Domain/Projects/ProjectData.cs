@@ -17,7 +17,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
         private readonly List<ITeamMember> _projectTeam = new List<ITeamMember>();
 
         [NonSerialized]
-        private IVersionedProvider _provider;
+        private IProjectProvider _provider;
 
         public ProjectData()
         {
@@ -55,7 +55,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
             get { return _projectTeam; }
         }
 
-        public IVersionedProvider Provider
+        public IProjectProvider Provider
         {
             get { return _provider; }
             set { _provider = value; }

@@ -34,7 +34,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
 
         private IProjectProvider GetProvider(IProjectData project)
         {
-            IProjectProvider provider = project.Provider as IProjectProvider;
+            IProjectProvider provider = project.Provider;
             if (provider == null)
             {
                 VersionedProviders<IProjectProvider> providers =

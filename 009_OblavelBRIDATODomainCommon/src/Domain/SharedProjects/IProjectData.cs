@@ -32,7 +32,7 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects
         List<ITeamMember> ProjectTeam { get; }
 
         /// <summary>The provider that loaded (and saves) this project.</summary>
-        IVersionedProvider Provider { get; }
+        IProjectProvider Provider { get; }
         /// <summary>The format version of <see cref="Provider"/>, or null.</summary>
         string ProviderVersion { get; }
 
