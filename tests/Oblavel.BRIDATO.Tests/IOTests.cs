@@ -27,7 +27,7 @@ namespace Oblavel.BRIDATO.Tests
     /// </summary>
     internal sealed class TempBridatoData : IDisposable
     {
-        private readonly string _active, _archive, _contacts;
+        private readonly string _active, _archive, _contacts, _dataHome;
         public readonly string Root;
 
         public TempBridatoData()
@@ -41,6 +41,9 @@ namespace Oblavel.BRIDATO.Tests
             settings.ActiveProjectsPath = Path.Combine(Root, "ActiveProjects");
             settings.ArchiveProjectsPath = Path.Combine(Root, "ArchiveProjects");
             settings.ContactsPath = Path.Combine(Root, "Contacts");
+            // the user's data folder (favourites, trash) goes under the temporary folder too
+            _dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Root, "local"));
         }
 
         public void Dispose()
@@ -49,6 +52,7 @@ namespace Oblavel.BRIDATO.Tests
             settings.ActiveProjectsPath = _active;
             settings.ArchiveProjectsPath = _archive;
             settings.ContactsPath = _contacts;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dataHome);
             try { Directory.Delete(Root, true); } catch (IOException) { }
         }
 
@@ -169,11 +173,8 @@ namespace Oblavel.BRIDATO.Tests
         [Fact]
         public void FavouritesSavedAndRead()
         {
-            string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
             using (TempBridatoData data = new TempBridatoData())
             {
-                Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(data.Root, "local"));
-                try
                 {
                     IO.Template.v1_0.TemplateProvider provider = new IO.Template.v1_0.TemplateProvider();
                     GC.SuppressFinalize(provider);
@@ -191,10 +192,6 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.Equal("My agreement", read.Name);
                     Assert.Equal(FavouriteType.Document, read.Type);
                     Assert.Equal(draft, read.Path);
-                }
-                finally
-                {
-                    Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
                 }
             }
         }

@@ -14,6 +14,7 @@ namespace Oblavel.BRIDATO.Domain.Plugins
 
         private readonly List<IPluginProvider> _pluginProviders = new List<IPluginProvider>();
         private List<IPlugin> _plugins;
+        private IPluginProvider[] _pluginsFrom;
 
         public static PluginManager Instance
         {
@@ -29,21 +30,27 @@ namespace Oblavel.BRIDATO.Domain.Plugins
         {
             get
             {
-                if (_plugins == null)
+                // discovered once per set of providers (DomainInitializer registers them anew)
+                if (_plugins == null || !SameProviders())
                 {
                     List<IPlugin> plugins = new List<IPlugin>();
                     foreach (IPluginProvider provider in _pluginProviders)
                         plugins.AddRange(provider.GetPluginList());
                     _plugins = plugins;
+                    _pluginsFrom = _pluginProviders.ToArray();
                 }
                 return _plugins;
             }
         }
 
-        /// <summary>Forgets the plug-ins found, so that the next use discovers them again.</summary>
-        public void Refresh()
+        private bool SameProviders()
         {
-            _plugins = null;
+            if (_pluginsFrom == null || _pluginsFrom.Length != _pluginProviders.Count)
+                return false;
+            for (int i = 0; i < _pluginsFrom.Length; i++)
+                if (!ReferenceEquals(_pluginsFrom[i], _pluginProviders[i]))
+                    return false;
+            return true;
         }
 
         public IPlugin PluginFromTemplateCode(string templateCode)

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.IO;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 using Providers = Oblavel.BRIDATO.Domain.Shared.DataProvider;
 
 namespace Oblavel.BRIDATO.IO.Livery.v1_0
