@@ -7,7 +7,7 @@ namespace Oblavel.BRIDATO.Domain.Plugins
     /// <summary>
     /// A plug-in whose drafts are Excel workbooks (the G-forms).
     /// </summary>
-    public interface IExcelPlugin : IPlugin
+    public partial interface IExcelPlugin : IPlugin
     {
         /// <summary>The draft workbook the final is assembled from.</summary>
         IExcelProvider ExcelProvider { set; }

@@ -1,0 +1,16 @@
+using Oblavel.GhostAssembler.Common.Template;
+using Oblavel.TextLayout;
+
+namespace Oblavel.BRIDATO.Domain.Plugins
+{
+    /// <summary>
+    /// What a G-form draft assembler returns: the template it assembled with and the document it made, or that the
+    /// user cancelled the assembly.
+    /// </summary>
+    public class DocumentPackage
+    {
+        public IBinaryTemplate BinaryTemplate { get; set; }
+        public IDocumentModel DocumentModel { get; set; }
+        public bool DraftAssemblyCancelled { get; set; }
+    }
+}
