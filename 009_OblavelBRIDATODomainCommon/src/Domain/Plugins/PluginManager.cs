@@ -8,7 +8,7 @@ namespace Oblavel.BRIDATO.Domain.Plugins
     /// <summary>
     /// Holds the document plug-ins found by the plug-in providers.
     /// </summary>
-    public class PluginManager : IPluginManager
+    public partial class PluginManager : IPluginManager
     {
         private static readonly PluginManager _instance = new PluginManager();
 
