@@ -61,6 +61,11 @@ namespace Oblavel.Utilities
             if ((options & TextClippingOptions.ETO_CLIPPED) == TextClippingOptions.ETO_CLIPPED)
             {
                 bounds.Intersect(clipRect);
+
+                if (bounds.Width <= 0 || bounds.Height <= 0)
+                {
+                    return;
+                }
             }
 
             TextFormatFlags flags = TextFormatFlags.NoPadding | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;

@@ -719,6 +719,7 @@ namespace Oblavel.Controls
 			{
 				_view.ShowInGroups = IsGrouping;
 				_view.DataChanged();
+				UpdateReGroupCombo();
 			}
 
 			if (Sorted != null)
@@ -1043,7 +1044,7 @@ namespace Oblavel.Controls
 					_reGroupCombo.Items.Add(column.Name);
 				}
 
-				_reGroupCombo.SelectedIndex = _groupMode == GroupMode.NoGroupSupport || _groupByIndex >= _columns.Length ? 0 : _groupByIndex + 1;
+				_reGroupCombo.SelectedIndex = Array.IndexOf(_columns, GroupColumn) + 1;
 			}
 			finally
 			{
