@@ -72,6 +72,7 @@ namespace Oblavel.Forms
             Controls.AddRange(new Control[] { icon, message, details, buttons });
             AcceptButton = allowContinue ? resume : exit;
             CancelButton = allowContinue ? resume : exit;
+            ActiveControl = allowContinue ? resume : exit;
 
             ShowDialog();
         }
