@@ -106,7 +106,7 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
-        [Fact(Skip = "waits for 027: FileIO.TemporaryUnreadonly throws FileNotFoundException for a file not yet written, so ProjectSetProvider.Save fails on the first save")]
+        [Fact]
         public void ActiveProjectSetSavedAndReloaded()
         {
             using (new TempBridatoData())

@@ -48,7 +48,7 @@ namespace Oblavel.IO
 		/// <param name="filename"></param>
 		public static IDisposable TemporaryUnreadonly(String filename)
 		{
-			FileAttributes attributes = File.GetAttributes(filename);
+			FileAttributes attributes = File.Exists(filename) ? File.GetAttributes(filename) : FileAttributes.Normal;
 			if ((attributes & FileAttributes.ReadOnly) == 0)
 			{
 				return new DelegateDisposable(delegate { });
