@@ -26,21 +26,36 @@ namespace BRIDATO.UI
         StandardTemplatesDialog,
         FavoriteTemplatesDialog,
         CustomTemplatesDialog,
-        StandardTemplatesID
+        StandardTemplatesID,
+        DocumentsGrid = Documents,
+        TemplateStdGrid = StandardTemplates,
+        TemplateCustomGrid = CustomTemplates,
+        TemplateFavoriteGrid = FavoriteTemplates,
+        ContactsGrid = Contacts,
+        Standard = StandardTemplates,
+        Custom = CustomTemplates,
+        Favourites = FavoriteTemplates
     }
 
     public enum ProjectTreeSortType
     {
         RecentlyAccessedDate,
         LastModifiedDate,
-        ProjectName
+        ProjectName,
+        Name = ProjectName,
+        LastAccessed = RecentlyAccessedDate,
+        LastModified = LastModifiedDate,
+        OpenDate = RecentlyAccessedDate
     }
 
     public enum ProjectSubSet
     {
         Active,
         Archive,
-        Recent
+        Recent,
+        Favourites,
+        Archived = Archive,
+        Project = Active
     }
 }
 
@@ -424,7 +439,8 @@ namespace BRIDATO.UI.State
 
     public enum ProjectTreeNodeType
     {
-        None, ProjectNodeTag, Folder
+        None, ProjectNodeTag, Folder,
+        ProjectNode = ProjectNodeTag, FolderNode = Folder
     }
 
     public class ProjectTreeNodeState
@@ -510,7 +526,7 @@ namespace BRIDATO.UI.State
         {
             get
             {
-                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"DORVIVIO\UIState.xml");
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "DORVIVIO", "UIState.xml");
             }
         }
 

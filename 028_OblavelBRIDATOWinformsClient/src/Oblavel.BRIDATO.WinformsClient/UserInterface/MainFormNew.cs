@@ -10,66 +10,39 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Oblavel.BRIDATO.Domain.Remoting;
 using System.Reflection;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Plugins.Actions;
-using BRIDATO.UI.Behaviors;
 
 using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
-using Oblavel.BRIDATO.Domain.DomainModel.ProjectDocuments;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.IO;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.PresentationModel.Business;
 using Oblavel.BRIDATO.WinformsClient.UILogic;
 using Oblavel.Controls;
-using Oblavel.DotNetBar;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using BRIDATO.UI.State;
 using BRIDATO.UI;
 using Oblavel.Forms;
 using MyBRIDATO.UI;
-using Oblavel.BRIDATO.Home;
-using MicrosoftNS = Oblavel.BRIDATO.WinformsClient.Microsoft;
 using OblavelNS = Oblavel.BRIDATO.WinformsClient;
 using Office = Microsoft.Office.Core;
-using MyBRIDATO.Collections;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
-using Alrania.Tools.MessageBoxEx;
-using BRIDATO.UIModel.Keys;
-using Oblavel.BRIDATO.ProjectDocuments;
-using MyBRIDATO.Text;
 using System.Text;
 
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using d = global::Oblavel.BRIDATO.Word.Document;
-using BRIDATO.UIModel;
-using Oblavel.BRIDATO.Domain.Shared.Plugins;
-using BRIDATO.UI.DocumentViewer;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.Excel;
-using VarianceChecker = Oblavel.BRIDATO.VarianceChecker.Controller;
 
-using Oblavel.BRIDATO.Domain.Plugins.Events.Args;
 using AIACD = DORVIVIOContractDocuments;
-using MyBRIDATO.Linq;
-using Oblavel.BRIDATO.Microsoft;
-using MyBRIDATO.Application;
-using Oblavel.BRIDATO.Licensing.Dialog;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.WinformsClient.Properties;
-using MyBRIDATO.Net;
-using Oblavel.BRIDATO.Settings.Historical.Models;
-using Oblavel.BRIDATO.Licensing.Models;
 using Oblavel.BRIDATO.Licensing;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Process;
-using Oblavel.BRIDATO.Process.Word;
 using Oblavel.BRIDATO.Licensing.Forms;
 
 #endregion
@@ -375,13 +348,13 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             items.Add(CreateMenuItem("Cut", acCutToClipboard));
             items.Add(CreateMenuItem("Copy", acCopyToClipboard));
             items.Add(CreateMenuItem("Paste", acPasteFromClipboard));
-            items.Add(this.CreateSeparator());
+            items.Add(CreateSeparator());
 
             //Basic operations
             items.Add(CreateMenuItem("Delete", acDeleteDocument));
             items.Add(CreateMenuItem("Rename", acRenameDocument));
             items.Add(CreateMenuItem("Identify Document", acIdentifyDocument));
-            items.Add(this.CreateSeparator());
+            items.Add(CreateSeparator());
 
             //Variance checker
             items.Add(CreateMenuItem("Variance Check", acVarianceCheck));

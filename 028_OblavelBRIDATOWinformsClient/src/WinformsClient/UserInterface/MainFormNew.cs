@@ -15,7 +15,6 @@ using System.Xml.Serialization;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
-using Oblavel.BRIDATO.Domain.DomainModel.FileIO;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
@@ -26,31 +25,22 @@ using Oblavel.BRIDATO.Licensing;
 using Oblavel.BRIDATO.PresentationModel.Contacts;
 using Oblavel.BRIDATO.PresentationModel.Projects;
 using Oblavel.BRIDATO.PresentationModel.Templates;
-using Oblavel.BRIDATO.Settings.V300;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Win32;
-using Oblavel.BRIDATO.WinformsClient.MsInfoUtility;
 using Oblavel.Actions;
 using Oblavel.Controls;
-using Oblavel.Microsoft.Office;
 using Microsoft.Office;
 using Microsoft.Office.Interop.Word;
 using MyBRIDATO.UI;
 using BRIDATO.UI;
-using BRIDATO.UI.Properties;
 using BRIDATO.UI.State;
-using Oblavel.BRIDATO.PostUpdateSteps;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using BRIDATO.UI.Plugins;
 using Microsoft.Win32;
 using Oblavel.Forms;
-using Oblavel.DotNetBar;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Licensing.Forms.UserInterface;
-using Oblavel.BRIDATO.Settings.V300.Serialization;
 using Oblavel.BRIDATO.Process;
 
 #endregion
@@ -385,17 +375,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         void _cutOperation_CutOperationEvent(object sender, CutOperationEventArgs e)
         {
-            MethodInvoker del = delegate()
-            {
-                List<IDocument> documents = new List<IDocument>(_clipboard.Count);
-                foreach (object docInQueue in _clipboard)
-                {
-                    IDocument document = docInQueue as IDocument;
-                    if (document != null)
-                        documents.Add(document);
-                }
-                this.SetGroupingGridItemCutState(documents, e.IsCut);
-            };
+            MethodInvoker del = new CutOperationEventDispatcher() { form = this, e = e }.HandleEvent;
             if (this.grdDocuments.InvokeRequired)
                 this.grdDocuments.Invoke(del);
             else

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml.Serialization;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
-using Oblavel.Serialization.SerializerAdapters;
 using Oblavel.Serialization;
 
 namespace Oblavel.BRIDATO.IO.ProjectSet
@@ -45,7 +44,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
             CheckProviderExists();
 
             var hint = new SerializerPickerHint( Name, version );
-            var deserializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Deserializer );
+            var deserializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Deserialize );
             return deserializer.Deserialize( stream );
         }
 
@@ -65,7 +64,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
             CheckProviderExists();
 
             var hint = new SerializerPickerHint( Name, version );
-            var serializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Serializer );
+            var serializer = StreamSerializerPicker.RequestStreamSerializer( hint, SerializerRole.Serialize );
             serializer.Serialize( stream, data);
         }
 
@@ -158,7 +157,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
                                     var fileUri = new Uri( projItem.Location, UriKind.RelativeOrAbsolute );
                                     if ( fileUri.IsAbsoluteUri )
                                     {
-                                        var parts = projItem.Location.Split( '\\' );
+                                        var parts = projItem.Location.Split( '\\', '/' );
                                         var len = parts.Length;
                                         var found = String.Format( "\\{0}\\{1}", parts[ len - 2 ], parts[ len - 1 ] );
                                         var corrected = myProjectsPath + found;
@@ -228,7 +227,7 @@ namespace Oblavel.BRIDATO.IO.ProjectSet
                         var fileUri = new Uri( item.Location, UriKind.RelativeOrAbsolute );
                         if ( fileUri.IsAbsoluteUri )
                         {
-                            var parts = item.Location.Split( '\\' );
+                            var parts = item.Location.Split( '\\', '/' );
                             var len = parts.Length;
                             var found = String.Format( "\\{0}\\{1}", parts[ len - 2 ], parts[ len - 1 ] );
                             var corrected = myProjectsPath + found;
