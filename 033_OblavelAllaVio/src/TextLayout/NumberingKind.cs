@@ -1,0 +1,11 @@
+namespace Oblavel.TextLayout
+{
+	/// <summary>
+	/// Kind of list a paragraph numbering action makes.
+	/// </summary>
+	public enum NumberingKind
+	{
+		Bullets,
+		Numbers,
+	}
+}
