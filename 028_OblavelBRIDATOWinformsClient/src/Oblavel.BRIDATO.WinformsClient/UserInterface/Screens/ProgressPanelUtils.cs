@@ -10,7 +10,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
     /// Runs a long piece of work (draft, final, synchronisation) on a worker thread while a small modal progress
     /// panel is shown over the window; the work reports its steps with SetProgressText and may hide the panel
     /// while it asks the user something (HideProgressPanel / UnhideProgressPanel). An exception thrown by the work
-    /// is thrown again on the calling thread once the panel is closed.
+    /// is thrown again (same exception) on the calling thread once the panel is closed.
     /// </summary>
     public static class ProgressPanelUtils
     {
@@ -57,7 +57,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 }
             }
             if (failure != null)
-                throw new ApplicationException(failure.Message, failure);
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         /// <summary>Shows the step of the running work.</summary>
