@@ -177,7 +177,7 @@ namespace Microsoft.Office
 			}
 			else
 			{
-				type.InvokeMember(
+				prop.GetType().InvokeMember(
 					"Value",
 					BindingFlags.SetProperty,
 					null,
