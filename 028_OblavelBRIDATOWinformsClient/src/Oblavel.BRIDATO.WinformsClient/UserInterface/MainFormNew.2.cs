@@ -25,7 +25,6 @@ using Oblavel.BRIDATO.Process;
 
 using Oblavel.Actions;
 
-using Desktop = Oblavel.BRIDATO.Domain.DataProvider.Desktop;
 using BRIDATO.UI.State;
 using DevComponents.DotNetBar;
 using Oblavel.BRIDATO.Win32;

@@ -15,6 +15,7 @@ using Oblavel.BRIDATO.Domain.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Domain.Shared.UserInterface;
 using Oblavel.BRIDATO.IO.Document.v1_0;
 using Oblavel.BRIDATO.IO.Folder.v1_0;
 using Oblavel.BRIDATO.Logging;
@@ -1986,7 +1987,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
       public string TemplateCode { get { return this.templateCode; } set { this.templateCode = value; } }
       public DocumentType DocType { get { return this.docType; } set { this.docType = value; } }
 
-      public DocumentSaveAttribs(string name, Oblavel.BRIDATO.IO.Document.v1_0.DraftType draftType, string filename, string templateCode, DocumentType docType)
+      public DocumentSaveAttribs(string name, Oblavel.BRIDATO.Domain.DomainModel.Documents.DraftType draftType, string filename, string templateCode, DocumentType docType)
       {
         this.Name = name;
         this.DraftType = draftType;

@@ -12,6 +12,7 @@ using Oblavel.Controls;
 using Oblavel.BRIDATO.IO;
 using Oblavel.BRIDATO.IO.Document;
 using Oblavel.BRIDATO.IO.Document.v1_0;
+using Oblavel.BRIDATO.IO.Document.v1_1;
 using Oblavel.BRIDATO.VarianceChecker;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Logging;

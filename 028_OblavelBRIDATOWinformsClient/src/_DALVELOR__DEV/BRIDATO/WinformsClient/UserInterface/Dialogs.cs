@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Shared.UserInterface;
 using Oblavel.BRIDATO.Process;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.WinformsClient.UserInterface.Party;
