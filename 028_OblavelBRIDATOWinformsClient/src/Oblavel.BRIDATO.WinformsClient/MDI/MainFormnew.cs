@@ -42,6 +42,7 @@ using Localization = Oblavel.BRIDATO.UserInterface.Localization;
 using Microsoft.Office.Interop.Word;
 using System.Reflection;
 using System.Drawing.Imaging;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {

@@ -18,6 +18,7 @@ using Oblavel.BRIDATO.PresentationModel.Contacts;
 using Oblavel.BRIDATO.PresentationModel.Projects;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.IO;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 
 

@@ -8,6 +8,7 @@ using Oblavel.BRIDATO.Process;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.WinformsClient.UserInterface.Party;
 using Oblavel.BRIDATO.WinformsClient.UserInterface.VC;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {
