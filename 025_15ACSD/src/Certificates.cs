@@ -27,7 +27,7 @@ namespace Oblavel.BRIDATO.Utilities
         public static void InstallTrustedPublisher(string resourceName)
 		{
 			byte[] cert = null;
-			using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
+			using (Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
 			{
                 BinaryReader reader = new BinaryReader(stream);
 				cert = reader.ReadBytes((int)stream.Length) ;

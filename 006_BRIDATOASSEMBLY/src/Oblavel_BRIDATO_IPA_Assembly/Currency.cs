@@ -3,7 +3,7 @@ using Oblavel.GhostAssembler.Common.Rendering;
 using Oblavel.TextLayout;
 using Oblavel.TextLayout.Styles;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.TextLayout.RichText;
+using Oblavel.Utilities;
 
 
 namespace Oblavel.BRIDATO.Assembly

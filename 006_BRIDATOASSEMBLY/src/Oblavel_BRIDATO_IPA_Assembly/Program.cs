@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.RTF;
 using Oblavel.TextLayout;
-using Oblavel.TextLayout.RichText;
-using Oblavel.GhostAssembler.Common.Rendering;
 
 namespace Oblavel.BRIDATO.Assembly
 {

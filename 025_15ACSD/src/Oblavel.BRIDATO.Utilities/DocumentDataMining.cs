@@ -128,7 +128,7 @@ namespace Oblavel.BRIDATO.Utilities
                     // maybe we're running on a 64-bit system and we have to use the 64-bit version of dsofile.dll
                     try
                     {
-                        string path = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), 
+                        string path = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), 
                             EnvironmentX64.Is64bitProcess ? "dsofile.x64.dll" : "dsofile.dll");
                         COMRegistration.Register(path);
 

@@ -81,7 +81,7 @@ namespace Oblavel.BRIDATO.Licensing.GhostFill
 
 						try
 						{
-							string path = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "DORVIVIOContractDocuments.dll");
+							string path = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "DORVIVIOContractDocuments.dll");
 							PInvoke.ComRegisterServer(path, true);
 						}
 						catch
