@@ -3,47 +3,50 @@ using System.ComponentModel;
 
 namespace Oblavel.GhostAssembler.Common.Template
 {
-    /// <summary>
-    /// The name that identifies a binary template inside a template provider.
-    /// Two names are the same template when their text is the same.
-    /// </summary>
-    [TypeConverter(typeof(TemplateNameConverter))]
-    public class TemplateName
-    {
-        private readonly string _name;
+	/// <summary>
+	/// The name that identifies a compiled template (for example "G702-1992f1a2c90ec152480f8d57650b48f6e5fc").
+	/// Two template names are equal when their names are.
+	/// </summary>
+	[TypeConverter(typeof(TemplateNameConverter))]
+	[Serializable]
+	public class TemplateName : IEquatable<TemplateName>
+	{
+		private string _name;
 
-        public TemplateName()
-            : this(Guid.NewGuid().ToString("N"))
-        {
-        }
+		public TemplateName()
+			: this(string.Empty)
+		{
+		}
 
-        public TemplateName(string name)
-        {
-            if (name == null)
-                throw new ArgumentNullException("name");
+		public TemplateName(string name)
+		{
+			_name = name ?? string.Empty;
+		}
 
-            _name = name;
-        }
+		public string Name
+		{
+			get { return _name; }
+			set { _name = value ?? string.Empty; }
+		}
 
-        public string Name
-        {
-            get { return _name; }
-        }
+		public bool Equals(TemplateName other)
+		{
+			return other != null && string.Equals(_name, other._name, StringComparison.Ordinal);
+		}
 
-        public override bool Equals(object obj)
-        {
-            TemplateName other = obj as TemplateName;
-            return other != null && other._name == _name;
-        }
+		public override bool Equals(object obj)
+		{
+			return Equals(obj as TemplateName);
+		}
 
-        public override int GetHashCode()
-        {
-            return _name.GetHashCode();
-        }
+		public override int GetHashCode()
+		{
+			return _name.GetHashCode();
+		}
 
-        public override string ToString()
-        {
-            return _name;
-        }
-    }
+		public override string ToString()
+		{
+			return _name;
+		}
+	}
 }
