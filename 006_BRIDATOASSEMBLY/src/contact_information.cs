@@ -1,5 +1,4 @@
 using Oblavel.GhostAssembler.Common.Rendering;
-using Oblavel.GhostAssembler.Common.Rendering.DocumentModel;
 using Oblavel.TextLayout;
 
 namespace Oblavel.BRIDATO.Assembly

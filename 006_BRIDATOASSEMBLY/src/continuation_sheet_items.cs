@@ -1,6 +1,5 @@
 using Oblavel.GhostAssembler.Common.Rendering;
 using System.Collections.Generic;
-using Oblavel.GhostAssembler.Common.Rendering.DocumentModel;
 
 namespace Oblavel.BRIDATO.Assembly
 {

@@ -1,5 +1,4 @@
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.GhostAssembler.Common.Interfaces;
 using Oblavel.GhostAssembler.Common.Rendering;
 namespace Oblavel.BRIDATO.Assembly
 {

@@ -1,6 +1,5 @@
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.GhostAssembler.Common.Rendering;
-using Oblavel.GhostAssembler.Common.Interfaces;
 namespace Oblavel.BRIDATO.Assembly
 {
 	public class DistributionList : IDistributionList

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.GhostAssembler.Common.Rendering;
-using Oblavel.GhostAssembler.Common.Interfaces;
 namespace Oblavel.BRIDATO.Assembly
 {
 	public class GroupOf5Contractors : IGroupOf5Contractors

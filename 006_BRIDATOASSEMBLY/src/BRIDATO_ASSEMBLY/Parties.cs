@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Oblavel.GhostAssembler.Common.Interfaces;
 using Oblavel.GhostAssembler.Common.Rendering;
 namespace Oblavel.BRIDATO.Assembly
 {

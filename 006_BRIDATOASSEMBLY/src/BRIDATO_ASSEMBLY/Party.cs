@@ -1,5 +1,4 @@
 using System;
-using Oblavel.GhostAssembler.Common.Interfaces;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.GhostAssembler.Common.Rendering;
 namespace Oblavel.BRIDATO.Assembly
@@ -140,7 +139,7 @@ namespace Oblavel.BRIDATO.Assembly
 		IRenderable IParty.LegalEntityType
 		{
 			get { 
-				if(string.Equals(_legalEntityType.ToString(), Constants.LegalEntityType.OTHER.ToString()))
+				if(string.Equals(_legalEntityType.ToString(), Utilities.Constants.LegalEntityType.OTHER.ToString()))
 					return new BaseRenderable<IText>(_legalEntityTypeOther);
 
 				return new BaseRenderable<IText>(_legalEntityType); 

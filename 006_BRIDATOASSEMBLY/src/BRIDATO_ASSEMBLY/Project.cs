@@ -1,6 +1,5 @@
 using Oblavel.GhostAssembler.Common.Rendering;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.GhostAssembler.Common.Interfaces;
 namespace Oblavel.BRIDATO.Assembly
 {
 	public class Project : IProject

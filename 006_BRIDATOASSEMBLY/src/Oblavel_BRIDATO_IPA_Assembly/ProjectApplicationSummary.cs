@@ -13,15 +13,15 @@ namespace Oblavel.BRIDATO.Assembly
         private ICurrency _totalPreviousPayments;
         private ICurrency _totalCurrentPaymentDue;
         private IContractors _contractors;
-        private Oblavel.TextLayout.IText  _applicationNumber;
-        private Oblavel.TextLayout.IDate _applicationDate;
-        private Oblavel.TextLayout.IDate _periodTo;
-        private Oblavel.TextLayout.IDate _periodFrom;
+        private IText  _applicationNumber;
+        private IDate _applicationDate;
+        private IDate _periodTo;
+        private IDate _periodFrom;
         private ICurrency _totalWorkInPlaceToDate;
         private ICurrency _totalStoredMaterials;
-        private Oblavel.TextLayout.INumber _totalRetainagePercentage;
+        private INumber _totalRetainagePercentage;
         private ICurrency _totalBalanceToFinish;
-        private Oblavel.TextLayout.INumber _totalPercentComplete;
+        private INumber _totalPercentComplete;
         private IAllContractors _allContractors;
 
         public ProjectApplicationSummary(
@@ -33,15 +33,15 @@ namespace Oblavel.BRIDATO.Assembly
             ICurrency totalPreviousPayments,
             ICurrency totalCurrentPaymentDue,
             IContractors contractors,
-Oblavel.TextLayout.IText applicationNumber,
-Oblavel.TextLayout.IDate applicationDate,
-Oblavel.TextLayout.IDate periodTo,
-Oblavel.TextLayout.IDate periodFrom,
+IText applicationNumber,
+IDate applicationDate,
+IDate periodTo,
+IDate periodFrom,
             ICurrency totalWorkInPlaceToDate,
             ICurrency totalStoredMaterials,
-Oblavel.TextLayout.INumber totalRetainagePercentage,
+INumber totalRetainagePercentage,
             ICurrency totalBalanceToFinish,
-Oblavel.TextLayout.INumber totalPercentComplete , IAllContractors allContractors)
+INumber totalPercentComplete , IAllContractors allContractors)
         {
             _totalContractSums = totalContractSums ;
             _totalNetChanges = totalNetChanges;
@@ -143,40 +143,40 @@ Oblavel.TextLayout.INumber totalPercentComplete , IAllContractors allContractors
 
         public Oblavel.GhostAssembler.Common.Rendering.IRenderable ApplicationNumber
         {
-            get { return new BaseRenderable<Oblavel.TextLayout.IText>(_applicationNumber); }
+            get { return new BaseRenderable<IText>(_applicationNumber); }
         }
 
-        public Oblavel.TextLayout.IText ApplicationNumberAsText
+        public IText ApplicationNumberAsText
         {
             get { return _applicationNumber; }
         }
 
         public Oblavel.GhostAssembler.Common.Rendering.IRenderable ApplicationDate
         {
-            get { return new BaseRenderable<Oblavel.TextLayout.IDate>(_applicationDate); }
+            get { return new BaseRenderable<IDate>(_applicationDate); }
         }
 
-        public Oblavel.TextLayout.IDate ApplicationDateAsDate
+        public IDate ApplicationDateAsDate
         {
             get { return _applicationDate; }
         }
 
         public Oblavel.GhostAssembler.Common.Rendering.IRenderable PeriodTo
         {
-            get { return new BaseRenderable<Oblavel.TextLayout.IDate>(_periodTo); }
+            get { return new BaseRenderable<IDate>(_periodTo); }
         }
 
-        public Oblavel.TextLayout.IDate PeriodToAsDate
+        public IDate PeriodToAsDate
         {
             get { return _periodTo; }
         }
 
         public Oblavel.GhostAssembler.Common.Rendering.IRenderable PeriodFrom
         {
-            get { return new BaseRenderable<Oblavel.TextLayout.IDate>(_periodFrom); }
+            get { return new BaseRenderable<IDate>(_periodFrom); }
         }
 
-        public Oblavel.TextLayout.IDate PeriodFromAsDate
+        public IDate PeriodFromAsDate
         {
             get { return _periodFrom; }
         }
@@ -203,10 +203,10 @@ Oblavel.TextLayout.INumber totalPercentComplete , IAllContractors allContractors
 
         public Oblavel.GhostAssembler.Common.Rendering.IRenderable TotalRetainagePercentage
         {
-            get { return new BaseRenderable<TextLayout.INumber>(_totalRetainagePercentage); }
+            get { return new BaseRenderable<INumber>(_totalRetainagePercentage); }
         }
 
-        public Oblavel.TextLayout.INumber TotalRetainagePercentageAsNumber
+        public INumber TotalRetainagePercentageAsNumber
         {
             get { return _totalRetainagePercentage; }
         }
@@ -223,10 +223,10 @@ Oblavel.TextLayout.INumber totalPercentComplete , IAllContractors allContractors
 
         public Oblavel.GhostAssembler.Common.Rendering.IRenderable TotalPercentComplete
         {
-            get { return new BaseRenderable<TextLayout.INumber>(_totalPercentComplete); }
+            get { return new BaseRenderable<INumber>(_totalPercentComplete); }
         }
 
-        public Oblavel.TextLayout.INumber TotalPercentCompleteAsNumber
+        public INumber TotalPercentCompleteAsNumber
         {
             get { return _totalPercentComplete; }
         }

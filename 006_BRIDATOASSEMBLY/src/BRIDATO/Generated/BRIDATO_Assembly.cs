@@ -4,8 +4,6 @@ namespace Oblavel.BRIDATO.Assembly {
     using System;
     using System.Collections.Generic;
     using Oblavel.GhostAssembler.Common;
-    using Oblavel.GhostAssembler.Common.Extensions;
-    using Output = Oblavel.GhostAssembler.Common.Rendering.Output;
     
 public interface IChangeOrder {
 

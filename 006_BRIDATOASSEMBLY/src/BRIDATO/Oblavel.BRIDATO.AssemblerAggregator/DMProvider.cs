@@ -1,7 +1,5 @@
 using Oblavel.BRIDATO.Assembly;
-using Oblavel.GhostAssembler.Concepts;
 using Oblavel.AllaVio.ConceptLibrary;
-using Oblavel.AllaVio.Concepts.Elements.ConceptLibrary.v2;
 
 namespace Oblavel.BRIDATO.Assembly
 {
@@ -422,6 +420,22 @@ namespace Oblavel.BRIDATO.Assembly
 		protected override IParty GetOwner_ConsultantAsParty(ConceptLibraryVersion conceptLibraryVersion)
 		{
 			return _ownerConsultant;
+		}
+
+		// This provider is given no amendment and no G714: a template that asks for them gets none.
+		protected override IContract GetAmendmentAsContract(ConceptLibraryVersion conceptLibraryVersion)
+		{
+			return null;
+		}
+
+		protected override IAmendment GetAmendmentAsAmendment(ConceptLibraryVersion conceptLibraryVersion)
+		{
+			return null;
+		}
+
+		protected override IG714 GetG714AsG714(ConceptLibraryVersion conceptLibraryVersion)
+		{
+			return null;
 		}
 
 	}

@@ -47,6 +47,22 @@ namespace Oblavel.BRIDATO.Assembly
 		}
 
 
+		IRenderable IText.AsSingleLine()
+		{
+			return new BaseRenderable<IText>(new Text(SingleLine(PlainText)));
+		}
+
+		IText IText.AsSingleLineAsText()
+		{
+			return new Text(SingleLine(PlainText));
+		}
+
+		// The lines of the text joined by ", ", as Address.AsSingleLineAsText joins an address.
+		private static String SingleLine(String text)
+		{
+			return text.Replace("\r\n", ", ").Replace("\r", ", ").Replace("\n", ", ");
+		}
+
 		#endregion
 
 		#region IRenderable Members

@@ -1,4 +1,3 @@
-using Oblavel.GhostAssembler.Auto;
 using Oblavel.BRIDATO.RTF;
 using Oblavel.GhostAssembler.Common.Rendering;
 using Oblavel.AllaVio.ConceptLibrary;

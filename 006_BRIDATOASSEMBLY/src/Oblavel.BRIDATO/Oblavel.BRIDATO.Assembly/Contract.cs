@@ -1,5 +1,4 @@
 using Oblavel.BRIDATO.RTF;
-using Oblavel.GhostAssembler.Auto;
 using Oblavel.GhostAssembler.Common.Rendering;
 using Oblavel.AllaVio.ConceptLibrary;
 using Oblavel.BRIDATO.Utilities;

@@ -3,56 +3,7 @@ namespace Oblavel.BRIDATO.Assembly {
     /// <summary>
     /// Convenience object that encapsulates all the summarized change orders information needed in a pay application.
     /// </summary>
-	public interface IChangeOrders {
-        /// <summary>
-        /// Get the total additions from the change orders.
-        /// </summary>
-        Oblavel.GhostAssembler.Common.Rendering.IRenderable TotalAdditions { get; }
-        /// <summary>
-        /// Get the total additions as a currency value so it can be used for calculations. 
-        /// </summary>
-        ICurrency TotalAdditionsAsCurrency { get; }
-        /// <summary>
-        /// Get the total deductions from the change orders.
-        /// </summary>
-        Oblavel.GhostAssembler.Common.Rendering.IRenderable TotalDeductions { get; }
-        /// <summary>
-        /// Get the total deductions as a currency value so it can be used for calculations.
-        /// </summary>
-        ICurrency TotalDeductionsAsCurrency { get; }
-        /// <summary>
-        /// Get the net change from the change orders.
-        /// </summary>
-        Oblavel.GhostAssembler.Common.Rendering.IRenderable NetChange { get; }
-        /// <summary>
-        /// Get the net change as a currency value so it can be used for calculations.
-        /// </summary>
-        ICurrency NetChangeAsCurrency { get; }
-        /// <summary>
-        /// Get all of the change orders
-        /// </summary>
-        IList<IChangeOrdersItem> All { get; }
-        /// <summary>
-        /// Get the change orders applicable to the months preceeding the current month.
-        /// </summary>
-        IChangeOrders PreviousMonths();
-        /// <summary>
-        /// Get all the approved change orders.
-        /// </summary>
-        IChangeOrders AllApproved();
-        /// <summary>
-        /// Get the change orders applicable to the current month only.
-        /// </summary>
-        IChangeOrders ThisMonthS();
-        /// <summary>
-        /// Get the current(instantiated) change order.
-        /// </summary>
-        IChangeOrdersItem Current();
-        /// <summary>
-        /// Get the last approved change order.
-        /// </summary>
-        IChangeOrdersItem LastApproved();
-    }
+	// IChangeOrders is declared once, in BRIDATO/Generated/BRIDATO_Assembly.cs (the same members).
     public class ChangeOrders : IChangeOrders {
         #region private variable declarations
         private ICurrency _totalAdditions;

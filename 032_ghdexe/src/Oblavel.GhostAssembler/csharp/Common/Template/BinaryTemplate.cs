@@ -201,6 +201,6 @@ namespace Oblavel.GhostAssembler.Common.Template
 
 		#endregion
 
-		private IPropertyBag _metadata = DocumentProperties.Implementation.PropertyBag();
+		private IPropertyBag _metadata = Oblavel.TextLayout.DocumentProperties.Implementation.PropertyBag();
 	}
 }

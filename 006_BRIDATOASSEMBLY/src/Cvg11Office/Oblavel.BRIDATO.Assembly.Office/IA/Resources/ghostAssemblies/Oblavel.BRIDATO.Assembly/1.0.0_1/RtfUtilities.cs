@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Oblavel.GhostFill.RTF;
-using Oblavel.TextLayout.RTF;
 using Oblavel.GhostFill;
 using Oblavel.TextLayout;
 using Oblavel.AllaVio.MarkupModel;

@@ -1,14 +1,12 @@
 using System;
 
 using Oblavel.GhostAssembler.Common.Rendering;
-using Oblavel.AllaVio.RTF;
 using Oblavel.GhostFill.RTF;
 using Oblavel.TextLayout;
 using Oblavel.GhostFill;
 using Oblavel.BRIDATO.Assembly;
 using Oblavel.GhostAssembler.Common.Template;
 using Oblavel.GhostAssembler.Common;
-using Oblavel.GhostAssembler.File;
 using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
 
 namespace Oblavel.GhostAssembler.SeedSpace

@@ -6,7 +6,6 @@ using Oblavel.GhostAssembler.Common.Template;
 using Oblavel.GhostAssembler.Common.Rendering;
 using Oblavel.GhostFill.RTF;
 using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
-using Oblavel.GhostAssembler.File;
 using Oblavel.TextLayout;
 
 namespace Oblavel.BRIDATO.Assembly
