@@ -8,7 +8,7 @@ namespace Oblavel.GhostAssembler.CodeModel.Model
     {
         #region Construction
         internal UniquelyIdentified()
-            : this(null)
+            : this((string)null)
         { }
 
         internal UniquelyIdentified(string id)

@@ -5,7 +5,6 @@ namespace Oblavel.GhostAssembler.CodeModel.Model
     using System.Runtime.CompilerServices;
     using System.CodeDom;
     using Oblavel.AllaVio.Common;
-    using Oblavel.GhostAssembler.CodeModel.Adapters;
     using Oblavel.GhostAssembler.CodeModel.Interfaces;
     using Oblavel.GhostAssembler.CodeModel.Model;
     using Oblavel.GhostAssembler.Common;

@@ -8,7 +8,7 @@ namespace Oblavel.GhostAssembler.CodeModel.Model
     internal abstract class GenericType
         : Type, IGenericType
     {
-        internal GenericType() : this(null) { }
+        internal GenericType() : this((string)null) { }
 
         internal GenericType(string id)
             : base(id)
