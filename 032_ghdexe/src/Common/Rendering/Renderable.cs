@@ -30,5 +30,14 @@ namespace Oblavel.GhostAssembler.Common.Rendering
 
 			return new DocumentModel(value == null ? "" : value.ToString());
 		}
+
+		/// <summary>
+		/// Gets the text of the wrapped value.
+		/// </summary>
+		public override string ToString()
+		{
+			object value = _value;
+			return value == null ? "" : value.ToString();
+		}
 	}
 }

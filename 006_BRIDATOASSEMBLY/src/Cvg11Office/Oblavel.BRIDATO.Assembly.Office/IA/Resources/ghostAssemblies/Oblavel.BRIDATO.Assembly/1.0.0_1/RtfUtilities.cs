@@ -247,10 +247,10 @@ namespace Oblavel.BRIDATO.Assembly
 
             if(type == OperationPosition.Start)
             {
-                bookmarkInfo.Control = RtfControlID.bookmarkstart;
+                bookmarkInfo.Control = RtfControlID.bkmkstart;
                 relative.InsertNext(nextCharText);
             }else{
-                bookmarkInfo.Control = RtfControlID.bookmarkend;
+                bookmarkInfo.Control = RtfControlID.bkmkend;
                 relative.InsertPrevious (nextCharText); 
             }
         }
