@@ -6,6 +6,12 @@ using System.IO;
 using System.Windows.Forms;
 using BRIDATO.UI;
 using BRIDATO.UI.State;
+using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
+using Oblavel.BRIDATO.Domain.DomainModel.Templates;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.PresentationModel.Contacts;
+using Oblavel.BRIDATO.PresentationModel.Templates;
+using Oblavel.BRIDATO.Settings;
 using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
@@ -13,7 +19,12 @@ namespace Oblavel.BRIDATO.Tests
     /// <summary>
     /// Parts 001, 019, 020 and 008: UI state, presentation model, document production and data migration.
     /// </summary>
-    [Collection("Domain")]
+    [CollectionDefinition("Process", DisableParallelization = true)]
+    public class ProcessCollection
+    {
+    }
+
+    [Collection("Process")]
     public class ProcessTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "bridato-process-" + Guid.NewGuid().ToString("N"));
@@ -86,6 +97,49 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal(new Point(40, 30), form.Location);
                 Assert.Equal(new Size(700, 500), form.Size);
                 Assert.Equal(321, form.ProjectListWidth);
+            }
+        }
+
+        [Fact]
+        public void PresentationModelsListTheContactsAndTemplatesOfTheDomain()
+        {
+            CustomUserSettings settings = CustomUserSettings.Instance;
+            string contactsPath = settings.ContactsPath, templatesPath = settings.CustomTemplatesPath;
+            settings.ContactsPath = Path.Combine(_dir, "Contacts");
+            settings.CustomTemplatesPath = Path.Combine(_dir, "CustomTemplates");
+            try
+            {
+                ContactManager.Instance.ContactProviders.Clear();
+                ContactManager.Instance.ContactProviders.Add(new IO.Contact.v1_0.FileDataProvider());
+                PmodContactManager contacts = new PmodContactManager(ContactManager.Instance);
+                contacts.AddContact(new Contact { Name = "Ridge Builders", RepName = "Ann Lee" });
+                Assert.Equal("Ridge Builders", Assert.Single(contacts.ContactsList).Name);
+
+                // a favourite kept by the template provider is listed on the Favourites tab
+                IO.Template.v1_0.TemplateProvider provider = new IO.Template.v1_0.TemplateProvider();
+                GC.SuppressFinalize(provider);
+                Directory.CreateDirectory(Path.GetDirectoryName(provider.FavoritesFile));
+                string draft = Path.Combine(_dir, "A101 draft.doc");
+                File.WriteAllText(draft, "draft");
+                IFavouriteTemplate favourite;
+                Assert.True(provider.Add(new IO.Document.v1_0.Document(draft), "Owner agreement", out favourite));
+                ((Domain.DataProvider.IFavouritesProvider)provider).Save();
+
+                TemplateManager.Instance.TemplateProviders.Clear();
+                IO.Template.v1_0.TemplateProvider reader = new IO.Template.v1_0.TemplateProvider();
+                GC.SuppressFinalize(reader); // its finalizer writes Favorites.xml
+                TemplateManager.Instance.TemplateProviders.Add(reader);
+                TemplateManager.Instance.CacheAllTemplates();
+                PmodTemplateManager templates = new PmodTemplateManager(TemplateManager.Instance);
+                Assert.Equal("Owner agreement", Assert.Single(templates.FavouritesListTemplates).Name);
+                Assert.Empty(templates.CustomListTemplates);
+            }
+            finally
+            {
+                settings.ContactsPath = contactsPath;
+                settings.CustomTemplatesPath = templatesPath;
+                TemplateManager.Instance.TemplateProviders.Clear();
+                ContactManager.Instance.ContactProviders.Clear();
             }
         }
     }
