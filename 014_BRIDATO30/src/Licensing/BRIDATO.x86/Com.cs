@@ -11,5 +11,10 @@ namespace BRIDATO.x86
         {
             return new LicensingClass();
         }
+
+        public static BRIDATOVarianceChecker.IVarianceChecker VarianceChecker()
+        {
+            return new BRIDATOVarianceChecker.VarianceCheckerClass();
+        }
     }
 }
