@@ -122,6 +122,9 @@ namespace Oblavel.BRIDATO
                 const String APP_MUTEX_NAME = @"BRIDATO4NamedMutex";
                 using (Mutex ndMutex = new Mutex(true, LOCAL_PREFIX + APP_MUTEX_NAME, out createdNew))
                 {
+                    // Mono: the named mutex does not reach other processes; the running instance's DETService answers instead.
+                    if (createdNew && SingleInstance.MutexIsProcessLocal && SingleInstance.ActivateRunningInstance())
+                        return;
                     if (!createdNew)
                     {
                         try
