@@ -79,12 +79,9 @@ namespace Oblavel.BRIDATO
                         DorvivioSystemInformation.GatherSystemInformation(writer);
                     }
 
-                    // Open the file in Notepad
-                    System.Diagnostics.Process p = System.Diagnostics.Process.Start("notepad", "\"" + tempFile + "\"");
-                    p.WaitForInputIdle(3000);
-
-                    // Delete the temp file
-                    File.Delete(tempFile);
+                    // Open the file in Notepad, then delete the temp file (where there is no Notepad, the report stays in tempFile)
+                    if (ShellOpen.Start("notepad", "\"" + tempFile + "\"", 3000))
+                        File.Delete(tempFile);
                 }
 
                 Dictionary<string, string> switches = cmdline.GetSwitches();
@@ -257,13 +254,13 @@ namespace Oblavel.BRIDATO
 
                 //open tracing output document in operating system
                 if (tracingOutput != null)
-                    System.Diagnostics.Process.Start(tracingOutput);
+                    ShellOpen.Start(tracingOutput, null, 0);
 
                 Timing.LogEventTime("Total running time", Time.EndApplication);
                 Timing.SaveToFile(timingOutput);
                 //open timing output document in operating system
                 if (timingOutput != null)
-                    System.Diagnostics.Process.Start(timingOutput);
+                    ShellOpen.Start(timingOutput, null, 0);
             }
         }
 
