@@ -3,10 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Shared.UserInterface;
 using Oblavel.BRIDATO.Process;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.WinformsClient.UserInterface.Party;
 using Oblavel.BRIDATO.WinformsClient.UserInterface.VC;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {
