@@ -3,9 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
+using Microsoft.Win32;
 using System.Windows.Forms;
 using BRIDATO.UI;
 using BRIDATO.UI.State;
+using Oblavel.BRIDATO.DataMigration;
 using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
@@ -141,6 +144,103 @@ namespace Oblavel.BRIDATO.Tests
                 TemplateManager.Instance.TemplateProviders.Clear();
                 ContactManager.Instance.ContactProviders.Clear();
             }
+        }
+
+        private const string V3Preferences = @"Software\DORVIVIO\DORVIVIO Contract Documents\Preferences";
+
+        /// <summary>
+        /// BRIDATO 3 data as version 3 left it: the preferences in the registry, a party library holding one party,
+        /// an empty custom templates folder and a projects folder with one project; and the settings of a first run
+        /// kept in the test folder. Runs the migration, then removes the registry keys and restores the settings.
+        /// </summary>
+        private void WithV3Data(Action<string> migrate)
+        {
+            string v3 = Path.Combine(_dir, "V3");
+            Directory.CreateDirectory(Path.Combine(v3, "Parties"));
+            Directory.CreateDirectory(Path.Combine(v3, "Templates"));
+            Directory.CreateDirectory(Path.Combine(v3, "Archive"));
+            Directory.CreateDirectory(Path.Combine(v3, "Projects", "Old School"));
+            Directory.CreateDirectory(Path.Combine(_dir, "local", "DORVIVIO"));
+            File.WriteAllText(Path.Combine(v3, "Parties", "Smith Builders.xml"),
+                "<object><property name=\"PartyName\"><![CDATA[Smith Builders]]></property>" +
+                "<property name=\"PartyRole\"><![CDATA[Contractor]]></property></object>");
+            File.WriteAllText(Path.Combine(v3, "Projects", "Old School", "Old School.xml"),
+                "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[Old School]]></property>" +
+                "<property name=\"ProjectLocation\"><![CDATA[2 Elm Street]]></property></object>");
+
+            bool hadDorvivioKey = Registry.CurrentUser.OpenSubKey(@"Software\DORVIVIO") != null;
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(V3Preferences))
+            {
+                key.SetValue("ActiveFolderPath", Path.Combine(v3, "Projects"));
+                key.SetValue("ArchiveFolderPath", Path.Combine(v3, "Archive"));
+                key.SetValue("PartyLibraryPath", Path.Combine(v3, "Parties"));
+                key.SetValue("CustomTemplatesPath", Path.Combine(v3, "Templates"));
+                key.SetValue("AddDigitalSignatures", "1");
+                key.SetValue("Signatory", "Jane Smith");
+            }
+            FieldInfo configFile = typeof(StaticSettings).GetField("StaticConfigFile", BindingFlags.NonPublic | BindingFlags.Static);
+            object userConfig = configFile.GetValue(null);
+            configFile.SetValue(null, Path.Combine(_dir, "DORVIVIO4.config"));
+            CustomUserSettings.Instance.Reload();
+            try
+            {
+                migrate(v3);
+            }
+            finally
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                if (hadDorvivioKey)
+                    Registry.CurrentUser.DeleteSubKeyTree(@"Software\DORVIVIO\DORVIVIO Contract Documents", false);
+                else
+                    Registry.CurrentUser.DeleteSubKeyTree(@"Software\DORVIVIO", false);
+                configFile.SetValue(null, userConfig);
+                CustomUserSettings.Instance.Reload();
+            }
+        }
+
+        /// <summary>Clicks the data migration window's Close button once the migration is done.</summary>
+        private static Timer CloseWhenDone()
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    Button close = form is ConversionProgress ? (Button)form.Controls["btnClose"] : null;
+                    if (close != null && close.Enabled)
+                    {
+                        close.PerformClick();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void DataMigrationProgramMigratesV3Data()
+        {
+            WithV3Data(v3 =>
+            {
+                using (CloseWhenDone())
+                    typeof(ConversionProgress).Assembly.GetType("Oblavel.BRIDATO.DataMigration.Program", true)
+                        .GetMethod("Main").Invoke(null, null);
+
+                CustomUserSettings settings = CustomUserSettings.Instance;
+                Assert.Equal(Path.Combine(v3, "Contacts"), settings.ContactsPath);
+                Assert.Equal(Path.Combine(v3, "CustomTemplates"), settings.CustomTemplatesPath);
+                Assert.Equal(Path.Combine(v3, "Projects"), settings.ActiveProjectsPath);
+                Assert.True(Directory.Exists(Path.Combine(v3, "CustomTemplates")));
+                string contact = Assert.Single(Directory.GetFiles(Path.Combine(v3, "Contacts"), "*.xml"));
+                Assert.Contains("Smith Builders", File.ReadAllText(contact));
+                Assert.Equal("Always", settings.IncludeDigitalSignature);
+                Assert.Equal("Jane Smith", settings.DefaultSignatoryName);
+                Assert.True(settings.MigratedV3UserSettings);
+                Assert.Contains("Migrated contact: Smith Builders", File.ReadAllText(DataMigrationLog.LogFile));
+                Assert.True(File.Exists(Path.Combine(_dir, "DORVIVIO4.config")));
+            });
         }
     }
 }

@@ -2,19 +2,10 @@ using System;
 using System.IO;
 using Oblavel.IO;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.Logging;
-using Oblavel.BRIDATO.Utilities.Security;
 using Microsoft.Office.Word;
-using Oblavel.BRIDATO.Utilities.Extensions;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Drafts;
-using Oblavel.BRIDATO.Utilities.Serialization;
-using Oblavel.BRIDATO.Utilities.Services;
 using BRIDATO.x86;
 using System.Xml.Serialization;
 using Oblavel.BRIDATO.Domain.DataProvider;
-using Oblavel.BRIDATO.Io.Data.v24;
-using Oblavel.BRIDATO.Domain.DomainModel.Drafts;
-using Oblavel.BRIDATO.Domain.DomainModel.Services;
 using System.Text.RegularExpressions;
 using Oblavel.BRIDATO.Settings;
 
@@ -83,7 +74,7 @@ namespace Oblavel.BRIDATO.DataMigration
                                     }
                                     catch { }
                                 }
-                                _doc.SaveAs();
+                                _doc.SaveAs(WordDocument.SaveFormat.WordDocument);
                             }
                         }
                     }

@@ -2,16 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using Oblavel.BRIDATO.Domain.DataProvider;
-using Oblavel.BRIDATO.Domain.DomainFactory;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
-using Oblavel.BRIDATO.Domain.Logging;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.IO.Template.GhostFill;
 using Oblavel.BRIDATO.IO.Template.v1_0;
-using Oblavel.Logging;
 using Ghst = Oblavel.BRIDATO.IO.Template.GhostFill;
 using V1_0 = Oblavel.BRIDATO.IO.Template.v1_0;
-using Oblavel.BRIDATO.Io.Data.v24;
 
 namespace Oblavel.BRIDATO.DataMigration
 {
@@ -74,7 +70,7 @@ namespace Oblavel.BRIDATO.DataMigration
 
                     try
                     {
-                        IFavouriteTemplateInfo tempInf;
+                        IFavouriteTemplate tempInf;
                         switch (item.Type)
                         {
                             case FavouriteType.Template:

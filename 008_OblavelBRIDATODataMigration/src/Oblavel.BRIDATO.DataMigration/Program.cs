@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Utilities.Extensions.IO;
-using Oblavel.BRIDATO.Utilities.Projects;
 using Oblavel.IO;
-using Oblavel.BRIDATO.Utilities.Constants.Enums;
-using Text = Oblavel.BRIDATO.Resources.Languages.DataMigration;
 using Oblavel.BRIDATO.Settings;
 
 namespace Oblavel.BRIDATO.DataMigration

@@ -6,12 +6,10 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.IO;
-using Oblavel.Logging;
 using Oblavel.BRIDATO.Settings;
 using Microsoft.Office.Word;
 using BRIDATO.x86;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.Logging;
 using PInvoke = BRIDATO.x86.PInvoke;
 
 namespace Oblavel.BRIDATO.DataMigration
@@ -159,7 +157,7 @@ namespace Oblavel.BRIDATO.DataMigration
                                     using (var password = SecurityUtilities.SS())
                                         _doc.Protect(password);
 
-                                _doc.SaveAs();
+                                _doc.SaveAs(WordDocument.SaveFormat.WordDocument);
                             }
                         }
                     }

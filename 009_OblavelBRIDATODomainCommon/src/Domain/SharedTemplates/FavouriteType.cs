@@ -8,6 +8,7 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
     {
         Template,
         Document,
-        Universal
+        Universal,
+        None
     }
 }
