@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Oblavel.GhostFill.RTF;
-using Oblavel.TextLayout.RTF;
 using Oblavel.GhostFill;
 using Oblavel.TextLayout;
 using Oblavel.AllaVio.MarkupModel;
@@ -248,10 +247,10 @@ namespace Oblavel.BRIDATO.Assembly
 
             if(type == OperationPosition.Start)
             {
-                bookmarkInfo.Control = RtfControlID.bookmarkstart;
+                bookmarkInfo.Control = RtfControlID.bkmkstart;
                 relative.InsertNext(nextCharText);
             }else{
-                bookmarkInfo.Control = RtfControlID.bookmarkend;
+                bookmarkInfo.Control = RtfControlID.bkmkend;
                 relative.InsertPrevious (nextCharText); 
             }
         }
