@@ -27,7 +27,7 @@ namespace Oblavel.BRIDATO.Tests
     /// </summary>
     internal sealed class TempBridatoData : IDisposable
     {
-        private readonly string _active, _archive, _contacts, _dataHome;
+        private readonly string _active, _archive, _contacts, _templates, _dataHome;
         public readonly string Root;
 
         public TempBridatoData()
@@ -38,9 +38,11 @@ namespace Oblavel.BRIDATO.Tests
             _active = settings.ActiveProjectsPath;
             _archive = settings.ArchiveProjectsPath;
             _contacts = settings.ContactsPath;
+            _templates = settings.CustomTemplatesPath;
             settings.ActiveProjectsPath = Path.Combine(Root, "ActiveProjects");
             settings.ArchiveProjectsPath = Path.Combine(Root, "ArchiveProjects");
             settings.ContactsPath = Path.Combine(Root, "Contacts");
+            settings.CustomTemplatesPath = Path.Combine(Root, "CustomTemplates");
             // the user's data folder (favourites, trash) goes under the temporary folder too
             _dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Root, "local"));
@@ -52,6 +54,7 @@ namespace Oblavel.BRIDATO.Tests
             settings.ActiveProjectsPath = _active;
             settings.ArchiveProjectsPath = _archive;
             settings.ContactsPath = _contacts;
+            settings.CustomTemplatesPath = _templates;
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dataHome);
             try { Directory.Delete(Root, true); } catch (IOException) { }
         }

@@ -2,13 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using Microsoft.Office;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
 
 namespace Oblavel.BRIDATO.IO.Document.v1_0
 {
     /// <summary>
-    /// A document file in a project folder. The file's DORVIVIO data (template code, type, project, comments) is kept
-    /// with the document object; reading it from inside Word/Excel files needs Office and is not done here.
+    /// A document file in a project folder, with the DORVIVIO data it carries (template code, document type, project,
+    /// comments, creation version), read from and written to the file through its properties (MultilayeredProperties:
+    /// the structured storage and the document summary properties).
     /// </summary>
     public class Document : IDocument
     {
@@ -16,6 +18,9 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
 
         private string _filename;
         private string _name;
+        private MultilayeredProperties _properties;
+        private bool _dataRead;
+        private string _templateCode, _type, _projectID, _comments, _creationVersion;
 
         public Document(string filename)
         {
@@ -65,7 +70,12 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         public string Filename
         {
             get { return _filename; }
-            set { _filename = value; }
+            set
+            {
+                _filename = value;
+                _properties = null;
+                _dataRead = false;
+            }
         }
 
         public string Extension
@@ -78,11 +88,92 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
             get { return File.Exists(_filename) ? File.GetLastWriteTime(_filename) : DateTime.MinValue; }
         }
 
-        public string TemplateCode { get; set; }
-        public string Type { get; set; }
-        public string ProjectID { get; set; }
-        public string Comments { get; set; }
-        public string CreationVersion { get; set; }
+        private MultilayeredProperties Properties
+        {
+            get
+            {
+                if (_properties == null)
+                    _properties = new MultilayeredProperties(_filename);
+                return _properties;
+            }
+        }
+
+        private static string Read(Func<string> getter)
+        {
+            try
+            {
+                return getter();
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex);
+                return null;
+            }
+        }
+
+        private void Write(Action setter)
+        {
+            if (!File.Exists(_filename))
+                return;
+            try
+            {
+                setter();
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex);
+            }
+        }
+
+        /// <summary>Reads the document's data from its file (again).</summary>
+        protected void ReadProperties()
+        {
+            _properties = null;
+            _dataRead = true;
+            if (!File.Exists(_filename))
+                return;
+            _templateCode = Read(delegate { return Properties.TemplateCode; });
+            _type = Read(delegate { return Properties.DocumentType; });
+            _projectID = Read(delegate { return Properties.ProjectID; });
+            _comments = Read(delegate { return Properties.Comments; });
+            _creationVersion = Read(delegate { return Properties.CreationVersion; });
+        }
+
+        private void EnsureRead()
+        {
+            if (!_dataRead)
+                ReadProperties();
+        }
+
+        public string TemplateCode
+        {
+            get { EnsureRead(); return _templateCode; }
+            set { EnsureRead(); _templateCode = value; Write(delegate { Properties.TemplateCode = value; }); }
+        }
+
+        public string Type
+        {
+            get { EnsureRead(); return _type; }
+            set { EnsureRead(); _type = value; Write(delegate { Properties.DocumentType = value; }); }
+        }
+
+        public string ProjectID
+        {
+            get { EnsureRead(); return _projectID; }
+            set { EnsureRead(); _projectID = value; Write(delegate { Properties.ProjectID = value; }); }
+        }
+
+        public string Comments
+        {
+            get { EnsureRead(); return _comments; }
+            set { EnsureRead(); _comments = value; Write(delegate { Properties.Comments = value; }); }
+        }
+
+        public string CreationVersion
+        {
+            get { EnsureRead(); return _creationVersion; }
+            set { EnsureRead(); _creationVersion = value; Write(delegate { Properties.CreationVersion = value; }); }
+        }
 
         public bool Launch()
         {

@@ -17,10 +17,13 @@ namespace Oblavel.BRIDATO.IO.Document.v1_1
             return document;
         }
 
-        /// <summary>Reads the file's data again (after a rename): the name follows the file.</summary>
+        /// <summary>Reads the file's data again (after a rename): the name follows the file; <paramref name="full"/>
+        /// reads the DORVIVIO data now rather than when first asked for.</summary>
         public void ReadData(bool full)
         {
             Name = null;
+            if (full)
+                ReadProperties();
         }
     }
 }

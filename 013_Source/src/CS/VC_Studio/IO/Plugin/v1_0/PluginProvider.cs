@@ -39,7 +39,7 @@ namespace Oblavel.BRIDATO.IO.Plugin
             { 
                 var assemblyName = new AssemblyName() { CodeBase = new Uri( file ).ToString() };
                 AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
-                Assembly assembly;
+                System.Reflection.Assembly assembly;
                 try
                 {
                     assembly = AppDomain.CurrentDomain.Load( assemblyName );
@@ -111,7 +111,7 @@ namespace Oblavel.BRIDATO.IO.Plugin
             }
         }
 
-        private static Assembly CurrentDomain_AssemblyResolve( object sender, ResolveEventArgs args )
+        private static System.Reflection.Assembly CurrentDomain_AssemblyResolve( object sender, ResolveEventArgs args )
         {
             AssemblyName objectsAssembly = new AssemblyName( args.Name );            
             return AppDomain.CurrentDomain.Load( objectsAssembly );
