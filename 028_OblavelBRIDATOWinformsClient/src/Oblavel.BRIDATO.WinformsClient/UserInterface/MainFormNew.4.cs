@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {
@@ -38,6 +39,23 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 if (allowUpdate)
                     _updateCache.EndUpdate();
                 RefreshActions(new string[0]);
+            }
+        }
+
+        /// <summary>Reloads the project list and selects selectedProject again (the reload loses the selection).</summary>
+        private void RefreshProjectsTree(IProjectData selectedProject)
+        {
+            RefreshProjectsTree();
+            if (selectedProject == null)
+                return;
+            foreach (TreeNode node in DocumentProjects.Nodes)
+            {
+                global::BRIDATO.UI.ProjectNodeTag tag = node.Tag as global::BRIDATO.UI.ProjectNodeTag;
+                if (tag != null && tag.ID == selectedProject.ID)
+                {
+                    DocumentProjects.SelectedNode = node;
+                    break;
+                }
             }
         }
 
