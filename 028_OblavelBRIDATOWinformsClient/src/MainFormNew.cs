@@ -258,7 +258,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         {
             if (!document.Validate())
             {
-                this.InvalidateDocumentCache();
+                InvalidateDocumentCache();
                 this.RefreshDocuments();
                 this.RefreshTemplates();
                 return false;

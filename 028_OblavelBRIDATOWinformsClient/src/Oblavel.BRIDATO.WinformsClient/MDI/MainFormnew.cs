@@ -43,6 +43,9 @@ using Microsoft.Office.Interop.Word;
 using System.Reflection;
 using System.Drawing.Imaging;
 using Constants = Oblavel.BRIDATO.Utilities.Constants;
+using File = System.IO.File;
+using LicenseManager = Oblavel.BRIDATO.Licensing.LicenseManager;
+using Oblavel.BRIDATO.Licensing.Forms;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {

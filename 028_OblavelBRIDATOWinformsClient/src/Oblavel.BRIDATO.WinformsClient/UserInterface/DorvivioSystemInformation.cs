@@ -57,9 +57,9 @@ namespace Oblavel.BRIDATO.WinformsClient
 			}
 		}
 
-		public static string BRIDATOVersion => Assembly.GetExecutingAssembly().GetName().Version.ToString();
+		public static string BRIDATOVersion => System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-		public static string InstallPath => Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+		public static string InstallPath => Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 
 		private static void GatherDisplayInformation(TextWriter tw)
 		{
@@ -507,9 +507,9 @@ namespace Oblavel.BRIDATO.WinformsClient
 			{
 				WriteHeader("Loaded Assemblies", tw);
 
-				var assemblies = new List<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+				var assemblies = new List<System.Reflection.Assembly>(AppDomain.CurrentDomain.GetAssemblies());
 
-				assemblies.Sort(delegate (Assembly a, Assembly b)
+				assemblies.Sort(delegate (System.Reflection.Assembly a, System.Reflection.Assembly b)
 				{
 					return a.FullName.CompareTo(b.FullName);
 				});

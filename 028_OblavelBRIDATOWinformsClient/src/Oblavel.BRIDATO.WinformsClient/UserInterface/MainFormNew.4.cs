@@ -59,6 +59,12 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             }
         }
 
+        /// <summary>Checks a new local document name in directory (as NewFileNameValidator does).</summary>
+        private void IsValidLocalDocumentName(object sender, Oblavel.BRIDATO.WinformsClient.UserInterface.General.ValidationEventArgs e, string directory)
+        {
+            new NewFileNameValidator() { directory = directory }.Validate(sender, e);
+        }
+
         /// <summary>The documents listed for the selected project whose file is documentName.</summary>
         private List<IDocument> documentOpened(string documentName)
         {

@@ -36,6 +36,8 @@ using Oblavel.PDF;
 using Oblavel.BRIDATO.PDF;
 using Microsoft.Office.Excel;
 using Oblavel.BRIDATO.Licensing;
+using File = System.IO.File;
+using Oblavel.BRIDATO.Licensing.Forms;
 
 namespace Oblavel.BRIDATO.WinformsClient.UILogic
 {

@@ -18,6 +18,7 @@ using Oblavel.BRIDATO.Word;
 using Oblavel.BRIDATO.WinformsClient.UILogic;
 using DevComponents.DotNetBar;
 using Microsoft.Win32;
+using AssemblyType = Oblavel.BRIDATO.Utilities.Constants.AssemblyType;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {

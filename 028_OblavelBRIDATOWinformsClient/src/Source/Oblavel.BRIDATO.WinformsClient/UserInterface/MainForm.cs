@@ -138,7 +138,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
           global::BRIDATO.UI.GridNames.DocumentsGrid.ToString(),
           new global::BRIDATO.UI.State.GridInfo()
           {
-            Grid = (Oblavel.Controls.Grid) this.grdDocuments,
+            Grid = this.grdDocuments,
             GroupByComboBox = this.cmbDocumentGroupBy
           }
         },
@@ -146,7 +146,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
           global::BRIDATO.UI.GridNames.TemplateStdGrid.ToString(),
           new global::BRIDATO.UI.State.GridInfo()
           {
-            Grid = (Oblavel.Controls.Grid) this.grdTemplateStd,
+            Grid = this.grdTemplateStd,
             GroupByComboBox = this.cmbTemplateStdGroupBy
           }
         },
@@ -154,7 +154,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
           global::BRIDATO.UI.GridNames.TemplateCustomGrid.ToString(),
           new global::BRIDATO.UI.State.GridInfo()
           {
-            Grid = (Oblavel.Controls.Grid) this.grdTemplateCustom,
+            Grid = this.grdTemplateCustom,
             GroupByComboBox = this.cmbTemplateCustomGroupBy
           }
         },
@@ -162,7 +162,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
           global::BRIDATO.UI.GridNames.TemplateFavoriteGrid.ToString(),
           new global::BRIDATO.UI.State.GridInfo()
           {
-            Grid = (Oblavel.Controls.Grid) this.grdTemplateFavorites,
+            Grid = this.grdTemplateFavorites,
             GroupByComboBox = this.cmbTemplateFavoriteGroupBy
           }
         },
@@ -170,7 +170,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
           global::BRIDATO.UI.GridNames.ContactsGrid.ToString(),
           new global::BRIDATO.UI.State.GridInfo()
           {
-            Grid = (Oblavel.Controls.Grid) this.grdContacts,
+            Grid = this.grdContacts,
             GroupByComboBox = this.cmbContactGroupBy
           }
         }
@@ -628,7 +628,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Value = (object)sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
-                    if (!this.ProjectIsVersion4(this.GetSelectedProject(true), "Import Document"))
+                    if (!ProjectIsVersion4(this.GetSelectedProject(true), "Import Document"))
                         break;
                     IDocument[] documentArray = this._documentsProjectTreeView.ImportDocuments(this.DocumentProjects.SelectedNode);
                     if (documentArray != null && documentArray.Length > 0)
@@ -700,7 +700,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                         this.acOpenProjectInExplorer.Action.Execute();
                         break;
                     }
-                    if (MainFormNew.OpenInWindowsExplorer(selectedRow.Filename))
+                    if (this.OpenInWindowsExplorer(selectedRow.Filename))
                         break;
                     SystemSounds.Beep.Play();
                     break;
@@ -813,7 +813,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     break;
                 case ProcessActionRequestedTask.Execute:
                     IDocument selectedRow = this.grdDocuments.SelectedRow as IDocument;
-                    this.RenameDocument((Control)this.grdDocuments, selectedRow);
+                    this.RenameDocument(this.grdDocuments, selectedRow);
                     break;
             }
         }
