@@ -30,7 +30,7 @@ namespace Oblavel.GhostAssembler.Common.Template
 
 			switch (criterion.Op)
 			{
-				case SubscriptionCriterionOperator.PropertyEquals:
+				case SubscriptionCriterionOperator.Equals:
 					{
 						return PropertyEqualsStringIgnoreCase(criterion.PropertyName, criterion.Values[0]);
 					}
