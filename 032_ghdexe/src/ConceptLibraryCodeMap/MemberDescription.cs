@@ -20,6 +20,16 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
 			this._type = type;
 		}
 
+		/// <summary>
+		/// Describes a member of the code model; its type is kept only when <paramref name="includeType"/> is set
+		/// (the code map keeps it for attributes whose type it chose itself) and the member is a property.
+		/// </summary>
+		public MemberDescription(CodeModel.Interfaces.IMember member, bool includeType)
+			: this(member.Name, includeType && member is CodeModel.Interfaces.IProperty && ((CodeModel.Interfaces.IProperty)member).Type != null
+				? new TypeDescription(((CodeModel.Interfaces.IProperty)member).Type) : null)
+		{
+		}
+
 		public string Name
 		{
 			get { return _name; }

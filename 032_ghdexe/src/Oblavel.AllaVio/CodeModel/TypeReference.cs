@@ -67,6 +67,11 @@ namespace Oblavel.GhostAssembler.CodeModel
 			return new NormalTypeReference(@namespace, typeName, arrayDimension, isGlobal, genericTypeArguments);
 		}
 
+		public static TypeReference Create(string @namespace, string typeName, int arrayDimension, bool isGlobal)
+		{
+			return Create(@namespace, typeName, arrayDimension, isGlobal, null);
+		}
+
 		public static TypeReference Create(IType type, int arrayDimension, IEnumerable<TypeReference> genericTypeArguments)
 		{
 			return new WrappedTypeReference(type, arrayDimension, genericTypeArguments);
