@@ -33,7 +33,7 @@ namespace Oblavel.BRIDATO.DataMigration
 
         public static void LoadMigrationTables()
         {
-            using (Stream tablesFile = Assembly.GetExecutingAssembly().GetManifestResourceStream("Oblavel.BRIDATO.DataMigration.MigratedBookmarks.xml"))
+            using (Stream tablesFile = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("Oblavel.BRIDATO.DataMigration.MigratedBookmarks.xml"))
             {
                 if (tablesFile == null)
                     throw new FileNotFoundException("Could not locate template migration table");
