@@ -10,9 +10,12 @@ using BRIDATO.UI;
 using BRIDATO.UI.State;
 using Oblavel.BRIDATO.DataMigration;
 using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.PresentationModel.Contacts;
+using Oblavel.BRIDATO.PresentationModel.Projects;
 using Oblavel.BRIDATO.PresentationModel.Templates;
 using Oblavel.BRIDATO.Settings;
 using Xunit;
@@ -240,6 +243,46 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.True(settings.MigratedV3UserSettings);
                 Assert.Contains("Migrated contact: Smith Builders", File.ReadAllText(DataMigrationLog.LogFile));
                 Assert.True(File.Exists(Path.Combine(_dir, "DORVIVIO4.config")));
+            });
+        }
+
+        [Fact]
+        public void FirstRunMigratesV3DataAndTheProjectListConvertsV3Projects()
+        {
+            WithV3Data(v3 =>
+            {
+                // the project providers as DomainInitializer registers them: BRIDATO 4 first, then BRIDATO 3
+                ProjectManager manager = ProjectManager.Instance;
+                manager.ActiveProjectProviders.Clear();
+                manager.ActiveProjectProviders.Add(new IO.Project.v1_0.ActiveProjectProvider());
+                manager.ActiveProjectProviders.Add(new IO.Project.GhostFill.ActiveProjectProvider());
+                manager.ActiveProjectSetProviders.Clear();
+                manager.ActiveProjectSetProviders.Add(new IO.ProjectSet.v1_0.ProjectSetProvider(ProjectStatus.Active));
+                manager.ActiveProjectSetProviders.Add(new GhostFill.ProjectSetProvider(ProjectStatus.Active));
+                try
+                {
+                    // Program's first run: migrate when required
+                    ConversionProgress progress = new ConversionProgress();
+                    Assert.True(progress.ConversionRequired());
+                    using (CloseWhenDone())
+                        progress.ShowDialog();
+                    Assert.Equal(Path.Combine(v3, "Contacts"), CustomUserSettings.Instance.ContactsPath);
+                    Assert.Single(Directory.GetFiles(Path.Combine(v3, "Contacts"), "*.xml"));
+
+                    // the main form's project list: the BRIDATO 3 project is converted as it is loaded
+                    PmodProjectManager projects = new PmodProjectManager(manager);
+                    ProjectItem item = Assert.Single(projects.ActiveProjectSet);
+                    Assert.Equal("Old School", item.Project.Name);
+                    Assert.Equal(IO.Versions.v1_0, item.Project.ProviderVersion);
+                    Assert.True(File.Exists(Path.Combine(v3, "Projects", "Old School", "Converted to BRIDATO 4.txt")));
+                    Assert.True(File.Exists(Path.Combine(v3, "Projects", "Active Project Set.xml")));
+                    Assert.Contains("Converted Project \"Old School\"", File.ReadAllText(DataMigrationLog.LogFile));
+                }
+                finally
+                {
+                    manager.ActiveProjectProviders.Clear();
+                    manager.ActiveProjectSetProviders.Clear();
+                }
             });
         }
     }
