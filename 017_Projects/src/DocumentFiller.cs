@@ -204,8 +204,8 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         {
             DocumentFiller.GetFillPointValueHandler getFillValue = delegate(string key, out string fillPointValue)
             {
-                FieldInfo field = type.GetField(key);
-                if ((field == null) || (!field.IsPublic))
+                PropertyInfo field = type.GetProperty(key);
+                if (field == null)
                 {
                     fillPointValue = null;
                     return false;
@@ -372,6 +372,57 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
             return resourceDocument;
         }
         
+        /// <summary>
+        /// Fills the form fields (ff_/ff1_ names) from the fill point properties, then from the fill list.
+        /// </summary>
+        private void FillForm()
+        {
+            Type type = this.GetType();
+            foreach (FormField formField in _document.FormFields)
+            {
+                string fmName = formField.Name;
+                string key = Regex.Replace(fmName ?? "", "^(ff1?_|bm_)", "");
+                if (key == fmName)
+                    continue;
+                if (key.Length > 1)
+                    key = Regex.Replace(key, "_[0-9][0-9]?$", "");
+
+                string fillPointValue;
+                PropertyInfo property = type.GetProperty(key);
+                if (property != null && (fillPointValue = property.GetValue(this, null) as string) != null)
+                    InsertFillPointValue(fillPointValue, formField, fmName);
+                if (_fillList != null && _fillList.TryGetValue(key, out fillPointValue) && fillPointValue != null)
+                    InsertFillPointValue(fillPointValue, formField, fmName);
+            }
+        }
+
+        /// <summary>
+        /// Puts the value into the bookmark's place; the bookmark is kept around the new text.
+        /// </summary>
+        private void InsertItem(Bookmark bookmark, string value)
+        {
+            if (value == null)
+                return;
+            string name = bookmark.Name;
+            Range range = bookmark.Range;
+            range.Text = value.Replace(Environment.NewLine, "\u000B").Replace("\r", "\u000B").Replace("\n", "\u000B");
+            object rangeObject = range;
+            _document.Bookmarks.Add(name, ref rangeObject);
+        }
+
+        /// <summary>
+        /// Selects a form field through the bookmark of its name.
+        /// </summary>
+        private bool SelectFieldUsingBookmark(FormField fm)
+        {
+            string name = fm.Name;
+            if (string.IsNullOrEmpty(name) || !_document.Bookmarks.Exists(name))
+                return false;
+            object index = name;
+            _document.Bookmarks.get_Item(ref index).Select();
+            return true;
+        }
+
         private void ReleaseComObject(object o)
         {
             try

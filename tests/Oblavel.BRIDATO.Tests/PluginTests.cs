@@ -1,5 +1,9 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.VarianceChecker;
 using Xunit;
 
@@ -23,5 +27,62 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains(@"\brdrbar\brdrs\brdrw15\brsp100 The Contractor", output);
             Assert.DoesNotContain(@"\brsp100 Second", output);
         }
+
+#if PLUGINBASE // PluginBaseClass waits for part 009 (see build/parts/017.props): delete this #if and its #endif when 017/018 are in
+        private static Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData NewProject()
+        {
+            var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
+            project.Name = "Riverside Library";
+            project.Location = "12 Quay Street, Springfield";
+            project.AgreementDate = new DateTime(2026, 3, 14);
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Owner, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "City of Springfield", Address = "1 Civic Plaza\r\nSpringfield" }));
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Contractor, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Acme Builders Inc.", Address = "9 Mill Road" }));
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Architect, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Lane & Ward Architects", Address = "4 Elm Row" }));
+            return project;
+        }
+
+        /// <summary>Makes a draft the way 020's DraftProduction does (the team: the project's parties in the plug-in's
+        /// categories) and returns its text (the Word stand-in reads the RTF).</summary>
+        private static string MakeWordDraft(IWAPlugin plugin, out Microsoft.Office.Interop.Word.Document draft)
+        {
+            var project = NewProject();
+            plugin.AddProjectData(project);
+            var team = new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>();
+            foreach (DictionaryEntry entry in project.GetProjectTeamMembers(plugin.GetPartyCategories()))
+                if (entry.Value != null)
+                    team.Add((Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember)entry.Value);
+            string file = plugin.AssembleDraft(team, plugin.Template.AssemblyCode == 3 || plugin.Template.AssemblyCode == 5, false);
+            try
+            {
+                var word = new Microsoft.Office.Interop.Word.ApplicationClass();
+                draft = word.Documents.Open(file);
+                return draft.Content.Text;
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void WordPluginsFillTheProjectDataIntoTheirBookmarks()
+        {
+            Microsoft.Office.Interop.Word.Document draft;
+            string a101 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.A101_2017.A101_2017(), out draft);
+            Assert.Contains("Owner and Contractor", a101);
+            Assert.Contains("Riverside Library", a101);
+            Assert.Contains("City of Springfield", a101);
+            Assert.Contains("Acme Builders Inc.", a101);
+            Assert.Contains("Lane & Ward Architects", a101);
+            Assert.Contains("14", a101);
+            Assert.Contains("Riverside Library", draft.Bookmarks["bm_ProjectName"].Range.Text);
+
+            string b101 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.B101_2017.B101_2017(), out draft);
+            Assert.Contains("Owner and Architect", b101);
+            Assert.Contains("Lane & Ward Architects", b101);
+            Assert.Contains("4 Elm Row", b101);
+            Assert.DoesNotContain("Acme Builders", b101);
+        }
+#endif
     }
 }

@@ -1,6 +1,5 @@
 namespace Oblavel.BRIDATO.Plugins.PluginBase
 {
-    using Oblavel.BRIDATO.Domain.DomainModel.Drafts.DraftPreparers;
 	using System.Windows.Forms;
 
 

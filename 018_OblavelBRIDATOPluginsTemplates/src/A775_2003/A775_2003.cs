@@ -3,6 +3,7 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Utilities.Constants;
 using System.Collections.Generic;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.A775_2003
 {

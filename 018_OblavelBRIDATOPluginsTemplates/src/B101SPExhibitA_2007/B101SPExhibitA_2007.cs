@@ -3,6 +3,7 @@ using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Utilities.Constants;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.B101SPExhibitA_2007
 {

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Trash;
-using Oblavel.BRIDATO.Utilities.Error;
-using Oblavel.BRIDATO.Utilities.MultipleInstances;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.B214_2004
 {

@@ -2,16 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Data;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Controllers;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Forms;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Parties;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Schedules;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Forms.Controllers;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Forms.Elements;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 
 namespace Oblavel.BRIDATO.Plugins.C422_2014

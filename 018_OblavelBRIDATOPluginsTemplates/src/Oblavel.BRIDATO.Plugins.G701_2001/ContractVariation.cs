@@ -1,4 +1,3 @@
-using Oblavel.BRIDATO.Plugins.G701_2001.Properties;
 namespace  Oblavel.BRIDATO.Plugins.G701_2001
 {
 

@@ -1,4 +1,3 @@
-using Oblavel.BRIDATO.Plugins.G701_2017.Properties;
 namespace Oblavel.BRIDATO.Plugins.G701_2017
 {
  public enum ContractVariation

@@ -7,6 +7,7 @@ namespace Oblavel.BRIDATO.Plugins.G706A_1994
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
     public class G706A_1994 : PluginBaseClass, IWAPlugin
     {

@@ -7,6 +7,7 @@ namespace Oblavel.BRIDATO.Plugins.G707A_1994
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
     public class G707A_1994 : PluginBaseClass, IWAPlugin
     {

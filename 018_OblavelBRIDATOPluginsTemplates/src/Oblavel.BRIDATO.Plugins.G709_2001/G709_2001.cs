@@ -7,6 +7,7 @@ namespace Oblavel.BRIDATO.Plugins.G709_2001
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
     public class G709_2001 : PluginBaseClass, IWAPlugin
     {

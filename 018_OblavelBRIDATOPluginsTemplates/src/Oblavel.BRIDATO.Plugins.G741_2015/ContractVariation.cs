@@ -1,4 +1,3 @@
-using Oblavel.BRIDATO.Plugins.G741_2015.Properties;
 namespace  Oblavel.BRIDATO.Plugins.G741_2015
 {
 

@@ -4,10 +4,8 @@ using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using System.Drawing;
 using Oblavel.BRIDATO.Plugins.PluginBase;
-using Oblavel.BRIDATO.Plugins.PluginBase.DevExtensions;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Plugins.G702S_2017.Draft;
-using Oblavel.BRIDATO.Utilities.DataTransferObjects;
 using Oblavel.TextLayout;
 
 namespace Oblavel.BRIDATO.Plugins.G702S_2017

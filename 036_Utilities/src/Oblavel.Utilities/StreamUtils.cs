@@ -41,7 +41,7 @@ namespace Oblavel.Utilities
         /// <summary>
         /// Reads the rest of the stream.
         /// </summary>
-        public static byte[] ToByteArray(Stream stream)
+        public static byte[] ToByteArray(this Stream stream)
         {
             using (MemoryStream memory = new MemoryStream())
             {

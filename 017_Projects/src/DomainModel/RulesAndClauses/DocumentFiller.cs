@@ -1,13 +1,12 @@
 using System;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Word;
-using Oblavel.BRIDATO.Word.Utilities;
 using WordInterop = Microsoft.Office.Interop.Word ;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Contracts;
 
 namespace Oblavel.BRIDATO.Plugins.PluginBase
 {

@@ -13,7 +13,6 @@ using ITeamMember = Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMemb
 using System.Text.RegularExpressions;
 using Oblavel.BRIDATO.Word;
 using System.Reflection;
-using Oblavel.Microsoft;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.Utilities;
 using Excel=Microsoft.Office.Excel; 
@@ -396,7 +395,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
             return AssembleDraftWA(DraftFileRtf, partyList, false, false, isHybrid);
         }
 
-        protected static byte[] GetResourceStream(Assembly assembly, string resource)
+        protected static byte[] GetResourceStream(System.Reflection.Assembly assembly, string resource)
         {
             string[] names = assembly.GetManifestResourceNames();
             string pattern = String.Format(@"^*\.{0}$", resource);

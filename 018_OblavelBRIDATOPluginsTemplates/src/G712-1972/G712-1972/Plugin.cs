@@ -6,6 +6,7 @@ namespace Oblavel.BRIDATO.Plugins.G712_1972
     using Oblavel.BRIDATO.Utilities.Constants;
     using System;
     using System.Collections.Generic;
+    using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
     /// <summary>
     ///     The G712-1972 concrete version of a PluginBaseClass.

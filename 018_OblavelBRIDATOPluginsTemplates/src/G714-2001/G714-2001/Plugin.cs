@@ -7,6 +7,7 @@ namespace Oblavel.BRIDATO.Plugins.G714_2001
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
     /// <summary>
     ///     The G714-2001 concrete version of a PluginBaseClass.

@@ -7,7 +7,6 @@ using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Plugins.PluginBase.PluginControls;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;

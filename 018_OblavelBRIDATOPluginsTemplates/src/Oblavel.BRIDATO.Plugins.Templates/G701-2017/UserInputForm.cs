@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Oblavel.Microsoft;
 using System.Collections.ObjectModel;
 using Oblavel.Utilities;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;

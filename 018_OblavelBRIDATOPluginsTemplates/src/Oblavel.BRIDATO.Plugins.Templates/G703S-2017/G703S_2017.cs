@@ -10,7 +10,6 @@ using System.Linq;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
-using Oblavel.BRIDATO.Domain.SystemConfiguration;
 
 namespace Oblavel.BRIDATO.Plugins.G703S_2017
 {

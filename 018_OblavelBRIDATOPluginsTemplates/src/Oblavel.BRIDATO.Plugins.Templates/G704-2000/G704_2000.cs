@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.WindowsForms.Drafting;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Utilities.Constants;
@@ -10,11 +9,8 @@ using Oblavel.BRIDATO.Excel;
 using Excel = Microsoft.Office.Excel;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Backoffice;
-using Oblavel.BRIDATO.RTF.Parser;
-using Oblavel.BRIDATO.RTF.Processor;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
-using Oblavel.BRIDATO.Assembly;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.G704_2000
 {

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 
 using Oblavel.BRIDATO.Plugins.PluginBase;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Utilities;
 
-using Excel = Oblavel.AllaVio.Excel;
 
 namespace Oblavel.BRIDATO.Plugins.G804_2001
 {

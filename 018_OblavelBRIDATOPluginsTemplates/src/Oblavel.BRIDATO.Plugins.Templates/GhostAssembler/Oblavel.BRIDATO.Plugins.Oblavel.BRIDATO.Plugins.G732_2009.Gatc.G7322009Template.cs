@@ -4,7 +4,6 @@ namespace Oblavel.GhostAssembler.SeedSpace
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Oblavel.BRIDATO.Assembly;
-    using Oblavel.BRIDATO.RTF.Extensions;
     using Oblavel.GhostAssembler.Common;
     using Oblavel.GhostAssembler.Common.AssemblyBuilder;
     using Oblavel.GhostAssembler.Common.Data;

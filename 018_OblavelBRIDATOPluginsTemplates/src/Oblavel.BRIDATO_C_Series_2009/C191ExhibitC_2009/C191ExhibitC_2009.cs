@@ -4,6 +4,7 @@ using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Plugins;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.C191ExhibitC_2009
 {

@@ -4,10 +4,10 @@ namespace Oblavel.BRIDATO.Plugins.A201_2007
     using System;
     using System.Windows.Forms;
     using Oblavel.BRIDATO.Utilities.Constants;
-    using Oblavel.BRIDATO.Domain.BusinessRulesProcessor.TemplateBuilding;
     using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
     using Oblavel.BRIDATO.Domain.Plugins;
     using Oblavel.BRIDATO.Plugins.PluginBase;
+    using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
     public class A201_2007 : PluginBaseClass, IWAPlugin, IPlugin
     {

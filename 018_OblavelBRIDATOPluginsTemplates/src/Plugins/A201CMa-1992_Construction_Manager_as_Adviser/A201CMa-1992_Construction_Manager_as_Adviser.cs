@@ -3,11 +3,11 @@ namespace Oblavel.BRIDATO.Plugins.A201CMa_1992
     using System;
     using System.Collections.Generic;
     using Oblavel.BRIDATO.Utilities.Constants;
-    using Oblavel.BRIDATO.Domain.BusinessRulesProcessor.TemplateBuilding;
     using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
     using Oblavel.BRIDATO.Domain.Plugins;
     using Oblavel.BRIDATO.Plugins.PluginBase;
     using System.Windows.Forms;
+    using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
     public class A201CMa_1992 : PluginBaseClass, IWAPlugin, IPlugin
     {

@@ -7,13 +7,7 @@ using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 using System.Collections;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Organizations;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Organizations.Contacts;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Organizations.Locations;
 using Oblavel.BRIDATO.VarianceChecker;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.DataCollection;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Organizations.Signing;
-using Oblavel.BRIDATO.Domain.Shared.Customization;
 using Oblavel.TextLayout;
 
 namespace Oblavel.BRIDATO.Plugins.G742_2015.Draft

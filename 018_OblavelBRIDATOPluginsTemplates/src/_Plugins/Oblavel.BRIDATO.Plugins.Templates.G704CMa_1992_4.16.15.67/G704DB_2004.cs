@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.TasksMail;
 namespace Oblavel.BRIDATO.Plugins.G704DB_2004
 {
     public class G704DB_2004 : PluginBase.PluginBaseClass, IWAPlugin

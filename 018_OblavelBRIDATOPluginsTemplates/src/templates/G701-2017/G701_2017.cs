@@ -1,17 +1,11 @@
 using System.Windows.Forms;
 using System;
-using Oblavel.BRIDATO.Domain.DomainModel.Drafts.DraftPreparers;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using System.Collections.Generic;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.DocumentParties;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using Oblavel.BRIDATO.Utilities.CommerceManagement.Calculations;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
-using Oblavel.BRIDATO.Domain.DomainModel.Drafts;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.DocumentTypes;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.DocumentData;
-using Oblavel.BRIDATO.Utilities.CommerceManagement.Converters;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.G701_2017
 {
@@ -26,7 +20,8 @@ namespace Oblavel.BRIDATO.Plugins.G701_2017
             set { _dialogCancelled = value; }
         }
 
-        public override bool WasDialogCancelled()
+        public override bool UserInputCancelled { get { return _dialogCancelled; } set { _dialogCancelled = value; } }
+        public bool WasDialogCancelled()
         {
             return _dialogCancelled;
         }

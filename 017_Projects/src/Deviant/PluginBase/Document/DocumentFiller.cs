@@ -3,6 +3,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
     using System;
     using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
     using Oblavel.BRIDATO.Utilities;
+    using Constants = Oblavel.BRIDATO.Utilities.Constants;
     using Microsoft.Office.Interop.Word;
     using Word;
 

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Word;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
-using Oblavel.Microsoft.Word;
 using BRIDATOConstants = Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Utilities;
 

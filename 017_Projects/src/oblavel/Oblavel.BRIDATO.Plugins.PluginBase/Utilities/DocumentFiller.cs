@@ -1,8 +1,7 @@
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Commercial;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Construction;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.Plugins.PluginBase
 {

@@ -5,6 +5,7 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.C401SP_2007
 {

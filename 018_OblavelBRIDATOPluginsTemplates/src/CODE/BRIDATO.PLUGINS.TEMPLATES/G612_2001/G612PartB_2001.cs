@@ -5,6 +5,7 @@ using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Plugins;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.G612PartB_2001
 {

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Plugins.PluginBase;
-using Oblavel.BRIDATO.Domain.DomainModel.Drafts.DraftPreparers;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Plugins;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.G612PartB_2017
 {

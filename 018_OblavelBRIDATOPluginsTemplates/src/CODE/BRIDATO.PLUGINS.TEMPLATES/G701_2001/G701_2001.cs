@@ -5,7 +5,7 @@ using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Plugins;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using Oblavel.BRIDATO.Domain.DomainModel.Drafts.DraftPreparers;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.G701_2001
 {
@@ -18,7 +18,8 @@ namespace Oblavel.BRIDATO.Plugins.G701_2001
             get { return _dialogCancelled; }
             set { _dialogCancelled = value; }
         }
-        public override bool WasDialogCancelled()
+        public override bool UserInputCancelled { get { return _dialogCancelled; } set { _dialogCancelled = value; } }
+        public bool WasDialogCancelled()
         {
             return _dialogCancelled;
         }

@@ -5,6 +5,7 @@ using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Utilities.Constants;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 // ReSharper disable MemberCanBePrivate.Local
 // ReSharper disable NotResolvedInText
 // ReSharper disable FieldCanBeMadeReadOnly.Local

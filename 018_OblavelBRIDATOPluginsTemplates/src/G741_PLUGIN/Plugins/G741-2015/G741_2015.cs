@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Plugins.PluginBase;
-using Oblavel.BRIDATO.Plugins.PluginBase.InputSheetDialogs;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Utilities.Constants;

@@ -6,7 +6,6 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using Oblavel.BRIDATO.Plugins.Templates;
 using Microsoft.Office.Excel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;

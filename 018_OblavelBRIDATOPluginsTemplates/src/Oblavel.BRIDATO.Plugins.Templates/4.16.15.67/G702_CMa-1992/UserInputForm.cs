@@ -13,7 +13,6 @@ using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Plugins.G702CMa_1992.Properties;
-using Oblavel.BRIDATO.Utilities.GForms;
 
 namespace Oblavel.BRIDATO.Plugins.G702CMa_1992
 {

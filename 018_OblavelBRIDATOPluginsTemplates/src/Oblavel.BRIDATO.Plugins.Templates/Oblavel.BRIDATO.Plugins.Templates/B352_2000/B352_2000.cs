@@ -3,14 +3,9 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Excel;
-using Oblavel.BRIDATO.Plugins.Analyzer;
-using Oblavel.BRIDATO.Plugins.Cd205;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.RTF;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.VarianceChecker.Documents;
-using Oblavel.Microsoft;
-using Oblavel.GhostAssembler.Tasks;
 
 namespace Oblavel.BRIDATO.Plugins.B352_2000
 {

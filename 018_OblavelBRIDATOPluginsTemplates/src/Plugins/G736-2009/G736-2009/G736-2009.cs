@@ -9,7 +9,6 @@ using Oblavel.BRIDATO.Plugins.G736_2009.RTF;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Plugins.Constants;
 using Oblavel.TextLayout;
 using Oblavel.BRIDATO.Plugins.G736_2009.Gatc;
 

@@ -9,7 +9,6 @@ using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Plugins.G742C_2015.Draft;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
-using Oblavel.BRIDATO.Domain.Shared.Annotation;
 using System.Drawing;
 
 namespace Oblavel.BRIDATO.Plugins.G742C_2015

@@ -1,4 +1,5 @@
 using System;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Plugins;

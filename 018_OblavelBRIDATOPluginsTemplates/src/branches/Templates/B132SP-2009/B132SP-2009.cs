@@ -6,11 +6,7 @@ namespace Oblavel.BRIDATO.Plugins.B132SP_2009
     using System.Collections.Generic;
     using System.Windows.Forms;
     using Oblavel.BRIDATO.Domain.Plugins;
-    using Oblavel.BRIDATO.Utilities.DataAccess.Shared;
-    using Oblavel.BRIDATO.Utilities.Debug;
-    using Oblavel.BRIDATO.Domain.Shared.Logging;
     using Oblavel.BRIDATO.Utilities.Constants;
-    using Oblavel.BRIDATO.Domain.Shared.Domain;
     using Oblavel.BRIDATO.Plugins.PluginBase;
 
     #endregion

@@ -1,11 +1,7 @@
 using System; 
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.Exceptions;
-using Oblavel.BRIDATO.Utilities.MetaData;
-using Oblavel.BRIDATO.Domain.Documents;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.DataDictionary;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 
 namespace Oblavel.BRIDATO.Plugins.A104_2017

@@ -1,10 +1,10 @@
 namespace Oblavel.BRIDATO.Plugins.C199_2010
 {
 	using System;
+	using Constants = Oblavel.BRIDATO.Utilities.Constants;
 	using System.IO;
 	using System.Data.SqlClient;
 	using Oblavel.BRIDATO.Utilities;
-	using Oblavel.BRIDATO.Utilities.Utilities;
 	using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 	using Oblavel.BRIDATO.Plugins;
 	using System.Collections.Generic;

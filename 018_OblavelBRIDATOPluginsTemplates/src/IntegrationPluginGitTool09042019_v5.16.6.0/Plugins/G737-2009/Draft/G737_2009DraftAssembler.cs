@@ -9,7 +9,6 @@ using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Assembly;
 using Oblavel.TextLayout;
 using Oblavel.GhostAssembler.Common.Template;
-using Oblavel.BRIDATO.Domain.Shared.PackageAssembly;
 
 namespace Oblavel.BRIDATO.Plugins.G737_2009.Draft
 {

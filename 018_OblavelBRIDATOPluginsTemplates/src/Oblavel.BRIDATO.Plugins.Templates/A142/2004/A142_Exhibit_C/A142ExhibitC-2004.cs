@@ -4,7 +4,7 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.A142ExhibitC_2004 
 {	

@@ -4,11 +4,8 @@ using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Binders;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Shared.Shell;
 using Oblavel.BRIDATO.Plugins.PluginBase;
-using Oblavel.BRIDATO.Domain.Shared.Binders;
 
 namespace Oblavel.BRIDATO.Plugins.A142ExhibitD_2014
 {

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Binders;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Plugins.PluginBase;
-using Oblavel.BRIDATO.Domain.Shared.Shell;
 
 namespace Oblavel.BRIDATO.Plugins.A145_2015
 {

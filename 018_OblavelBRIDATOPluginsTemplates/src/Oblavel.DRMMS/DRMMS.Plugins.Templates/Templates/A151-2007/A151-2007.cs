@@ -4,9 +4,7 @@ using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Binders;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Shared.Shell;
 
 namespace Oblavel.BRIDATO.Plugins.A151_2007
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Domain = Oblavel.BRIDATO.Domain.Documents;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;

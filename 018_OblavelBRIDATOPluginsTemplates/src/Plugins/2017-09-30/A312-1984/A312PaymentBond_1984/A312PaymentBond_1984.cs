@@ -6,7 +6,6 @@ namespace Oblavel.BRIDATO.Plugins.A312PaymentBond_1984
     using Oblavel.BRIDATO.Domain.Plugins;
     using Oblavel.BRIDATO.Plugins.PluginBase;
     using Oblavel.BRIDATO.Utilities.Constants;
-    using Oblavel.BRIDATO.Utilities.CustomExceptions;
 
     /// <summary>
     /// Template Class

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Oblavel.BRIDATO.Assembly;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Shared.Properties;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Plugins.G702S_1992.Gatc;
@@ -13,8 +12,6 @@ using Oblavel.GhostAssembler.Visitor;
 using Oblavel.TextLayout;
 using Oblavel.BRIDATO.VarianceChecker;
 using GForms.Shared.G702;
-using Oblavel.BRIDATO.Domain.Shared.DataProvider.DictionaryProvider;
-using Oblavel.BRIDATO.Domain.Shared.DataProvider.Excel;
 using VarianceUtilities = Oblavel.BRIDATO.VarianceChecker.Utilities;
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Oblavel.BRIDATO.Plugins.GlobalPlugins;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.PartyManagement;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;

@@ -7,7 +7,6 @@ using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Plugins.G702_1992.Gatc;
 using Oblavel.GhostAssembler.Common.Template;
-using Oblavel.BRIDATO.Domain.Document;
 using Oblavel.BRIDATO.Assembly;
 using System.Collections;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;

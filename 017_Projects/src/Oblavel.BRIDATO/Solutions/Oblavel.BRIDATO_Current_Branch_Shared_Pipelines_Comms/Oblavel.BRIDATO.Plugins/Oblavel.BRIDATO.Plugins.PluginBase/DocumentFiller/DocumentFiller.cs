@@ -5,7 +5,6 @@ using System.Reflection;
 
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Utilities;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Plugins.PluginBase;

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Assembler;
 using Oblavel.BRIDATO.Domain.Shared;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using Oblavel.BRIDATO.Utilities.Resources;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.G701CMa_1992
 {

@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Exceptions;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using Oblavel.GhostAssembler;
-using Oblavel.BRIDATO.Domain.Controller;
-using Oblavel.BRIDATO.Utilities.Extensions;
-using Oblavel.BRIDATO.Domain.Helpers;
-using Oblavel.BRIDATO.Domain.Presenters;
 
 namespace Oblavel.BRIDATO.Plugins.G612PartA_2001
 {

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using Oblavel.BRIDATO.Domain.Shared.AmendmentModel;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Utilities.Constants;
+using Template = Oblavel.BRIDATO.Plugins.PluginBase.Template;
 
 namespace Oblavel.BRIDATO.Plugins.A121CMcAmend1_2003
 {
