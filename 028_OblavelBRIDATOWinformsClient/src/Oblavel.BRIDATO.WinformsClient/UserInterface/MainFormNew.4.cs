@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {
@@ -39,6 +40,29 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     _updateCache.EndUpdate();
                 RefreshActions(new string[0]);
             }
+        }
+
+        /// <summary>Reloads the project list and selects selectedProject again (the reload loses the selection).</summary>
+        private void RefreshProjectsTree(IProjectData selectedProject)
+        {
+            RefreshProjectsTree();
+            if (selectedProject == null)
+                return;
+            foreach (TreeNode node in DocumentProjects.Nodes)
+            {
+                global::BRIDATO.UI.ProjectNodeTag tag = node.Tag as global::BRIDATO.UI.ProjectNodeTag;
+                if (tag != null && tag.ID == selectedProject.ID)
+                {
+                    DocumentProjects.SelectedNode = node;
+                    break;
+                }
+            }
+        }
+
+        /// <summary>Checks a new local document name in directory (as NewFileNameValidator does).</summary>
+        private void IsValidLocalDocumentName(object sender, Oblavel.BRIDATO.WinformsClient.UserInterface.General.ValidationEventArgs e, string directory)
+        {
+            new NewFileNameValidator() { directory = directory }.Validate(sender, e);
         }
 
         /// <summary>The documents listed for the selected project whose file is documentName.</summary>
