@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using Oblavel.BRIDATO.IO;
 using Oblavel.BRIDATO.Utilities;
@@ -22,8 +23,17 @@ namespace Oblavel.BRIDATO.Domain.Plugins
                 data = memory.ToArray();
             }
             TemporaryFile file = new TemporaryFile();
-            file.WriteAllBytes(EncDec.Decrypt(data, SecurityUtilities.PluginPassword()));
+            file.WriteAllBytes(EncDec.Decrypt(data, PluginPassword()));
             return file;
+        }
+
+        /// <summary>
+        /// The password the plug-in templates are encrypted with. Like the document password (SecurityUtilities), it
+        /// comes from the application's configuration (appSettings "PluginPassword"); none set: the empty password.
+        /// </summary>
+        private static string PluginPassword()
+        {
+            return ConfigurationManager.AppSettings["PluginPassword"] ?? string.Empty;
         }
     }
 }

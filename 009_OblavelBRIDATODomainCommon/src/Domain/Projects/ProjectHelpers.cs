@@ -14,6 +14,24 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
             return provider != null;
         }
 
+        /// <summary>The document provider of the project's format.</summary>
+        public static bool GetProvider(IProjectData project, out IDocumentProvider provider)
+        {
+            provider = project == null ? null : ProjectManager.Instance.DocumentProviders.Find(project.ProviderVersion);
+            return provider != null;
+        }
+
+        /// <summary>The folder of the project's documents.</summary>
+        public static bool GetProvider(IProjectData project, out IFolderProvider provider)
+        {
+            provider = null;
+            IDocumentProvider documents;
+            if (!GetProvider(project, out documents))
+                return false;
+            provider = documents.GetFolderProvider(project);
+            return provider != null;
+        }
+
         public static bool GetHint(IProjectData project, out IProjectHint hint)
         {
             hint = null;

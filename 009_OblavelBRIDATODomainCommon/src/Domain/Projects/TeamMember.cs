@@ -35,6 +35,9 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
         }
 
         public string Name { get { return _contact == null ? null : _contact.Name; } }
+        public LegalEntityType LegalEntity { get { return _contact == null ? LegalEntityType.None : _contact.LegalEntity; } }
+        public string LegalEntityOther { get { return _contact == null ? null : _contact.LegalEntityOther; } }
+        public string SpecialtyOrDiscipline { get { return _contact == null ? null : _contact.SpecialtyOrDiscipline; } }
         public string Address { get { return _contact == null ? null : _contact.Address; } }
         public string TelNumber { get { return _contact == null ? null : _contact.TelNumber; } }
         public string FaxNumber { get { return _contact == null ? null : _contact.FaxNumber; } }

@@ -13,6 +13,9 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects
         string ProjectNo { get; set; }
 
         string Name { get; }
+        LegalEntityType LegalEntity { get; }
+        string LegalEntityOther { get; }
+        string SpecialtyOrDiscipline { get; }
         string Address { get; }
         string TelNumber { get; }
         string FaxNumber { get; }

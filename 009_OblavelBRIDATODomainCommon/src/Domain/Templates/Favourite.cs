@@ -28,14 +28,19 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
             }
         }
 
-        /// <summary>The standard template; looked up by code from <see cref="Path"/> when read from file.</summary>
+        /// <summary>The standard template (of a custom template: the one it was made from); looked up by code when read from file.</summary>
         [XmlIgnore]
         public ITemplate Template
         {
             get
             {
-                if (_template == null && Type != FavouriteType.Document && !string.IsNullOrEmpty(_path))
-                    _template = TemplateManager.Instance.GetTemplateFromCode(_path);
+                if (_template == null && !string.IsNullOrEmpty(_path))
+                {
+                    if (Type != FavouriteType.Document)
+                        _template = TemplateManager.Instance.GetTemplateFromCode(_path);
+                    else if (Document != null)
+                        _template = TemplateManager.Instance.GetTemplateFromCode(Document.TemplateCode);
+                }
                 return _template;
             }
             set
@@ -46,10 +51,16 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
             }
         }
 
+        /// <summary>The custom template; found among the custom templates by its file when read from file.</summary>
         [XmlIgnore]
         public IDocument Document
         {
-            get { return _document; }
+            get
+            {
+                if (_document == null && Type == FavouriteType.Document && !string.IsNullOrEmpty(_path))
+                    _document = TemplateManager.Instance.CustomTemplates.Find(delegate(IDocument d) { return string.Equals(d.Filename, _path, StringComparison.OrdinalIgnoreCase); });
+                return _document;
+            }
             set
             {
                 _document = value;
