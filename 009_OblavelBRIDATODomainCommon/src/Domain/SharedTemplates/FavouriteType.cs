@@ -1,14 +1,16 @@
 namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
 {
     /// <summary>
-    /// What a favourite points at: a standard template (by code), a document used as template, or a
-    /// universal (GhostFill) template.
+    /// What a favourite points at: a standard template (by code), a custom template (a document), or a
+    /// universal (GhostFill) template. Standard and Custom are the names the client's lists use for the first two.
     /// </summary>
     public enum FavouriteType
     {
         Template,
         Document,
         Universal,
-        None
+        None,
+        Standard = Template,
+        Custom = Document
     }
 }
