@@ -96,6 +96,13 @@ namespace BRIDATO.UI
             }
         }
 
+        /// <summary>The name a project is listed under: its list name, else its location.</summary>
+        public static string GetProjectDisplayName(ProjectItem projectItem)
+        {
+            string name;
+            return ProjectItemHelpers.GetProjectListName(projectItem, out name) ? name : projectItem.Location;
+        }
+
         public static TreeNodeType GetNodeType(TreeNode node)
         {
             if (node == null) return TreeNodeType.None;

@@ -9,6 +9,8 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
         Template,
         Document,
         Universal,
-        None
+        None,
+        Standard = Template,
+        Custom = Document
     }
 }

@@ -47,5 +47,13 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         WorkingFormDraftLandscape,
         WorkingFormFinal,
         WorkingFormFinalLandscape,
+        Other,
+        DORVIVIOLetter,
+        KALetter,
+        KAReport,
+        RecommendationLetter,
+        FinalABImpactReport,
+        FinalLetterOfRecommendation,
+        GeologistLetter,
 	}
 }
