@@ -6,6 +6,7 @@ using Oblavel.Win32;
 
 namespace Oblavel.BRIDATO.Resources
 {
+    using Process = System.Diagnostics.Process;
     using System;
 
     using IO;

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace Oblavel.BRIDATO.Win32
 {
+    using Process = System.Diagnostics.Process;
     /// <summary>
     /// Whether the process and the operating system are 64-bit.
     /// </summary>

@@ -5,6 +5,7 @@ using Oblavel.BRIDATO.Domain.DataProvider;
 
 namespace Oblavel.BRIDATO.Domain.Plugins
 {
+    using Process = System.Diagnostics.Process;
     /// <summary>
     /// Holds the document plug-ins found by the plug-in providers.
     /// </summary>

@@ -8,6 +8,7 @@ using Oblavel.BRIDATO.Win32;
 
 namespace Oblavel.BRIDATO.Utilities
 {
+	using Process = System.Diagnostics.Process;
 	public enum Actions
 	{
 		Other = -1,

@@ -17,6 +17,7 @@ using WordDocument = Microsoft.Office.Word.WordDocument;
 
 namespace Oblavel.BRIDATO.Word
 {
+	using Process = System.Diagnostics.Process;
 	using Settings = Oblavel.BRIDATO.Word.Properties.Settings; // not the namespace Oblavel.BRIDATO.Settings
 
 	public class NovaPdf : Disposable

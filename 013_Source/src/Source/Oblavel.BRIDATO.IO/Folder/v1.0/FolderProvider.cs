@@ -6,6 +6,7 @@ using System.Diagnostics;
 
 namespace Oblavel.BRIDATO.IO.Folder.v1_0
 {
+	using Process = System.Diagnostics.Process;
 	public abstract class FolderProvider : IFolderProvider
 	{
 		protected internal abstract string GetPath();

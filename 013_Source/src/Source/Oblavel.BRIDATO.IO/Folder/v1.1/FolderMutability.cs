@@ -6,6 +6,7 @@ using Oblavel.BRIDATO.Win32;
 
 namespace Oblavel.BRIDATO.IO.Folder.v1_1
 {
+	using Process = System.Diagnostics.Process;
 	class FolderMutability : IFolderMutability
 	{
 		#region IFolderMutability Members
