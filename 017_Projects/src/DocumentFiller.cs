@@ -405,7 +405,20 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 return;
             string name = bookmark.Name;
             Range range = bookmark.Range;
-            range.Text = value.Replace(Environment.NewLine, "\u000B").Replace("\r", "\u000B").Replace("\n", "\u000B");
+            if (value.StartsWith(@"{\rtf"))
+            {
+                // an RTF fill value (a table the dialog chose) goes in as a document
+                string rtfFile = CreateTempFile(new MemoryStream(System.Text.Encoding.Default.GetBytes(value)));
+                object start = range.Start;
+                range.Select();
+                Selection selection = _document.ActiveWindow.Selection;
+                selection.InsertFile(rtfFile, ref _missing, ref _false, ref _false, ref _false);
+                object end = selection.End;
+                range = _document.Range(ref start, ref end);
+                File.Delete(rtfFile);
+            }
+            else
+                range.Text = value.Replace(Environment.NewLine, "\u000B").Replace("\r", "\u000B").Replace("\n", "\u000B");
             object rangeObject = range;
             _document.Bookmarks.Add(name, ref rangeObject);
         }

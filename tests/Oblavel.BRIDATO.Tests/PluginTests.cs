@@ -51,7 +51,10 @@ namespace Oblavel.BRIDATO.Tests
             foreach (DictionaryEntry entry in project.GetProjectTeamMembers(plugin.GetPartyCategories()))
                 if (entry.Value != null)
                     team.Add((Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember)entry.Value);
-            string file = plugin.AssembleDraft(team, plugin.Template.AssemblyCode == 3 || plugin.Template.AssemblyCode == 5, false);
+            bool isForm = plugin.Template.AssemblyCode == 3 || plugin.Template.AssemblyCode == 5;
+            string file = plugin.DialogFillList != null
+                ? plugin.AssembleDraft(team, plugin.DialogFillList, isForm, false)
+                : plugin.AssembleDraft(team, isForm, false);
             try
             {
                 var word = new Microsoft.Office.Interop.Word.ApplicationClass();
@@ -82,6 +85,40 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("Lane & Ward Architects", b101);
             Assert.Contains("4 Elm Row", b101);
             Assert.DoesNotContain("Acme Builders", b101);
+        }
+
+        [Fact]
+        public void PluginInputFormValuesReachTheDraft()
+        {
+            var plugin = new Oblavel.BRIDATO.Plugins.G202_2013.G202_2013();
+            bool shown = false;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                    {
+                        if (!(form is Oblavel.BRIDATO.Plugins.G202_2013.UserInputForm))
+                            continue;
+                        timer.Stop();
+                        shown = true;
+                        ((System.Windows.Forms.RadioButton)form.Controls.Find("rdbOmniClass", true)[0]).Checked = true;
+                        ((System.Windows.Forms.Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                        return;
+                    }
+                };
+                timer.Start();
+                // as 028 does before a draft: the plug-in's dialog, its values into the plug-in
+                ((IPlugin)plugin).AddDialogFillList(plugin.ShowInputDialog(null));
+            }
+            Assert.True(shown);
+            Assert.Equal("OmniClass", plugin.DialogFillList["ModelElementTableOption"]);
+
+            Microsoft.Office.Interop.Word.Document draft;
+            string text = MakeWordDraft(plugin, out draft);
+            Assert.Contains("Riverside Library", text);
+            Assert.Contains("OmniClass Model Element Table", text);
+            Assert.DoesNotContain("UniFormat", text);
         }
 #endif
     }

@@ -20,7 +20,7 @@ namespace Oblavel.BRIDATO.Plugins.G202_2013
                 string sModelElementTable = dlg.DialogFillList[ModelElementTableOption];
 
                 // Insert the right version of the table
-                Assembly assembly = GetType().Assembly;
+                System.Reflection.Assembly assembly = GetType().Assembly;
 
                 switch (sModelElementTable.ToLower())
                 {
