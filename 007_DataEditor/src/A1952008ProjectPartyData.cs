@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
 
-using DORVIVIO.AppDomain;
 
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Domain;

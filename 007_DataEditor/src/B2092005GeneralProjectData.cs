@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 
 

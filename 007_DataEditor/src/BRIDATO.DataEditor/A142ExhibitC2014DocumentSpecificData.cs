@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Utilities.CommonConstants;
 using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor

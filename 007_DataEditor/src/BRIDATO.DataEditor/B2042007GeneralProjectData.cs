@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.Domain.Common.Services;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
-using Oblavel.BRIDATO.UIControlLibrary.NextControl;
 using RadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;
 namespace Oblavel.BRIDATO.DataEditor
 {

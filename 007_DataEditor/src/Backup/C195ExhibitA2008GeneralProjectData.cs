@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.UIControlLibrary;
-using BRIDATO.AppDomain;
 using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -2,9 +2,6 @@ namespace Oblavel.BRIDATO.DataEditor
 {
     using System;
     using System.Windows.Forms;
-    using Oblavel.BRIDATO.Domain.Requirements;
-    using Oblavel.Forms.Documents;
-    using Oblavel.Logging;
     using Oblavel.BRIDATO.Domain;
     using Oblavel.BRIDATO.UIControlLibrary;
 

@@ -1,18 +1,12 @@
 using System;
 using System.ComponentModel;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.CustomControls;
 using Oblavel.BRIDATO.UIControlLibrary;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Shared.Interfaces;
 using Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Common;
-using Oblavel.BRIDATO.Domain.Common.Interfaces;
 using BRIDATO.UI;
-using Oblavel.BRIDATO.Utilities.Comparers;
-using Oblavel.BRIDATO.Utilities.OfficeMethods;
 using Oblavel.Utilities;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Domain.Shared;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.Forms;
 #endregion

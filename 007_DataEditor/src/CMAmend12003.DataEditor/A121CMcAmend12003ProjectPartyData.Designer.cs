@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Identifier;
 using System;
-using Oblavel.BRIDATO.Domain.OrganisationManagement;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.UIControlLibrary;
 using System.Drawing;
@@ -170,12 +168,12 @@ namespace Oblavel.BRIDATO.DataEditor
 		}
 
 		#region Component Designer generated code
-		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.Domain.IGeneralProjectData.ShowDateTimePicker
+		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDateTimePicker
 		{
 			add { base.ShowDateTimePicker += value; }
 			remove { base.ShowDateTimePicker -= value; }
 		}
-		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.Domain.IGeneralProjectData.ShowDatePartTimePicker
+		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDatePartTimePicker
 		{
 			add { base.ShowDatePartTimePicker += value; }
 			remove { base.ShowDatePartTimePicker -= value; }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BRIDATO.UI;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Project;
 using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Common;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

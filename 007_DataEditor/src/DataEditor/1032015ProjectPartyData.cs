@@ -7,7 +7,6 @@ using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.FileIO;
 
 using Constants = Oblavel.BRIDATO.Utilities.Constants;
 

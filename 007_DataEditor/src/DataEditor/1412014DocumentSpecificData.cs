@@ -1,22 +1,4 @@
 using System;
-using DORVIVIO.Domain.Helpers.DataAccess;
-using Oblavel.BRIDATO.Domain.Common;
-using Oblavel.BRIDATO.Domain.Communication;
-using Oblavel.BRIDATO.Domain.Documents;
-using Oblavel.BRIDATO.Domain.Documents.AS_1412_2014;
-using Oblavel.BRIDATO.Domain.Documents.BuildCost;
-using Oblavel.BRIDATO.Domain.Documents.Common;
-using Oblavel.BRIDATO.Domain.Documents.DomainData;
-using Oblavel.BRIDATO.Domain.Documents.DrawingLog;
-using Oblavel.BRIDATO.Domain.Documents.JobRecord;
-using Oblavel.BRIDATO.Domain.Documents.LetterOfAppointment;
-using Oblavel.BRIDATO.Domain.Documents.QSD;
-using Oblavel.BRIDATO.Domain.Documents.Report;
-using Oblavel.BRIDATO.Domain.Documents.SketchPlanLog;
-using Oblavel.BRIDATO.Domain.Documents.Warranties;
-using Oblavel.BRIDATO.Domain.Interfaces;
-using Oblavel.BRIDATO.Domain.MiscellaneousJob;
-using Oblavel.BRIDATO.Domain.UserControls;
 using Oblavel.BRIDATO.UIControlLibrary;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -3,7 +3,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using System;
 
     using Oblavel.BRIDATO.Domain;
-    using Oblavel.BRIDATO.Domain.Common;
     using Oblavel.BRIDATO.UIControlLibrary;
     using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
     using Oblavel.BRIDATO.Utilities;

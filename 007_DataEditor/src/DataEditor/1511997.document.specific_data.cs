@@ -6,7 +6,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using System.Windows.Forms;
 
     using Oblavel.BRIDATO.Domain;
-    using Oblavel.BRIDATO.Domain.Common;
     using Oblavel.BRIDATO.UIControlLibrary;
     using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
     using Oblavel.BRIDATO.Utilities;

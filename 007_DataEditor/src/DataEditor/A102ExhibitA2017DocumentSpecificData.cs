@@ -6,7 +6,6 @@ using System.Drawing;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.Constants.Library;
 
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using System.Collections.Generic;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.PresentationModel;
 

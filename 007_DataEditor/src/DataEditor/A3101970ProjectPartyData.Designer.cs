@@ -3,7 +3,7 @@ namespace Oblavel.BRIDATO.DataEditor
 	/// <summary>
 	/// The Contract Administrators Project Party Data User Control. 
 	/// </summary>
-	public class A3101970ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.UIControlLibrary.IContactData, Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData
+	public class A3101970ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.DataEditor.IContactData, Oblavel.BRIDATO.DataEditor.IGeneralProjectData
 	{
 		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item25;
 		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item24;
@@ -787,7 +787,7 @@ namespace Oblavel.BRIDATO.DataEditor
 		}
 		#endregion
 
-		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData.ShowDateTimePicker
+		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDateTimePicker
 		{
 			add
 			{
@@ -799,7 +799,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			}
 		}
 
-		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData.ShowDatePartTimePicker
+		event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDatePartTimePicker
 		{
 			add
 			{

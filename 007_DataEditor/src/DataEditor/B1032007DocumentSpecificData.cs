@@ -1,12 +1,8 @@
 using System;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.Utilities.Communication;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Utilities.Communication;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Utilities;
-using Oblavel.BRIDATO.Utilities.Collections;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

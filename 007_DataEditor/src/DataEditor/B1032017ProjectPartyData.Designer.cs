@@ -2,7 +2,6 @@
 namespace Oblavel.BRIDATO.DataEditor
 {
 	using Oblavel.BRIDATO.UIControlLibrary;
-	using Oblavel.DotNetBar.Metro;
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;

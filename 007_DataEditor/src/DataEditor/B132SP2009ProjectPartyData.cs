@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Microsoft.Office.Interop.Word;
-using Oblavel.BRIDATO.Domain.Common;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -4,6 +4,7 @@ using System;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 #endregion
 

@@ -1,9 +1,6 @@
 using System;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.KaartSpecificData;
-using DORVIVIO.AppDomain.Log;
 using Oblavel.BRIDATO.UIControlLibrary;
-using QuickMessage;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.PresentationModel;
 using System.Windows.Forms;

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Settings.ReadOnly;
-using Oblavel.BRIDATO.Utilities.General;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.UIControlLibrary;
 

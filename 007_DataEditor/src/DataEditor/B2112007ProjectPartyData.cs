@@ -1,12 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Metadata;
-using Oblavel.BRIDATO.Domain.Shared.Audit;
-using Oblavel.BRIDATO.Domain.Shared.DataEditor;
-using Oblavel.BRIDATO.Domain.Shared.Project;
-using Oblavel.BRIDATO.Domain.Shared.Settings.Project;
-using Oblavel.BRIDATO.PresentationModel.Core.MVVM;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Constants = Oblavel.BRIDATO.Utilities.Constants;
 

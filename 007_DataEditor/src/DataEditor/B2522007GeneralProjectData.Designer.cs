@@ -6,7 +6,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using Oblavel.BRIDATO.Domain;
     using Oblavel.BRIDATO.UIControlLibrary;
     using Microsoft.Office.Interop.Word;
-    using Oblavel.BRIDATO.Domain.Common;
     
     public class B2522007GeneralProjectData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, IGeneralProjectData
     {

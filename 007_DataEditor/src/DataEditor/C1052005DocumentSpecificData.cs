@@ -4,23 +4,13 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Oblavel.BRIDATO.Domain.Project;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Utilities.Configuration;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.SharedComponents;
-using Oblavel.BRIDATO.DataAccess;
-using Oblavel.BRIDATO.Utilities.Word;
-using Oblavel.BRIDATO.Framework.ProductConfiguration;
-using Oblavel.BRIDATO.Framework.Data;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.Professional;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
-using Oblavel.BRIDATO.Domain.Common;
-using Oblavel.BRIDATO.Domain.Common.DesignElements;
 
 namespace Oblavel.BRIDATO.DataEditor {
   public class C1052005DocumentSpecificData: DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData {

@@ -7,15 +7,9 @@ using WordApplication = Microsoft.Office.Interop.Word.ApplicationClass;
 using System.Drawing;
 using Word = Microsoft.Office.Interop.Word;
 
-using Oblavel.BRIDATO.DataEditor.DataEditForms;
-using Oblavel.BRIDATO.DataEditor.DataEditors;
-using Oblavel.BRIDATO.DataEditor.DataEditors.Annexe;
-using Oblavel.BRIDATO.DataEditor.DataEditors.Main41;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.Utilities.Serialization;
-using Oblavel.WordUtilities;
 using Oblavel.Utilities;
 using Oblavel.Forms;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Settings;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

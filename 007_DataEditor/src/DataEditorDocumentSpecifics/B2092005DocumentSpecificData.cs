@@ -1,9 +1,7 @@
 using System;
-using Oblavel.BRIDATO.ClientData;
 using Oblavel.BRIDATO.Domain.Shared;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Data;
 using Oblavel.BRIDATO.UIControlLibrary;
 
 namespace Oblavel.BRIDATO.DataEditor

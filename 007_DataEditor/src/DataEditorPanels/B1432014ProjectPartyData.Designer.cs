@@ -8,7 +8,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using Oblavel.BRIDATO.Utilities.Constants;
     using Oblavel.BRIDATO.PresentationModel;
     using Oblavel.BRIDATO.Utilities;
-    using Oblavel.BRIDATO.UIControlLibrary.Settings;
 
     public class B1432014ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData
     {

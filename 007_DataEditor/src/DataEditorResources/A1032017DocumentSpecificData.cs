@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
-using Oblavel.DotNetBar;
 using RadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;
 
 namespace Oblavel.BRIDATO.DataEditor

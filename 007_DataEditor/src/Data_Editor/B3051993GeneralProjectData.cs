@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Interfaces.DataEditor;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -8,6 +8,7 @@ using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.IO;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

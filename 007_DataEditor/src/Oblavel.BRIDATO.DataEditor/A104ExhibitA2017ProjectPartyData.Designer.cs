@@ -1,8 +1,6 @@
 using System;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.UIControlLibrary.Party;
-using Oblavel.BRIDATO.UIControlLibrary.ControlView;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.UIControlLibrary.Party;
 using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor

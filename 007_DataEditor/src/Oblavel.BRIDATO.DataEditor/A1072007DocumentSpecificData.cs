@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Common;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.Serialization;
 using Oblavel.BRIDATO.UIControlLibrary;
 
 namespace Oblavel.BRIDATO.DataEditor

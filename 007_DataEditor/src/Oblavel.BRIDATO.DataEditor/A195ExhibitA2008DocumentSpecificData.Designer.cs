@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Common;
-using Oblavel.BRIDATO.Domain.DataReaders.ProjectData;
-using Oblavel.BRIDATO.Domain.Diagnostics;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
@@ -754,7 +751,7 @@ namespace Oblavel.BRIDATO.DataEditor
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.Item37.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Item37.Bookmark = "bm_SubstantialCompletionDate";
-            this.Item37.FieldFormat = Oblavel.BRIDATO.Utilities.Constants.TexboxFieldFormat.Date;
+            this.Item37.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Date;
             this.Item37.HeadingText = "Substantial Completion date:";
             this.Item37.HelpText = "";
             this.Item37.Location = new System.Drawing.Point(0, 910);

@@ -1,17 +1,10 @@
 using System;
-using Oblavel.Win32.HighLevel;
 using System.Windows.Forms;
-using Oblavel.Office.Word;
-using Oblavel.BRIDATO.Service;
 using Microsoft.Office.Interop.Word;
-using Oblavel.BRIDATO.Interfaces;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.Forms;
-using Oblavel.BRIDATO.DesktopServices;
 using Oblavel.BRIDATO.IO;
 using Oblavel.Utilities;
-using Oblavel.BRIDATO.Core;
-using Oblavel.BRIDATO.Core.Shared;
 using Oblavel.BRIDATO.Utilities;
 
 namespace Oblavel.BRIDATO.DataEditor

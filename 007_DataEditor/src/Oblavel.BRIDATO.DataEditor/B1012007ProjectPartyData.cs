@@ -6,9 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 #endregion
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.DotNetBar;
 
 #endregion
 

@@ -1,8 +1,5 @@
-using BRIDATO.Help;
-using Oblavel.BRIDATO.Domain.EntityModel;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.UIControlLibrary.DataEditorUsage_B1072010;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 using System;

@@ -6,7 +6,6 @@ using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Constants = Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Win32;
-using Oblavel.BRIDATO.Utilities.Model;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

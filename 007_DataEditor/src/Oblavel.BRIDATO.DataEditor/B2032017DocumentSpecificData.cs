@@ -4,7 +4,6 @@ namespace Oblavel.BRIDATO.DataEditor
   using System.Windows.Forms;
   using System.Drawing;
   
-  using Oblavel.BRIDATO.ApplicationManager;
   using Oblavel.BRIDATO.UIControlLibrary;
   using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Utilities.CommonUtilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Data;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Settings.Sections;
 using Oblavel.BRIDATO.Settings;
-using Oblavel.BRIDATO.Domain.Utilities;
-using Oblavel.BRIDATO.Domain.Constants;
 using Oblavel.BRIDATO.Logging;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -1,6 +1,6 @@
 namespace Oblavel.BRIDATO.DataEditor {
     partial class A1012017GeneralProjectData :
-        Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.Domain.Shared.IGeneralProjectData {
+        Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.DataEditor.IGeneralProjectData {
 
         /// <summary>  Clean up any resources being used.
         /// </summary>

@@ -2,7 +2,6 @@ using System;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.Utilities.PMDV;
 
 using Oblavel.BRIDATO.UIControlLibrary;
 

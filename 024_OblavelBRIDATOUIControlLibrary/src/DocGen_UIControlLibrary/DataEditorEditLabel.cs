@@ -14,7 +14,7 @@ using Oblavel.BRIDATO.Utilities;
 
 namespace Oblavel.BRIDATO.UIControlLibrary
 {
-    public class DataEditorEditLabel : DataEditorControl, IDataEditorSynchControl, IDataEditorControl, IProjectDataControl
+    public class DataEditorEditLabel : DataEditorControl, IDataEditorSynchControl, IDataEditorControl, IProjectDataControl, DataEditorValidateLabel, DateValidateEditLabel
     {
         #region "Members"
 
@@ -54,6 +54,12 @@ namespace Oblavel.BRIDATO.UIControlLibrary
         public event TextboxSelectedHandler TextboxSelected;
         [Category("Action"), Description("Fires when the synch button is clicked")]
         public event SynchButtonClickedHandler SynchButtonClicked;
+
+        event EventHandler DataEditorValidateLabel.TextBoxLeave
+        {
+            add { Leave += value; }
+            remove { Leave -= value; }
+        }
 
         #region "Public methods"
 

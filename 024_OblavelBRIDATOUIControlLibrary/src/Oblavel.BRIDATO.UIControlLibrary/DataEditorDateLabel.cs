@@ -10,7 +10,7 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
 namespace Oblavel.BRIDATO.UIControlLibrary
 {
-    public partial class DataEditorDateLabel : DataEditorControl, IDataEditorSynchControl
+    public partial class DataEditorDateLabel : DataEditorControl, IDataEditorSynchControl, DataEditorValidateLabel, DateValidateEditLabel
     {
         event EventHandler _editedEventHandler;
        [Description("Fires when the control is editted.")]

@@ -280,6 +280,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
         fmt_PlainText = String,
         fullDate = Date,
         nonbreaking = String,
-        none = String
+        none = String,
+        @string = String
     }
 }

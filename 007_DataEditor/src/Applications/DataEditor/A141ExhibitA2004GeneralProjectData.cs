@@ -5,7 +5,6 @@ using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.PresentationModel;
 using System.ComponentModel;
-using Oblavel.BRIDATO.Forms;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -1,4 +1,3 @@
-using Oblavel.BRIDATO.PresentationModel.ExhibitManagers;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using System;

@@ -6,7 +6,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using Oblavel.BRIDATO.UIControlLibrary;
     using Microsoft.Office.Interop.Word;
     using Oblavel.BRIDATO.PresentationModel;
-    using Oblavel.BRIDATO.PresentationModel.B1722013_B1702012_GeneralProjectData;
 
     public class B1722013GeneralProjectData : DataEditorPanel, IGeneralProjectData
     {

@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

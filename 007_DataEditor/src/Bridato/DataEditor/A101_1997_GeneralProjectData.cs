@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
-using BRIDATO.UI.BaseForms;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.Globals;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.DocumentModel;
-using Oblavel.BRIDATO.Domain.InformationModel.DataEntryModel;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.DataEditor.Implementation;
-using Oblavel.BRIDATO.DataEditor.Interfaces;
-using Oblavel.BRIDATO.PresentationModel.Helpers;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.UIControlLibrary;
 

@@ -5,7 +5,6 @@ using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.DotNetBar;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
+using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

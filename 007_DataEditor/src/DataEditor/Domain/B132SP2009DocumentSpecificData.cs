@@ -2,7 +2,6 @@ using System;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Common;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

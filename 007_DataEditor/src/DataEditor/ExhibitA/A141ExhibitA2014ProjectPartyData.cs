@@ -4,7 +4,7 @@ using System.Drawing;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Common;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

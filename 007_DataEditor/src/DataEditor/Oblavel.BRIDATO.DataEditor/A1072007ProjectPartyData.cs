@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

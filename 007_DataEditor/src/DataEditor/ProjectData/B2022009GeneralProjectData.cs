@@ -16,7 +16,6 @@ using Oblavel.BRIDATO.Domain;
 
 using Oblavel.BRIDATO.Utilities.Constants;
 
-using Oblavel.BRIDATO.Utilities.General;
 
 using Oblavel.BRIDATO.UIControlLibrary;
 

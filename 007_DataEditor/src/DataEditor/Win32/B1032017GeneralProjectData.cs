@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
 
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.Application;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain;
 

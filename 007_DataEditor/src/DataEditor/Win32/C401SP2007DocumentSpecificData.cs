@@ -8,6 +8,7 @@ using Oblavel.BRIDATO.UIControlLibrary;
 
 using Control = System.Windows.Forms.Control;
 using RadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -1,9 +1,7 @@
 using System;
 
 using Oblavel.Utilities;
-using Oblavel.BRIDATO.Domain.Common.BusinessAccess;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.BusinessEntities.DataRequests;
 namespace Oblavel.BRIDATO.DataEditor
 {
     public partial class A1012017DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData

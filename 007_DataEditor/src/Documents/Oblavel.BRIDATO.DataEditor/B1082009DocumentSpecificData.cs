@@ -1,4 +1,3 @@
-using Oblavel.BRIDATO.Utilities.IntegrationServices;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
@@ -9,8 +8,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
     using System.Collections.Generic;
     using Oblavel.BRIDATO.Domain;
-	using Oblavel.BRIDATO.PresentationModel.Wizard;
-    using Oblavel.BRIDATO.Domain.Utilities;
 
     public partial class B1082009DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
     {
@@ -27,87 +24,6 @@ namespace Oblavel.BRIDATO.DataEditor
         private UIControlLibrary.DataEditor.RadioButton Item84;
         private UIControlLibrary.DataEditor.RadioButton Item90;
         private UIControlLibrary.DataEditor.RadioButton Item91;
-        private DataEditorEditLabel Item94;
-        private DataEditorLabel Item93;
-        private DataEditorEditLabel Item92;
-        private DataEditorRadioGroup Item89;
-        private DataEditorLabel Item88;
-        private DataEditorLabel Item87;
-        private DataEditorEditLabel Item86;
-        private DataEditorLabel Item85;
-        private DataEditorRadioGroup Item82;
-        private DataEditorEditLabel Item81;
-        private DataEditorEditLabel Item80;
-        private DataEditorLabel Item79;
-        private DataEditorEditLabel Item78;
-        private DataEditorLabel Item77;
-        private DataEditorEditLabel Item76;
-        private DataEditorLabel Item75;
-        private DataEditorEditLabel Item74;
-        private DataEditorLabel Item73;
-        private DataEditorJumpToButton Item72;
-        private DataEditorLabel Item71;
-        private DataEditorEditLabel Item70;
-        private DataEditorRadioGroup Item67;
-        private DataEditorLabel Item66;
-        private DataEditorJumpToButton Item65;
-        private DataEditorLabel Item64;
-        private DataEditorEditLabel Item63;
-        private DataEditorEditLabel Item62;
-        private DataEditorEditLabel Item61;
-        private DataEditorEditLabel Item60;
-        private DataEditorEditLabel Item59;
-        private DataEditorLabel Item58;
-        private DataEditorLabel Item57;
-        private DataEditorEditLabel Item56;
-        private DataEditorEditLabel Item55;
-        private DataEditorRadioGroup Item52;
-        private DataEditorLabel Item51;
-        private DataEditorEditLabel Item50;
-        private DataEditorLabel Item49;
-        private DataEditorEditLabel Item48;
-        private DataEditorLabel Item47;
-        private DataEditorLabel Item46;
-        private DataEditorEditLabel Item45;
-        private DataEditorRadioGroup Item41;
-        private DataEditorLabel Item40;
-        private DataEditorLabel Item39;
-        private DataEditorEditLabel Item38;
-        private DataEditorLabel Item37;
-        private DataEditorEditLabel Item36;
-        private DataEditorLabel Item35;
-        private DataEditorEditLabel Item34;
-        private DataEditorLabel Item33;
-        private DataEditorEditLabel Item32;
-        private DataEditorLabel Item31;
-        private DataEditorEditLabel Item30;
-        private DataEditorLabel Item29;
-        private DataEditorEditLabel Item28;
-        private DataEditorLabel Item27;
-        private DataEditorJumpToButton Item26;
-        private DataEditorLabel Item25;
-        private DataEditorLabel Item24;
-        private DataEditorLabel Item23;
-        private DataEditorEditLabel Item22;
-        private DataEditorLabel Item21;
-        private DataEditorEditLabel Item20;
-        private DataEditorLabel Item19;
-        private DataEditorEditLabel Item18;
-        private DataEditorLabel Item17;
-        private DataEditorEditLabel Item16;
-        private DataEditorLabel Item15;
-        private DataEditorLabel Item14;
-        private DataEditorFullDateLabel Item13;
-        private DataEditorLabel Item12;
-        private DataEditorFullDateLabel Item11;
-        private DataEditorLabel Item10;
-        private DataEditorFullDateLabel Item9;
-        private DataEditorLabel Item8;
-        private DataEditorRadioGroup Item5;
-        private DataEditorLabel Item4;
-        private DataEditorEditLabel Item3;
-        private DataEditorLabel Item2;
-        private DataEditorLabel Item1;
 
         private IContainer components = null;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Shared.Data;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.UIControlLibrary;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.PresentationModel.FactSheets;
 using Oblavel.BRIDATO.UIControlLibrary;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Oblavel;
 using Oblavel.BRIDATO;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Application;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.PresentationModel;

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DORVIVIO.AppDomain.Abstractions;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Shared.Entities;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;

@@ -2,8 +2,8 @@ using System;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
-    partial class A1051993ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.UIControlLibrary.IContactData,
-        Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData
+    partial class A1051993ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.DataEditor.IContactData,
+        Oblavel.BRIDATO.DataEditor.IGeneralProjectData
     {
 
         [System.ComponentModel.Category("Action")]
@@ -751,7 +751,7 @@ namespace Oblavel.BRIDATO.DataEditor
         private Oblavel.BRIDATO.UIControlLibrary.DataEditorPartyLabel Item47;
 
 
-        event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData.ShowDateTimePicker
+        event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDateTimePicker
         {
             add
             {
@@ -762,7 +762,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 base.ShowDateTimePicker -= value;
             }
         }
-        event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData.ShowDatePartTimePicker
+        event System.EventHandler<Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDatePartTimePicker
         {
             add
             {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.Forms;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.UIControlLibrary;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 
 namespace Oblavel.BRIDATO.DataEditor

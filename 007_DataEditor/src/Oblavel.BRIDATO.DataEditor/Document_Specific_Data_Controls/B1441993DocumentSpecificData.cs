@@ -9,19 +9,15 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities;
 using System.Windows.Forms.Design;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.AutoScrollLibrary;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Logging;
-using Oblavel.BRIDATO.Exceptions;
-using Oblavel.BRIDATO.Domain.Common;
 
 using Oblavel.Win32;
 using Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Domain;
 using BRIDATO.UI;
 
-using Settings = Oblavel.BRIDATO.DataEditor.Properties.Settings;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

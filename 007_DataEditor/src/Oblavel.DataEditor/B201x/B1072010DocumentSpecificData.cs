@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Enumerations;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 namespace Oblavel.BRIDATO.DataEditor {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.ExtensionMethods;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.PresentationModel;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.Construction;
 
 using WordApp = Microsoft.Office.Interop.Word;
 

@@ -2,7 +2,6 @@ using System;
 
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
-using Oblavel.BRIDATO.Utilities.Data;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
 

@@ -6,7 +6,6 @@ using Word = Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.DotNetBar;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Utilities.Constants;
 

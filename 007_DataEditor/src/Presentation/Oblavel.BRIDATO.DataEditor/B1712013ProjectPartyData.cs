@@ -1,12 +1,6 @@
 using System;
-using DORVIVIO.Forms;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Queries;
-using Oblavel.BRIDATO.DataEditor.Properties;
-using Oblavel.BRIDATO.Domain.CB1712013.Queries;
-using Oblavel.BRIDATO.UIControlLibrary.Utilities;
-using Oblavel.BRIDATO.Domain.Common.Shared;
 using Oblavel.BRIDATO.UIControlLibrary;
 
 namespace Oblavel.BRIDATO.DataEditor

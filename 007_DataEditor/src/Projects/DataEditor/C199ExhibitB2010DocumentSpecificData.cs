@@ -2,16 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Oblavel.BRIDATO.Utilities.Extensions;
-using Oblavel.BRIDATO.Domain.Common;
-using Oblavel.BRIDATO.Domain.Common.Essential;
-using Oblavel.BRIDATO.Domain.Common.Settings;
-using Oblavel.BRIDATO.Domain.UI;
-using Oblavel.BRIDATO.Domain.Common.Document;
-using Oblavel.BRIDATO.Domain.Common.Document.Standalone;
 using UIC = Oblavel.BRIDATO.UIControlLibrary;
 using UIChar = Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Utilities.Log;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Interfaces.DataEditor;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

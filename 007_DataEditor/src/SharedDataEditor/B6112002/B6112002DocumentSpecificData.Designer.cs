@@ -2,7 +2,6 @@ namespace Oblavel.BRIDATO.DataEditor
 {
     using System.Drawing;
     using System.Windows.Forms;
-    using DORVIVIO.AppDomain;
     using Oblavel.BRIDATO.Domain;
     using Oblavel.BRIDATO.Domain.Shared;
     using Oblavel.BRIDATO.Utilities;

@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Logging;
-using Oblavel.BRIDATO.Logging.Interfaces;
-using Oblavel.BRIDATO.Logging.Events;
-using Oblavel.BRIDATO.Logging.Interfaces.EventInterfaces;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.General;
 using Oblavel.BRIDATO.Settings;
-using Oblavel.BRIDATO.Logging.Enumerations;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.UIControlLibrary.DataEditor.Specifics;
 namespace Oblavel.BRIDATO.DataEditor
 {
     public class A1452015DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;

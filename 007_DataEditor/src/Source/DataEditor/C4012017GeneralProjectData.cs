@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.TextHandling;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 #endregion

@@ -5,11 +5,9 @@ namespace Oblavel.BRIDATO.DataEditor
     using System;
     using System.Windows.Forms;
 
-    using Oblavel.BRIDATO.CacheData;
     using Oblavel.BRIDATO.PresentationModel;
     using Oblavel.BRIDATO.UIControlLibrary;
     using Oblavel.BRIDATO.Utilities;
-    using Oblavel.BRIDATO.Utilities.Validation;
 
     #endregion
 

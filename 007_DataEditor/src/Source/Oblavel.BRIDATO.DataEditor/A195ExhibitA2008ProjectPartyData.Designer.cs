@@ -4,10 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.PresentationModel;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

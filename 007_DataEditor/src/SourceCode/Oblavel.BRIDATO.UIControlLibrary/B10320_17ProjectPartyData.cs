@@ -7,10 +7,6 @@ namespace Oblavel.BRIDATO.DataEditor
 {
 	public partial class B1032017ProjectPartyData : UIControlLibrary.DataEditorPanel, IContactData, IGeneralProjectData
 	{
-		private DataEditorEditLabel Item199;
-		private DataEditorEditLabel Item202;
-		private DataEditorEditLabel Item201;
-		private DataEditorEditLabel Item187;
 
 		public B1032017ProjectPartyData()
 		{
@@ -146,84 +142,6 @@ namespace Oblavel.BRIDATO.DataEditor
 
         #region Infrastructure
 
-        DataEditorEditLabel Item218;
-        DataEditorEditLabel Item217;
-        DataEditorLabel Item216;
-        DataEditorEditLabel Item215;
-        DataEditorEditLabel Item214;
-        DataEditorLabel Item213;
-        DataEditorLabel Item212;
-        DataEditorEditLabel Item211;
-        DataEditorEditLabel Item210;
-        DataEditorEditLabel Item209;
-        DataEditorEditLabel Item208;
-        DataEditorEditLabel Item207;
-        DataEditorEditLabel Item206;
-        DataEditorPartyLabel Item205;
-        DataEditorEditLabel Item204;
-        DataEditorEditLabel Item203;
-        DataEditorEditLabel Item200;
-        DataEditorPartyLabel Item198;
-        DataEditorEditLabel Item197;
-        DataEditorEditLabel Item196;
-        DataEditorEditLabel Item195;
-        DataEditorEditLabel Item194;
-        DataEditorEditLabel Item193;
-        DataEditorEditLabel Item192;
-        DataEditorPartyLabel Item191;
-        DataEditorEditLabel Item190;
-        DataEditorEditLabel Item189;
-        DataEditorEditLabel Item188;
-        DataEditorEditLabel Item186;
-        DataEditorEditLabel Item185;
-        DataEditorLabel Item184;
-        DataEditorEditLabel Item183;
-        DataEditorEditLabel Item182;
-        DataEditorEditLabel Item181;
-        DataEditorEditLabel Item180;
-        DataEditorEditLabel Item179;
-        DataEditorEditLabel Item178;
-        DataEditorPartyLabel Item177;
-        DataEditorEditLabel Item176;
-        DataEditorEditLabel Item175;
-        DataEditorEditLabel Item174;
-        DataEditorEditLabel Item173;
-        DataEditorEditLabel Item172;
-        DataEditorEditLabel Item171;
-        DataEditorPartyLabel Item170;
-        DataEditorEditLabel Item169;
-        DataEditorEditLabel Item168;
-        DataEditorEditLabel Item167;
-        DataEditorEditLabel Item166;
-        DataEditorEditLabel Item165;
-        DataEditorEditLabel Item164;
-        DataEditorPartyLabel Item163;
-        DataEditorEditLabel Item162;
-        DataEditorEditLabel Item161;
-        DataEditorEditLabel Item160;
-        DataEditorEditLabel Item159;
-        DataEditorEditLabel Item158;
-        DataEditorEditLabel Item157;
-        DataEditorPartyLabel Item156;
-        DataEditorEditLabel Item155;
-        DataEditorEditLabel Item154;
-        DataEditorEditLabel Item153;
-        DataEditorEditLabel Item152;
-        DataEditorEditLabel Item151;
-        DataEditorEditLabel Item150;
-        DataEditorLabel Item149;
-        DataEditorEditLabel Item148;
-        DataEditorEditLabel Item147;
-        DataEditorEditLabel Item146;
-        DataEditorEditLabel Item145;
-        DataEditorEditLabel Item144;
-        DataEditorPartyLabel Item143;
-        DataEditorEditLabel Item142;
-        DataEditorEditLabel Item141;
-        DataEditorEditLabel Item140;
-        DataEditorEditLabel Item139;
-        DataEditorEditLabel Item138;
-        DataEditorPartyLabel Item137;
         #endregion	
 	}
 }

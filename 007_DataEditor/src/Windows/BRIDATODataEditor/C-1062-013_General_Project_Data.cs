@@ -6,7 +6,6 @@ using Oblavel.BRIDATO.Utilities.Constants;
 using Word = Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Common;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Oblavel.BRIDATO.Utilities;

@@ -1,5 +1,4 @@
 using Oblavel.BRIDATO.Utilities.Constants;
-using DORVIVIOExports;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

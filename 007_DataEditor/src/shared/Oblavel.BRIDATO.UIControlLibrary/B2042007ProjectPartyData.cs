@@ -6,7 +6,7 @@ using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
-    public class B2042007ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.UIControlLibrary.IContactData, Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData
+    public class B2042007ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.DataEditor.IContactData, Oblavel.BRIDATO.DataEditor.IGeneralProjectData
     {
 
         # region Constructor
@@ -540,13 +540,13 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private System.ComponentModel.IContainer components = null;
 
-        event EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData.ShowDateTimePicker
+        event EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDateTimePicker
         {
             add { base.ShowDateTimePicker += value; }
             remove { base.ShowDateTimePicker -= value; }
         }
 
-        event EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.UIControlLibrary.IGeneralProjectData.ShowDatePartTimePicker
+        event EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDatePartTimePicker
         {
             add { base.ShowDatePartTimePicker += value; }
             remove { base.ShowDatePartTimePicker -= value; }

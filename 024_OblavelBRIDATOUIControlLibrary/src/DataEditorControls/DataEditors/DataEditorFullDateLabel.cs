@@ -28,6 +28,10 @@ namespace Oblavel.BRIDATO.UIControlLibrary
         [System.ComponentModel.Description("Fires when the control is left")]
         public new event EventHandler Leave;
 
+        [System.ComponentModel.Category("Action")]
+        [System.ComponentModel.Description("Fires when the control's height changes")]
+        public event EventHandler HeightChanged;
+
         #endregion
 
         #region Win32
@@ -48,6 +52,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
 
         private FieldFormat fieldFormat;
         bool hasProjectDataField;
+        private int _lastHeight;
 
         #endregion
 
@@ -263,6 +268,13 @@ namespace Oblavel.BRIDATO.UIControlLibrary
             btnPickDate.Top = btnHelp.Top = btnSynch.Top = richTextBox.Top;
             
             Height = Math.Max(richTextBox.Bottom, btnHelp.Bottom) + 8;
+
+            if (Height != _lastHeight)
+            {
+                _lastHeight = Height;
+                if (HeightChanged != null)
+                    HeightChanged(this, EventArgs.Empty);
+            }
         }
 
 

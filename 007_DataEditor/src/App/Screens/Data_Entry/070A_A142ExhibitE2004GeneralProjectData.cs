@@ -2,7 +2,6 @@ using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.IO;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.Interface;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.PresentationModel;

@@ -1,5 +1,6 @@
 #pragma warning disable
 #pragma warning disable 1591
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 namespace Oblavel.BRIDATO.DataEditor
 {
     using System;

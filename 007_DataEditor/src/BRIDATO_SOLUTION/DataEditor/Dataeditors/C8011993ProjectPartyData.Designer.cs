@@ -5,7 +5,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using System.Windows.Forms;
     using System.ComponentModel;
 
-    using Oblavel.PresentationModel;
 
     public class C8011993ProjectPartyData : Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, IContactData, IGeneralProjectData
     {

@@ -1,6 +1,6 @@
 namespace Oblavel.BRIDATO.DataEditor
 {
-    public class B6212002ProjectPartyData : global::Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, global::Oblavel.BRIDATO.Domain.Shared.Model.Contracts.IContactData, global::Oblavel.BRIDATO.Domain.Shared.Model.Contracts.IGeneralProjectData
+    public class B6212002ProjectPartyData : global::Oblavel.BRIDATO.UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.DataEditor.IContactData, Oblavel.BRIDATO.DataEditor.IGeneralProjectData
     {
         /// <summary> 
         /// Required designer variable.
@@ -722,7 +722,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         }
 
-        event System.EventHandler<global::Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.Domain.Shared.Model.Contracts.IGeneralProjectData.ShowDateTimePicker
+        event System.EventHandler<global::Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDateTimePicker
         {
             add
             {
@@ -734,7 +734,7 @@ namespace Oblavel.BRIDATO.DataEditor
             }
         }
 
-        event System.EventHandler<global::Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.Domain.Shared.Model.Contracts.IGeneralProjectData.ShowDatePartTimePicker
+        event System.EventHandler<global::Oblavel.BRIDATO.UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDatePartTimePicker
         {
             add
             {

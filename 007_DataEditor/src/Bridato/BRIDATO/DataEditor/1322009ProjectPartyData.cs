@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Common;
-using Oblavel.BRIDATO.Domain.Common.Data;
 
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -1,7 +1,6 @@
 using System;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Domain.Shared;
-using Oblavel.BRIDATO.Domain.Common;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

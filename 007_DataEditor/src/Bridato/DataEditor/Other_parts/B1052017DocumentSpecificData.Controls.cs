@@ -4,15 +4,11 @@ using System.Resources;
 
 using System.Linq;
 using System.Windows.Forms;
-using Oblavel.DotNetBar;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
-using DORVIVIO.AppDomain;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.IO;
-using Oblavel.BRIDATO.IO.Utilities;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

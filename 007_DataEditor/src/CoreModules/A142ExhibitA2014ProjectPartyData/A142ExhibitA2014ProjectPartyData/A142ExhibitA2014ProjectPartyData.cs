@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using Oblavel.BRIDATO.Domain.Party;
-using Oblavel.BRIDATO.Domain.Project;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
 
@@ -34,7 +32,7 @@ namespace Oblavel.BRIDATO.DataEditor
 		public event JumpButtonClickedHandler JumpButtonClicked;
 		[Description( "Fires when a button is clicked" )]
 		[Category( "Action" )]
-		public override event PartyButtonClickedHandler PartyButtonClicked;
+		public event PartyButtonClickedHandler PartyButtonClicked;
 		[Description( "Fires when a button is clicked" )]
 		[Category( "Action" )]
 		public event SynchButtonClickedHandler SynchButtonClicked;

@@ -6,7 +6,6 @@ using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.Domain.DocumentObject;
 using Word = Microsoft.Office.Interop.Word;
 using Oblavel.Forms;
 using Oblavel.BRIDATO.Utilities.Constants;

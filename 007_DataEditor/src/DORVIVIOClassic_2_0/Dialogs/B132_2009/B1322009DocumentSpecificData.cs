@@ -1,6 +1,5 @@
 using System;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Validation;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

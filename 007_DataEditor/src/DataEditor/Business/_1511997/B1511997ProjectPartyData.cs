@@ -1,4 +1,3 @@
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
 

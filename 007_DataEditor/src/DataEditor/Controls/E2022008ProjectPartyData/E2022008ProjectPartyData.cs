@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
-    public class E2022008ProjectPartyData : UIControlLibrary.DataEditorPanel, Utilities.DataEditorForms.IContactData, Utilities.DataEditorForms.IGeneralProjectData
+    public class E2022008ProjectPartyData : UIControlLibrary.DataEditorPanel, Oblavel.BRIDATO.DataEditor.IContactData, Oblavel.BRIDATO.DataEditor.IGeneralProjectData
     {
         private UIControlLibrary.DataEditorEditLabel Item49;
         private UIControlLibrary.DataEditorEditLabel Item48;
@@ -542,7 +542,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         #region IGeneralProjectData Members
 
-        event System.EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Utilities.DataEditorForms.IGeneralProjectData.ShowDateTimePicker
+        event System.EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDateTimePicker
         {
             add
             {
@@ -554,7 +554,7 @@ namespace Oblavel.BRIDATO.DataEditor
             }
         }
 
-        event System.EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Utilities.DataEditorForms.IGeneralProjectData.ShowDatePartTimePicker
+        event System.EventHandler<UIControlLibrary.ShowDateTimePickerArgs> Oblavel.BRIDATO.DataEditor.IGeneralProjectData.ShowDatePartTimePicker
         {
             add
             {

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.Constants.DSAG;
 using Oblavel.BRIDATO.UIControlLibrary;
-using InterfaceWrapper;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Utilities;
 

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Standards;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.DrawingAttributes;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain;
 using Microsoft.Office.Interop.Word;
-using Oblavel.BRIDATO.Domain.ProjectData;
-using Oblavel.BRIDATO.PresentationModel.Command_Classes;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.UIControlLibrary;
@@ -15,7 +13,7 @@ using Oblavel.BRIDATO.Utilities;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
-    public class C195ExhibitC2008DocumentSpecificData : Oblavel.BRIDATO.Domain.Shared.DocumentSpecificDataBase, IDocumentSpecificData, Oblavel.BRIDATO.Domain.Shared.IGeneralProjectData
+    public class C195ExhibitC2008DocumentSpecificData : Oblavel.BRIDATO.DataEditor.DocumentSpecificDataBase, IDocumentSpecificData, Oblavel.BRIDATO.DataEditor.IGeneralProjectData
     {
         #region Fields
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain;
 using Microsoft.Office.Interop.Word;
-using Oblavel.BRIDATO.Domain.ProjectData;
-using Oblavel.BRIDATO.PresentationModel.Command_Classes;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
@@ -14,7 +12,7 @@ using Oblavel.BRIDATO.PresentationModel;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
-    public class C195ExhibitD2008DocumentSpecificData : Oblavel.BRIDATO.Domain.Shared.DocumentSpecificDataBase, IDocumentSpecificData, Oblavel.BRIDATO.Domain.Shared.IGeneralProjectData
+    public class C195ExhibitD2008DocumentSpecificData : Oblavel.BRIDATO.DataEditor.DocumentSpecificDataBase, IDocumentSpecificData, Oblavel.BRIDATO.DataEditor.IGeneralProjectData
     {
         #region Fields
 

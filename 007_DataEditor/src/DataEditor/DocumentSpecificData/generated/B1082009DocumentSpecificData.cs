@@ -9,10 +9,10 @@ using BRIDATO.UI;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.Settings;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 #endregion
 

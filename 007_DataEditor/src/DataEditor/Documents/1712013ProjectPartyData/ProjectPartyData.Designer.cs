@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.PresentationModel.Interfaces;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
-using Oblavel.BRIDATO.Utilities.AppDomain;
 using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor

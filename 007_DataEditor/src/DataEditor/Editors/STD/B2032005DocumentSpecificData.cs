@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Word = Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Structure;
 
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 namespace Oblavel.BRIDATO.DataEditor
 {
     public class C7271992ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData

@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Utilities.DisplayData;
 using Oblavel.BRIDATO.Utilities.Constants;
 using System.Drawing;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;
 using System.Xml.Serialization;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Utilities.DisplayData;
 using Oblavel.BRIDATO.Utilities.Constants;
 using System.Drawing;
 using Oblavel.BRIDATO.PresentationModel;

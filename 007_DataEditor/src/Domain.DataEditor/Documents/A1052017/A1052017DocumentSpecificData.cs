@@ -4,7 +4,6 @@ namespace Oblavel.BRIDATO.DataEditor
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using Oblavel.BRIDATO.UIControlLibrary;
-  using Utility = Utilities.Utility;
 
 	public partial class A1052017DocumentSpecificData : DocumentSpecificDataBase, IGeneralProjectData
 	{

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Oblavel.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Common;
 using System.ComponentModel;
 
 

@@ -1,6 +1,5 @@
 using System;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Shared.DataEditorHelper;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using WD = Microsoft.Office.Interop.Word;
 
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.WorkbookContent;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.NewWorkbookContent;
 using Oblavel.BRIDATO.Utilities;
 
 namespace Oblavel.BRIDATO.DataEditor

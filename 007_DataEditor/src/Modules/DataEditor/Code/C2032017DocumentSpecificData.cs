@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Domain.Shared;
 using System.Drawing;
 

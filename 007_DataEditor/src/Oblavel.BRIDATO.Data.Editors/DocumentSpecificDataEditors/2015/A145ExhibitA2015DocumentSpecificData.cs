@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using DataEditorRadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.DynamicProject;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.ChangeControl;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.UIControlLibrary;
 

@@ -1,3 +1,4 @@
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 namespace Oblavel.BRIDATO.DataEditor {
     using Oblavel.BRIDATO.UIControlLibrary;
     using Oblavel.BRIDATO.Utilities;

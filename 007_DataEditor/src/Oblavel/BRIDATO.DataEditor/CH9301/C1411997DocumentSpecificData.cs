@@ -6,16 +6,10 @@ using System.Drawing;
 using Oblavel.BRIDATO.Win32;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Logging;
-using Oblavel.BRIDATO.Logging.UIProvider;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Utilities.Functions;
-using Oblavel.BRIDATO.Domain.Interface;
-using Oblavel.BRIDATO.Utilities.Cache;
-using Oblavel.BRIDATO.Domain.IO;
 using Oblavel.BRIDATO.IO;
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -8,7 +8,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using Oblavel.BRIDATO.Domain.Shared;
     using Oblavel.BRIDATO.UIControlLibrary;
 
-    using DORVIVIO.AppDomain;
     using DataField = Oblavel.BRIDATO.UIControlLibrary.FieldFormat;
 
 

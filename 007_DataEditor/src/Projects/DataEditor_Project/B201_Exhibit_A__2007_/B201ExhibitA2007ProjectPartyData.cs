@@ -2,7 +2,6 @@ using System;
 using Oblavel.BRIDATO.UIControlLibrary;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Oblavel.DotNetBar;
 using Oblavel.BRIDATO.Domain;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.UIControlLibrary.Document;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Utilities;
 
@@ -14,7 +13,7 @@ namespace Oblavel.BRIDATO.DataEditor
     /// <summary>
     /// Generated control for Data Editor - A1412014D
     /// </summary>
-public class A1412014DocumentSpecificData : Oblavel.BRIDATO.UIControlLibrary.DataEditor.DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
+public class A1412014DocumentSpecificData : Oblavel.BRIDATO.DataEditor.DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
 
 #region Design Controls
 {

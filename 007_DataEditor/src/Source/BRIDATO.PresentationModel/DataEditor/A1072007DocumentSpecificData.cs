@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Oblavel.BRIDATO.Domain.Bookmarks;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Common;
 using RadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -2,14 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Management;
-using Oblavel.BRIDATO.Domain.View;
-using Oblavel.BRIDATO.Domain.UIController;
-using Oblavel.BRIDATO.Domain.Management.Project.Data;
-using Oblavel.Logging;
 using Oblavel.BRIDATO.Logging;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.DataMapper;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
 

@@ -8,8 +8,6 @@ using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Domain.Shared;
-using Oblavel.BRIDATO.Domain.Interface;
-using Oblavel.BRIDATO.Domain.Model.CustomClasses;
 using Word = Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Utilities.Constants;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Oblavel.BRIDATO.Help;
-using Oblavel.BRIDATO.PresentationModel.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DORVIVIO.AppDomain;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Repository;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
-using Oblavel.BRIDATO.Utilities.Constants.ProjectParty;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

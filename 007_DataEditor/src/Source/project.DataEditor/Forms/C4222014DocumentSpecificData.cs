@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.UIControlLibrary.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using UilUserControl = Oblavel.BRIDATO.UIControlLibrary.UilUserControl;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Utilities.StringParameters;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

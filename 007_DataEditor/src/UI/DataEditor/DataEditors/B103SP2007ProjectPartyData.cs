@@ -2,16 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.DotNetBar;
 using Oblavel.Forms;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.Data;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.UIControlLibrary.Documents;
 using Oblavel.BRIDATO.Domain.Shared;
-using Oblavel.BRIDATO.Domain.SP.Data2007.Shared;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

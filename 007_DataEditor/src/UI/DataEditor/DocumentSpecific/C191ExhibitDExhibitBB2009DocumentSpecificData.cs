@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Win32.WordInterop;
 using Oblavel.BRIDATO.Settings;
 
 namespace Oblavel.BRIDATO.DataEditor

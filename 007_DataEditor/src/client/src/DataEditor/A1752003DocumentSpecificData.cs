@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.Forms.UI.DataEditorControls;
 using System.Collections.Generic;
-using Oblavel.Win32.Word;
 using Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.PresentationModel.ViewInterfaces;
 using Oblavel.BRIDATO.UIControlLibrary;
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -9,8 +9,8 @@ using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Domain.info;
 using Microsoft.Office.Interop.Word;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 #endregion
 

@@ -2,16 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.DataEditor;
-using BRIDATO.UI.Domain;
 using Oblavel.BRIDATO.UIControlLibrary;
-using BRIDATO.Interfaces.DataEditor;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Microsoft.Office.Interop.Word;
-using Oblavel.BRIDATO.Domain.Common;
 
 
 

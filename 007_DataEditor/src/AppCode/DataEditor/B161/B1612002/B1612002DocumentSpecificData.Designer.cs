@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

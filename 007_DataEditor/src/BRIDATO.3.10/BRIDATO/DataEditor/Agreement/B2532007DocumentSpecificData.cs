@@ -8,10 +8,7 @@ using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.UIControlLibrary.Word;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.Exceptions;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -11,7 +11,6 @@ using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities.Constants;
 
-using XmlFunctions = Oblavel.BRIDATO.IO.XmlFunctions;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

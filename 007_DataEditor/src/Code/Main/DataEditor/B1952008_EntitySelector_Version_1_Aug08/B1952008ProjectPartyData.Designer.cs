@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Oblavel.BRIDATO.UIControlLibrary;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -8,6 +8,7 @@ using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Domain.Shared;
 using Word = Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -6,9 +6,7 @@ using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Utilities.Extentions;
-using Oblavel.BRIDATO.Utilities.Wrappers;
-using Oblavel.BRIDATO.Utilities.Wrappers.Word;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -1,6 +1,5 @@
 #region
 
-using Oblavel.BRIDATO.Domain.StandardTypes;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.UIControlLibrary;
 using RadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;

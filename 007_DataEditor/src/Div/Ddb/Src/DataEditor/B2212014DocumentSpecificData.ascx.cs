@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.UIControlLibrary.Globals;
 using Oblavel.BRIDATO.PresentationModel;
 
 using Oblavel.BRIDATO.Logging;
-using Oblavel.Windows.Forms.Extensions;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -5,7 +5,6 @@ namespace Oblavel.BRIDATO.DataEditor
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using Oblavel.BRIDATO.Domain.Common;
     using Oblavel.BRIDATO.Utilities;
     using Oblavel.BRIDATO.UIControlLibrary;
     using Oblavel.BRIDATO.UIControlLibrary.DataEditor;

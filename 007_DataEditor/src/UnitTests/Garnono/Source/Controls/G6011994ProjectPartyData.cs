@@ -5,11 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities;
 using Constants = Oblavel.BRIDATO.Utilities.Constants;
-using Utils = Oblavel.BRIDATO.Utilities.Functions;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Domain.Utilities;
-using Oblavel.BRIDATO.SettingsStore;
 #endregion
 namespace Oblavel.BRIDATO.DataEditor
 {

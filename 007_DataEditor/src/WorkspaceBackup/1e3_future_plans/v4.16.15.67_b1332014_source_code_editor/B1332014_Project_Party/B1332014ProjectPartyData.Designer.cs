@@ -1,3 +1,4 @@
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 namespace Oblavel.BRIDATO.DataEditor
 {
     using System;
@@ -5,14 +6,9 @@ namespace Oblavel.BRIDATO.DataEditor
     using System.Drawing;
     using System.Windows.Forms;
     using Oblavel.BRIDATO.Domain.Shared;
-    using Oblavel.BRIDATO.Domain.Project;
     using Oblavel.BRIDATO.Utilities.Constants;
-    using Oblavel.BRIDATO.Utilities.TypeSpecific;
     using Oblavel.BRIDATO.UIControlLibrary;
     using Oblavel.BRIDATO.Utilities;
-    using Oblavel.BRIDATO.Utilities.Extenders;
-    using Oblavel.BRIDATO.Utilities.Helpers;
-    using Oblavel.BRIDATO.Domain.Shared.ProjectParties;
 
     public partial class B1332014ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData
     {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using Oblavel.BRIDATO.Domain.InformationModel;
 using Oblavel.Forms;
 namespace Oblavel.BRIDATO.DataEditor
 {
@@ -9,67 +8,6 @@ namespace Oblavel.BRIDATO.DataEditor
 
 		#region Labels
 
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item1;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorDateLabel Item2;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorDateLabel Item3;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item4;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item5;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorFullDateLabel Item10;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item11;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item15;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorFullDateLabel Item16;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item17;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item19;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item20;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item21;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item27;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item28;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item29;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item30;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item31;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item32;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item34;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item35;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item37;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item38;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item39;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item40;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item41;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item42;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item43;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item44;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item45;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item46;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item47;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item48;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item49;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item50;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item51;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item52;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item53;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item54;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item55;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item57;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item58;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item60;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item61;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item62;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item63;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item64;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item65;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item66;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item68;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item72;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item73;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item75;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item79;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item80;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item82;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item83;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item85;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item86;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorLabel Item87;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item88;
 
 		#endregion
 
@@ -93,25 +31,11 @@ namespace Oblavel.BRIDATO.DataEditor
 
 		#region Radio Groups
 
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup Item6;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup Item12;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup Item22;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup Item69;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup Item76;
 
 		#endregion
 
 		#region Other
 
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item18;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item33;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item36;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item56;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item59;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item67;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item74;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item81;
-		private Oblavel.BRIDATO.UIControlLibrary.DataEditorJumpToButton Item84;
 
 		#endregion
 

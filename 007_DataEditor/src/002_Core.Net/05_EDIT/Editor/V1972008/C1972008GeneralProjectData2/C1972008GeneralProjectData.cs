@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Oblavel.BRIDATO.DataFields.ProjectData;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Interfaces.Common;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -11,7 +11,6 @@ using Oblavel.BRIDATO.Settings;
 
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.Win32;
-using Oblavel.BRIDATO.Helper;
 
 using DataEditorRadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;
 

@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 
-using Oblavel.BRIDATO.Utilities.DocControlStructureReader;
 
 using BRIDATO.UI;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.PresentationModel;
 
-using Oblavel.BRIDATO.Win32.WordDocumentService;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -8,7 +8,6 @@ using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.PresentationModel;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.DataEditor.Data;
 #endregion
 
 namespace Oblavel.BRIDATO.DataEditor

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Utilities;
+using Constants = Oblavel.BRIDATO.Utilities.Constants;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -1,8 +1,5 @@
 using Oblavel.BRIDATO.Domain.Shared;
-using Oblavel.BRIDATO.Domain.Shared.Setup;
-using DORVIVIO.AppDomain;
 using Oblavel.BRIDATO.DataEditor;
-using Oblavel.BRIDATO.Domain.Shared.WordTasks;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using System;
 using Oblavel.BRIDATO.Utilities.Constants;

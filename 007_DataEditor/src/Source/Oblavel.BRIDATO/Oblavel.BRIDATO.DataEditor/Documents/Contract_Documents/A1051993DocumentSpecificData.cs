@@ -7,15 +7,11 @@ using System.Windows.Forms;
 
 using Oblavel.Forms;
 
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Domain.Shared;
 using Oblavel.BRIDATO.PresentationModel;
-using Oblavel.BRIDATO.Settings.Documents;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.UIControlLibrary;
-using Oblavel.BRIDATO.Utilities.Collections;
 
-using A1051993Domain = Oblavel.BRIDATO.Domain.A1051993;
 using RadioButton = Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton;
 
 #endregion

@@ -11,9 +11,7 @@ namespace Oblavel.BRIDATO.DataEditor
     using Oblavel.BRIDATO.Domain;
     using Oblavel.BRIDATO.PresentationModel;
     using Oblavel.BRIDATO.UIControlLibrary;
-    using Oblavel.BRIDATO.UIControlLibrary.Lookups;
     using Oblavel.BRIDATO.Logging;
-    using Oblavel.BRIDATO.Utilities.EnumUtilities;
 
     public class A103ExhibitA2017DocumentSpecificData : DocumentSpecificDataBase, IDocumentSpecificData, IGeneralProjectData
     {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Oblavel.BRIDATO.Utilities.Collections;
 using Oblavel.BRIDATO.UIControlLibrary;
 
 namespace Oblavel.BRIDATO.DataEditor

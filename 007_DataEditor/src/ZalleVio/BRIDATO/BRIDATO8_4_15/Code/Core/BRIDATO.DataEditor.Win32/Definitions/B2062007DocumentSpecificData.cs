@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Oblavel.Forms;
-using Oblavel.BRIDATO.Utilities.BonusTools;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Utilities.Constants;
-using Oblavel.BRIDATO.Domain.Common;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain;
-using Oblavel.BRIDATO.Utilities.Data;
 
 namespace Oblavel.BRIDATO.DataEditor
 {

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using Oblavel;
 using Oblavel.Utilities;
 using Oblavel.BRIDATO;
-using Oblavel.BRIDATO.Utility;
-using Oblavel.UI;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Domain.Shared;
