@@ -79,12 +79,9 @@ namespace Oblavel.BRIDATO
                         DorvivioSystemInformation.GatherSystemInformation(writer);
                     }
 
-                    // Open the file in Notepad
-                    System.Diagnostics.Process p = System.Diagnostics.Process.Start("notepad", "\"" + tempFile + "\"");
-                    p.WaitForInputIdle(3000);
-
-                    // Delete the temp file
-                    File.Delete(tempFile);
+                    // Open the file in Notepad, then delete the temp file (where there is no Notepad, the report stays in tempFile)
+                    if (ShellOpen.Start("notepad", "\"" + tempFile + "\"", 3000))
+                        File.Delete(tempFile);
                 }
 
                 Dictionary<string, string> switches = cmdline.GetSwitches();
@@ -122,6 +119,9 @@ namespace Oblavel.BRIDATO
                 const String APP_MUTEX_NAME = @"BRIDATO4NamedMutex";
                 using (Mutex ndMutex = new Mutex(true, LOCAL_PREFIX + APP_MUTEX_NAME, out createdNew))
                 {
+                    // Mono: the named mutex does not reach other processes; the running instance's DETService answers instead.
+                    if (createdNew && SingleInstance.MutexIsProcessLocal && SingleInstance.ActivateRunningInstance())
+                        return;
                     if (!createdNew)
                     {
                         try
@@ -254,13 +254,13 @@ namespace Oblavel.BRIDATO
 
                 //open tracing output document in operating system
                 if (tracingOutput != null)
-                    System.Diagnostics.Process.Start(tracingOutput);
+                    ShellOpen.Start(tracingOutput, null, 0);
 
                 Timing.LogEventTime("Total running time", Time.EndApplication);
                 Timing.SaveToFile(timingOutput);
                 //open timing output document in operating system
                 if (timingOutput != null)
-                    System.Diagnostics.Process.Start(timingOutput);
+                    ShellOpen.Start(timingOutput, null, 0);
             }
         }
 
