@@ -7,28 +7,25 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-using Word = Microsoft.Office.Interop.Word;
 using DevComponents.DotNetBar;
 
 using Oblavel.BRIDATO.WinformsClient.UserInterface;
 using Oblavel.BRIDATO.Utilities;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Documents;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Remoting;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
-using Oblavel.BRIDATO.Domain.Remoting.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Plugins;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Common;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Settings;
-using Oblavel.BRIDATO.Domain.Common.DomainModel;
 using ProjectSynch = Oblavel.BRIDATO.UIControlLibrary.ProjectSynch;
 
 namespace Oblavel.BRIDATO.DataEditor.Forms
 {
+    using Word = Microsoft.Office.Interop.Word;
+
     public partial class DataDialogForm :
         Form, IWordDocProvider
     {

@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
+
+namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
+{
+    /// <summary>
+    /// Shows each project data field where the document and the project differ, and lets the user choose which value
+    /// to keep: the document's (written to the project, <see cref="ProjectModified"/>) or the project's (copied into
+    /// <see cref="DocumentValue"/>, its field added to <see cref="DocModifiedFields"/>).
+    /// </summary>
+    public class SynchAllDialog : Form
+    {
+        private readonly TableLayoutPanel _table = new TableLayoutPanel();
+        private readonly Dictionary<ProjectDataFields, ComboBox> _choices = new Dictionary<ProjectDataFields, ComboBox>();
+
+        public SynchAllDialog()
+        {
+            Text = "Synchronize Project Data";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterParent;
+            MinimizeBox = MaximizeBox = ShowInTaskbar = false;
+            Size = new Size(640, 360);
+
+            _table.Dock = DockStyle.Fill;
+            _table.AutoScroll = true;
+            _table.ColumnCount = 4;
+
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
+            var btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
+            var btnOK = new Button { Text = "OK" };
+            btnOK.Click += btnOK_Click;
+            buttons.Controls.Add(btnCancel);
+            buttons.Controls.Add(btnOK);
+            AcceptButton = btnOK;
+            CancelButton = btnCancel;
+
+            Controls.Add(_table);
+            Controls.Add(buttons);
+        }
+
+        public DocumentProjectData DocumentValue { get; set; }
+
+        public IProjectData ProjectValue { get; set; }
+
+        /// <summary>The fields to compare.</summary>
+        public ProjectDataFields Fields { get; set; }
+
+        /// <summary>The fields of <see cref="DocumentValue"/> that now hold the project's value.</summary>
+        public ProjectDataFields DocModifiedFields { get; private set; }
+
+        /// <summary>Whether the project took a value of the document.</summary>
+        public bool ProjectModified { get; private set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            AddRow(new Label { Text = "Field" }, new Label { Text = "Document" }, new Label { Text = "Project" }, new Label { Text = "Keep" });
+
+            foreach (ProjectDataFields field in SingleFields())
+            {
+                string docValue = GetValue(DocumentValue, field);
+                string projectValue = GetValue(ProjectValue, field);
+
+                if (docValue == projectValue)
+                    continue;
+
+                var choice = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
+                choice.Items.AddRange(new object[] { Choice.None, Choice.UseDoc, Choice.UseProject });
+                choice.SelectedItem = string.IsNullOrEmpty(projectValue) ? Choice.UseDoc : Choice.UseProject;
+                _choices[field] = choice;
+                AddRow(new Label { Text = field.ToString(), AutoSize = true }, new Label { Text = docValue, AutoSize = true },
+                       new Label { Text = projectValue, AutoSize = true }, choice);
+            }
+        }
+
+        private void AddRow(params Control[] controls)
+        {
+            _table.RowCount++;
+            for (int i = 0; i < controls.Length; i++)
+                _table.Controls.Add(controls[i], i, _table.RowCount - 1);
+        }
+
+        private IEnumerable<ProjectDataFields> SingleFields()
+        {
+            for (int bit = 1; bit <= (int)ProjectDataFields.All; bit <<= 1)
+            {
+                if ((Fields & (ProjectDataFields)bit) != 0)
+                    yield return (ProjectDataFields)bit;
+            }
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            foreach (KeyValuePair<ProjectDataFields, ComboBox> pair in _choices)
+            {
+                var choice = (Choice)pair.Value.SelectedItem;
+
+                if (choice == Choice.UseDoc && ProjectValue != null)
+                {
+                    CopyValue(DocumentValue, ProjectValue, pair.Key);
+                    ProjectModified = true;
+                }
+                else if (choice == Choice.UseProject && ProjectValue != null)
+                {
+                    CopyValue(ProjectValue, DocumentValue, pair.Key);
+                    DocModifiedFields |= pair.Key;
+                }
+            }
+
+            DialogResult = DialogResult.OK;
+        }
+
+        private static string GetValue(IProjectData data, ProjectDataFields field)
+        {
+            if (data == null)
+                return string.Empty;
+
+            switch (field)
+            {
+                case ProjectDataFields.Name: return data.Name ?? string.Empty;
+                case ProjectDataFields.Location: return data.Location ?? string.Empty;
+                case ProjectDataFields.Description: return data.DetailedDescription ?? string.Empty;
+                case ProjectDataFields.ArchitectsProjectNo: return data.ArchitectsProjectNumber ?? string.Empty;
+                case ProjectDataFields.ContractorsProjectNo: return data.ContractorsProjectNumber ?? string.Empty;
+                case ProjectDataFields.OwnersProjectNo: return data.OwnersProjectNumber ?? string.Empty;
+                case ProjectDataFields.Cost: return data.Cost.HasValue ? data.Cost.Value.ToString(CultureInfo.CurrentCulture) : string.Empty;
+                case ProjectDataFields.ConstructionContractDate: return data.ConstructionContractDate.HasValue ? data.ConstructionContractDate.Value.ToShortDateString() : string.Empty;
+                case ProjectDataFields.AgreementDate: return data.AgreementDate.HasValue ? data.AgreementDate.Value.ToShortDateString() : string.Empty;
+                default: return string.Empty;
+            }
+        }
+
+        private static void CopyValue(IProjectData from, IProjectData to, ProjectDataFields field)
+        {
+            switch (field)
+            {
+                case ProjectDataFields.Name: to.Name = from.Name; break;
+                case ProjectDataFields.Location: to.Location = from.Location; break;
+                case ProjectDataFields.Description: to.DetailedDescription = from.DetailedDescription; break;
+                case ProjectDataFields.ArchitectsProjectNo: to.ArchitectsProjectNumber = from.ArchitectsProjectNumber; break;
+                case ProjectDataFields.ContractorsProjectNo: to.ContractorsProjectNumber = from.ContractorsProjectNumber; break;
+                case ProjectDataFields.OwnersProjectNo: to.OwnersProjectNumber = from.OwnersProjectNumber; break;
+                case ProjectDataFields.Cost: to.Cost = from.Cost; break;
+                case ProjectDataFields.ConstructionContractDate:
+                    to.ConstructionContractDate = from.ConstructionContractDate;
+                    to.HasConstructionContractDate = from.ConstructionContractDate.HasValue;
+                    break;
+                case ProjectDataFields.AgreementDate:
+                    to.AgreementDate = from.AgreementDate;
+                    to.HasAgreementDate = from.AgreementDate.HasValue;
+                    break;
+            }
+        }
+    }
+}
