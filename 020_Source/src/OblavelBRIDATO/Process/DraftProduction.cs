@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
-using Oblavel.BRIDATO.Domain.Shared.DomainModel.Users;
 using Oblavel.BRIDATO.Domain.Shared.UserInterface;
 using Oblavel.BRIDATO.Excel;
-using Oblavel.BRIDATO.IO.Xml;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
@@ -20,7 +18,6 @@ using Microsoft.Office.Word;
 using MsWord = Microsoft.Office.Interop.Word;
 using System.IO;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
-using Oblavel.BRIDATO.Utilities.Extensions;
 using Oblavel.BRIDATO.Domain.DataProvider;
 
 namespace Oblavel.BRIDATO.Process
