@@ -1,5 +1,9 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.VarianceChecker;
 using Xunit;
 
@@ -23,5 +27,99 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains(@"\brdrbar\brdrs\brdrw15\brsp100 The Contractor", output);
             Assert.DoesNotContain(@"\brsp100 Second", output);
         }
+
+#if PLUGINBASE // PluginBaseClass waits for part 009 (see build/parts/017.props): delete this #if and its #endif when 017/018 are in
+        private static Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData NewProject()
+        {
+            var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
+            project.Name = "Riverside Library";
+            project.Location = "12 Quay Street, Springfield";
+            project.AgreementDate = new DateTime(2026, 3, 14);
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Owner, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "City of Springfield", Address = "1 Civic Plaza\r\nSpringfield" }));
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Contractor, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Acme Builders Inc.", Address = "9 Mill Road" }));
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Architect, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Lane & Ward Architects", Address = "4 Elm Row" }));
+            return project;
+        }
+
+        /// <summary>Makes a draft the way 020's DraftProduction does (the team: the project's parties in the plug-in's
+        /// categories) and returns its text (the Word stand-in reads the RTF).</summary>
+        private static string MakeWordDraft(IWAPlugin plugin, out Microsoft.Office.Interop.Word.Document draft)
+        {
+            var project = NewProject();
+            plugin.AddProjectData(project);
+            var team = new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>();
+            foreach (DictionaryEntry entry in project.GetProjectTeamMembers(plugin.GetPartyCategories()))
+                if (entry.Value != null)
+                    team.Add((Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember)entry.Value);
+            bool isForm = plugin.Template.AssemblyCode == 3 || plugin.Template.AssemblyCode == 5;
+            string file = plugin.DialogFillList != null
+                ? plugin.AssembleDraft(team, plugin.DialogFillList, isForm, false)
+                : plugin.AssembleDraft(team, isForm, false);
+            try
+            {
+                var word = new Microsoft.Office.Interop.Word.ApplicationClass();
+                draft = word.Documents.Open(file);
+                return draft.Content.Text;
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void WordPluginsFillTheProjectDataIntoTheirBookmarks()
+        {
+            Microsoft.Office.Interop.Word.Document draft;
+            string a101 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.A101_2017.A101_2017(), out draft);
+            Assert.Contains("Owner and Contractor", a101);
+            Assert.Contains("Riverside Library", a101);
+            Assert.Contains("City of Springfield", a101);
+            Assert.Contains("Acme Builders Inc.", a101);
+            Assert.Contains("Lane & Ward Architects", a101);
+            Assert.Contains("14", a101);
+            Assert.Contains("Riverside Library", draft.Bookmarks["bm_ProjectName"].Range.Text);
+
+            string b101 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.B101_2017.B101_2017(), out draft);
+            Assert.Contains("Owner and Architect", b101);
+            Assert.Contains("Lane & Ward Architects", b101);
+            Assert.Contains("4 Elm Row", b101);
+            Assert.DoesNotContain("Acme Builders", b101);
+        }
+
+        [Fact]
+        public void PluginInputFormValuesReachTheDraft()
+        {
+            var plugin = new Oblavel.BRIDATO.Plugins.G202_2013.G202_2013();
+            bool shown = false;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                    {
+                        if (!(form is Oblavel.BRIDATO.Plugins.G202_2013.UserInputForm))
+                            continue;
+                        timer.Stop();
+                        shown = true;
+                        ((System.Windows.Forms.RadioButton)form.Controls.Find("rdbOmniClass", true)[0]).Checked = true;
+                        ((System.Windows.Forms.Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                        return;
+                    }
+                };
+                timer.Start();
+                // as 028 does before a draft: the plug-in's dialog, its values into the plug-in
+                ((IPlugin)plugin).AddDialogFillList(plugin.ShowInputDialog(null));
+            }
+            Assert.True(shown);
+            Assert.Equal("OmniClass", plugin.DialogFillList["ModelElementTableOption"]);
+
+            Microsoft.Office.Interop.Word.Document draft;
+            string text = MakeWordDraft(plugin, out draft);
+            Assert.Contains("Riverside Library", text);
+            Assert.Contains("OmniClass Model Element Table", text);
+            Assert.DoesNotContain("UniFormat", text);
+        }
+#endif
     }
 }
