@@ -167,6 +167,7 @@ namespace Oblavel.BRIDATO.Tests
             File.WriteAllText(Path.Combine(v3, "Parties", "Smith Builders.xml"),
                 "<object><property name=\"PartyName\"><![CDATA[Smith Builders]]></property>" +
                 "<property name=\"PartyRole\"><![CDATA[Contractor]]></property></object>");
+            File.WriteAllBytes(Path.Combine(v3, "Templates", "My A101.gft"), new byte[] { 0x47, 0x46, 0x01, 0x9c, 0x33, 0x71 });
             File.WriteAllText(Path.Combine(v3, "Projects", "Old School", "Old School.xml"),
                 "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[Old School]]></property>" +
                 "<property name=\"ProjectLocation\"><![CDATA[2 Elm Street]]></property></object>");
@@ -241,7 +242,9 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Always", settings.IncludeDigitalSignature);
                 Assert.Equal("Jane Smith", settings.DefaultSignatoryName);
                 Assert.True(settings.MigratedV3UserSettings);
-                Assert.Contains("Migrated contact: Smith Builders", File.ReadAllText(DataMigrationLog.LogFile));
+                string log = File.ReadAllText(DataMigrationLog.LogFile);
+                Assert.Contains("Migrated contact: Smith Builders", log);
+                Assert.Contains("Could not retrieve custom template. Error code: -1", log); // the stand-in decryptor deciphers nothing
                 Assert.True(File.Exists(Path.Combine(_dir, "DORVIVIO4.config")));
             });
         }
