@@ -23,6 +23,24 @@ namespace Oblavel.BRIDATO.Utilities
         }
 
         /// <summary>
+        /// Gets the password the liveries (the RTF frames of drafts and finals) are encrypted with. The code implies
+        /// none, so it comes from the application's configuration (appSettings "LiveryPassword"), empty where none is set.
+        /// </summary>
+        public static string LiveryPassword()
+        {
+            return ConfigurationManager.AppSettings["LiveryPassword"] ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Gets the password the plug-ins' embedded template documents are encrypted with. The code implies none, so it
+        /// comes from the application's configuration (appSettings "PluginPassword"), empty where none is set.
+        /// </summary>
+        public static string PluginPassword()
+        {
+            return ConfigurationManager.AppSettings["PluginPassword"] ?? string.Empty;
+        }
+
+        /// <summary>
         /// Gets the document protection password as a read-only <see cref="SecureString"/> (the caller disposes it).
         /// </summary>
         public static SecureString SS()
