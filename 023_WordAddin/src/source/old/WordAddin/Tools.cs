@@ -9,6 +9,8 @@ using System.Reflection;
 
 namespace Oblavel.BRIDATO.ToolbarTools
 {
+    using Assembly = System.Reflection.Assembly;
+
     [ComVisible(true), Guid("E05B126C-C192-42f2-9D89-95CE6FA10392")]
     public class Tools
     {
