@@ -1,5 +1,4 @@
 using System;
-using Oblavel.TextLayout.Widgets.Editor;
 
 namespace Oblavel.TextLayout
 {

@@ -3,13 +3,6 @@ using System.Drawing;
 
 namespace Oblavel.TextLayout
 {
-	public enum GlyphStyleRendering
-	{
-		Unspecified,
-		Screen,		// uses TypographicGlyphString
-		Printer		// uses GlyphString
-	}
-
 	public interface ILayoutOptions
 	{
 		bool UseSingleTextContainer {get; set;}

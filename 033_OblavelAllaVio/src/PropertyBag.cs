@@ -30,9 +30,9 @@ namespace Oblavel.TextLayout.DocumentProperties
 			}
 		}
 
-		protected void AddType(Type type, Generic.IEnumerable<string> propertyNames)
+		protected void AddType(Type type, System.Collections.Generic.IEnumerable<string> propertyNames)
 		{
-			Generic.IEnumerable<object> names = _mapping[propertyNames];
+			System.Collections.Generic.IEnumerable<object> names = _mapping[propertyNames];
 			throw new NotImplementedException("property-type association not implemented");
 		}
 		
@@ -61,7 +61,7 @@ namespace Oblavel.TextLayout.DocumentProperties
 			if (_values.TryGetValueAndType(_mapping[propertyName], out value, out type))
 				return value;
 			if (type == null)
-				throw new Generic.KeyNotFoundException(propertyName);
+				throw new System.Collections.Generic.KeyNotFoundException(propertyName);
 			throw new InvalidCastException(string.Format("{0} and {1}", typeof(T), type));
 		}
 
@@ -75,11 +75,11 @@ namespace Oblavel.TextLayout.DocumentProperties
 			_values.Remove(_mapping[propertyName]);
 		}
 
-		public Generic.ICollection<string> Names
+		public System.Collections.Generic.ICollection<string> Names
 		{
 			get
 			{
-				Generic.List<string> list = new Generic.List<string>();
+				System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
 				foreach (string name in _mapping.Strings)
 				{
 					if (Contains(name))
@@ -100,15 +100,15 @@ namespace Oblavel.TextLayout.DocumentProperties
 	class NameMappingLayer
 	{
 		// defining this to be based on a case insensitive comparer.
-		static readonly Generic.IEqualityComparer<string> NameComparer = StringComparer.InvariantCultureIgnoreCase;
+		static readonly System.Collections.Generic.IEqualityComparer<string> NameComparer = StringComparer.InvariantCultureIgnoreCase;
 
-		Generic.Dictionary<string, object> _mapping = new Generic.Dictionary<string, object>(NameComparer);
+		System.Collections.Generic.Dictionary<string, object> _mapping = new System.Collections.Generic.Dictionary<string, object>(NameComparer);
 
-		public Generic.IEnumerable<object> this[Generic.IEnumerable<string> names]
+		public System.Collections.Generic.IEnumerable<object> this[System.Collections.Generic.IEnumerable<string> names]
 		{
 			get
 			{
-				Generic.List<object> list = new Generic.List<object>();
+				System.Collections.Generic.List<object> list = new System.Collections.Generic.List<object>();
 				foreach (string name in names)
 				{
 					list.Add(this[name]);
@@ -135,13 +135,13 @@ namespace Oblavel.TextLayout.DocumentProperties
 			}
 		}
 
-		public Generic.IEnumerable<string> Strings
+		public System.Collections.Generic.IEnumerable<string> Strings
 		{
 			get { return _mapping.Keys; }
 		}
 	}
 
-	class ValueDictionary : Generic.Dictionary<object, object>
+	class ValueDictionary : System.Collections.Generic.Dictionary<object, object>
 	{
 		public bool TryGetValueType(object key, out Type type)
 		{
@@ -352,12 +352,12 @@ namespace Oblavel.TextLayout.DocumentProperties
 			}
 		}
 
-		public Generic.ICollection<string> Names
+		public System.Collections.Generic.ICollection<string> Names
 		{
 			get
 			{
-				Generic.ICollection<string> systemNames = _system.Names;
-				Generic.ICollection<string> customNames = _custom.Names;
+				System.Collections.Generic.ICollection<string> systemNames = _system.Names;
+				System.Collections.Generic.ICollection<string> customNames = _custom.Names;
 				string[] names = new string[systemNames.Count + customNames.Count];
 				systemNames.CopyTo(names, 0);
 				customNames.CopyTo(names, systemNames.Count);
@@ -377,7 +377,7 @@ namespace Oblavel.TextLayout.DocumentProperties
 		#endregion
 	}
 
-	class TypeDictionary : Generic.Dictionary<Object, Type>
+	class TypeDictionary : System.Collections.Generic.Dictionary<Object, Type>
 	{
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using Oblavel.Utils;
 using Oblavel.UndoManager;
 
 namespace Oblavel.TextLayout

@@ -9,7 +9,6 @@ using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Oblavel.Actions;
-using Oblavel.Internal;
 
 namespace Oblavel.TextLayout.Forms
 {

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Oblavel.TextLayout.Forms;
 using Oblavel.TextLayout;
-using Oblavel.TextLayout.Elements.Columnar;
 
 
 namespace Oblavel.TextLayout.Forms

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Oblavel.TextLayout.Styles;
 using System.Xml;
 using System.Xml.Serialization;
-using Oblavel.TextLayout.Xml;
 using System.Xml.Schema;
-using Oblavel.TextLayout.Xml.Schema;
 using System.Drawing.Drawing2D;
 
 namespace Oblavel.TextLayout.Forms

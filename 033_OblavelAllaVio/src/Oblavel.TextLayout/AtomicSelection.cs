@@ -1,5 +1,4 @@
 using System;
-using Oblavel.TextLayout.Layout;
 
 namespace Oblavel.TextLayout
 {

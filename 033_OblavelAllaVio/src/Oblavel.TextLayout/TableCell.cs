@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Oblavel.TextLayout.Generic;
-using Oblavel.TextLayout.Layout;
 
 namespace Oblavel.TextLayout
 {

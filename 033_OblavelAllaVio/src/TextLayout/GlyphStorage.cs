@@ -32,7 +32,8 @@ namespace Oblavel.TextLayout
     public enum GlyphStyleRendering
 	{
 		None								= 0x00,
-		HighlightCustomFormatting			= 0x01
+		HighlightCustomFormatting			= 0x01,
+		Normal								= None
 	}
 
 	public enum GlyphCacheMode: byte

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Oblavel.Design;
 using System.Xml.Serialization;
-using Oblavel.TextRendering;
 using System.Windows.Forms;
 using Oblavel.UndoManager;
-using Oblavel.Text;
 using System.Security.AccessControl;
 using System.Linq;
 

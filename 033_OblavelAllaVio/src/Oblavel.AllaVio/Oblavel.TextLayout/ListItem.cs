@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using SC=Oblavel.GhostFill.RTF.Oblavel.TextLayout598859;
+using SC=Oblavel.GhostFill.RTF.Oblavel.TextLayout;
 using Oblavel.TextLayout.Generic;
 
 namespace Oblavel.TextLayout

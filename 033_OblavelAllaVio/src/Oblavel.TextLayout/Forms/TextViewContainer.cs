@@ -1,10 +1,3 @@
-using Oblavel.TextLayout.Coords;
-using Oblavel.TextLayout.Editing;
-using Oblavel.TextLayout.Elements;
-using Oblavel.TextLayout.Elements.Markup;
-using Oblavel.TextLayout.Elements.Columnar;
-using Oblavel.TextLayout.Printing;
-using Oblavel.TextLayout.Printing.Import;
 using System;
 using System.Windows.Forms;
 

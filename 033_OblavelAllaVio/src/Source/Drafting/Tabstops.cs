@@ -1,7 +1,6 @@
 namespace Oblavel.TextLayout.Forms
 {
 	using Oblavel.TextLayout;
-	using Oblavel.TextLayout.Dialogs;
 	using System;
 	using System.Drawing.Printing;
 	using System.Linq;

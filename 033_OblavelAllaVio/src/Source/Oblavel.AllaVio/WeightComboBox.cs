@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using Oblavel;
-using Oblavel.FormatConversion;
 
 namespace Oblavel.TextLayout.Forms
 {

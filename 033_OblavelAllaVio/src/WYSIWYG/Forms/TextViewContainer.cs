@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Diagnostics;
 using System.Drawing.Design;
-using Oblavel.Windows.Forms;
 using Oblavel.TextLayout;
 using Oblavel.TextLayout.Forms.ToolStrip;
-using Oblavel.TextLayout.Fonts;
 using Oblavel.Actions;
 
 namespace Oblavel.TextLayout.Forms

@@ -9,7 +9,6 @@ using States=Oblavel.TextLayout.TextEditorControl.States;
 
 namespace Oblavel.TextLayout.Forms
 {
-    using Oblavel.GUI;
 
     public partial class TextViewContainer : UserControl, ITextViewContainer, IDocumentView
 	{

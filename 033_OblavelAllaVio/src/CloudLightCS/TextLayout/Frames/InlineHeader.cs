@@ -1,4 +1,3 @@
-using Oblavel.Generic;
 
 namespace Oblavel.TextLayout
 {

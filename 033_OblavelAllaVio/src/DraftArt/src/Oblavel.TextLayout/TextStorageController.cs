@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Oblavel.UndoManager;
-using Oblavel.TextLayout.Fonts;
 using Oblavel.Common;
 using Oblavel.TextLayout.Styles;
-using Oblavel.Config;
 
 namespace Oblavel.TextLayout
 {

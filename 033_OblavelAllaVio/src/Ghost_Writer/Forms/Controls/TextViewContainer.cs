@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Oblavel.AllaVio.Controller;
 using System.Drawing;
 using System.Drawing.Design;
 

@@ -7,11 +7,7 @@ using System.Drawing.Drawing2D;
 using System.Text;
 using System.Windows.Forms;
 using System.Management;
-using Oblavel.TextLayout.InputOutput;
-using Oblavel.TextLayout.Internal;
-using Oblavel.TextLayout.Layout;
 using Oblavel.TextLayout.Styles;
-using Oblavel.TextLayout.Undo;
 using Oblavel.UndoManager;
 
 namespace Oblavel.TextLayout 

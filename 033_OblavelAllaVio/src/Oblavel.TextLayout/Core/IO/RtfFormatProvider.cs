@@ -4,8 +4,6 @@ namespace Oblavel.TextLayout
     using System.Data;
     using System.IO;
     using Oblavel.GhostFill.RTF;
-    using Oblavel.System;
-    using Oblavel.System.Windows.Forms;
     using Oblavel.TextLayout.IO;
 	using System.Text;
     public class RtfFormatProvider : FormatProvider, IFormatProvider

@@ -1,8 +1,6 @@
 namespace Oblavel.TextLayout {
 	using System;
 	using Oblavel.GhostFill.RTF;
-	using Oblavel.System;
-	using Oblavel.System.Windows.Forms;
 	using Oblavel.TextLayout.IO;
 	public class TextFormatProvider : FormatProvider, IFormatProvider {
 		#region Constructors

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Oblavel.UndoManager;
 using Oblavel.Actions;
-using Oblavel.TextLayout.Drawing;
 using Oblavel.TextLayout.FindReplace;
 using Oblavel.TextLayout.Styles;
 using System.Linq;

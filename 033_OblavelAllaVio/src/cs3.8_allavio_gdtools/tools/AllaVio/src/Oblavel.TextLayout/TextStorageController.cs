@@ -2,13 +2,10 @@ using System;
 using System.Diagnostics;
 using System.Collections.Generic;
 using System.IO;
-using Oblavel.Feature;
 using System.Text;
 using Oblavel.Actions;
 using System.Drawing;
-using Oblavel.TextLayout.Formatting;
 using Oblavel.TextLayout.Styles;
-using Oblavel.TextLayout.Fields;
 
 namespace Oblavel.TextLayout
 {

@@ -1,0 +1,81 @@
+using System;
+
+namespace Oblavel.TextLayout
+{
+	/// <summary>
+	/// The formatting of one table cell, kept (with its row) in the paragraph formatting of the paragraphs inside it
+	/// (ParagraphFormatting.Cells, one per nesting level).
+	/// </summary>
+	public class TableCell : ICloneable
+	{
+		/// <summary>The borders of a cell.</summary>
+		public class CellBorders : ICloneable
+		{
+			public BorderLine Left = BorderLine.Default;
+			public BorderLine Top = BorderLine.Default;
+			public BorderLine Right = BorderLine.Default;
+			public BorderLine Bottom = BorderLine.Default;
+			public BorderLine DiagonalUp = BorderLine.Default;
+			public BorderLine DiagonalDown = BorderLine.Default;
+
+			public object Clone()
+			{
+				return MemberwiseClone();
+			}
+
+			public override bool Equals(object obj)
+			{
+				CellBorders other = obj as CellBorders;
+				return other != null && Left.Equals(other.Left) && Top.Equals(other.Top) && Right.Equals(other.Right)
+					&& Bottom.Equals(other.Bottom) && DiagonalUp.Equals(other.DiagonalUp) && DiagonalDown.Equals(other.DiagonalDown);
+			}
+
+			public override int GetHashCode()
+			{
+				return Left.GetHashCode() ^ Top.GetHashCode() ^ Right.GetHashCode() ^ Bottom.GetHashCode();
+			}
+		}
+
+		public TableRow Row;
+		/// <summary>The cell's right edge, from the row's left (RTF \cellx).</summary>
+		public float X;
+		public float Width;
+		public float LeftPadding;
+		public float TopPadding;
+		public float RightPadding;
+		public float BottomPadding;
+		public VerticalAlignment VerticalAlignment;
+		public TextDirection TextDirection = TextDirection.Normal;
+		public BrushDescription Shading;
+		public TableWidth PreferredCellWidth;
+		public CellMergeKind VerticalMergeKind = CellMergeKind.None;
+		public CellBorders Borders = new CellBorders();
+
+		public object Clone()
+		{
+			TableCell copy = (TableCell)MemberwiseClone();
+			copy.Borders = (CellBorders)Borders.Clone();
+			return copy;
+		}
+
+		public override bool Equals(object obj)
+		{
+			TableCell other = obj as TableCell;
+			if (other == null) return false;
+			if (ReferenceEquals(this, other)) return true;
+			return X == other.X && Width == other.Width
+				&& LeftPadding == other.LeftPadding && TopPadding == other.TopPadding
+				&& RightPadding == other.RightPadding && BottomPadding == other.BottomPadding
+				&& VerticalAlignment == other.VerticalAlignment && TextDirection == other.TextDirection
+				&& BrushDescription.Equals(Shading, other.Shading)
+				&& PreferredCellWidth.Type == other.PreferredCellWidth.Type && PreferredCellWidth.Width == other.PreferredCellWidth.Width
+				&& VerticalMergeKind == other.VerticalMergeKind && Borders.Equals(other.Borders)
+				&& Object.Equals(Row, other.Row);
+		}
+
+		public override int GetHashCode()
+		{
+			return X.GetHashCode() ^ Width.GetHashCode() ^ VerticalMergeKind.GetHashCode() ^ Borders.GetHashCode();
+		}
+	}
+}
