@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Oblavel.TextLayout
 {
-	public delegate void PropertyChangeHandler(object sender, IProperties updatedProperties, IProperties oldProperties);
+	public delegate void PropertyChangeHandler(object sender, string name);
 
 	public interface IProperties : IEnumerable<KeyValuePair<string, FormattingAttribute>>
 	{

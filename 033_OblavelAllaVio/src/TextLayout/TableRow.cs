@@ -59,6 +59,28 @@ namespace Oblavel.TextLayout
 			((IPropertyAttributeConverter)props).Convert(this, props, includeBorders);
 		}
 
+		/// <summary>The characters around index whose paragraphs lie in cells of this row.</summary>
+		public Range GetEffectiveRange(int index, IAttributeStorage attr)
+		{
+			ParagraphFormatting at = attr.GetAttribute(index, "ParagraphFormatting") as ParagraphFormatting;
+			int level = -1;
+			if (at != null)
+			{
+				for (int i = at.Cells.Count - 1; i >= 0; i--)
+				{
+					if (at.Cells[i] != null && Object.Equals(at.Cells[i].Row, this)) { level = i; break; }
+				}
+			}
+			if (level < 0)
+			{
+				return Range.Invalid;
+			}
+			return TableCell.EffectiveRange(attr, index, delegate(ParagraphFormatting pf)
+			{
+				return pf != null && pf.Cells.Count > level && pf.Cells[level] != null && Object.Equals(pf.Cells[level].Row, this);
+			});
+		}
+
 		public object Clone()
 		{
 			TableRow copy = (TableRow)MemberwiseClone();
