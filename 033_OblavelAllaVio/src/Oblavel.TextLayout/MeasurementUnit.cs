@@ -48,6 +48,12 @@ namespace Oblavel.TextLayout
 		public Single BaseFactor { get { return _baseFactor; } }
 		public Single Factor { get { return _factor; } }
 
+		/// <summary>A value in this unit, with the unit's abbreviation.</summary>
+		public string ToString(Single value)
+		{
+			return value.ToString("0.##") + " " + _abbr;
+		}
+
 		public override string ToString()
 		{
 			return _abbr;

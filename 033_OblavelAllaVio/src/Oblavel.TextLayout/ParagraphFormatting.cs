@@ -178,7 +178,7 @@ namespace Oblavel.TextLayout
                 SpaceAfter.GetHashCode() ^
                 LineSpacing.GetHashCode() ^
                 LineSpacingStyle.GetHashCode() ^
-                (Numbering != null ? Numbering.GetHashCode() : 0) ^
+                Numbering.GetHashCode() ^
                 TabStops.GetHashCode() ^
                 BarTabs.GetHashCode() ^
                 Frame.GetHashCode() ^

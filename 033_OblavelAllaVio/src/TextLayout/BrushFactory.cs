@@ -18,6 +18,7 @@ namespace Oblavel.TextLayout
 		DarkForwardDiagonal,
 		DarkBackwardDiagonal,
 		DarkCross,
-		DarkDiagonalCross
+		DarkDiagonalCross,
+		Pattern
 	}
 }

@@ -7,6 +7,7 @@ namespace Oblavel.TextLayout
 	{
 		Off = 0,
 		SmallCaps = 1,
-		AllCaps = 2
+		AllCaps = 2,
+		None = Off
 	}
 }

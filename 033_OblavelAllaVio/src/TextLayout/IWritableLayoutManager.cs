@@ -5,5 +5,6 @@ namespace Oblavel.TextLayout
 	{
 		void AddFrame(IFrame frame);
 		void AddFrame(IFrame frame, Range glyphRange);
+		void RemoveFrame(IFrame frame);
 	}
 }

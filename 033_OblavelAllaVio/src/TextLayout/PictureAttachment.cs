@@ -20,11 +20,10 @@ namespace Oblavel.TextLayout
 			Width = 96.0f;
 			Height = 96.0f;
 			WrapStyle = WrapStyles.None;
-			Format = PictureFormat.unknown;
 		}
 
 		public byte[] Bytes { get; set; }
-		public PictureFormat Format { get; set; }
+		public PictureType Format { get; set; }
 		public PointF Location { get; set; }
 		public SizeF Size { get; set; }
 		public int ScaleX { get; set; }
@@ -57,7 +56,7 @@ namespace Oblavel.TextLayout
 				image.Save(ms, ImageFormat.Png);
 				PictureAttachment picture = new PictureAttachment();
 				picture.Bytes = ms.ToArray();
-				picture.Format = PictureFormat.pngblip;
+				picture.Format = new PictureType(PictureFormat.pngblip, 0);
 				picture.SetSizeFrom(image);
 				return picture;
 			}
@@ -74,11 +73,11 @@ namespace Oblavel.TextLayout
 				ms.Position = 0;
 				using (Image image = Image.FromStream(ms))
 				{
-					if (image.RawFormat.Equals(ImageFormat.Png)) picture.Format = PictureFormat.pngblip;
-					else if (image.RawFormat.Equals(ImageFormat.Jpeg)) picture.Format = PictureFormat.jpegblip;
-					else if (image.RawFormat.Equals(ImageFormat.Emf)) picture.Format = PictureFormat.emfblip;
-					else if (image.RawFormat.Equals(ImageFormat.Wmf)) picture.Format = PictureFormat.wmetafile;
-					else picture.Format = PictureFormat.dibitmap;
+					if (image.RawFormat.Equals(ImageFormat.Png)) picture.Format = new PictureType(PictureFormat.pngblip, 0);
+					else if (image.RawFormat.Equals(ImageFormat.Jpeg)) picture.Format = new PictureType(PictureFormat.jpegblip, 0);
+					else if (image.RawFormat.Equals(ImageFormat.Emf)) picture.Format = PictureType.Emf;
+					else if (image.RawFormat.Equals(ImageFormat.Wmf)) picture.Format = PictureType.Wmf;
+					else picture.Format = new PictureType(PictureFormat.dibitmap, 0);
 					picture.SetSizeFrom(image);
 				}
 				return picture;
@@ -103,7 +102,7 @@ namespace Oblavel.TextLayout
 		{
 			if (other == null) return false;
 			if (ReferenceEquals(this, other)) return true;
-			return Format == other.Format && Location == other.Location && Size == other.Size
+			return Format.Equals(other.Format) && Location == other.Location && Size == other.Size
 				&& ScaleX == other.ScaleX && ScaleY == other.ScaleY && Width == other.Width && Height == other.Height
 				&& HorizontalAnchor == other.HorizontalAnchor && VerticalAnchor == other.VerticalAnchor
 				&& WrapStyle == other.WrapStyle && LockAspectRatio == other.LockAspectRatio

@@ -13,64 +13,52 @@ namespace Oblavel.TextLayout
 		public static readonly Range Empty = new Range(0, 0);
 		public static readonly IComparer<Range> StartComparer = new RangeStartComparer();
 
-		private int _start;
-		private int _length;
+		public int Start;
+		public int Length;
 
 		public Range(int start, int length)
 		{
-			_start = start;
-			_length = length;
-		}
-
-		public int Start
-		{
-			get { return _start; }
-			set { _start = value; }
-		}
-
-		public int Length
-		{
-			get { return _length; }
-			set { _length = value; }
+			Start = start;
+			Length = length;
 		}
 
 		/// <summary>The position just past the range; setting it keeps Start and changes Length.</summary>
 		public int End
 		{
-			get { return _start + _length; }
-			set { _length = value - _start; }
+			get { return Start + Length; }
+			set { Length = value - Start; }
 		}
 
 		public bool IsValid
 		{
-			get { return _start >= 0 && _length >= 0; }
+			get { return Start >= 0 && Length >= 0; }
 		}
 
 		public bool IsEmpty
 		{
-			get { return _length == 0; }
+			get { return Length == 0; }
 		}
 
 		public bool Contains(int index)
 		{
-			return index >= _start && index < End;
+			return index >= Start && index < End;
 		}
 
 		public bool Contains(Range range)
 		{
-			return range._start >= _start && range.End <= End;
+			return range.Start >= Start && range.End <= End;
 		}
 
 		public bool IntersectsWith(Range range)
 		{
-			return range._start < End && _start < range.End;
+			return range.Start < End && Start < range.End;
 		}
 
 		/// <summary>The common part of two ranges; Invalid when they do not meet.</summary>
 		public static Range Intersect(Range a, Range b)
 		{
 			if (!a.IsValid || !b.IsValid) return Invalid;
-			int start = Math.Max(a._start, b._start);
+			int start = Math.Max(a.Start, b.Start);
 			int end = Math.Min(a.End, b.End);
 			if (end < start) return Invalid;
 			return new Range(start, end - start);
@@ -81,7 +69,7 @@ namespace Oblavel.TextLayout
 		{
 			if (!a.IsValid) return b;
 			if (!b.IsValid) return a;
-			int start = Math.Min(a._start, b._start);
+			int start = Math.Min(a.Start, b.Start);
 			return new Range(start, Math.Max(a.End, b.End) - start);
 		}
 
@@ -98,27 +86,29 @@ namespace Oblavel.TextLayout
 		}
 
 		/// <summary>Follows an insertion of length positions at index.</summary>
-		public void Expand(int index, int length)
+		public Range Expand(int index, int length)
 		{
-			if (index < _start || (index == _start && _length == 0))
-				_start += length;
+			if (index < Start || (index == Start && Length == 0))
+				Start += length;
 			else if (index <= End)
-				_length += length;
+				Length += length;
+			return this;
 		}
 
 		/// <summary>Follows a removal of length positions at index.</summary>
-		public void Contract(int index, int length)
+		public Range Contract(int index, int length)
 		{
 			int removedEnd = index + length;
-			int start = _start <= index ? _start : (_start >= removedEnd ? _start - length : index);
+			int start = Start <= index ? Start : (Start >= removedEnd ? Start - length : index);
 			int end = End <= index ? End : (End >= removedEnd ? End - length : index);
-			_start = start;
-			_length = end - start;
+			Start = start;
+			Length = end - start;
+			return this;
 		}
 
 		public bool Equals(Range other)
 		{
-			return _start == other._start && _length == other._length;
+			return Start == other.Start && Length == other.Length;
 		}
 
 		public override bool Equals(object obj)
@@ -128,7 +118,7 @@ namespace Oblavel.TextLayout
 
 		public override int GetHashCode()
 		{
-			return (_start * 397) ^ _length;
+			return (Start * 397) ^ Length;
 		}
 
 		public static bool operator ==(Range a, Range b)
@@ -143,7 +133,7 @@ namespace Oblavel.TextLayout
 
 		public override string ToString()
 		{
-			return "{" + _start + ", " + _length + "}";
+			return "{" + Start + ", " + Length + "}";
 		}
 	}
 }

@@ -3,9 +3,13 @@ using Oblavel.TextLayout.Generic;
 namespace Oblavel.TextLayout
 {
 	/// <summary>
-	/// The tab stops of a paragraph.
+	/// The tab stops of a paragraph, kept sorted by position.
 	/// </summary>
-	public class TabStopList : ListBase<TabStop>
+	public class TabStopList : SortedList<TabStop>
 	{
+		public override int Compare(TabStop item1, TabStop item2)
+		{
+			return item1.X.CompareTo(item2.X);
+		}
 	}
 }

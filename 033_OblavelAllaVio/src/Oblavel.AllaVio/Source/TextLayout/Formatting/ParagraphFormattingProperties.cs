@@ -29,7 +29,7 @@ namespace Oblavel.TextLayout
                 if (_defaultProperties == null)
                 {
                     _defaultProperties = new Properties();
-                    ParagraphFormatting.Default.Convert(_defaultProperties);
+                    _defaultProperties.Convert(ParagraphFormatting.Default, _defaultProperties);
                 }
 
                 return _defaultProperties;

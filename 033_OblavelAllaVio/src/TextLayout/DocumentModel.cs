@@ -1,0 +1,103 @@
+using System;
+
+namespace Oblavel.TextLayout
+{
+	/// <summary>
+	/// A document: its body text storage (text and attribute runs), the style sheet and list table
+	/// the body's formatting refers to, the document's properties and its features.
+	/// </summary>
+	public class DocumentModel : IDocumentModel
+	{
+		private ITextStorage _body;
+		private IStyleSheet _styleSheet;
+		private IListTable _listTable;
+		private DocumentProperties _properties = new DocumentProperties();
+		private IFeatureCollection _features = new FeatureCollection();
+		private StyleLibraryIdentifier _styleLibraryIdentifier;
+
+		public event EventHandler StyleLibraryIdentifierChanged;
+
+		#region Constructor(s)
+		public DocumentModel()
+			: this(new TextStorage())
+		{
+		}
+
+		public DocumentModel(string text)
+			: this(new TextStorage(text ?? string.Empty))
+		{
+		}
+
+		public DocumentModel(ITextStorage body)
+			: this(body, new StyleSheet(), new ListTable())
+		{
+		}
+
+		public DocumentModel(ITextStorage body, IStyleSheet styleSheet, IListTable listTable)
+		{
+			if (body == null) throw new ArgumentNullException("body");
+			_body = body;
+			_styleSheet = styleSheet ?? new StyleSheet();
+			_listTable = listTable ?? new ListTable();
+		}
+		#endregion
+
+		#region IDocumentModel Members
+		public ITextStorage Body
+		{
+			get { return _body; }
+		}
+
+		public IStyleSheet StyleSheet
+		{
+			get { return _styleSheet; }
+		}
+
+		public IListTable ListTable
+		{
+			get { return _listTable; }
+		}
+
+		public IDocumentProperties Properties
+		{
+			get { return _properties; }
+		}
+
+		public IFeatureCollection Features
+		{
+			get { return _features; }
+		}
+
+		public StyleLibraryIdentifier StyleLibraryIdentifier
+		{
+			get { return _styleLibraryIdentifier; }
+			set
+			{
+				if (Object.Equals(_styleLibraryIdentifier, value)) return;
+				_styleLibraryIdentifier = value;
+				if (StyleLibraryIdentifierChanged != null)
+				{
+					StyleLibraryIdentifierChanged(this, EventArgs.Empty);
+				}
+			}
+		}
+		#endregion
+
+		#region ICloneable Members
+		/// <summary>A deep copy: the body, style sheet, list table and properties are copied.</summary>
+		public object Clone()
+		{
+			DocumentModel copy = new DocumentModel((ITextStorage)_body.Clone(), (IStyleSheet)_styleSheet.Clone(), (IListTable)_listTable.Clone());
+			copy._properties = new DocumentProperties(_properties);
+			copy._features = new FeatureCollection(_features);
+			copy._styleLibraryIdentifier = _styleLibraryIdentifier;
+			return copy;
+		}
+		#endregion
+
+		public override string ToString()
+		{
+			return _body.ToString();
+		}
+	}
+}
