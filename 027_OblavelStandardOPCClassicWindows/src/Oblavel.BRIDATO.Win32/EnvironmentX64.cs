@@ -30,7 +30,7 @@ namespace Oblavel.BRIDATO.Win32
         /// <summary>
         /// Determines whether the process is a 32-bit process on 64-bit Windows.
         /// </summary>
-        public static bool IsWow64Process(Process process)
+        public static bool IsWow64Process(System.Diagnostics.Process process)
         {
             if (process == null) throw new ArgumentNullException("process");
             if (Environment.OSVersion.Platform != PlatformID.Win32NT || !Is64bitOperatingSystem)

@@ -159,6 +159,9 @@ namespace Oblavel.BRIDATO.Win32
                     prefix = Path.GetFileNameWithoutExtension(name);
                     pattern = "{0} ({1})" + Path.GetExtension(name);
                     break;
+                case FileName.Type.StandardTimestamp:
+                    name = FileIO.Combine(directory, Path.GetFileNameWithoutExtension(name) + DateTime.Now.ToString(" yyyy-MM-dd HH.mm.ss") + Path.GetExtension(name));
+                    goto case FileName.Type.FileName;
                 default:
                     throw new InvalidEnumArgumentException(
                         "type",
@@ -389,7 +392,15 @@ namespace Oblavel.BRIDATO.Win32
             /// [1] Represents a filename (maybe without an extension).
             /// For example c:\foo\bar.txt
             /// </summary>
-            FileName = 1
+            FileName = 1,
+
+            /// <summary>
+            /// [2] A filename made unique first by a timestamp.
+            /// </summary>
+            StandardTimestamp = 2,
+
+            File = FileName,
+            LocalSystem = FileName
         }
 
         #endregion // Type

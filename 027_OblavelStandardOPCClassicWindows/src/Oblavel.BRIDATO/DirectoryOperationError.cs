@@ -12,6 +12,11 @@ namespace Oblavel.BRIDATO.Win32
 		LogonFailure,
 		IO,
 		Security,
-		UnauthorizedAccess
+		UnauthorizedAccess,
+		DoesNotExist,
+
+		// the names the client's system information uses
+		Success = None, Invalid = PathInvalid, NoPermissions = Security, IOException = IO,
+		InaccessibleNetwork = LogonFailure, DisconnectedNetwork = NetworkUnavailable
 	}
 }

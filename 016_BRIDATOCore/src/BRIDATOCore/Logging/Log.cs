@@ -14,6 +14,7 @@ namespace Oblavel.BRIDATO.Utilities
 		NewProject = 0,
 		VarianceCheck = 1,
 		SendDocument = 2,
+		Email = 3,
 		ConvertEF30 = 4,
 		GenerateFinal = 6,
 		PrintDocument = 7,
@@ -30,9 +31,16 @@ namespace Oblavel.BRIDATO.Utilities
 
 	public enum VarianceCheckFormat
 	{
+		// an alias named first, so that ToString (which the action log writes) gives Clean and Comparative
+		InAppendedReport = 0,
 		Clean = 0,
 		Comparative = 1,
 		None = 2,
+		Cancel = 3,
+
+		// the names the client and the final production use for the same choices
+		Changebar = Clean, TwoVCTwoDocs = Clean,
+		InLine = Comparative, Inline = Comparative, OneVCOneDoc = Comparative,
 	};
 
 	public class ProgressMessageEventArgs : EventArgs

@@ -20,5 +20,20 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 		SavingFinalDocument,
 		StartingUpMicrosoftWord,
 		UpdatingDocumentData,
+
+		// named by the client's production steps and the Data Editor
+		Generating_Working_Draft,
+		Initializing,
+		Gathering_information,
+		Dealing_with_locked_variables,
+		Saving_Document,
+		Generating_Final,
+		Generating_PDF,
+		Preparing_Final,
+		Opening_document,
+		Processing_final_RTF,
+		Setting_Document_Properties,
+		Saving_Draft,
+		SynchingProjectInformation,
 	}
 }

@@ -38,5 +38,7 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         WordMafi,
         WorkingDraft,
         WorkingDraftLandscape,
+        DORVIVIOTravelReport,
+        ConstructionRequest,
     }
 }
