@@ -94,7 +94,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
       });
         }
 
-        private void ChangeGridGroupBy(int index, GroupingGrid grid, int[] indices)
+        private void ChangeGridGroupBy(int index, GroupingGrid grid, params int[] indices)
         {
             string filter = grid.Filter;
             switch (index)
