@@ -13,6 +13,11 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         /// <summary>The operation run by ExecuteOperationCore: (context, sender, event arguments).</summary>
         private delegate void OperationCore(object context, object sender, EventArgs e);
 
+        /// <summary>The context of the operations the window runs itself (the DET reload), for ExecuteOperationCore.</summary>
+        private sealed class ActionContext
+        {
+        }
+
         /// <summary>When the Word monitoring session began: documents modified after it are new.</summary>
         private sealed class WordMonitorSession
         {

@@ -567,7 +567,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                             try
                             {
                                 SuspendRefreshActions();
-                                IProjectData selectedProject = documentsList.Count > 0 ? grdDocuments.SelectedRow.Project : GetSelectedProject(false);
+                                IProjectData selectedProject = documentsList.Count > 0 ? ((IDocument)grdDocuments.SelectedRow).Project : GetSelectedProject(false);
                                 IProjectManager projectManager =
                                     Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectManager.Instance;
 
