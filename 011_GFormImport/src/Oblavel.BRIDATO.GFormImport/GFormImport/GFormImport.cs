@@ -3,13 +3,14 @@ using System.Data;
 using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using Excel = Microsoft.Office.Interop.Excel;
 using Oblavel.BRIDATO.RTF;
 using Oblavel.BRIDATO.Utilities;
 using System.Windows.Forms;
 
 namespace Oblavel.BRIDATO.GFormImport
 {
+    using Excel = Microsoft.Office.Interop.Excel;
+
     [Guid("9F15F362-DDB6-4f1f-9C74-25DF2FA2FEC2")]
     public class GFormImport
     {

@@ -14,6 +14,8 @@ namespace Oblavel.BRIDATO.GFormImport
         G732 = 6,
         G742 = 7,
         G742C = 8,
-        G742S = 9
+        G742S = 9,
+        G702Subcontractor = G702S,
+        G722 = G722CMa
     }
 }

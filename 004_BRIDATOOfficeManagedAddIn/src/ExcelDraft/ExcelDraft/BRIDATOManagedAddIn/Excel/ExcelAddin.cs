@@ -144,6 +144,37 @@ namespace BRIDATOManagedAddIn
             return false;
         }
 
+        // called when the plugin is loaded: builds the BRIDATO command bar and its buttons
+        public void Connect()
+        {
+            LogMessage("Connecting to Excel " + Version);
+            if (IsEmbedded())
+            {
+                LogMessage("Excel is embedded in another program: no BRIDATO bar");
+                return;
+            }
+
+            _bridatoBar = FindBRIDATOBar() ?? OfficeHelper.AddCommandBar(_excel.CommandBars, BRIDATOBarName, BRIDATOBarName);
+
+            // the button faces go through the clipboard: keep the user's clipboard
+            OfficeHelper.SaveClipboard();
+            try
+            {
+                _cbAddRow = OfficeHelper.AddCommandBarButton(_bridatoBar, "Add Row", AddRow, Resource.AddRow, "Add a row to the table");
+                _cbDeleteRow = OfficeHelper.AddCommandBarButton(_bridatoBar, "Delete Row", DeleteRow, Resource.DeleteRow, "Delete a row from the table");
+                _cbMatchProjectData = OfficeHelper.AddCommandBarButton(_bridatoBar, "Match Project Data", MatchProjectData, Resource.MatchData, "Match the document data with the project data");
+                _cbEditCertificates = OfficeHelper.AddCommandBarButton(_bridatoBar, "Edit Certificates", EditCertificates, Resource.EditCert, "Edit the certificate texts");
+                _cbEditUserNotes = OfficeHelper.AddCommandBarButton(_bridatoBar, "Edit User Notes", EditUserNotes, Resource.EditNote, "Edit the user notes in the footer");
+                _cbShowDocInstructions = OfficeHelper.AddCommandBarButton(_bridatoBar, "Show Document Instructions", ShowDocInstructions, Resource.InstructionSheet, "Show the instructions for this document");
+            }
+            finally
+            {
+                OfficeHelper.RestoreClipboard();
+            }
+
+            EnableAllButtons();
+        }
+
         // called when the plugin is closed or unloaded
         public void Disconnect()
         {
