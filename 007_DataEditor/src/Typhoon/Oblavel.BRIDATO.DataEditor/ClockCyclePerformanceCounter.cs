@@ -24,10 +24,10 @@ namespace Oblavel.BRIDATO.DataEditor
             /// <summary>Adds the current process.</summary>
             public void Add()
             {
-                Add(Process.GetCurrentProcess());
+                Add(System.Diagnostics.Process.GetCurrentProcess());
             }
 
-            public void Add(Process process)
+            public void Add(System.Diagnostics.Process process)
             {
                 _samplers.Add(new Sampler(process));
             }
@@ -40,11 +40,11 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private class Sampler
         {
-            private readonly Process _process;
+            private readonly System.Diagnostics.Process _process;
             private TimeSpan _lastCpu;
             private DateTime _lastTime;
 
-            public Sampler(Process process)
+            public Sampler(System.Diagnostics.Process process)
             {
                 _process = process;
                 _lastCpu = process.TotalProcessorTime;
