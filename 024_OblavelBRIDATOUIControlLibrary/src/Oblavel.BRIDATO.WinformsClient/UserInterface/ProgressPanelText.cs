@@ -20,5 +20,6 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 		SavingFinalDocument,
 		StartingUpMicrosoftWord,
 		UpdatingDocumentData,
+		SynchingProjectInformation,
 	}
 }

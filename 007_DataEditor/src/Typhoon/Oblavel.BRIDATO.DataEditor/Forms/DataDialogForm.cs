@@ -17,6 +17,7 @@ using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.UIControlLibrary.DataEditor;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain;
 using Oblavel.BRIDATO.Settings;

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using DORVIVIO.AppDomain;
+using Oblavel.BRIDATO.DataEditor.Forms;
+using Oblavel.BRIDATO.Domain;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
+using Oblavel.BRIDATO.Licensing;
+using Oblavel.BRIDATO.Utilities;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+
+namespace Oblavel.BRIDATO.DataEditor
+{
+    using Word = Microsoft.Office.Interop.Word;
+
+    /// <summary>
+    /// The Data Editor's side of the Word add-in's toolbar, created in the add-in's own application domain:
+    /// it opens the Data Editor beside Word's active draft, with the panels of the draft's document type.
+    /// A draft names its template and its project in its document variables.
+    /// </summary>
+    public class CrossAppDomainClass : MarshalByRefObject, IWordFunctions
+    {
+        public const string TemplateCodeVariable = "DORVIVIO_TemplateCode";
+        public const string ProjectIDVariable = "DORVIVIO_ProjectID";
+
+        public bool LaunchedExternally { get; set; }
+
+        public IntPtr WindowHandle { get; set; }
+
+        public Word.Application WordApp { get; set; }
+
+        public void LaunchDataDialog()
+        {
+            using (DataDialogForm form = CreateDataDialog(WordApp.ActiveDocument))
+            {
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Builds the Data Editor for a draft: its template, its project, and its three panels.
+        /// </summary>
+        public static DataDialogForm CreateDataDialog(Word.Document document)
+        {
+            string templateCode = GetVariable(document, TemplateCodeVariable);
+
+            DataDialogForm form = new DataDialogForm(templateCode);
+            form.WordDoc = document;
+            form.TemplateCode = templateCode;
+            form.InstructionSheetTemplateCode = templateCode;
+            form.IsCustomTemplate = false;
+            form.DocumentTitle = document.Name;
+            form.ActiveDocumentName = document.FullName;
+            form.ProjectData = FindProject(GetVariable(document, ProjectIDVariable));
+            form.ConstructPanels(DataEditorPanelTypes.GeneralProjectData(templateCode),
+                                 DataEditorPanelTypes.ProjectPartyData(templateCode),
+                                 DataEditorPanelTypes.DocumentSpecificData(templateCode),
+                                 false);
+            return form;
+        }
+
+        public void LogAction(string description, string docNumber, string projectID)
+        {
+            Log.LogAction(new Oblavel.BRIDATO.Utilities.Action
+            {
+                Type = Oblavel.BRIDATO.Utilities.Actions.WordToolbarFunction,
+                Description = description,
+                DocNumber = docNumber,
+                Parameters = new List<string> { projectID },
+                Timestamp = DateTime.Now
+            });
+        }
+
+        public bool IsLicenseValid()
+        {
+            return LicenseManager.IsValid;
+        }
+
+        public void LoadDocInstructions(string docId)
+        {
+            PluginManager.ShowDocumentInstructions(docId);
+        }
+
+        public void LaunchDORVIVIO()
+        {
+            string client = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Oblavel.BRIDATO.WinformsClient.exe");
+            if (Process.GetProcessesByName(Path.GetFileNameWithoutExtension(client)).Length == 0)
+                Process.Start(client);
+        }
+
+        /// <summary>
+        /// Saves the active draft where it is, and gives its project (and the folder it is in).
+        /// </summary>
+        public string SaveToProject(string wordPath, out string location)
+        {
+            WordApp.ActiveDocument.Save();
+            location = Path.GetDirectoryName(wordPath);
+            return GetVariable(WordApp.ActiveDocument, ProjectIDVariable);
+        }
+
+        private static string GetVariable(Word.Document document, string name)
+        {
+            foreach (Word.Variable variable in document.Variables)
+            {
+                if (variable.Name == name)
+                    return variable.Value;
+            }
+            return null;
+        }
+
+        private static IProjectData FindProject(string projectID)
+        {
+            if (string.IsNullOrEmpty(projectID))
+                return null;
+
+            foreach (var provider in ProjectManager.Instance.ActiveProjectProviders)
+            {
+                foreach (IProjectData project in provider.GetProjectList())
+                {
+                    if (string.Equals(project.ID.ToString(), projectID, StringComparison.OrdinalIgnoreCase))
+                        return project;
+                }
+            }
+            return null;
+        }
+    }
+}
