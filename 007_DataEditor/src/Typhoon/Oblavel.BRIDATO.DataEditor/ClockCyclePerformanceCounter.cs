@@ -4,6 +4,8 @@ using System.Diagnostics;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
+    using Process = System.Diagnostics.Process;
+
     /// <summary>
     /// Measures the processor use of processes: each process added to <see cref="ProcessCPU"/> gives, each time it is
     /// read, the percentage of the machine's processor time it used since the last reading.

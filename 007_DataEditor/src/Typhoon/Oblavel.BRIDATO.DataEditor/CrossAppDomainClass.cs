@@ -15,6 +15,7 @@ using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 namespace Oblavel.BRIDATO.DataEditor
 {
     using Word = Microsoft.Office.Interop.Word;
+    using Process = System.Diagnostics.Process;
 
     /// <summary>
     /// The Data Editor's side of the Word add-in's toolbar, created in the add-in's own application domain:
