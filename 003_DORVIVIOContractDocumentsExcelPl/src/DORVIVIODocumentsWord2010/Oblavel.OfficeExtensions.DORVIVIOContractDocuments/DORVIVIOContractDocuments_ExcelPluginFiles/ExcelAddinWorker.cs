@@ -37,6 +37,10 @@ namespace BRIDATOAppMethods
 
         Excel.Application _excel;
 
+        // The Excel objects live in the add-in's AppDomain: an omitted argument crosses to them. Mono cannot serialize
+        // System.Reflection.Missing, so there the worker omits an argument as null (what the Excel stand-in takes as omitted).
+        static class Missing { internal static readonly object Value = Type.GetType("Mono.Runtime") == null ? System.Reflection.Missing.Value : null; }
+
         public Excel.Application ExcelApp
         {
             get { return _excel; }

@@ -24,8 +24,8 @@ namespace BRIDATOManagedAddIn
             appDomainSetup.DisallowCodeDownload = true;
 
             var location = Assembly.GetExecutingAssembly().Location;
-            location = System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(location));
-            appDomainSetup.ApplicationBase = location;     //set to bin\Release\..
+            location = System.IO.Path.GetDirectoryName(location);
+            appDomainSetup.ApplicationBase = location;     //the worker (003, once BRIDATOAppMethods.dll) is built into this assembly
 
             workerAppDomain = AppDomain.CreateDomain("Dynamic BRIDATO App Worker domain", null, appDomainSetup);
 
@@ -40,7 +40,7 @@ namespace BRIDATOManagedAddIn
             if (workerAppDomain == null)
                 LoadBRIDATOInAppDomain();
 
-            worker = (IAddinWorker)workerAppDomain.CreateInstanceAndUnwrap("BRIDATOAppMethods", "BRIDATOAppMethods.ExcelAddinWorker");
+            worker = (IAddinWorker)workerAppDomain.CreateInstanceAndUnwrap(typeof(IAddinWorker).Assembly.FullName, "BRIDATOAppMethods.ExcelAddinWorker");
             worker.SetExcelApp(_excel);
             return worker;
         }
