@@ -4,13 +4,18 @@ using System.Windows.Forms;
 namespace Oblavel.BRIDATO.Utilities
 {
     /// <summary>
-    /// The folders beside the executable that the program reads: the liveries and the help files.
+    /// The folders beside the executable that the program reads: the liveries, the help files and the plug-ins.
     /// </summary>
     public static class Paths
     {
         public static string LiveryPath
         {
             get { return FileUtilities.GetLiveriesPath(); }
+        }
+
+        public static string PluginPath
+        {
+            get { return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Plugins"); }
         }
 
         public static string HelpPath
