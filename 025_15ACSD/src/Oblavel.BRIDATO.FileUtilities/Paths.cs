@@ -13,9 +13,12 @@ namespace Oblavel.BRIDATO.Utilities
             get { return FileUtilities.GetLiveriesPath(); }
         }
 
+        private static string _pluginPath;
+
         public static string PluginPath
         {
-            get { return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Plugins"); }
+            get { return _pluginPath ?? Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Plugins"); }
+            set { _pluginPath = value; }
         }
 
         public static string HelpPath
