@@ -5,6 +5,11 @@ using Microsoft.Office;
 using Microsoft.Office.Word;
 using Oblavel.BRIDATO.Word;
 using Xunit;
+#if WORDAUTOMATION
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Utilities;
+using Interop = Microsoft.Office.Interop.Word;
+#endif
 
 namespace Oblavel.BRIDATO.Tests
 {
@@ -75,5 +80,91 @@ namespace Oblavel.BRIDATO.Tests
             Assert.StartsWith("%PDF-", content);
             Assert.Contains("/Title(A101 - Owner-Contractor Agreement)", content);
         }
+
+        // The jobs of WordAutomation: they wait, as WordAutomation.cs does, for 021's PageSizeCorrector.
+        // When 029.props takes WordAutomation.cs in, these #if lines go.
+#if WORDAUTOMATION
+        /// <summary>
+        /// A draft as the plug-ins leave it: a livery section and the contract text, footers holding
+        /// &lt;DORVIVIO_*&gt; fields, the DORVIVIO_* variables, and form protection with the document password.
+        /// Made in Word (the stand-in), as a template is.
+        /// </summary>
+        private string MakeDraft(string name)
+        {
+            string file = WriteRtf(name, @"DORVIVIO livery page\sect Agreement between the Owner and the Contractor.");
+            Interop.Application word = new Interop.ApplicationClass();
+            Interop.Document document = word.Documents.Open(file);
+            foreach (Interop.Section section in document.Sections)
+            {
+                section.Footers[Interop.WdHeaderFooterIndex.wdHeaderFooterPrimary].Range.Text =
+                    "<DORVIVIO_DocNoFull> License: <DORVIVIO_LicenseNo> (<DORVIVIO_LicenseExpiry>)";
+            }
+            foreach (string variable in new[] { "DORVIVIO_Signatory", "DORVIVIO_DocGenTime", "DORVIVIO_DocGenDate", "DORVIVIO_LicenseNo", "DORVIVIO_DocNoFull", "DORVIVIO_DocTitle1", "DORVIVIO_DocTitle2" })
+            {
+                object value = " ";
+                document.Variables.Add(variable, ref value);
+            }
+            document.Protect(Interop.WdProtectionType.wdAllowOnlyFormFields, true, SecurityUtilities.DocPassword());
+            document.SaveAs(file, Interop.WdSaveFormat.wdFormatDocument);
+            document.Close();
+            word.Quit();
+            return file;
+        }
+
+        [Fact]
+        public void SetHeadersAndFooters_Unlicensed_WritesNoFooter()
+        {
+            string file = MakeDraft("Final.doc");
+            Template template = new Template
+            {
+                TemplateCode = "A101-2017", DORVIVIO_DocNo = "A101", DORVIVIO_DocNoPrefix = "A101", DORVIVIO_DocNoSuffix = "",
+                DORVIVIO_DocYear = "2017", DORVIVIO_DocYearSuffix = "", DORVIVIO_DocTitle1 = "Standard Form of Agreement",
+                DORVIVIO_DocTitle2 = "Between Owner and Contractor", DocShortTitle = "Owner-Contractor Agreement"
+            };
+
+            using (WordApplication word = new WordApplication(WordApplication.StartupKind.CreateNew))
+            using (WordDocument document = word.OpenDocument(file, FileAccess.ReadWrite))
+            {
+                // The licence stand-in holds no licence, so it has no user information to give the footer ID from:
+                // SetHeadersAndFooters stops there (in CommaDelimitedStringCollection, on the missing user information),
+                // before it fills any footer.
+                Assert.ThrowsAny<Exception>(() => new WordAutomation(document).SetHeadersAndFooters(template));
+                Assert.Contains("License: <DORVIVIO_LicenseNo>", document.Sections[1].HeadersAndFooters[HeadersAndFooters.Type.PrimaryFooter].Range.Text);
+            }
+        }
+
+        [Fact]
+        public void SaveRtfNoLivery_WritesTheContractTextAsRtf()
+        {
+            string file = MakeDraft("Draft.doc");
+            string rtf = Path.Combine(_folder, "Draft copy.rtf");
+
+            WordAutomation.SaveRtfNoLivery(file, rtf);
+
+            string text = File.ReadAllText(rtf);
+            Assert.StartsWith(@"{\rtf", text);
+            Assert.Contains("Agreement between the Owner and the Contractor.", text);
+            Assert.DoesNotContain("livery", text);
+            Assert.DoesNotContain("DORVIVIO_DocNoFull", text);
+        }
+
+        [Fact]
+        public void PrintToPdf_WritesThePdfThroughNovaPdf()
+        {
+            string file = WriteRtf("Final.doc", @"Agreement between the Owner and the Contractor.\par Article 1 The Work.");
+            string pdf = Path.Combine(_folder, "Final.pdf");
+
+            using (WordApplication word = new WordApplication(WordApplication.StartupKind.CreateNew))
+            using (WordDocument document = word.OpenDocument(file, FileAccess.Read))
+            {
+                document.BuiltinProperties["Title"] = "A101 - Owner-Contractor Agreement";
+                new WordAutomation(word, document).PrintToPdf(word, pdf, PrintMode.Portrait);
+            }
+
+            string content = Encoding.ASCII.GetString(File.ReadAllBytes(pdf));
+            Assert.StartsWith("%PDF-", content);
+            Assert.Contains("/Title(A101 - Owner-Contractor Agreement)", content);
+        }
+#endif
     }
 }
