@@ -28,7 +28,7 @@ namespace Oblavel.BRIDATO.Tests
             Assert.DoesNotContain(@"\brsp100 Second", output);
         }
 
-#if PLUGINBASE // PluginBaseClass waits for part 009 (see build/parts/017.props): delete this #if and its #endif when 017/018 are in
+#if PLUGINBASE // PluginBaseClass waits for 009's DocumentPackage (see build/parts/017.props): delete this #if and its #endif when 017/018 are in
         private static Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData NewProject()
         {
             var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
@@ -71,20 +71,21 @@ namespace Oblavel.BRIDATO.Tests
         public void WordPluginsFillTheProjectDataIntoTheirBookmarks()
         {
             Microsoft.Office.Interop.Word.Document draft;
-            string a101 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.A101_2017.A101_2017(), out draft);
-            Assert.Contains("Owner and Contractor", a101);
-            Assert.Contains("Riverside Library", a101);
-            Assert.Contains("City of Springfield", a101);
-            Assert.Contains("Acme Builders Inc.", a101);
-            Assert.Contains("Lane & Ward Architects", a101);
-            Assert.Contains("14", a101);
+            string a102 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.A102_2017.A102_2017(), out draft);
+            Assert.Contains("Owner and Contractor", a102);
+            Assert.Contains("Riverside Library", a102);
+            Assert.Contains("City of Springfield", a102);
+            Assert.Contains("Acme Builders Inc.", a102);
+            Assert.Contains("Lane & Ward Architects", a102);
+            Assert.Contains("14", a102);
             Assert.Contains("Riverside Library", draft.Bookmarks["bm_ProjectName"].Range.Text);
 
-            string b101 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.B101_2017.B101_2017(), out draft);
-            Assert.Contains("Owner and Architect", b101);
-            Assert.Contains("Lane & Ward Architects", b101);
-            Assert.Contains("4 Elm Row", b101);
-            Assert.DoesNotContain("Acme Builders", b101);
+            string b104 = MakeWordDraft(new Oblavel.BRIDATO.Plugins.B104_2017.B104_2017(), out draft);
+            Assert.Contains("Owner and Architect", b104);
+            Assert.Contains("Lane & Ward Architects", b104);
+            Assert.Contains("4 Elm Row", b104);
+            Assert.Contains("City of Springfield", b104);
+            Assert.DoesNotContain("Acme Builders", b104);
         }
 
         [Fact]
