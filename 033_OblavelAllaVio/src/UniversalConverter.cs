@@ -44,6 +44,12 @@ namespace Oblavel.TextLayout
 			return output;
 		}
 
+		/// <summary>The form the callers use: input in unit from, expressed in unit to.</summary>
+		static public float Convert(float input, string from, string to)
+		{
+			return Convert_ff2(input, from, to);
+		}
+
 		static public bool Convert_sf(string input, out float output, string defaultFrom, string to)
 		{
 			if (m_fp.TryParse(input))

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Reflection;
 using Oblavel.GhostFill.RTF;
+using Oblavel.TextLayout;
+using Range = Oblavel.TextLayout.Range;
 using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
@@ -136,6 +138,61 @@ namespace Oblavel.BRIDATO.Tests
                 Console.SetOut(stdout);
                 Directory.Delete(dir, true);
             }
+        }
+
+        [Fact]
+        public void PlainTextGoesToRtfAndBack()
+        {
+            string rtf = Oblavel.BRIDATO.RTF.Rtf.FromPlainText("Dear {name},\r\nC:\\docs");
+            Assert.StartsWith(@"{\rtf1", rtf);
+            Assert.Contains(@"Dear \{name\},", rtf);
+            Assert.Equal("Dear {name},\r\nC:\\docs\r\n", Oblavel.BRIDATO.RTF.Rtf.ToPlainText(rtf));
+        }
+
+        [Fact]
+        public void ParagraphIsEditedAndASelectionReadsItsFormatting()
+        {
+            IDocumentModel doc = new DocumentModel("Hello world\r");
+            ITextStorage body = doc.Body;
+            body.Attributes.AddAttribute(new Range(6, 5), "Font", new FontDescription("Arial", 12f, 700, false));
+
+            body[new Range(5, 0)] = ", big";
+            Assert.Equal("Hello, big world\r", body.String);
+            body[new Range(0, 7)] = "";
+            Assert.Equal("big world\r", body.String);
+            Assert.Equal(new Range(0, 10), body.GetParagraphRange(4));
+
+            // The bold run followed its text; a selection over it reads bold, a wider one reads mixed.
+            Range world = new Range(4, 5);
+            Range run;
+            FontDescription font = body.Attributes.GetAttribute(world.Start, "Font", out run) as FontDescription;
+            Assert.Equal(700, font.Weight);
+            Assert.Equal(world, run);
+
+            RangeFormatter formatter = new RangeFormatter("selection", new RangeFormatter.Options(body));
+            formatter.SetRange(world, true);
+            Assert.True(((FormattingAttribute.Boolean)formatter.Font["Bold"]).Value);
+            formatter.SetRange(new Range(0, 9), true);
+            Assert.Equal(ValueMultiplicity.Multiple, formatter.Font["Bold"].Multiplicity);
+        }
+
+        [Fact]
+        public void RtfIsReadIntoADocumentModelAndWrittenBack()
+        {
+            IDocumentModel doc = Oblavel.TextLayout.IO.RtfSerializer.Load(
+                @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\pard\plain\f0\fs24 Plain {\b bold} end\par\pard\qc Centered\par}");
+            string text = doc.Body.String;
+            Assert.StartsWith("Plain bold end\rCentered\r", text);
+            FontDescription bold = (FontDescription)doc.Body.Attributes.GetAttribute(6, "Font");
+            Assert.Equal(700, bold.Weight);
+            ParagraphFormatting centered = (ParagraphFormatting)doc.Body.Attributes.GetAttribute(16, "ParagraphFormatting");
+            Assert.Equal(ParagraphAlignment.Center, centered.Alignment);
+
+            string rtf = Oblavel.TextLayout.IO.RtfSerializer.Save(doc);
+            IDocumentModel again = Oblavel.TextLayout.IO.RtfSerializer.Load(rtf);
+            Assert.Equal(text, again.Body.String);
+            Assert.Equal(700, ((FontDescription)again.Body.Attributes.GetAttribute(6, "Font")).Weight);
+            Assert.Equal(ParagraphAlignment.Center, ((ParagraphFormatting)again.Body.Attributes.GetAttribute(16, "ParagraphFormatting")).Alignment);
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Oblavel.BRIDATO.RTF
 			while (true)
 			{
 				RtfCharText t = p.Child as RtfCharText;
-				t.PlainText = EscapeRtfChars(lines[i]);
+				t.PlainText = lines[i]; // the text node escapes what it writes
 				i++;
 				if (i >= lines.Count) break;
 

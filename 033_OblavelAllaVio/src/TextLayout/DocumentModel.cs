@@ -1,4 +1,5 @@
 using System;
+using Oblavel.TextLayout.Styles;
 
 namespace Oblavel.TextLayout
 {
@@ -11,7 +12,7 @@ namespace Oblavel.TextLayout
 		private ITextStorage _body;
 		private IStyleSheet _styleSheet;
 		private IListTable _listTable;
-		private DocumentProperties _properties = new DocumentProperties();
+		private Oblavel.TextLayout.DocumentProperties.DocumentProperties _properties = new Oblavel.TextLayout.DocumentProperties.DocumentProperties();
 		private IFeatureCollection _features = new FeatureCollection();
 		private StyleLibraryIdentifier _styleLibraryIdentifier;
 
@@ -88,7 +89,7 @@ namespace Oblavel.TextLayout
 		public object Clone()
 		{
 			DocumentModel copy = new DocumentModel((ITextStorage)_body.Clone(), (IStyleSheet)_styleSheet.Clone(), (IListTable)_listTable.Clone());
-			copy._properties = new DocumentProperties(_properties);
+			copy._properties = new Oblavel.TextLayout.DocumentProperties.DocumentProperties(_properties);
 			copy._features = new FeatureCollection(_features);
 			copy._styleLibraryIdentifier = _styleLibraryIdentifier;
 			return copy;

@@ -207,7 +207,7 @@ namespace Oblavel.TextLayout.IO
 			if (fmt.LookupMutexProp(RtfStateMutex.Underline, out uls) >= 0) {
 				Underline ul = new Underline();
 				ul.Style = Converter.Underline.FromRtf(uls);
-				if (ul.Style != Underline.Kind.None) {
+				if (ul.Style != UnderlineStyle.None) {
 					int i;
 					if (fmt.LookupValue(RtfControlID.ulc, out i) >= 0) {
 						ul.Color = Converter.Color.FromRtf(doc.ColorTable, i);
