@@ -12,9 +12,9 @@ namespace Oblavel.TextLayout
 
         public RtfFormatProvider()
 		{
-            m_supportedTargetFormats.Add(Oblavel.System.Windows.Forms.DataFormats.DocumentModel);
-            m_supportedTargetFormats.Add(Oblavel.System.Windows.Forms.DataFormats.Rtf);
-            m_supportedTargetFormats.Add(Oblavel.System.Windows.Forms.DataFormats.Text);
+            m_supportedTargetFormats.Add(DataFormats.DocumentModel);
+            m_supportedTargetFormats.Add(DataFormats.Rtf);
+            m_supportedTargetFormats.Add(DataFormats.Text);
 		}
 
         #endregion Constructors
@@ -76,7 +76,7 @@ namespace Oblavel.TextLayout
         {
             get 
             {
-                return Oblavel.System.Windows.Forms.DataFormats.Rtf;
+                return DataFormats.Rtf;
             }
         }        
         public override object Serialize(object targetData)

@@ -6,9 +6,9 @@ namespace Oblavel.TextLayout {
 		#region Constructors
 
 		public TextFormatProvider() {
-			m_supportedTargetFormats.Add(Oblavel.System.Windows.Forms.DataFormats.DocumentModel);
-			m_supportedTargetFormats.Add(Oblavel.System.Windows.Forms.DataFormats.Rtf);
-			m_supportedTargetFormats.Add(Oblavel.System.Windows.Forms.DataFormats.Text);
+			m_supportedTargetFormats.Add(DataFormats.DocumentModel);
+			m_supportedTargetFormats.Add(DataFormats.Rtf);
+			m_supportedTargetFormats.Add(DataFormats.Text);
 		}
 
 		#endregion Constructors
@@ -42,7 +42,7 @@ namespace Oblavel.TextLayout {
 		#region Serialization
 		public override string SourceFormat {
 			get {
-				return Oblavel.System.Windows.Forms.DataFormats.Text;
+				return DataFormats.Text;
 			}
 		}        
 		public override object Serialize(object targetData) {            
