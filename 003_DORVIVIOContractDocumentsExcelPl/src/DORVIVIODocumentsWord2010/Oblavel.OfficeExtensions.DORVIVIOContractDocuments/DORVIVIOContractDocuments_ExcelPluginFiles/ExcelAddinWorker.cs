@@ -4,11 +4,11 @@ using System.Reflection;
 using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Utilities;
-using GForms.Shared.G702;
-using GForms.Shared.G722;
-using GForms.Shared.G736;
-using GForms.Shared.G732;
-using GForms.Shared.G742;
+using static GForms.Shared.G702;
+using static GForms.Shared.G722;
+using static GForms.Shared.G736;
+using static GForms.Shared.G732;
+using static GForms.Shared.G742;
 using Oblavel.BRIDATO.UIControlLibrary.ProjectSynch;
 using Oblavel.BRIDATO.Domain.DomainModel;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel;
@@ -36,6 +36,10 @@ namespace BRIDATOAppMethods
         const string GeneralConstruction = "General Construction";
 
         Excel.Application _excel;
+
+        // The Excel objects live in the add-in's AppDomain: an omitted argument crosses to them. Mono cannot serialize
+        // System.Reflection.Missing, so there the worker omits an argument as null (what the Excel stand-in takes as omitted).
+        static class Missing { internal static readonly object Value = Type.GetType("Mono.Runtime") == null ? System.Reflection.Missing.Value : null; }
 
         public Excel.Application ExcelApp
         {
