@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public class TabControl : Control
+    public class TabControl : Control, ISupportInitialize
     {
         private readonly List<Rectangle> _tabBounds = new List<Rectangle>();
         private TabItem _selectedTab;
@@ -22,6 +22,7 @@ namespace DevComponents.DotNetBar
         private Size _fixedTabSize = Size.Empty;
         private Font _selectedTabFont;
         private eTabLayoutType _tabLayoutType = eTabLayoutType.FixedWithNavigationBox;
+        private readonly ToolTip _toolTip = new ToolTip();
 
         public TabControl()
         {
@@ -73,7 +74,7 @@ namespace DevComponents.DotNetBar
             get { return _selectedTab; }
             set
             {
-                if (value == _selectedTab || (value != null && !Tabs.Contains(value))) return;
+                if (value == _selectedTab || (value != null && (!Tabs.Contains(value) || !value.Visible))) return;
                 TabItem oldTab = _selectedTab;
                 var changing = new TabStripTabChangingEventArgs(oldTab, value);
                 SelectedTabChanging?.Invoke(this, changing);
@@ -135,6 +136,31 @@ namespace DevComponents.DotNetBar
             if (_selectedTab?.AttachedControl != null) _selectedTab.AttachedControl.Visible = true;
         }
 
+        /// <summary>A tab was shown or hidden: a hidden selected tab gives the selection to the first visible tab.</summary>
+        internal void TabVisibleChanged(TabItem tab)
+        {
+            if (tab == _selectedTab && !tab.Visible)
+            {
+                TabItem next = null;
+                foreach (TabItem t in Tabs)
+                {
+                    if (t.Visible) { next = t; break; }
+                }
+                if (next != null) SelectedTab = next;
+            }
+            TabsChanged();
+        }
+
+        public void BeginInit()
+        {
+            SuspendLayout();
+        }
+
+        public void EndInit()
+        {
+            ResumeLayout();
+        }
+
         /// <summary>The tabs' sizes or look changed: lay the pages out again and repaint.</summary>
         internal void TabsChanged()
         {
@@ -164,6 +190,11 @@ namespace DevComponents.DotNetBar
             int x = 0, y = 0;
             foreach (TabItem tab in Tabs)
             {
+                if (!tab.Visible)
+                {
+                    _tabBounds.Add(Rectangle.Empty);
+                    continue;
+                }
                 int width = _fixedTabSize.Width;
                 if (width <= 0)
                 {
@@ -198,6 +229,7 @@ namespace DevComponents.DotNetBar
             _hotTab = tab;
             oldTab?.RaiseMouseLeave();
             tab?.RaiseMouseEnter();
+            _toolTip.SetToolTip(this, tab?.Tooltip);
             Invalidate();
         }
 
@@ -265,6 +297,7 @@ namespace DevComponents.DotNetBar
             for (int i = 0; i < Tabs.Count; i++)
             {
                 TabItem tab = Tabs[i];
+                if (!tab.Visible) continue;
                 Rectangle r = _tabBounds[i];
                 bool selected = tab == _selectedTab, hot = tab == _hotTab;
                 if (selected) Fill(g, r, cs.TabItemSelectedBackground, cs.TabItemSelectedBackground2);
@@ -287,7 +320,7 @@ namespace DevComponents.DotNetBar
                     g.DrawImage(tab.Image, textArea.Left, r.Top + (r.Height - tab.Image.Height) / 2, tab.Image.Width, tab.Image.Height);
                     textArea = new Rectangle(textArea.Left + tab.Image.Width + 2, r.Top, Math.Max(0, textArea.Width - tab.Image.Width - 2), r.Height);
                 }
-                Color text = !Enabled ? SystemColors.GrayText : selected ? cs.TabItemSelectedText : hot ? cs.TabItemHotText : cs.TabItemText;
+                Color text = !Enabled ? SystemColors.GrayText : !tab.TextColor.IsEmpty ? tab.TextColor : selected ? cs.TabItemSelectedText : hot ? cs.TabItemHotText : cs.TabItemText;
                 TextRenderer.DrawText(g, tab.Text, TabFont(tab), textArea, text, TextFormatFlags.HorizontalCenter
                     | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             }

@@ -13,6 +13,8 @@ namespace DevComponents.DotNetBar
         private string _text = "";
         private Image _image;
         private Control _attachedControl;
+        private Color _textColor = Color.Empty;
+        private bool _visible = true;
 
         public TabItem()
         {
@@ -30,6 +32,23 @@ namespace DevComponents.DotNetBar
         public event EventHandler MouseLeave;
 
         public string Name { get; set; }
+
+        /// <summary>Shown when the pointer rests on the tab.</summary>
+        public string Tooltip { get; set; }
+
+        /// <summary>Colour of the tab's text (Color.Empty: the TabControl's colour scheme).</summary>
+        public Color TextColor
+        {
+            get { return _textColor; }
+            set { _textColor = value; Parent?.TabsChanged(); }
+        }
+
+        /// <summary>A hidden tab is neither drawn nor selectable.</summary>
+        public bool Visible
+        {
+            get { return _visible; }
+            set { _visible = value; Parent?.TabVisibleChanged(this); }
+        }
 
         public string Text
         {

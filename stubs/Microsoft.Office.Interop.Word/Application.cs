@@ -178,11 +178,13 @@ namespace Microsoft.Office.Interop.Word
             _doc = doc;
             Selection = new Selection(doc);
             View = new View();
+            ActivePane = new Pane();
         }
 
         public Document Document { get { return _doc; } }
         public Selection Selection { get; private set; }
         public View View { get; private set; }
+        public Pane ActivePane { get; private set; }
         public bool Visible { get; set; } = true;
         public string Caption { get { return _doc.Name; } }
 
@@ -190,6 +192,11 @@ namespace Microsoft.Office.Interop.Word
         {
             _doc.Activate();
         }
+    }
+
+    /// <summary>A pane of a window (the stand-in's windows have one, the document's main pane).</summary>
+    public class Pane : StandInObject
+    {
     }
 
     public class View : StandInObject

@@ -70,6 +70,11 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 richTxtHelp.Text = _helpText;
             }
         }
+
+        //----------------------------------------------------------------------
+        // --- Document - the code of the document (template) the help is shown for
+        //----------------------------------------------------------------------
+        public string Document { get; set; }
         #endregion
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{

@@ -45,7 +45,7 @@ namespace Microsoft.Office.Word
                 if (DontBalanceSBCSAndDBCS)
                 {
                     DontBalanceSBCSAndDBCS = false;
-                    return new DelegateDisposable(() => DontBalanceSBCSAndDBCS = true);
+                    return new Oblavel.DelegateDisposable(() => DontBalanceSBCSAndDBCS = true);
                 }
             }
             return null;
@@ -84,7 +84,7 @@ namespace Microsoft.Office.Word
             if (options.Count == 0) //no options changed, nothing to reset back
                 return null;
 
-            return new DelegateDisposable(
+            return new Oblavel.DelegateDisposable(
                 delegate
                 {
                     foreach (WdCompatibility option in options.Keys)

@@ -127,7 +127,7 @@ namespace Microsoft.Office.Word
             if (WarnBeforeSavingPrintingSendingMarkup)
             {
                 WarnBeforeSavingPrintingSendingMarkup = false;
-                return new DelegateDisposable(
+                return new Oblavel.DelegateDisposable(
                     delegate { WarnBeforeSavingPrintingSendingMarkup = true; }
                 );
             }
@@ -241,7 +241,7 @@ namespace Microsoft.Office.Word
             if(currentState)
             {
                 AllowReadingMode = false;
-                return new DelegateDisposable(() => AllowReadingMode = true);
+                return new Oblavel.DelegateDisposable(() => AllowReadingMode = true);
             }
             return null;
         }
