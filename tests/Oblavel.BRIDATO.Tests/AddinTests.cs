@@ -11,6 +11,7 @@ namespace Oblavel.BRIDATO.Tests
     /// <summary>
     /// The Excel add-in (004 Connect/ExcelAddin, 002), loaded into the Excel stand-in the way Office loads it.
     /// </summary>
+    [Collection("ControlsTests")]
     public class AddinTests
     {
         /// <summary>What Office does at load: creates Connect and calls OnConnection with its application.</summary>
@@ -73,6 +74,21 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal("=SUM(C7:C8)", (string)sheet.Range["C9"].Formula, ignoreCase: true);
             Assert.Equal(100.0, sheet.Range["C7"].Value2);
             Assert.True(sheet.ProtectContents);
+            excel.Quit();
+        }
+
+        [Fact]
+        public void FormatCell_EditedCertificateText_CellHoldsTheVarianceOfTheEdit()
+        {
+            Excel.Application excel = new Excel.ApplicationClass();
+            Excel.Worksheet sheet = (Excel.Worksheet)excel.Workbooks.Add().ActiveSheet;
+            var import = new Oblavel.BRIDATO.GFormImport.GFormImport { ExcelApp = excel, ContractorCertificate = "The Contractor certifies the work." };
+
+            string rtf = import.FormatCell(sheet.Range["B3"], "The Contractor certifies the work.", import.ContractorCertificate + " Signed.");
+
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Signed.", (string)sheet.Range["B3"].FormulaR1C1);
+            Assert.StartsWith("The Contractor certifies the work.", (string)sheet.Range["B3"].FormulaR1C1);
             excel.Quit();
         }
     }
