@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
@@ -9,6 +10,8 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
 
         VersionedProviders<IProjectProvider> ActiveProjectProviders { get; }
         VersionedProviders<IProjectProvider> ArchivedProjectProviders { get; }
+        /// <summary>All the project providers: the active ones, then the archived ones.</summary>
+        List<IProjectProvider> ProjectProviders { get; }
         VersionedProviders<IDocumentProvider> DocumentProviders { get; }
         VersionedProviders<IProjectSetProvider> ActiveProjectSetProviders { get; }
         VersionedProviders<IProjectSetProvider> ArchivedProjectSetProviders { get; }

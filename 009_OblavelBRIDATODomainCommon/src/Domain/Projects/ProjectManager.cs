@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
@@ -27,6 +28,15 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
 
         public VersionedProviders<IProjectProvider> ActiveProjectProviders { get { return _activeProjectProviders; } }
         public VersionedProviders<IProjectProvider> ArchivedProjectProviders { get { return _archivedProjectProviders; } }
+        public List<IProjectProvider> ProjectProviders
+        {
+            get
+            {
+                List<IProjectProvider> providers = new List<IProjectProvider>(_activeProjectProviders);
+                providers.AddRange(_archivedProjectProviders);
+                return providers;
+            }
+        }
         public VersionedProviders<IDocumentProvider> DocumentProviders { get { return _documentProviders; } }
         public VersionedProviders<IProjectSetProvider> ActiveProjectSetProviders { get { return _activeProjectSetProviders; } }
         public VersionedProviders<IProjectSetProvider> ArchivedProjectSetProviders { get { return _archivedProjectSetProviders; } }

@@ -16,6 +16,9 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
     {
         private readonly TableLayoutPanel _table = new TableLayoutPanel();
         private readonly Dictionary<ProjectDataFields, ComboBox> _choices = new Dictionary<ProjectDataFields, ComboBox>();
+        private readonly Button _btnAllDoc = new Button { Text = "Use All Document", AutoSize = true };
+        private readonly Button _btnAllProject = new Button { Text = "Use All Project", AutoSize = true };
+        private bool _initialised;
 
         public SynchAllDialog()
         {
@@ -35,6 +38,10 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
             btnOK.Click += btnOK_Click;
             buttons.Controls.Add(btnCancel);
             buttons.Controls.Add(btnOK);
+            _btnAllDoc.Click += delegate { SelectAll(Choice.UseDoc); };
+            _btnAllProject.Click += delegate { SelectAll(Choice.UseProject); };
+            buttons.Controls.Add(_btnAllProject);
+            buttons.Controls.Add(_btnAllDoc);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
 
@@ -55,9 +62,24 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
         /// <summary>Whether the project took a value of the document.</summary>
         public bool ProjectModified { get; private set; }
 
+        /// <summary>Whether the buttons that choose one side for all fields show even when only one field differs.</summary>
+        public bool AlwaysShowCopyAllButtons { get; set; }
+
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            if (!_initialised)
+                InitialiseSelectors();
+        }
+
+        /// <summary>Builds a selector for each field where the document and the project differ.</summary>
+        /// <returns>The number of fields that differ (0: the project and document data match).</returns>
+        public int InitialiseSelectors()
+        {
+            _initialised = true;
+            _table.Controls.Clear();
+            _table.RowCount = 0;
+            _choices.Clear();
             AddRow(new Label { Text = "Field" }, new Label { Text = "Document" }, new Label { Text = "Project" }, new Label { Text = "Keep" });
 
             foreach (ProjectDataFields field in SingleFields())
@@ -75,6 +97,15 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
                 AddRow(new Label { Text = field.ToString(), AutoSize = true }, new Label { Text = docValue, AutoSize = true },
                        new Label { Text = projectValue, AutoSize = true }, choice);
             }
+
+            _btnAllDoc.Visible = _btnAllProject.Visible = AlwaysShowCopyAllButtons || _choices.Count > 1;
+            return _choices.Count;
+        }
+
+        private void SelectAll(Choice choice)
+        {
+            foreach (ComboBox selector in _choices.Values)
+                selector.SelectedItem = choice;
         }
 
         private void AddRow(params Control[] controls)
