@@ -28,7 +28,6 @@ namespace Oblavel.BRIDATO.Tests
             Assert.DoesNotContain(@"\brsp100 Second", output);
         }
 
-#if PLUGINBASE // PluginBaseClass waits for 009's DocumentPackage (see build/parts/017.props): delete this #if and its #endif when 017/018 are in
         private static Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData NewProject()
         {
             var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
@@ -121,6 +120,5 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("OmniClass Model Element Table", text);
             Assert.DoesNotContain("UniFormat", text);
         }
-#endif
     }
 }

@@ -1,4 +1,3 @@
-using Oblavel.GhostAssembler.Common.Template;
 using Oblavel.TextLayout;
 
 namespace Oblavel.BRIDATO.Domain.Plugins
@@ -7,9 +6,8 @@ namespace Oblavel.BRIDATO.Domain.Plugins
     /// What a G-form draft assembler returns: the template it assembled with and the document it made, or that the
     /// user cancelled the assembly.
     /// </summary>
-    public class DocumentPackage
+    public partial class DocumentPackage
     {
-        public IBinaryTemplate BinaryTemplate { get; set; }
         public IDocumentModel DocumentModel { get; set; }
         public bool DraftAssemblyCancelled { get; set; }
     }
