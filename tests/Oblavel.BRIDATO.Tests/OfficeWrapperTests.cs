@@ -5,11 +5,9 @@ using Microsoft.Office;
 using Microsoft.Office.Word;
 using Oblavel.BRIDATO.Word;
 using Xunit;
-#if WORDAUTOMATION
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Utilities;
 using Interop = Microsoft.Office.Interop.Word;
-#endif
 
 namespace Oblavel.BRIDATO.Tests
 {
@@ -60,30 +58,6 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
-        [Fact]
-        public void NovaPdf_PrintsTheDocumentToAPdf()
-        {
-            string file = WriteRtf("Final.doc", @"Agreement between the Owner and the Contractor.\par Article 1 The Work.");
-            string pdf = Path.Combine(_folder, "Final.pdf");
-
-            using (WordApplication word = new WordApplication(WordApplication.StartupKind.CreateNew))
-            using (WordDocument document = word.OpenDocument(file, FileAccess.Read))
-            {
-                document.BuiltinProperties["Title"] = "A101 - Owner-Contractor Agreement";
-                using (NovaPdf printer = new NovaPdf())
-                {
-                    printer.Print(document, pdf, PrintMode.Portrait);
-                }
-            }
-
-            string content = Encoding.ASCII.GetString(File.ReadAllBytes(pdf));
-            Assert.StartsWith("%PDF-", content);
-            Assert.Contains("/Title(A101 - Owner-Contractor Agreement)", content);
-        }
-
-        // The jobs of WordAutomation: they wait, as WordAutomation.cs does, for 021's PageSizeCorrector.
-        // When 029.props takes WordAutomation.cs in, these #if lines go.
-#if WORDAUTOMATION
         /// <summary>
         /// A draft as the plug-ins leave it: a livery section and the contract text, footers holding
         /// &lt;DORVIVIO_*&gt; fields, the DORVIVIO_* variables, and form protection with the document password.
@@ -165,6 +139,5 @@ namespace Oblavel.BRIDATO.Tests
             Assert.StartsWith("%PDF-", content);
             Assert.Contains("/Title(A101 - Owner-Contractor Agreement)", content);
         }
-#endif
     }
 }
