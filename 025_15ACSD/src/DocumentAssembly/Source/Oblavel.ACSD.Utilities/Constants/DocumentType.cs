@@ -26,7 +26,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         GENERALCONSTRUCTION,
         GhostForm,
         GhostFormVariance,
-        NA = None, // Parse gives None for an unknown type; 035 tests it as NA
         NormalDraft,
         OWNERARCHITECT,
         OWNERARCHITECTPROTOCOL,
@@ -55,5 +54,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         FinalABImpactReport,
         FinalLetterOfRecommendation,
         GeologistLetter,
+        NA = None // Parse gives None for an unknown type; 035 tests it as NA (last, so that no name after it repeats a value)
 	}
 }
