@@ -28,6 +28,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
 
         public Guid ID { get; set; }
         public string Name { get; set; }
+        [field: NonSerialized] public Oblavel.BRIDATO.Domain.Shared.UserInterface.IDialogs Dialogs { get; set; }
         public string ListName { get; set; }
         public string DetailedDescription { get; set; }
         public string Location { get; set; }

@@ -13,6 +13,7 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects
     {
         Guid ID { get; set; }
         string Name { get; set; }
+        Oblavel.BRIDATO.Domain.Shared.UserInterface.IDialogs Dialogs { get; set; }
         string ListName { get; set; }
         string DetailedDescription { get; set; }
         string Location { get; set; }
