@@ -11,14 +11,10 @@ namespace Oblavel.BRIDATO.Utilities.Constants
 
         // named by callers in other parts
         Ace,
-        AgencyConstructionDocuments,
         Agreement_Part,
         B2017Invitation,
         Construction,
         ContinuationSheetAssembly,
-        ContractDocuments,
-        DetailPrint,
-        DetailPrintLandscape,
         Dialog,
         EmptyAssembly,
         Existing,
@@ -40,5 +36,12 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         WorkingDraftLandscape,
         DORVIVIOTravelReport,
         ConstructionRequest,
+
+        // the names 013's livery provider gives the assemblies (the livery files: Working Draft, WordForm Draft,
+        // WordForm Draft Landscape, AGC Working Draft); last, so that no name after them repeats a value
+        ContractDocuments = WordDraft,
+        DetailPrint = WordForm,
+        DetailPrintLandscape = WordFormLandscape,
+        AgencyConstructionDocuments = AGCSpecialCase,
     }
 }
