@@ -81,7 +81,7 @@ namespace Oblavel.BRIDATO.ToolbarTools
 
         private static IWordFunctions CreateProxyObject()
         {
-            object wfa = fillClassDomain.CreateInstanceAndUnwrap("Oblavel.BRIDATO.DataEditor", "Oblavel.BRIDATO.DataEditor.CrossAppDomainClass");
+            object wfa = fillClassDomain.CreateInstanceAndUnwrap(typeof(IWordFunctions).Assembly.FullName, "Oblavel.BRIDATO.DataEditor.CrossAppDomainClass");
             IWordFunctions wordFunctions = wfa as IWordFunctions;
             return wordFunctions;
         }
