@@ -45,8 +45,22 @@ namespace Oblavel.BRIDATO.Utilities
         /// </summary>
         public static SecureString SS()
         {
+            return ToSecureString(DocPassword());
+        }
+
+        /// <summary>
+        /// Gets the second password a protected PDF is tried with (the one the earlier versions protected their finals
+        /// with), from the application's configuration (appSettings "DocumentPassword2"), empty where none is set.
+        /// </summary>
+        public static SecureString SS2()
+        {
+            return ToSecureString(ConfigurationManager.AppSettings["DocumentPassword2"] ?? string.Empty);
+        }
+
+        private static SecureString ToSecureString(string text)
+        {
             SecureString password = new SecureString();
-            foreach (char c in DocPassword())
+            foreach (char c in text)
                 password.AppendChar(c);
             password.MakeReadOnly();
             return password;

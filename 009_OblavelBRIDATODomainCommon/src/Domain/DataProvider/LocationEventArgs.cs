@@ -25,7 +25,7 @@ namespace Oblavel.BRIDATO.Domain.DataProvider
             get { return _args == null ? null : _args.FullPath; }
         }
 
-        public FileSystemEventArgs FileSystemEventArgs
+        public FileSystemEventArgs Args
         {
             get { return _args; }
         }

@@ -1,4 +1,5 @@
 using System;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
 namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
 {
@@ -20,7 +21,14 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         string ProjectID { get; set; }
         string Comments { get; set; }
         /// <summary>The BRIDATO version that created the document.</summary>
-        string CreationVersion { get; }
+        string CreationVersion { get; set; }
+        /// <summary>The project the document belongs to (by ProjectID); null when no project of that ID is known.</summary>
+        IProjectData Project { get; }
+
+        /// <summary>True while the document's file is there.</summary>
+        bool Validate();
+        /// <summary>Has the given properties read from the file again when next asked for.</summary>
+        void Refresh(PropertyFlags properties);
 
         /// <summary>Opens the document in its program.</summary>
         bool Launch();

@@ -10,6 +10,7 @@ namespace Oblavel.BRIDATO.Domain.LazyLoading
         private IHint<T> _hint;
         private T _data;
         private bool _loadFailed;
+        private Exception _loadException;
 
         public Item(IHint<T> hint)
         {
@@ -53,6 +54,7 @@ namespace Oblavel.BRIDATO.Domain.LazyLoading
                     catch (Exception ex)
                     {
                         System.Diagnostics.Trace.WriteLine(ex);
+                        _loadException = ex;
                         _loadFailed = true;
                     }
                 }
@@ -62,7 +64,14 @@ namespace Oblavel.BRIDATO.Domain.LazyLoading
             {
                 _data = value;
                 _loadFailed = false;
+                _loadException = null;
             }
+        }
+
+        /// <summary>Why the data could not be loaded (null when it loaded, or has not been asked for).</summary>
+        public Exception LoadException
+        {
+            get { return _loadException; }
         }
     }
 }

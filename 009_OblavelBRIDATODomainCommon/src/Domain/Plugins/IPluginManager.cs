@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain.DataProvider;
 
 namespace Oblavel.BRIDATO.Domain.Plugins
@@ -11,5 +13,7 @@ namespace Oblavel.BRIDATO.Domain.Plugins
         List<IPlugin> Plugins { get; }
         /// <summary>The plug-in of a template code, or null.</summary>
         IPlugin PluginFromTemplateCode(string templateCode);
+        /// <summary>Decrypts a plug-in's embedded template into a temporary file.</summary>
+        TemporaryFile Decrypt(Stream encrypted);
     }
 }

@@ -21,5 +21,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
         void SaveProject(IProjectData project);
         /// <summary>Saves the project at the hint's location.</summary>
         void SaveProject(IProjectData project, IProjectHint hint);
+        /// <summary>Reads the project from its file again (after another program changed it); null if it can't be read.</summary>
+        IProjectData ReloadProject(IProjectData project);
     }
 }

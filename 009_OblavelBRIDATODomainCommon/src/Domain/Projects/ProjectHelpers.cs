@@ -1,3 +1,4 @@
+using System;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
@@ -30,6 +31,19 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
                 return false;
             provider = documents.GetFolderProvider(project);
             return provider != null;
+        }
+
+        /// <summary>The project of an ID, read from the file a project provider loaded it from; null when none knows it.</summary>
+        public static IProjectData LoadProject(Guid projectID)
+        {
+            foreach (IProjectProvider provider in ProjectManager.Instance.ProjectProviders)
+            {
+                string filename;
+                IProjectData project;
+                if (provider.FilenameLookup.TryGetValue(projectID, out filename) && provider.Load(filename, out project))
+                    return project;
+            }
+            return null;
         }
 
         public static bool GetHint(IProjectData project, out IProjectHint hint)

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.LazyLoading;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
@@ -49,6 +50,20 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
         {
             get { return Data; }
             set { Data = value; }
+        }
+
+        /// <summary>The project's ID: the cached one, else the loaded project's (Guid.Empty when neither is there).</summary>
+        public Guid ID
+        {
+            get
+            {
+                string id;
+                Guid guid;
+                if (_cachedData.TryGetValue("ID", out id) && Guid.TryParse(id, out guid))
+                    return guid;
+                IProjectData project = Project;
+                return project == null ? Guid.Empty : project.ID;
+            }
         }
 
         public bool Loaded

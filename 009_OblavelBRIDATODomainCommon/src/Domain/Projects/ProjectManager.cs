@@ -79,6 +79,18 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
             OnUpdated();
         }
 
+        public IProjectData ReloadProject(IProjectData project)
+        {
+            if (project == null)
+                throw new ArgumentNullException("project");
+            IProjectProvider provider = GetProvider(project);
+            string filename;
+            IProjectData data;
+            if (!provider.FilenameLookup.TryGetValue(project.ID, out filename) || !provider.Load(filename, out data))
+                return null;
+            return data;
+        }
+
         private void OnUpdated()
         {
             UpdateTriggered handler = Updated;

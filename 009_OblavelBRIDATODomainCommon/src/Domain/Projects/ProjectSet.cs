@@ -7,6 +7,17 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
     /// </summary>
     public class ProjectSet : List<ProjectItem>
     {
+        public ProjectSet()
+        {
+        }
+
+        /// <summary>A copy of a set (the same items, in a list of its own).</summary>
+        public ProjectSet(ProjectSet projectSet)
+            : base(projectSet)
+        {
+            Name = projectSet.Name;
+        }
+
         public string Name { get; set; }
     }
 }

@@ -34,6 +34,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
             set { _contact = value; }
         }
 
+        public Guid ID { get { return _contact == null ? Guid.Empty : _contact.ID; } }
         public string Name { get { return _contact == null ? null : _contact.Name; } }
         public LegalEntityType LegalEntity { get { return _contact == null ? LegalEntityType.None : _contact.LegalEntity; } }
         public string LegalEntityOther { get { return _contact == null ? null : _contact.LegalEntityOther; } }

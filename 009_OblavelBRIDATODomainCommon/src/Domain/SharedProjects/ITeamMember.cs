@@ -1,3 +1,4 @@
+using System;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Contacts;
 using Oblavel.BRIDATO.Utilities.Constants;
 
@@ -12,6 +13,8 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects
         IContact Contact { get; set; }
         string ProjectNo { get; set; }
 
+        /// <summary>The ID of the party's contact.</summary>
+        Guid ID { get; }
         string Name { get; }
         LegalEntityType LegalEntity { get; }
         string LegalEntityOther { get; }

@@ -8,6 +8,7 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects
     {
         Active,
         Archived,
-        Inactive = Archived
+        Inactive = Archived,
+        InProgress = Active
     }
 }

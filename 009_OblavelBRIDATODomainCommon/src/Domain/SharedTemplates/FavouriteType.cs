@@ -2,7 +2,7 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
 {
     /// <summary>
     /// What a favourite points at: a standard template (by code), a custom template (a document), or a
-    /// universal (GhostFill) template. Standard and Custom are the names the client's lists use for the first two.
+    /// universal (GhostFill) template. Standard and Custom (CustomTemplate) are the names the client uses for the first two.
     /// </summary>
     public enum FavouriteType
     {
@@ -11,6 +11,7 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
         Universal,
         None,
         Standard = Template,
-        Custom = Document
+        Custom = Document,
+        CustomTemplate = Document
     }
 }

@@ -43,6 +43,9 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
         bool ExcelDraft { get; set; }
         string FormSections { get; set; }
 
+        /// <summary>The template's name: its display title.</summary>
+        string Name { get; }
+
         /// <summary>The document year (DORVIVIO_DocYear).</summary>
         string DocYear { get; }
 

@@ -44,6 +44,11 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
         public bool ExcelDraft { get; set; }
         public string FormSections { get; set; }
 
+        public string Name
+        {
+            get { return DisplayTitle; }
+        }
+
         public string DocYear
         {
             get { return DORVIVIO_DocYear; }

@@ -4,6 +4,8 @@ using System.Diagnostics;
 using System.IO;
 using Microsoft.Office;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
 namespace Oblavel.BRIDATO.IO.Document.v1_0
 {
@@ -173,6 +175,30 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         {
             get { EnsureRead(); return _creationVersion; }
             set { EnsureRead(); _creationVersion = value; Write(delegate { Properties.CreationVersion = value; }); }
+        }
+
+        public IProjectData Project
+        {
+            get
+            {
+                Guid id;
+                return Guid.TryParse(ProjectID, out id) ? ProjectHelpers.LoadProject(id) : null;
+            }
+        }
+
+        public bool Validate()
+        {
+            return File.Exists(_filename);
+        }
+
+        /// <summary>The time stamp is read from the file each time; the DORVIVIO data are read again when next asked for.</summary>
+        public void Refresh(PropertyFlags properties)
+        {
+            if ((properties & PropertyFlags.LastModified) != 0)
+            {
+                _properties = null;
+                _dataRead = false;
+            }
         }
 
         public bool Launch()

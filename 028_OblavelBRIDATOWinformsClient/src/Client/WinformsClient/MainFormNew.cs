@@ -16,6 +16,7 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.PresentationModel.Projects;
+using Oblavel.BRIDATO.PresentationModel.Templates;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.WinformsClient.UILogic;
@@ -556,7 +557,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                                               check = false;
                                           else
                                           {
-                                              if (list[0].ModificationTime > _modifyWMSession.ModificationTime)
+                                              if (list[0].LastModified > _modifyWMSession.ModificationTime)
                                               {
                                                   check = true;
                                               }

@@ -23,6 +23,7 @@ using BRIDATO.UI.State;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Process;
 using Oblavel.BRIDATO.PresentationModel.Projects;
+using Oblavel.BRIDATO.PresentationModel.Templates;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {

@@ -14,6 +14,7 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 using Oblavel.BRIDATO.Licensing;
 using Oblavel.BRIDATO.PresentationModel.Projects;
+using Oblavel.BRIDATO.PresentationModel.Templates;
 using Oblavel.BRIDATO.Settings;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Win32;

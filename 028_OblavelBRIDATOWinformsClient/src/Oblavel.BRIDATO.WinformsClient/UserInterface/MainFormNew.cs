@@ -44,6 +44,7 @@ using Oblavel.BRIDATO.Licensing;
 using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Process;
 using Oblavel.BRIDATO.Licensing.Forms;
+using Oblavel.BRIDATO.PresentationModel.Templates;
 
 #endregion
 

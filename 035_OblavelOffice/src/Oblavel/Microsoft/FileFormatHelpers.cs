@@ -8,14 +8,14 @@ namespace Microsoft.Office
     /// <summary>
     /// Provides access to file format helper methods.
     /// </summary>
-    public class FileFormatHelpers
+    public static class FileFormatHelpers
     {
         /// <summary>
         /// Converts a word save format to its corresponding file name extension
         /// </summary>
         /// <param name="format"></param>
         /// <returns></returns>
-        public static string ToFileExtension(WordDocument.SaveFormat format)
+        public static string ToFileExtension(this WordDocument.SaveFormat format)
         {
             switch (format)
             {
@@ -35,7 +35,7 @@ namespace Microsoft.Office
         /// </summary>
         /// <param name="format"></param>
         /// <returns></returns>
-        public static string ToFileExtension(ExcelWorkbook.SaveFormat format)
+        public static string ToFileExtension(this ExcelWorkbook.SaveFormat format)
         {
             switch (format)
             {

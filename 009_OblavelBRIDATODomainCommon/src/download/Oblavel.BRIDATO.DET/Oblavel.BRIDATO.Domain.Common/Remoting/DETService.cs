@@ -2,6 +2,8 @@ using System;
 using System.Net.Sockets;
 using System.Threading;
 using Oblavel.BRIDATO.Settings;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
 namespace Oblavel.BRIDATO.Domain.Remoting
 {
@@ -79,7 +81,22 @@ namespace Oblavel.BRIDATO.Domain.Remoting
         public Guid ProjectID
         {
             get { return projectId; }
-            set { projectId = value; }
+            set { projectId = value; reloadProject = null; }
+        }
+
+        private IProjectData reloadProject;
+
+        /// <summary>
+        /// The project of ProjectID, read from the file its provider loaded it from (null when no provider knows it)
+        /// </summary>
+        public IProjectData ReloadProject
+        {
+            get
+            {
+                if (reloadProject == null)
+                    reloadProject = ProjectHelpers.LoadProject(projectId);
+                return reloadProject;
+            }
         }
     }
     #endregion

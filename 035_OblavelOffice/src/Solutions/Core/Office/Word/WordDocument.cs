@@ -21,6 +21,7 @@ namespace Microsoft.Office.Word
 			WordDocument = (int) Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocument,
 			WordDocumentX = (int) Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocumentDefault,
 			RichTextFormat = (int) WdSaveFormat.wdFormatRTF,
+			Template = (int) WdSaveFormat.wdFormatTemplate,
 			// The names the callers use.
 			Doc = WordDocument, Document = WordDocument, wdFormatDocument = WordDocument,
 			Docx = WordDocumentX, wdFormatDocumentDefault = WordDocumentX,

@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Domain.DomainModel.Templates;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 
-namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
+namespace Oblavel.BRIDATO.IO.Template.v1_0
 {
     /// <summary>
     /// A favourite template as kept in Favorites.xml: a name, a type and a path (template code or document file).
