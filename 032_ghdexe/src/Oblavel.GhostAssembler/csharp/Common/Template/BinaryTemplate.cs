@@ -3,7 +3,6 @@ using Oblavel.TextLayout;
 using Oblavel.AllaVio.MarkupModel;
 using Oblavel.AllaVio;
 using Oblavel.GhostAssembler.Common.Rendering;
-using Oblavel.GhostAssembler.Common.DataSource;
 using Oblavel.AllaVio.ConceptLibrary;
 using System.Collections.ObjectModel;
 using Oblavel.GhostAssembler.Common.Assembler;
