@@ -29,9 +29,9 @@ namespace Oblavel.GhostAssembler.Common.Assembler
 			IRawDocument doc = _template.OriginalDocument;
 			IStyleSheet stylesheet = (IStyleSheet)doc.StyleSheet.Clone();
 			IListTable listtable = doc.ListTable;
-			ContentCollection content = _template.ContentCollection;
+			ContentCollection contentCollection = _template.ContentCollection;
 
-			StreamAssembler assembler = new StreamAssembler(stylesheet, listtable, doc.Body, content);
+			StreamAssembler assembler = new StreamAssembler(stylesheet, listtable, doc.Body, contentCollection);
 
 			bool firstitem = true;
 			foreach (TemplateAnswer answer in _template.AnswerSet)

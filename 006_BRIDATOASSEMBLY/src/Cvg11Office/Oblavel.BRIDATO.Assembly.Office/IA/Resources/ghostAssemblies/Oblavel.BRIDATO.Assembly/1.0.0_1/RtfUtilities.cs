@@ -34,7 +34,7 @@ namespace Oblavel.BRIDATO.Assembly
 
 			for (int i = list.Count - 1; i >= 0; i--)
 			{				
-				AttributeInfo<MarkupAttribute> _info = list[i] as AttributeInfo<MarkupAttribute>;
+				AttributeInfo<MarkupAttribute> _info = list[i];
 			    doc.Body[_info.Range] = "  ";
 			}
 			
@@ -59,7 +59,7 @@ namespace Oblavel.BRIDATO.Assembly
 
             for (int i = list.Count - 1; i >= 0; i--)
             {
-                AttributeInfo<MarkupAttribute> _info = list[i] as AttributeInfo<MarkupAttribute>;
+                AttributeInfo<MarkupAttribute> _info = list[i];
                 MarkupAttribute attr = _info.Attribute;
 
                 if(attr.FillPoint != null)
