@@ -7,6 +7,8 @@ namespace Oblavel.AllaVio.MarkupModel
         Added,		
         Removed,	
         Validated,	
-        Unvalidated	
+        Unvalidated,
+        New = Added,
+        Valid = Validated
     }
 }

@@ -27,10 +27,10 @@ namespace Oblavel.AllaVio.Common
 			}
 			string resolvedRelativeToDirectory = Environment.ExpandEnvironmentVariables(relativeToDirectory);
 			string resolvedPath  = Environment.ExpandEnvironmentVariables(path);
-			if ( !Path.IsPathRooted(resolvedRelativeToDirectory) ) {
+			if ( !System.IO.Path.IsPathRooted(resolvedRelativeToDirectory) ) {
 				throw new ArgumentException("Base directory must be rooted.", "relativeToDirectory");
 			}
-			return Path.GetFullPath(Path.Combine(resolvedRelativeToDirectory, resolvedPath));
+			return System.IO.Path.GetFullPath(System.IO.Path.Combine(resolvedRelativeToDirectory, resolvedPath));
 		}
 	}
 }

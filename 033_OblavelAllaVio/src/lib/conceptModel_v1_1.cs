@@ -1,8 +1,5 @@
 namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1 {
     using System.Xml.Serialization;
-    using Oblavel.AllaVio.UI;
-    using Oblavel.AllaVio.UI.Model;
-    using Oblavel.AllaVio.Adornments;
     using Oblavel.AllaVio.Scenarios;
     using System.Collections;
     using System.ComponentModel;

@@ -10,7 +10,7 @@ namespace Oblavel.AllaVio.IO.AllaVioDocument
     /// <summary>
     /// Provides facilities for serializing / deserializing allavio documents.
     /// </summary>
-    public class DocumentSerializer : Oblavel.AllaVio.IO.IDocumentSerializer
+    public class DocumentSerializer : Oblavel.AllaVio.IDocumentSerializer
     {
         private const string DocumentNamespace = "http://schemas.oblavel.example/AllaVio/Document/1.0";
 

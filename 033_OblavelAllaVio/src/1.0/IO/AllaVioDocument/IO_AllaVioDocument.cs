@@ -1,6 +1,5 @@
 using Oblavel.AllaVio.ConceptLibrary;
 using Oblavel.AllaVio.MarkupModel;
-using Oblavel.AllaVio.ScenarioModel;
 using Oblavel.Serialization;
 using Oblavel.TextLayout;
 using Oblavel.TextLayout.IO;
@@ -432,7 +431,7 @@ namespace Oblavel.AllaVio.IO.AllaVioDocument.v1_0
         static void RestoreMarkup(ITextStorage textStorage)
         {
             MarkupHelpers.RefreshMarkup(textStorage);
-            AttributeInfoList<MarkupAttribute> attrs = textStorage.Attributes.GetAttributeEnumerator<MarkupAttribute>(new Range(0, textStorage.Length), MarkupAttribute.AttributeName, true, false, false);
+            System.Collections.Generic.IEnumerable<AttributeInfo<MarkupAttribute>> attrs = textStorage.Attributes.GetAttributeEnumerator<MarkupAttribute>(new Range(0, textStorage.Length), MarkupAttribute.AttributeName, true, false, false);
             foreach (AttributeInfo<MarkupAttribute> attrInfo in attrs)
             {
                 Oblavel.AllaVio.MarkupModel.ITableNestedMarkup markup = null;

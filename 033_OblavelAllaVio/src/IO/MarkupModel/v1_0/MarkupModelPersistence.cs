@@ -6,7 +6,6 @@ using Oblavel.AllaVio.Common;
 using Oblavel.TextLayout;
 using Oblavel.TextLayout.IO;
 using Oblavel.AllaVio.MarkupModel;
-using Oblavel.AllaVio.Properties;
 
 namespace Oblavel.AllaVio.IO.MarkupModel.v1_0
 {

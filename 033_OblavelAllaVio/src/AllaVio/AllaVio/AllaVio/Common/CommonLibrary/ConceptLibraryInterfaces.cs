@@ -10,7 +10,9 @@ namespace Oblavel.AllaVio.ConceptLibrary
     {
         RenderingBehaviour,
         AttributeWithKinds,
-        SubscriptionAttribute
+        SubscriptionAttribute,
+        PrimitiveAttribute = RenderingBehaviour,
+        AttributeWithOneRenderingBehaviour = RenderingBehaviour
     }
 
     public enum CLError

@@ -24,6 +24,7 @@ namespace Oblavel.AllaVio.ConceptLibrary.DomainNodes
     {
         Unset,
         Enabled,
-        Disabled
+        Disabled,
+        Unknown = Unset
     }
 }

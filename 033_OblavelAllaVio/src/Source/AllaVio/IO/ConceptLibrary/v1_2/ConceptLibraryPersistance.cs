@@ -80,7 +80,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_2
             if (domainModel.domainModelKinds.Count > 0)
             {
 				List<string> kinds = new List<string>();
-				foreach (var kind in domainModel.domainModelKinds)
+				foreach (string kind in domainModel.domainModelKinds)
 					kinds.Add(kind);
 
                 d.References = kinds.ToArray();
@@ -209,7 +209,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_2
         {
             ITest t = ConceptLibraryFactory.CreateTest(test.name, ConceptLibraryUtilityFunctions.getGuid(test.guid));
             List<string> kinds = new List<string>();
-            foreach (var kind in test.conceptsIfTrue)
+            foreach (string kind in test.conceptsIfTrue)
                 kinds.Add(kind);
 
             t.References = kinds.ToArray();
@@ -227,7 +227,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_2
             s.IsSingleton = selector.singleton;
 
 			var kinds = new List<string>();
-			foreach (var kind in selector.selectorKinds)
+			foreach (string kind in selector.selectorKinds)
 				kinds.Add(kind);
 
 			s.References = kinds.ToArray();

@@ -7,7 +7,6 @@ using Oblavel.AllaVio.ConceptLibrary;
 using Oblavel.AllaVio.MarkupModel.Validation;
 using Oblavel.AllaVio.MarkupModel.Context;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
-using Oblavel.TextLayout.Formatting;
 using Oblavel.TextLayout;
 
 namespace Oblavel.AllaVio.Scenarios

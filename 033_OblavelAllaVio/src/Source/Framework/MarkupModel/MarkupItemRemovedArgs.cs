@@ -1,0 +1,27 @@
+namespace Oblavel.AllaVio.MarkupModel
+{
+    /// <summary>
+    /// An eventargs class that encapsulates a Markup Item removed from a list of the model, and its index there
+    /// </summary>
+    public class MarkupItemRemovedArgs
+    {
+        private IMarkupItem item;
+        private int index;
+
+        internal MarkupItemRemovedArgs(IMarkupItem item, int index)
+        {
+            this.item = item;
+            this.index = index;
+        }
+
+        /// <summary>
+        ///  The removed item
+        /// </summary>
+        public IMarkupItem Item { get { return this.item; } }
+
+        /// <summary>
+        ///  The item's index in the list
+        /// </summary>
+        public int Index { get { return this.index; } }
+    }
+}
