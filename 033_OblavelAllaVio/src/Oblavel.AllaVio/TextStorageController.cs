@@ -6,7 +6,7 @@ namespace Oblavel.TextLayout
     using System.IO;
     using System.Text;
 
-    using Oblavel.AllaVio.MarkupModel;
+    
 
 
     public partial class TextStorageController : ITextStorageController, INumberingController, ITableHelpers, IDisposable

@@ -8,6 +8,9 @@ namespace Oblavel.TextLayout
 		Off = 0,
 		SmallCaps = 1,
 		AllCaps = 2,
-		None = Off
+		None = Off,
+		Normal = Off,
+		Uppercase = AllCaps,
+		Lowercase = SmallCaps
 	}
 }

@@ -43,6 +43,12 @@ namespace Oblavel.TextLayout
 		}
 		#endregion
 
+		/// <summary>The features a rich document supports (page breaks, section formatting, text boxes).</summary>
+		public static IFeatureCollection DefaultFeatures
+		{
+			get { return new FeatureCollection(RichDocumentController.SupportedFeatures); }
+		}
+
 		#region IDocumentModel Members
 		public ITextStorage Body
 		{

@@ -14,7 +14,7 @@ namespace Oblavel.TextLayout
 		(object sender, GlyphStorageInvalidatedEventArgs e);
 	#endregion
 
-	public enum GlyphKind: byte
+	public enum GlyphKind: ushort
 	{
 		Normal				= 0x00,
 		Space				= 0x01,
@@ -26,7 +26,12 @@ namespace Oblavel.TextLayout
 		Attachment			= 0x40,
 		ControlGlyphs		= Space+Tab+LineBreak+ParagraphBreak+PageBreak+ColumnBreak+Attachment,
 		BreakGlyphs			= LineBreak+ParagraphBreak+PageBreak+ColumnBreak,
-		DecimalPoint		= 0x80
+		DecimalPoint		= 0x80,
+		Section				= 0x100,
+		TableRowStart		= 0x200,
+		TableCellStart		= 0x400,
+		TableRowEnd			= 0x800,
+		TableCellEnd		= 0x1000
 	}
 
     public enum GlyphStyleRendering

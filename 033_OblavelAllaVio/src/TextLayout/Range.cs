@@ -74,15 +74,17 @@ namespace Oblavel.TextLayout
 		}
 
 		/// <summary>Narrows this range to its common part with range.</summary>
-		public void Intersect(Range range)
+		public Range Intersect(Range range)
 		{
 			this = Intersect(this, range);
+			return this;
 		}
 
 		/// <summary>Widens this range to cover range too.</summary>
-		public void Union(Range range)
+		public Range Union(Range range)
 		{
 			this = Union(this, range);
+			return this;
 		}
 
 		/// <summary>Follows an insertion of length positions at index.</summary>

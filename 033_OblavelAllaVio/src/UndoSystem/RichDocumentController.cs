@@ -96,7 +96,7 @@ namespace Oblavel.TextLayout
 		{
 			if (styleLibrary == null)
 				throw new ArgumentNullException("styleLibrary");
-			StyleLibraryController oldController = StyleSheetController.StyleLibraryController;
+			IStyleLibraryController oldController = StyleSheetController.StyleLibraryController;
 			if (styleLibrary != null)
 			{
 				DocumentModel.StyleLibraryIdentifier = styleLibrary.Identifier;

@@ -132,7 +132,7 @@ namespace Oblavel.TextLayout
 			private bool IsInsideTable()
 			{
 				var range = GetSelectionCharRange();
-				IList<RangeDescriptor> rows = TableHelpers.GetRowsForRange(this.TextStorage.Attributes, range);
+				IList<RowAndIndex> rows = TableHelpers.GetRowsForRange(this.TextStorage.Attributes, range);
 
 				return rows.Count > 0;
 			}
@@ -444,7 +444,7 @@ namespace Oblavel.TextLayout
 				actions.Add("Selection");
 
 				actions.Add("Undo", "UndoRedo", "Ctrl+Z");
-				actions.Add("Redo", "UndoRedo", "Ctrl+Y", "Ctrl+Shift+Z");
+				actions.Add("Redo", "UndoRedo", new string[] { "Ctrl+Y", "Ctrl+Shift+Z" });
 
 				AddCharacterFormattingActions(actions);
 				AddParagraphFormattingActions(actions);

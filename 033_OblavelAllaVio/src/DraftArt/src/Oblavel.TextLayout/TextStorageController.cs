@@ -29,7 +29,7 @@ namespace Oblavel.TextLayout
                 throw new ArgumentException("styleName");
 
             IStyleSheet styleSheet = StyleSheet;
-            Oblavel.TextLayout.Styles.IStyle pStyleInfo = styleSheet[paragraphStyleName];
+            Oblavel.TextLayout.IStyle pStyleInfo = styleSheet[paragraphStyleName];
 
             if (pStyleInfo == null)
                 throw new ArgumentException("Style does not exist", "styleName");

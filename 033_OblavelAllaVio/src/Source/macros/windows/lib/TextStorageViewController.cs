@@ -808,7 +808,7 @@ namespace Oblavel.TextLayout
                             EndUndoGroup();
                         }
                         RangeFormatter.Update();
-                        DocumentView.ShowCaret();
+                        DocumentView.ShowCaret(true);
                         break;
                     case "Numbering":
                         InsertNumbering(NumberingKind.Numbers, e.Value as IListDefinition);

@@ -11,6 +11,12 @@ namespace Oblavel.TextLayout {
 	/// </summary>
 	public class CustomProperties : IEnumerable<KeyValuePair<Range, PropertyDictionary>> {
 		private readonly List<KeyValuePair<Range, PropertyDictionary>> _runs = new List<KeyValuePair<Range, PropertyDictionary>>();
+		private Range _range = Range.Invalid;
+
+		/// <summary>The range the custom formatting was collected over.</summary>
+		public Range Range {
+			get { return _range; }
+		}
 
 		/// <summary>Collects the custom formatting of the runs over range.</summary>
 		public static CustomProperties Get(IAttributeStorage attr, IRangeProvider rangeProvider, IStyleSheet styleSheet, Range range) {
@@ -20,6 +26,7 @@ namespace Oblavel.TextLayout {
 			CustomProperties result = new CustomProperties();
 			if(range.End > attr.Length)
 				range.End = attr.Length;
+			result._range = range;
 			if(range.Start < 0 || range.Length <= 0)
 				return result;
 

@@ -1149,7 +1149,7 @@ namespace Oblavel.TextLayout
 					}
 					else
 					{
-						differences[searchItem.Key] = Properties.Default[searchItem.Key];
+						differences[searchItem.Key] = Oblavel.TextLayout.Properties.Default[searchItem.Key];
 					}
 				}
 				foreach (KeyValuePair<string, FormattingAttribute> addItem in properties.Properties)
