@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Oblavel.TextLayout;
 using Range = Oblavel.TextLayout.Range;
 using Xunit;
@@ -29,6 +30,50 @@ namespace Oblavel.BRIDATO.Tests
                 controller.Redo(1);
                 Assert.Equal("Hello big world\r", doc.Body.String);
             }
+        }
+    
+        /// <summary>Runs work on an STA thread (the clipboard's) and fails instead of waiting for ever.</summary>
+        private static void OnStaThread(Action work)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() => { try { work(); } catch (Exception e) { error = e; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the clipboard did not answer");
+            if (error != null)
+                throw new Exception("on the clipboard thread", error);
+        }
+
+        [Fact]
+        public void TextCopiedAndPastedThroughTheClipboardProviders()
+        {
+            IDocumentModel doc = new DocumentModel("Alpha beta\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+            {
+                ITextStorageController controller = rich.RootController;
+                controller.SetFontFormatting(new Range(6, 4), BoldFormatting());
+                OnStaThread(() =>
+                {
+                    Oblavel.TextLayout.Forms.Clipboard clipboard = new Oblavel.TextLayout.Forms.Clipboard();
+                    clipboard.CopyToClipboard(controller.Copy(new Range(6, 4)), DataFormats.DocumentModel);
+
+                    Assert.True(clipboard.CanPaste(DataFormats.DocumentModel));
+                    Assert.Equal("beta", ((string)clipboard.PasteFromClipboard(DataFormats.Text)).TrimEnd('\r', '\n'));
+
+                    IDocumentModel pasted = (IDocumentModel)clipboard.PasteFromClipboard(DataFormats.DocumentModel);
+                    Range at = controller.Insert(pasted, 0);
+                    Assert.StartsWith("beta", doc.Body.String);
+                    Assert.True(controller.GetFontFormatting(new Range(at.Start, 4)).Bold);
+                });
+            }
+        }
+
+        private static FontFormattingProperties BoldFormatting()
+        {
+            FontFormattingProperties bold = new FontFormattingProperties();
+            bold.Bold = true;
+            return bold;
         }
     }
 }

@@ -4,10 +4,11 @@ namespace Oblavel.TextLayout
 {
 	/// <summary>
 	/// Page numbering of a section: the number of its first page, whether numbering restarts there
-	/// or continues from the section before, and the number format.
+	/// or continues from the section before, and the number format. A value (SectionFormatting holds it as a
+	/// field, copies it with the section and compares it without a null check); its default starts at page 1.
 	/// </summary>
 	[Serializable]
-	public class PageNumbering : IEquatable<PageNumbering>
+	public struct PageNumbering : IEquatable<PageNumbering>
 	{
 		public enum RestartKind
 		{
@@ -25,14 +26,14 @@ namespace Oblavel.TextLayout
 			Dashes
 		}
 
-		private int _startingPageNumber = 1;
-		private RestartKind _kind = RestartKind.Continuous;
-		private NumberingFormat _format = NumberingFormat.Decimal;
+		private int _startingPageNumberAfterOne;
+		private RestartKind _kind;
+		private NumberingFormat _format;
 
 		public int StartingPageNumber
 		{
-			get { return _startingPageNumber; }
-			set { _startingPageNumber = value; }
+			get { return _startingPageNumberAfterOne + 1; }
+			set { _startingPageNumberAfterOne = value - 1; }
 		}
 
 		public RestartKind Kind
@@ -49,22 +50,22 @@ namespace Oblavel.TextLayout
 
 		public bool Equals(PageNumbering other)
 		{
-			return other != null && _startingPageNumber == other._startingPageNumber && _kind == other._kind && _format == other._format;
+			return _startingPageNumberAfterOne == other._startingPageNumberAfterOne && _kind == other._kind && _format == other._format;
 		}
 
 		public override bool Equals(object obj)
 		{
-			return Equals(obj as PageNumbering);
+			return obj is PageNumbering && Equals((PageNumbering)obj);
 		}
 
 		public override int GetHashCode()
 		{
-			return _startingPageNumber ^ ((int)_kind << 16) ^ ((int)_format << 20);
+			return StartingPageNumber ^ ((int)_kind << 16) ^ ((int)_format << 20);
 		}
 
 		public override string ToString()
 		{
-			return _kind + " " + _format + " from " + _startingPageNumber;
+			return _kind + " " + _format + " from " + StartingPageNumber;
 		}
 	}
 }
