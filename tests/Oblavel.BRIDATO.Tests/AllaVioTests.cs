@@ -136,5 +136,57 @@ namespace Oblavel.BRIDATO.Tests
             Assert.NotNull(end);
             Assert.Same(loaded.MarkupModel.GetMarkupItem(conditional.ID), end.Owner);
         }
+
+        [Fact]
+        public void AllaVioDocumentIsWrittenAndReadBackWithItsMarkup()
+        {
+            IFillPoint fillPoint;
+            IConditionalInstruction conditional;
+            RawDocument doc = MakeMarkedUpDocument(out fillPoint, out conditional);
+            IListInstruction list = doc.MarkupModel.MarkupFactory.CreateListInstruction();
+            list.Path = new Path(new IPathNode[] { PathHelpers.FromString("Project"), PathHelpers.FromString("Parties") });
+            list.Iterator = "party";
+            doc.MarkupModel.Markup.Instructions.Add(list);
+            doc.ConceptLibraryVersion = new ConceptLibraryVersion("Contracts", 1, 2);
+            doc.ConceptLibraryLocationHint = "Contracts.gdcl";
+
+            byte[] saved;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Oblavel.AllaVio.IO.AllaVioDocument.DocumentSerializer.Serialize(doc, stream);
+                saved = stream.ToArray();
+            }
+            Assert.Equal("Dear <Name>, <If>paid<End>\r", doc.Body.String);
+
+            IRawDocument loaded;
+            using (MemoryStream stream = new MemoryStream(saved))
+            {
+                loaded = Oblavel.AllaVio.IO.AllaVioDocument.DocumentSerializer.Deserialize(stream);
+            }
+
+            Assert.Equal("Dear <Name>, <If>paid<End>\r", loaded.Body.String);
+            Assert.Equal(doc.ConceptLibraryVersion, loaded.ConceptLibraryVersion);
+            Assert.Equal("Contracts.gdcl", loaded.ConceptLibraryLocationHint);
+            Range range;
+            IFillPoint loadedFillPoint = MarkupAt(loaded.Body, 5, out range) as IFillPoint;
+            Assert.NotNull(loadedFillPoint);
+            Assert.Equal(new Range(5, 6), range);
+            Assert.Equal("Name", loadedFillPoint.Path.Nodes[1].Name);
+            IConditionalInstruction loadedConditional = loaded.MarkupModel.GetMarkupItem(conditional.ID) as IConditionalInstruction;
+            Assert.NotNull(loadedConditional);
+            Assert.Equal("Paid", ((IConditionalPart)loadedConditional.Parts[0]).Paths[0].Nodes[1].Name);
+            Assert.Same(loadedConditional.Parts[1], MarkupAt(loaded.Body, 23, out range));
+            IListInstruction loadedList = loaded.MarkupModel.GetMarkupItem(list.ID) as IListInstruction;
+            Assert.NotNull(loadedList);
+            Assert.Equal("party", loadedList.Iterator);
+            Assert.Equal("Parties", loadedList.Path.Nodes[1].Name);
+
+            using (MemoryStream stream = new MemoryStream(saved))
+            {
+                string hint;
+                Assert.Equal(doc.ConceptLibraryVersion, Oblavel.AllaVio.IO.AllaVioDocument.DocumentSerializer.GetDocumentConceptLibraryVersion(stream, out hint));
+                Assert.Equal("Contracts.gdcl", hint);
+            }
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace Oblavel.AllaVio.IO.AllaVioDocument
     /// </summary>
     public class DocumentSerializer : Oblavel.AllaVio.IDocumentSerializer
     {
-        private const string DocumentNamespace = "http://schemas.oblavel.example/AllaVio/Document/1.0";
+        private const string DocumentNamespace = "http://schemas.oblavel.com/AllaVio/Document/1.0";
 
         private static ISerializerProvider _serializerProvider;
         private static XmlSerializer _markupModelv1_0Serializer;
