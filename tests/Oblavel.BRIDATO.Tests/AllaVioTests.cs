@@ -188,5 +188,69 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Contracts.gdcl", hint);
             }
         }
+
+        [Fact]
+        public void MarkupIsCheckedAgainstTheConceptLibrary()
+        {
+            IConceptLibrary cl = MakeLibrary();
+            IConcept project = cl.Concepts["Project"];
+            project.Tests.Add(ConceptLibraryFactory.CreateTest("Paid"));
+            IConcept party = ConceptLibraryFactory.CreateConcept("Party");
+            cl.Concepts.Add(party);
+            IAttribute partyName = ConceptLibraryFactory.CreateAttribute("Name");
+            partyName.References = new string[] { "Plain" };
+            party.Attributes.Add(partyName);
+            IListConcept parties = ConceptLibraryFactory.CreateListConcept("PartyList");
+            parties.References = new string[] { "Party" };
+            cl.Concepts.Add(parties);
+            IAttribute partiesAttribute = ConceptLibraryFactory.CreateAttribute("Parties");
+            project.Attributes.Add(partiesAttribute);
+            partiesAttribute.AttributeState = AttributeState.AttributeWithKinds;
+            partiesAttribute.References = new string[] { "PartyList" };
+
+            IFillPoint fillPoint;
+            IConditionalInstruction conditional;
+            RawDocument doc = MakeMarkedUpDocument(out fillPoint, out conditional);
+            MarkupFactory factory = doc.MarkupModel.MarkupFactory;
+            doc.MarkupModel.Markup.DomainModels = new IPathNode[] { PathHelpers.FromString("Project") };
+            IListInstruction list = factory.CreateListInstruction();
+            list.Path = new Path(new IPathNode[] { PathHelpers.FromString("Project"), PathHelpers.FromString("Parties") });
+            list.Iterator = "party";
+            IFillPoint partyFillPoint = factory.CreateFillPoint();
+            partyFillPoint.Path = new Path(new IPathNode[] { PathHelpers.FromString("party"), PathHelpers.FromString("Name") });
+            ((IContainerPart)list.Parts[0]).Instructions.Add(partyFillPoint);
+            doc.MarkupModel.Markup.Instructions.Add(list);
+
+            Oblavel.AllaVio.MarkupModel.Validation.Model.MarkupCodeModel code =
+                new Oblavel.AllaVio.MarkupModel.Validation.Model.MarkupCodeModel(cl, doc.MarkupModel);
+            Assert.True(code.IsValid(), string.Join("; ", ReportMessages(code)));
+            Oblavel.AllaVio.MarkupModel.Validation.Model.IteratorInstruction iterator =
+                code.Root.Instructions[2] as Oblavel.AllaVio.MarkupModel.Validation.Model.IteratorInstruction;
+            Assert.NotNull(iterator);
+            Oblavel.AllaVio.MarkupModel.Validation.Model.ContainerPart listPart =
+                (Oblavel.AllaVio.MarkupModel.Validation.Model.ContainerPart)iterator.Parts[0];
+            Oblavel.AllaVio.MarkupModel.Validation.Model.FillPointInstruction inList =
+                (Oblavel.AllaVio.MarkupModel.Validation.Model.FillPointInstruction)listPart.Instructions[0];
+            Assert.Equal("Party", ((Oblavel.AllaVio.MarkupModel.Validation.References.PrimitiveReference)inList.Reference).ConceptAttribute.Owner.Name);
+
+            fillPoint.Path = new Path(new IPathNode[] { PathHelpers.FromString("Project"), PathHelpers.FromString("Nobody") });
+            code = new Oblavel.AllaVio.MarkupModel.Validation.Model.MarkupCodeModel(cl, doc.MarkupModel);
+            Assert.False(code.IsValid());
+            Assert.True(code.Reports.ContainsKey(fillPoint));
+            Assert.Single(code.Reports);
+        }
+
+        private static string[] ReportMessages(Oblavel.AllaVio.MarkupModel.Validation.Model.MarkupCodeModel code)
+        {
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            foreach (Oblavel.AllaVio.MarkupModel.Validation.IValidationReport report in code.Reports.Values)
+            {
+                foreach (Oblavel.AllaVio.MarkupModel.Validation.IReport item in report.Reports)
+                {
+                    messages.Add(report.MarkupItem.GetType().Name + ": " + item.Message);
+                }
+            }
+            return messages.ToArray();
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace Oblavel.AllaVio.MarkupModel.Validation.References {
 			}
 		}
 		protected override void BuildReferences() {
-			IListConcept owner = Selector.Owner.Owner;
+			IListConcept owner = Selector.Owner;
 			foreach (IListConcept c in _conceptListReference.AllListConcepts) {
 				if (c != _conceptListReference.ListConcept) {
 					AddPeerReference(new ListElementReference(this, Path, c));
