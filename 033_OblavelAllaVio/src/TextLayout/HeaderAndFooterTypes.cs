@@ -13,6 +13,16 @@ namespace Oblavel.TextLayout
 		Footer,
 		FirstPageFooter,
 		LeftPageFooter,
-		RightPageFooter
+		RightPageFooter,
+
+		// the names GhostAssembler's StreamAssembler (032) gives the same headers and footers
+		DefaultHeader = Header,
+		DefaultFirstPageHeader = FirstPageHeader,
+		EvenPageHeader = LeftPageHeader,
+		OddPageHeader = RightPageHeader,
+		DefaultFooter = Footer,
+		DefaultFirstPageFooter = FirstPageFooter,
+		EvenPageFooter = LeftPageFooter,
+		OddPageFooter = RightPageFooter
 	}
 }

@@ -93,6 +93,20 @@ namespace Oblavel.TextLayout {
 			}
 		}
 
+		/// <summary>The character and paragraph style names the formatter reads over its range ("" where none or several).</summary>
+		public static void GetStyleNames(RangeFormatter formatter, out string characterStyle, out string paragraphStyle) {
+			if(formatter == null)
+				throw new ArgumentNullException("formatter");
+
+			characterStyle = StyleName(formatter.Font["CharacterStyle"]);
+			paragraphStyle = StyleName(formatter.Paragraph["ParagraphStyle"]);
+		}
+
+		private static string StyleName(FormattingAttribute attribute) {
+			FormattingAttribute.String name = attribute as FormattingAttribute.String;
+			return name != null && name.Multiplicity == ValueMultiplicity.Single && name.Value != null ? name.Value : "";
+		}
+
 		private static Properties RunProperties(IDictionary attributes) {
 			Properties props = new Properties();
 			props.Convert((attributes == null ? null : attributes["Font"] as FontDescription) ?? FontDescription.Default, props);
