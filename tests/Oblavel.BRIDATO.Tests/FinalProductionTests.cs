@@ -1,11 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security;
 using iTextSharp.text.pdf;
 using BadPasswordException = Oblavel.PDF.BadPasswordException;
 using Microsoft.Office.Word;
+using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Process;
+using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Word;
+using System.Windows.Forms;
 using Oblavel.PDF;
 using Xunit;
 
@@ -55,6 +61,56 @@ namespace Oblavel.BRIDATO.Tests
                 new WordAutomation(word, document).PrintToPdf(word, pdf, PrintMode.NoMarkup);
             }
             return pdf;
+        }
+
+        [Fact]
+        public void Draft_FromATemplate_ReachesTheLiveryMerge_AndStopsAtTheLicenceFooter()
+        {
+            // the livery where the program reads it (<ReleaseLiveriesPath>/Working Draft.doc), encrypted with EncDec
+            // under the appSetting LiveryPassword, as LiveryProvider decrypts it
+            string liveries = Path.Combine(_folder, "Liveries");
+            Directory.CreateDirectory(liveries);
+            object liveriesSetting = Oblavel.BRIDATO.Utilities.Settings.Default["ReleaseLiveriesPath"];
+            Oblavel.BRIDATO.Utilities.Settings.Default["ReleaseLiveriesPath"] = liveries;
+            try
+            {
+                var plugin = new Oblavel.BRIDATO.Plugins.A102_2017.A102_2017();
+                string livery = new Oblavel.BRIDATO.IO.Livery.v1_0.LiveryProvider().WorkingDraftLivery(plugin.Template.AssemblyCode);
+                Assert.Equal(liveries, Path.GetDirectoryName(livery));
+                File.WriteAllBytes(livery, Oblavel.BRIDATO.IO.EncDec.Encrypt(
+                    System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi DORVIVIO Contract Documents - Working Draft\par}"),
+                    Oblavel.BRIDATO.Utilities.SecurityUtilities.LiveryPassword()));
+
+                var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
+                project.Name = "Riverside Library";
+                project.ProjectTeam.Add(new TeamMember(PartyCategory.Owner, new Contact { Name = "City of Springfield", Address = "1 Civic Plaza" }));
+                project.ProjectTeam.Add(new TeamMember(PartyCategory.Contractor, new Contact { Name = "Acme Builders Inc.", Address = "9 Mill Road" }));
+                project.ProjectTeam.Add(new TeamMember(PartyCategory.Architect, new Contact { Name = "Lane & Ward Architects", Address = "4 Elm Row" }));
+                plugin.AddProjectData(project);
+                var team = new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>();
+                foreach (System.Collections.DictionaryEntry entry in project.GetProjectTeamMembers(plugin.GetPartyCategories()))
+                    if (entry.Value != null)
+                        team.Add((Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember)entry.Value);
+
+                using (Control parent = new Control())
+                {
+                    Context context = new Context(parent);
+                    context.CurrentProject = project;
+                    context.SaveFormat = Oblavel.BRIDATO.Settings.OfficeSaveFormat.Docx;
+                    string draftFile = null;
+
+                    // the plug-in assembles the draft and the livery is decrypted and merged; the merge writes the
+                    // licence number into the draft's footer, and this machine has no licence: the draft stops there
+                    Exception ex = Assert.ThrowsAny<Exception>(() => new DraftProduction(context).CreateDraft(team, plugin, out draftFile));
+                    Assert.Contains("get_FooterID", ex.StackTrace);
+                    Assert.Contains("MergeLivery", ex.StackTrace);
+                    Assert.False(File.Exists(draftFile));
+                }
+            }
+            finally
+            {
+                Oblavel.BRIDATO.Utilities.Settings.Default["ReleaseLiveriesPath"] = liveriesSetting;
+            }
         }
 
         [Fact]
