@@ -1,5 +1,5 @@
 using Oblavel.BRIDATO.Assembly;
-using GForms.Shared.G702;
+using static GForms.Shared.G702;
 
 namespace Oblavel.BRIDATO.Plugins.G732_2009.Draft
 {

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using Oblavel.GhostAssembler.SeedSpace;
 using System.Windows.Forms.Design;
-using GForms.Shared.G736;
+using static GForms.Shared.G736;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 namespace Oblavel.BRIDATO.Plugins.G736_2009.Draft {
     class G736_2009DraftAssembler : Oblavel.BRIDATO.Plugins.PluginBase.IDraftAssembler {

@@ -11,7 +11,7 @@ using Oblavel.GhostAssembler.Common.Template;
 using Oblavel.GhostAssembler.Visitor;
 using Oblavel.TextLayout;
 using Oblavel.BRIDATO.VarianceChecker;
-using GForms.Shared.G702;
+using static GForms.Shared.G702;
 using VarianceUtilities = Oblavel.BRIDATO.VarianceChecker.Utilities;
 
 

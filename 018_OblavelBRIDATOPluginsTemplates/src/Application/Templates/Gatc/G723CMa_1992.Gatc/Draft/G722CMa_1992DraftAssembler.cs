@@ -9,7 +9,7 @@ using Oblavel.BRIDATO.Plugins.G722CMa_1992.Gatc;
 using Oblavel.GhostAssembler.Common.Template;
 using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Assembly;
-using GForms.Shared.G722;
+using static GForms.Shared.G722;
 
 namespace Oblavel.BRIDATO.Plugins.G722CMa_1992.Draft
 {

@@ -13,7 +13,7 @@ using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 using Oblavel.BRIDATO.VarianceChecker;
 using Oblavel.TextLayout;
 
-using GForms.Shared.G702;
+using static GForms.Shared.G702;
 
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
