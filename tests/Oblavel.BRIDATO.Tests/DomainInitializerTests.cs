@@ -62,6 +62,9 @@ public class TestPlugin : IPlugin
             foreach (string dll in Directory.GetFiles(bin, "*.dll"))
                 if (!Path.GetFileName(dll).StartsWith("xunit", StringComparison.OrdinalIgnoreCase))
                     parameters.ReferencedAssemblies.Add(dll);
+            // the program's own assembly is Oblavel.BRIDATO.exe once the client is in the build
+            if (!parameters.ReferencedAssemblies.Contains(typeof(IPlugin).Assembly.Location))
+                parameters.ReferencedAssemblies.Add(typeof(IPlugin).Assembly.Location);
             string source = PluginSource.Replace("CODE", code).Replace("VERSION", version).Replace("TITLE", title);
             using (CSharpCodeProvider compiler = new CSharpCodeProvider())
             {

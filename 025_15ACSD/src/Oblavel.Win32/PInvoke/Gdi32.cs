@@ -26,7 +26,17 @@ namespace Oblavel.Win32.PInvoke
 		/// </summary>
 		public static Point GetSystemDpi()
 		{
-			IntPtr hdc = GetDC(IntPtr.Zero);
+			IntPtr hdc;
+			try
+			{
+				hdc = GetDC(IntPtr.Zero);
+			}
+			catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException)
+			{
+				// no user32 (Mono on Linux): the screen's resolution as System.Drawing gives it
+				using (Graphics screen = Graphics.FromHwnd(IntPtr.Zero))
+					return new Point((int)screen.DpiX, (int)screen.DpiY);
+			}
 			try
 			{
 				return new Point(GetDeviceCaps(hdc, LOGPIXELSX), GetDeviceCaps(hdc, LOGPIXELSY));

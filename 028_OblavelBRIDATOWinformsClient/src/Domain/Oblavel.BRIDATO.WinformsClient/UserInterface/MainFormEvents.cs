@@ -22,6 +22,7 @@ using AssemblyType = Oblavel.BRIDATO.Utilities.Constants.AssemblyType;
 
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {
+    using PDF = Oblavel.PDF; // the PDF classes are in Oblavel.PDF; Oblavel.BRIDATO.PDF (the digital signatures) would hide them
     public partial class MainFormNew
     {
 

@@ -18,6 +18,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         Other = 13,
 
         // named by callers in other parts
-        OTHER,
+        OTHER = Other,
     }
 }
