@@ -10,12 +10,14 @@ namespace Oblavel.TextLayout
 		LeftToRight,
 		RightToLeft,
 		DownThenUp,
-		UpThenDown
+		UpThenDown,
+		Right = LeftToRight
 	}
 	public enum MovementDirection
 	{
 		StartToEnd,
-		EndToStart
+		EndToStart,
+		Down = StartToEnd
 	}
     /// <summary>
     /// Two-way contract between a ITextView and an ITextContainer.

@@ -69,6 +69,39 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void ADocumentIsLaidOutIntoLinesAndPages()
+        {
+            string words = string.Join(" ", System.Linq.Enumerable.Repeat("lorem ipsum dolor", 40));
+            IDocumentModel doc = new DocumentModel(words + "\r" + words + "\r");
+            SectionFormatting smallPage = new SectionFormatting();
+            smallPage.PageWidth = 300f;
+            smallPage.PageHeight = 200f;
+            smallPage.LeftMargin = smallPage.RightMargin = smallPage.TopMargin = smallPage.BottomMargin = 36f;
+            doc.Body.Attributes.AddAttribute(new Range(0, doc.Body.Length), "SectionFormatting", smallPage);
+            using (LayoutManager layout = new LayoutManager(doc.Body))
+            {
+                TextContainer page = new TextContainer();
+                layout.TextContainers.Add(page);
+                for (int i = 0; i < 11; i++)
+                    layout.TextContainers.Add(new TextContainer());
+
+                int last = layout.GlyphStorage.Count - 1;
+                Thread worker = new Thread(() => layout.ValidateLayoutforGlyphIndex(last));
+                worker.IsBackground = true;
+                worker.Start();
+                Assert.True(worker.Join(TimeSpan.FromSeconds(60)), "the layout did not end");
+
+                System.Drawing.RectangleF firstLine = layout.LineFragmentUsedRectForGlyphAtIndex(0);
+                Assert.True(firstLine.Left >= 36f && firstLine.Right <= 264.5f, "a line keeps inside the margins: " + firstLine);
+                Range firstPage = layout.GlyphRangeForTextContainer(page);
+                Assert.True(firstPage.Length > 0 && firstPage.End <= last, "the text runs on to the next page: " + firstPage);
+                Assert.True(layout.LineFragmentRectForGlyphAtIndex(firstPage.End - 1).Bottom <= 164.5f, "a page keeps inside its margins");
+                Assert.True(layout.LineFragmentRectForGlyphAtIndex(firstPage.End - 1).Y > firstLine.Y, "a page holds several lines");
+                Assert.NotSame(page, layout.TextContainerForGlyphAtIndex(last, out firstPage, true));
+            }
+        }
+
         private static FontFormattingProperties BoldFormatting()
         {
             FontFormattingProperties bold = new FontFormattingProperties();

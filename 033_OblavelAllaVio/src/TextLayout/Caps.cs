@@ -10,6 +10,7 @@ namespace Oblavel.TextLayout
 		AllCaps = 2,
 		None = Off,
 		Normal = Off,
+		Default = Off,
 		Uppercase = AllCaps,
 		Lowercase = SmallCaps
 	}

@@ -31,7 +31,16 @@ namespace Oblavel.TextLayout
 		TableRowStart		= 0x200,
 		TableCellStart		= 0x400,
 		TableRowEnd			= 0x800,
-		TableCellEnd		= 0x1000
+		TableCellEnd		= 0x1000,
+		LineBreakOpportunity = 0x2000,
+		Empty				= Normal,
+		TextAttachment		= Attachment,
+		DecimalTabSeparator	= DecimalPoint,
+		EndOfParagraph		= ParagraphBreak,
+		ParagraphBreakMask	= BreakGlyphs,
+		StopForAlignment	= Space+Tab+BreakGlyphs,
+		WordBoundary		= Space+Tab+BreakGlyphs,
+		All					= ControlGlyphs
 	}
 
     public enum GlyphStyleRendering
@@ -48,6 +57,7 @@ namespace Oblavel.TextLayout
 		Advancements			= 0x02,
 		GlyphsAndAdvancements	= 0x03,
 		Runs					= 0x04,
+		RunInfo					= Runs,
 		All						= 0x07
 	}
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace Oblavel.TextLayout
 {
-	public interface IGlyphStorage: IRangeProvider
+	public interface IGlyphStorage: IRangeProvider, System.IDisposable
 	{
 		ITextStorage TextStorage {get;set;}
 		event EventHandler TextStorageChanged;

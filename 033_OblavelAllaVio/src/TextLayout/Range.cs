@@ -5,11 +5,12 @@ namespace Oblavel.TextLayout
 {
 	/// <summary>
 	/// A run of character (or glyph) positions: Start and Length, End = Start + Length.
-	/// Range.Invalid (Start -1) stands for "no range"; Range.Empty is the empty range at 0.
+	/// Range.Invalid (Length -1) stands for "no range"; a range whose Length is negative stays invalid when its Start
+	/// is set (the glyph storage keeps the place of glyphs still to be made so, from 0); Range.Empty is the empty range at 0.
 	/// </summary>
 	public struct Range : IEquatable<Range>
 	{
-		public static readonly Range Invalid = new Range(-1, 0);
+		public static readonly Range Invalid = new Range(0, -1);
 		public static readonly Range Empty = new Range(0, 0);
 		public static readonly IComparer<Range> StartComparer = new RangeStartComparer();
 

@@ -1692,7 +1692,7 @@ namespace Oblavel.TextLayout
 				g.SelectFont(atts.GetAttribute(glyphIndex, "Font") as FontDescription);
 				float ascent = g.Ascent;
 				PointF widthPt;
-				PointF loc = LocationForGlyphAtIndex(glyphIndex, out widthPt.X);
+				PointF loc = LocationForGlyphAtIndex(glyphIndex, out float widthPtX); widthPt = new PointF(widthPtX, 0);
 				loc.X += lf.UsedRect.X + widthPt.X / 2 - 3;
 				loc.Y += lf.UsedRect.Y - ascent * .3f;
 				g.SelectPen(PenDescription.Default);
@@ -1757,7 +1757,7 @@ namespace Oblavel.TextLayout
 			g.SelectBrush(BrushDescription.Default);
 			float ascent2= g.Ascent;
 			PointF widthPt2;
-			PointF loc2= LocationForGlyphAtIndex(glyphIndex, out widthPt2.X);
+			PointF loc2= LocationForGlyphAtIndex(glyphIndex, out float widthPt2X); widthPt2 = new PointF(widthPt2X, 0);
 			loc2.X+= lf.UsedRect.X;
 			loc2.Y+= lf.UsedRect.Y;
 			Glyph[] glyphs= new Glyph[leftString.Length];
@@ -3241,6 +3241,17 @@ namespace Oblavel.TextLayout
 				}
 			}
 			return Range.Invalid;
+		}
+
+		/// <summary>
+		/// The extent, from the container's origin, of the line area of a frame: to the right of its layout
+		/// boundary and down to its bottom (a bottomless boundary ends at the frame's bottom). Its far corner
+		/// is the point of the frame's last line.
+		/// </summary>
+		public SizeF LayoutSizeOfLineFragment(RectangleF frameBounds, RectangleF layoutBoundary)
+		{
+			float bottom = Math.Min(frameBounds.Bottom, layoutBoundary.Bottom);
+			return new SizeF(layoutBoundary.Right, bottom);
 		}
 
 		/// <summary>
