@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using Oblavel.AllaVio.Common.Collections;
 
 namespace Oblavel.AllaVio.Common.SmartFolders {
     /// <summary>
