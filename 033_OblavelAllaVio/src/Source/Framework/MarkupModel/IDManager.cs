@@ -49,7 +49,7 @@ namespace Oblavel.AllaVio.MarkupModel
             }
             else
             {
-                for (int i = 0; i < id - IDList.Count + 1; i++)
+                while (IDList.Count <= id)
                 {
                     IDList.Add(false);
                 }
