@@ -400,7 +400,9 @@ namespace Oblavel.BRIDATO.Win32
             StandardTimestamp = 2,
 
             File = FileName,
-            LocalSystem = FileName
+            LocalSystem = FileName,
+            // the name a Save As gives a copy: "name (n).ext" (020's FinalProduction)
+            FromSaveAs = FileName
         }
 
         #endregion // Type
