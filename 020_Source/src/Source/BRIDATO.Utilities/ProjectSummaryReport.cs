@@ -47,7 +47,7 @@ namespace Oblavel.BRIDATO.Process
 				Oblavel.BRIDATO.Assembly.Party party = new Oblavel.BRIDATO.Assembly.Party(new Oblavel.BRIDATO.Assembly.Text(loop.Name),
 					new Oblavel.BRIDATO.Assembly.Text(loop.SpecialtyOrDiscipline),
 					new Oblavel.BRIDATO.Assembly.Text(Oblavel.BRIDATO.Utilities.GeneralUtilities.GetContactCategoryString(loop.Category)),
-					new Oblavel.BRIDATO.Assembly.Text(loop.ProjectNumber),
+					new Oblavel.BRIDATO.Assembly.Text(loop.ProjectNo),
 					new Oblavel.BRIDATO.Assembly.Address(new Oblavel.BRIDATO.Assembly.Text(loop.Address.Replace("\r", ""))),
 					new Oblavel.BRIDATO.Assembly.PhoneNumber(new Oblavel.BRIDATO.Assembly.Text(loop.TelNumber)),
 					new Oblavel.BRIDATO.Assembly.PhoneNumber(new Oblavel.BRIDATO.Assembly.Text(loop.FaxNumber)),
