@@ -20,6 +20,8 @@ using System.Diagnostics;
 
 namespace Oblavel.BRIDATO.Plugins.G701CMa_1992
 {
+	using Process = System.Diagnostics.Process;
+
 	public partial class UserInputForm : UserInputFormBase
 	{	
 		#region Private Fields

@@ -13,6 +13,8 @@ using Oblavel.BRIDATO.RTF;
 
 namespace Oblavel.BRIDATO.Plugins.G701_2017
 {
+    using Process = System.Diagnostics.Process;
+
     public class UserInputForm : UserInputFormBase
     {
         private readonly string _ContractorVariationNote = "This Change Order does not include adjustments to the Contract Sum or Guaranteed Maximum Price, or the Contract Time, that have been authorized by Construction Change Directive until the cost and time have been agreed upon by both the Owner and Contractor, in which case a Change Order is executed to supersede the Construction Change Directive.";
@@ -266,7 +268,7 @@ namespace Oblavel.BRIDATO.Plugins.G701_2017
 
             _dialogFillList["AutoNumber"] = _changeOrderNumber;
 
-            if (ContractVariation == G701_2017.ContractVariation.SubcontractorToContractor)
+            if (ContractVariation == ContractVariation.SubcontractorToContractor)
             {
                 _dialogFillList["SubcontractorVariation"] = "G701S-2017";
             }
