@@ -1,0 +1,57 @@
+// Makes G702-1992.xls, the G702-1992 plug-in's draft workbook in its plainest working form: one sheet, a caption in
+// column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler, the
+// Excel add-in and the footer read or write; the certificate texts in their cells. Run with the Excel stand-in
+// (from the repository root, after a build):
+//   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
+//       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG702Workbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG702Workbook.csx
+//   MONO_PATH=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48 mono /tmp/MakeG702Workbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/G702-1992.xls
+using Excel = Microsoft.Office.Interop.Excel;
+
+public static class MakeG702Workbook
+{
+    private const string ContractorCertificate = "The undersigned Contractor certifies that to the best of the Contractor's knowledge, information and belief the Work covered by this Application for Payment has been completed in accordance with the Contract Documents, that all amounts have been paid by the Contractor for Work for which previous Certificates for Payment were issued and payments received from the Owner, and that current payment shown herein is now due.";
+    private const string ArchitectCertificate = "In accordance with the Contract Documents, based on on-site observations and the data comprising this application, the Architect certifies to the Owner that to the best of  the Architect's knowledge, information and belief the Work has progressed as indicated, the quality of the Work is in accordance with the Contract Documents, and the Contractor is entitled to payment of the AMOUNT CERTIFIED.";
+
+    private static readonly string[] Names =
+    {
+        // the parties and the project (GetSheetFillList)
+        "OwnerName", "OwnerLongAddress", "ContractorName", "ContractorLongAddress", "ArchitectName", "ArchitectLongAddress",
+        "ProjectName", "ProjectLocation", "ApplicationNumber", "PeriodTo", "ContractFor", "ContractDate",
+        "ArchitectProjectNumber", "ContractorProjectNumber", "OwnerProjectNumber",
+        // the distribution
+        "Owner", "Architect", "Contractor", "Field", "Other", "OtherDescription",
+        // the application (the input form's values, the sums the draft assembler reads)
+        "OriginalContractSum", "PrevNetChange", "NetChange", "ContractSumToDate", "TotalCS", "Rate",
+        "WorkCompletedPercentage", "Completed", "TotalCompleted", "StoredMaterialPercentage", "Stored", "TotalStored",
+        "TotalRetainage", "TotalEarned", "LessPrevious", "CurrentPaymentDue", "BalanceToFinish",
+        "PreviousAdditions", "Additions", "TotalAdditions", "PreviousDeductions", "Deductions", "TotalDeductions",
+        // the signatures
+        "ContractorSignatureDate", "State", "County", "NotaryPublic", "CommissionExpires", "AmountCertified", "ArchitectSignatureDate",
+        // the certificates (the Excel add-in's Edit Certificates)
+        "ContractorCertificate", "ContractorCertificate2", "ContractorCertificateUSER", "ContractorCertificateRTF",
+        "ArchitectCertificate", "ArchitectCertificate2", "ArchitectCertificateUSER", "ArchitectCertificateRTF",
+        // the footer (010 ExcelAutomation.SetFooter)
+        "FooterTarget", "DORVIVIO_DocCopyright", "DORVIVIO_DocGenDate", "DORVIVIO_DocGenTime", "DORVIVIO_DocNoPrefix",
+        "DORVIVIO_DocNoSuffix", "DORVIVIO_DocYear", "DORVIVIO_DocYearSuffix", "DORVIVIO_ExtraInfo", "DORVIVIO_Hashcode",
+        "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes", "TableEnd",
+    };
+
+    public static void Main(string[] args)
+    {
+        Excel.Application excel = new Excel.ApplicationClass();
+        Excel.Workbook book = excel.Workbooks.Add();
+        Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+        for (int i = 0; i < Names.Length; i++)
+        {
+            int row = i + 1;
+            sheet.Range["A" + row].Value = Names[i];
+            book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
+        }
+        sheet.Range["ContractorCertificate"].Value = ContractorCertificate;
+        sheet.Range["ArchitectCertificate"].Value = ArchitectCertificate;
+        book.SaveAs(args[0]);
+        excel.Quit();
+    }
+}
