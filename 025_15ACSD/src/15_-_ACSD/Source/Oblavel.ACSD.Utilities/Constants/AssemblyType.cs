@@ -10,16 +10,10 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         MixedPageOrientationPortraitLandscape = 7,
 
         // named by callers in other parts
-        Ace,
-        Agreement_Part,
         B2017Invitation,
-        Construction,
-        ContinuationSheetAssembly,
         Dialog,
         EmptyAssembly,
         Existing,
-        G61201PartA,
-        G702S_1992,
         G9012017,
         GTemplate,
         GroupA,
@@ -30,8 +24,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         OldNew,
         ProgramAndLicensing,
         Questionnaire,
-        WordAutomationDocumentAssemblyArchPack,
-        WordMafi,
         WorkingDraft,
         WorkingDraftLandscape,
         DORVIVIOTravelReport,
@@ -43,5 +35,17 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         DetailPrint = WordForm,
         DetailPrintLandscape = WordFormLandscape,
         AgencyConstructionDocuments = AGCSpecialCase,
+
+        // the plug-ins' names for their assemblies, joined to the code their sibling editions give as a number (a B- or
+        // C-series agreement or exhibit 1, a G-series form 3, a payment application or continuation sheet 5), which the
+        // livery switch takes
+        Ace = WordDraft,
+        Agreement_Part = WordDraft,
+        Construction = WordForm,
+        G61201PartA = WordForm,
+        WordAutomationDocumentAssemblyArchPack = WordForm,
+        WordMafi = WordForm,
+        ContinuationSheetAssembly = WordFormLandscape,
+        G702S_1992 = WordFormLandscape,
     }
 }
