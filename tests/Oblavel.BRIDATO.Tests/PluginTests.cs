@@ -120,5 +120,64 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("OmniClass Model Element Table", text);
             Assert.DoesNotContain("UniFormat", text);
         }
+            [Fact]
+        public void G702PluginFillsTheProjectDataIntoACopyOfItsDraftWorkbook()
+        {
+            var plugin = new Oblavel.BRIDATO.Plugins.G702_1992.G702_1992();
+            var project = NewProject();
+            project.Cost = 480000m;
+            project.ContractForGeneralConstruction = true;
+            project.ArchitectsProjectNumber = "A-17";
+            project.OwnersProjectNumber = "O-3";
+            project.ContractorsProjectNumber = "C-88";
+            plugin.AddProjectData(project);
+            plugin.AddDialogFillList(new Dictionary<string, string>
+            {
+                { "AutoNumber", "004" }, { "RetainageRate", "Fixed" }, { "LessPrevious", "0.00" }, { "PreviousAdditions", "0.00" },
+                { "PreviousDeductions", "0.00" }, { "TotalCS", "0.00" }, { "Completed", "0.00" }, { "Stored", "0.00" }, { "TotalRetainage", "0.00" },
+                { "OriginalContractSum", "NoImportValue" }, { "ContractFor", "NoImportValue" }, { "ContractDate", "NoImportValue" },
+                { "Owner", "X" }, { "Architect", "" }, { "Contractor", "X" }, { "Field", "" }, { "Other", "" }, { "OtherDescription", "" },
+            });
+            var team = new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>();
+            foreach (DictionaryEntry entry in project.GetProjectTeamMembers(((IPlugin)plugin).GetPartyCategories()))
+                if (entry.Value != null)
+                    team.Add((Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember)entry.Value);
+
+            // as 020's ProduceExcelDraft: the fill list into a copy of Templates/<DocNo>-<Year>.xls, then the licence footer
+            Dictionary<string, string> list = ((IExcelPlugin)plugin).GetSheetFillList(team);
+            string templates = Path.Combine(Path.GetDirectoryName(new Uri(typeof(PluginTests).Assembly.CodeBase).LocalPath), "Templates");
+            string draft = Path.Combine(Path.GetTempPath(), "g702-" + Guid.NewGuid().ToString("N") + ".xls");
+            File.Copy(Path.Combine(templates, plugin.Template.DORVIVIO_DocNo + "-" + plugin.Template.DORVIVIO_DocYear + ".xls"), draft);
+            try
+            {
+                using (var excelApp = new Microsoft.Office.Excel.ExcelApplication(Microsoft.Office.Excel.ExcelApplication.StartupKind.New))
+                using (Microsoft.Office.Excel.ExcelWorkbook workbook = excelApp.OpenWorkbook(draft, FileAccess.ReadWrite))
+                {
+                    var excel = new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook);
+                    excel.SetCells(list);
+                    // unlicensed: the footer stops at the licence's footer ID, which there is none of
+                    Exception refused = Assert.ThrowsAny<Exception>(() => excel.SetFooter(plugin.Template));
+                    Assert.Contains("FooterID", refused.StackTrace);
+                }
+
+                var book = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Open(draft);
+                var sheet = (Microsoft.Office.Interop.Excel.Worksheet)book.ActiveSheet;
+                Assert.Equal("Riverside Library", sheet.Range["ProjectName"].Value2);
+                Assert.Equal("City of Springfield", sheet.Range["OwnerName"].Value2);
+                Assert.Equal("Acme Builders Inc.", sheet.Range["ContractorName"].Value2);
+                Assert.Equal("Lane & Ward Architects", sheet.Range["ArchitectName"].Value2);
+                Assert.Equal("004", sheet.Range["ApplicationNumber"].Value2);
+                Assert.Equal("480000", Convert.ToString(sheet.Range["OriginalContractSum"].Value2));
+                Assert.Equal("General Construction", sheet.Range["ContractFor"].Value2);
+                Assert.Equal("A-17", sheet.Range["ArchitectProjectNumber"].Value2);
+                Assert.Equal("X", sheet.Range["Owner"].Value2);
+                Assert.Equal("F", sheet.Range["Rate"].Value2);
+                Assert.Equal("=TotalCompleted+TotalStored", (string)sheet.Range["TotalRetainage"].Formula);
+            }
+            finally
+            {
+                File.Delete(draft);
+            }
+        }
     }
 }

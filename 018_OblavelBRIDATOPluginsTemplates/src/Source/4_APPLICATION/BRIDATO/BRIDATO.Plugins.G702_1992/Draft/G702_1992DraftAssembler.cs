@@ -19,6 +19,8 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 
 namespace Oblavel.BRIDATO.Plugins.G702_1992.Draft
 {
+    using Utilities = Oblavel.BRIDATO.VarianceChecker.Utilities;
+
     class G702_1992DraftAssembler : IDraftAssembler
     {
         private IProjectData _projectData;
