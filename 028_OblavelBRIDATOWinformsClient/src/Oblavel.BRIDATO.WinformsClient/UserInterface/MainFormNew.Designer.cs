@@ -729,6 +729,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.tbsProject.Tabs.Add(this.tbProjectDocuments);
             this.tbsProject.Controls.AddRange(new System.Windows.Forms.Control[] { this.tbpnlProjectData, this.tbpnlDocuments });
             this.projectSummaryPage.Dock = System.Windows.Forms.DockStyle.Fill;
+            // at least its designed size: Mono lays its AutoScroll panel out at no size when the hidden tab is shown, and fails
+            this.projectSummaryPage.MinimumSize = new System.Drawing.Size(633, 482);
             this.tbpnlProjectData.Controls.AddRange(new System.Windows.Forms.Control[] { this.projectSummaryPage });
             this.pnlDocumentGridArea.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbpnlDocuments.Controls.AddRange(new System.Windows.Forms.Control[] { this.pnlDocumentGridArea });
