@@ -131,7 +131,7 @@ namespace Oblavel.AllaVio
             MarkupFragmentEditor attrib = new MarkupFragmentEditor(true);
             
 
-            Explanation box = annot.Explanation;
+            IDocumentModel box = annot.Explanation;
             AddAttributedText(retval, '#'.ToString(), true, "", FillableTypes.None);
             retval.Attributes.AddAttribute( new Range(0,1), "TextAttachment",  new AnnotationTextBox(box.Body, targetTextStorage));
             return retval;

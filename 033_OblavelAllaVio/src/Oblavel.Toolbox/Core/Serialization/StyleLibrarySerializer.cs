@@ -1,6 +1,5 @@
 using System.IO;
 using Oblavel.TextLayout;
-using Oblavel.TextLayout.Runs;
 using Oblavel.AllaVio.IO.StyleLibrary.v1_0;
 using Oblavel.Serialization;
 
