@@ -114,6 +114,41 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void ProjectSummaryReport_IsWrittenForTheProject()
+        {
+            var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
+            project.Name = "Riverside Library " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            project.Location = "12 Quay Street, Springfield";
+            project.DetailedDescription = "A two-storey public library.";
+            project.Cost = 2500000;
+            project.ArchitectsProjectNumber = "LW-2026-07";
+            project.ProjectTeam.Add(new TeamMember(PartyCategory.Owner, new Contact { Name = "City of Springfield", Address = "1 Civic Plaza" }));
+            project.ProjectTeam.Add(new TeamMember(PartyCategory.Architect, new Contact { Name = "Lane & Ward Architects", Address = "4 Elm Row" }));
+            string report = Path.Combine(Path.GetTempPath(), project.Name + " - Project Data Summary.rtf");
+
+            try
+            {
+                new ProjectSummaryReport(project).AssembleProjectSummaryReport();
+
+                string text = File.ReadAllText(report);
+                Assert.StartsWith(@"{\rtf", text);
+                Assert.Contains(project.Name, text);
+                Assert.Contains("12 Quay Street, Springfield", text);
+                Assert.Contains("City of Springfield", text);
+                Assert.Contains("Lane & Ward Architects", text);
+                Assert.Contains("LW-2026-07", text);
+            }
+            finally
+            {
+                if (File.Exists(report))
+                {
+                    File.SetAttributes(report, FileAttributes.Normal);
+                    File.Delete(report);
+                }
+            }
+        }
+
+        [Fact]
         public void FinalPdf_IsProtectedWithItsPermissions_AndOpensInFullWithThePassword()
         {
             string pdf = PrintPdf("Final", @"Agreement between the Owner and the Contractor.\par Article 1 The Work.");

@@ -137,7 +137,15 @@ namespace Oblavel.BRIDATO.Process
 
 			System.IO.File.SetAttributes(f, System.IO.FileAttributes.ReadOnly | System.IO.FileAttributes.Normal);
 
-			System.Diagnostics.Process.Start(f);
+			try
+			{
+				System.Diagnostics.Process.Start(f);
+			}
+			catch (System.ComponentModel.Win32Exception ex)
+			{
+				// no program opens .rtf files here (Mono without a desktop): the report stays written where it is
+				System.Diagnostics.Trace.WriteLine(ex);
+			}
 		}
 	}
 }
