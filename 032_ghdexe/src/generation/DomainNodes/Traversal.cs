@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Oblavel.GhostAssembler.Generation;
 using Oblavel.GhostAssembler.CodeModel;
+using Oblavel.GhostAssembler.CodeModel.Interfaces;
 using Oblavel.AllaVio.MarkupModel.Validation.Context;
 using Oblavel.GhostAssembler.Generation.Expressions;
 using Oblavel.AllaVio.MarkupModel.Validation.References;
@@ -202,7 +203,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
                 var concept = domainModelSource.DomainModelContext.Concept;
                 var modelName = domainModelSource.DomainModelContext.DomainModel.Name;
                 var ct = codeMap.ConceptTypes[concept];
-                var tr = ct.CreateReference();
+                var tr = ct.CreateReference(0);
                 return new GetDomainModelExpression(tr, modelName);
 
             }

@@ -1,7 +1,6 @@
 using System;
 
 using Oblavel.GhostAssembler.CodeModel;
-using Oblavel.GhostAssembler.Generation.Statements;
 
 namespace Oblavel.GhostAssembler.Generation.Expressions
 {

@@ -1,7 +1,6 @@
 using System;
 using Oblavel.GhostAssembler.Common;
 using Oblavel.GhostAssembler.Generation.DomainNodes;
-using Oblavel.GhostAssembler.Languages.XmlLanguage;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
 namespace Oblavel.GhostAssembler.Generation.CodeModel
 {

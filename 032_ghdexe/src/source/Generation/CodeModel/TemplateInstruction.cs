@@ -1,6 +1,5 @@
 using System;
 using Oblavel.GhostAssembler.Common;
-using Oblavel.GhostAssembler.Languages.XmlLanguage;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
 
 namespace Oblavel.GhostAssembler.Generation.CodeModel

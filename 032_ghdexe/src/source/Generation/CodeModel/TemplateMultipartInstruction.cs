@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Oblavel.GhostAssembler.Common;
 using Oblavel.GhostAssembler.Generation.DomainNodes;
-using Oblavel.GhostAssembler.Languages.XmlLanguage;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
 
 namespace Oblavel.GhostAssembler.Generation.CodeModel

@@ -1,5 +1,4 @@
 using System;
-using Oblavel.GhostAssembler.Languages.XmlLanguage;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
 
 namespace Oblavel.GhostAssembler.Generation.CodeModel

@@ -7,8 +7,6 @@ using Oblavel.GhostAssembler.Common;
 using Oblavel.GhostAssembler.CodeModel;
 using Oblavel.GhostAssembler.Common.CodeGeneration;
 using Oblavel.GhostAssembler.Generation.CodeModel;
-using Oblavel.GhostAssembler.Common.MarkupModel;
-using Oblavel.GhostAssembler.Common.MarkupModel.Validation.Model;
 using Oblavel.AllaVio.ConceptLibrary;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
 

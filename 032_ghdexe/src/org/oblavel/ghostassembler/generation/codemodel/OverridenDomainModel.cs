@@ -3,7 +3,6 @@ using System;
 using Oblavel.GhostAssembler.Generation.DomainNodes;
 using Oblavel.AllaVio;
 using Oblavel.AllaVio.MarkupModel;
-using Oblavel.GhostAssembler.Generation.GhostMarkup;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
 
 using Oblavel.AllaVio.ConceptLibrary;

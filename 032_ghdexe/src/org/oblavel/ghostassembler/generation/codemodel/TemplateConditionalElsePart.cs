@@ -6,7 +6,6 @@ using Oblavel.AllaVio.MarkupModel.Validation.Context;
 using Oblavel.GhostAssembler.Generation.Expressions;
 
 using Oblavel.GhostAssembler.Generation.DomainNodes;
-using Oblavel.GhostAssembler.Generation.Statements;
 
 namespace Oblavel.GhostAssembler.Generation.CodeModel
 {

@@ -3,9 +3,8 @@ using System.Linq;
 using System.Collections.ObjectModel;
 
 using Oblavel.AllaVio.MarkupModel;
-using Oblavel.AllaVio.MarkupModel.Flow.Walking;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
-using Oblavel.GhostAssembler.GhostMarkup;
+using ConditionalPart = Oblavel.AllaVio.MarkupModel.Validation.Model.ConditionalPart;
 
 using Oblavel.AllaVio.MarkupModel.Validation.References;
 using Oblavel.AllaVio.ConceptLibrary;
@@ -14,7 +13,6 @@ using Oblavel.AllaVio.MarkupModel.Validation.Context;
 using Oblavel.GhostAssembler.Generation.Expressions;
 
 using Oblavel.GhostAssembler.Generation.DomainNodes;
-using Oblavel.GhostAssembler.Generation.Statements;
 
 namespace Oblavel.GhostAssembler.Generation.CodeModel
 {

@@ -3,9 +3,10 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Oblavel.AllaVio.MarkupModel;
-using Oblavel.AllaVio.MarkupModel.Flow.Walking;
 using Oblavel.AllaVio.MarkupModel.Validation;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
+using Part = Oblavel.AllaVio.MarkupModel.Validation.Model.Part;
+using EndPart = Oblavel.AllaVio.MarkupModel.Validation.Model.EndPart;
 using Oblavel.AllaVio.MarkupModel.Validation.References;
 using Oblavel.AllaVio.MarkupModel.Validation.Context;
 using Oblavel.AllaVio.ConceptLibrary;

@@ -8,7 +8,6 @@ using Oblavel.AllaVio.MarkupModel.Validation.Model;
 using Oblavel.GhostAssembler.CodeModel;
 
 using Oblavel.GhostAssembler.Generation.DomainNodes;
-using Oblavel.GhostAssembler.Generation.Statements;
 using Oblavel.GhostAssembler.Generation.Expressions;
 
 namespace Oblavel.GhostAssembler.Generation.CodeModel

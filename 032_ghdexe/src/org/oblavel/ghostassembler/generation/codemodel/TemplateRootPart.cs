@@ -1,9 +1,7 @@
 using System;
 
 using Oblavel.AllaVio.MarkupModel;
-using Oblavel.AllaVio.MarkupModel.Flow.Walking;
 using Oblavel.AllaVio.MarkupModel.Validation.Model;
-using Oblavel.GhostAssembler.GhostMarkup;
 
 using Oblavel.AllaVio.MarkupModel.Validation.References;
 using Oblavel.AllaVio.ConceptLibrary;
@@ -12,7 +10,6 @@ using Oblavel.AllaVio.MarkupModel.Validation.Context;
 using Oblavel.GhostAssembler.Generation.Expressions;
 
 using Oblavel.GhostAssembler.Generation.DomainNodes;
-using Oblavel.GhostAssembler.Generation.Statements;
 
 namespace Oblavel.GhostAssembler.Generation.CodeModel
 {

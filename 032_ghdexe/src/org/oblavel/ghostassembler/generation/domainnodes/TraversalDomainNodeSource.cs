@@ -1,7 +1,6 @@
 using System;
 
 using Oblavel.GhostAssembler.Generation.CodeModel;
-using Oblavel.GhostAssembler.Generation.Statements;
 using Oblavel.AllaVio.MarkupModel;
 using Oblavel.AllaVio.MarkupModel.Validation.References;
 
