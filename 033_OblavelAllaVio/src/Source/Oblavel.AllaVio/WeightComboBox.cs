@@ -293,7 +293,7 @@ namespace Oblavel.TextLayout.Forms
 		/// </summary>
 		private void InitializeComponent()
 		{
-			components = new Container();
+			components = new System.ComponentModel.Container();
 		}
 
 
