@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Oblavel.UndoManager;
-using States=Oblavel.TextLayout.TextEditorControl.States;
+using States=Oblavel.TextLayout.Forms.States;
 
 namespace Oblavel.TextLayout.Forms
 {
