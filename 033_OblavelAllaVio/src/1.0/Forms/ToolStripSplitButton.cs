@@ -106,7 +106,7 @@ namespace Oblavel.TextLayout.Forms
 				{
 					dummy = new DummyButton();
 					dummy2 = new DummyButton();
-					dummy.Owner = new ToolStrip();
+					dummy.Owner = new System.Windows.Forms.ToolStrip();
 					dummy.Owner.Renderer = this.Owner.Renderer;
 					dummy.Checked = true;
 					dummy2.Owner = dummy.Owner;
@@ -133,7 +133,7 @@ namespace Oblavel.TextLayout.Forms
 			base.OnClick(e);
 		}
 
-		protected override void OnParentChanged(ToolStrip oldParent, ToolStrip newParent)
+		protected override void OnParentChanged(System.Windows.Forms.ToolStrip oldParent, System.Windows.Forms.ToolStrip newParent)
 		{
 			base.OnParentChanged(oldParent, newParent);
 			if(dummy != null && newParent != null)

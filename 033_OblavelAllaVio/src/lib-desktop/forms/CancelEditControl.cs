@@ -7,7 +7,7 @@ namespace Oblavel.TextLayout.Forms
     /// <summary>
     /// A textbox with the ability to cancel edits that has an EscapeCancelsEdit property
     /// </summary>
-    public class CancelEditTextBox : TextBox
+    public class CancelEditTextBox : System.Windows.Forms.TextBox
     {
         /// <summary>
         /// Key for the <see cref="CancellingEdit"/> event
