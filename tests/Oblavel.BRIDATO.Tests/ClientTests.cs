@@ -1,7 +1,3 @@
-// DRAFT, not compiled yet: part 028 waits for 020's ProjectSummaryReport (PrintProject in _ProjectName/UI/Forms/MainFormNew.cs).
-// When 028 is in the build, this file becomes tests/Oblavel.BRIDATO.Tests/ClientTests.cs. Its 10 tests pass with 028 built (against a
-// stand-in of that one class) when run as a class (--filter ClientTests); in the whole suite three (DeleteProjectWithItsFiles,
-// Sysinfo..., TheStartShows...) still fail by order: a window or state another test of the ControlsTests collection leaves.
 using System;
 using System.Collections.Generic;
 using System.IO;
