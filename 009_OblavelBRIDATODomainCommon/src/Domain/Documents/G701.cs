@@ -89,5 +89,15 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
             get { Populate(); return _distOtherDescription; }
             set { _distOtherDescription = value; }
         }
+
+        public string TemplateCode
+        {
+            get { return Document.TemplateCode; }
+        }
+
+        public DateTime CreationDate
+        {
+            get { return Document.LastModified; }
+        }
     }
 }

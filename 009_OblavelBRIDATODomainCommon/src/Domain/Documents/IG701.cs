@@ -1,3 +1,5 @@
+using System;
+
 namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
 {
     /// <summary>
@@ -16,5 +18,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         string DistField { get; }
         string DistOther { get; }
         string DistOtherDescription { get; }
+        string TemplateCode { get; }
+        DateTime CreationDate { get; }
     }
 }
