@@ -179,5 +179,60 @@ namespace Oblavel.BRIDATO.Tests
                 File.Delete(draft);
             }
         }
+
+        [Fact]
+        public void G701InputFormNumbersTheChangeOrderAfterTheProjectsLatestG701()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "g701-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Dialogs"));
+            var documents = Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectManager.Instance.DocumentProviders;
+            var ghostFill = new Oblavel.BRIDATO.IO.Document.GhostFill.FileDataProvider();
+            documents.Add(ghostFill);
+            try
+            {
+                string file = Path.Combine(dir, "Clinic.xml");
+                File.WriteAllText(file, "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[Clinic]]></property></object>");
+                Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData project;
+                Assert.True(new Oblavel.BRIDATO.IO.Project.GhostFill.ActiveProjectProvider().Load(file, out project));
+                // two earlier change orders: the latest (by its file's date) is the one imported from
+                for (int n = 1; n <= 2; n++)
+                {
+                    string g701 = Path.Combine(dir, "Dialogs", "Change Order " + n + ".xml");
+                    File.WriteAllText(g701, "<object name=\"G701\"><property name=\"DocID\"><![CDATA[G701-2001]]></property>" +
+                        "<property name=\"ChangeOrderNumber\"><![CDATA[" + (n * 3) + "]]></property>" +
+                        "<property name=\"OrigContractSum\"><![CDATA[" + (n * 1000) + "]]></property></object>");
+                    File.SetLastWriteTime(g701, new DateTime(2026, 1, n));
+                }
+                var plugin = new Oblavel.BRIDATO.Plugins.G701_2001.G701_2001();
+                plugin.AddProjectData(project);
+                bool shown = false;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate
+                    {
+                        foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                        {
+                            if (!(form is Oblavel.BRIDATO.Plugins.G701_2001.UserInputForm))
+                                continue;
+                            timer.Stop();
+                            shown = true;
+                            ((System.Windows.Forms.CheckBox)form.Controls.Find("cbxImport", true)[0]).Checked = true;
+                            ((System.Windows.Forms.Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                            return;
+                        }
+                    };
+                    timer.Start();
+                    ((IPlugin)plugin).AddDialogFillList(plugin.ShowInputDialog(null));
+                }
+                Assert.True(shown);
+                Assert.Equal("007", plugin.DialogFillList["AutoNumber"]);
+                Assert.Equal("2000", plugin.DialogFillList["OriginalContractSum"]);
+            }
+            finally
+            {
+                documents.Remove(ghostFill);
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }

@@ -29,5 +29,6 @@ namespace Oblavel.BRIDATO.Domain.DataProvider
         ReadOnlyCollection<IGAuto> GetG716();
         ReadOnlyCollection<IG722> GetG722CMa();
         ReadOnlyCollection<IG723> GetG723CMa();
+        ReadOnlyCollection<IG741> GetG741();
     }
 }

@@ -18,6 +18,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         private string _distField;
         private string _distOther;
         private string _distOtherDescription;
+        private string _templateCode;
 
         public G701(GType gType, IDocument document, EventHandler populate)
             : base(gType, document, populate)
@@ -90,9 +91,11 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
             set { _distOtherDescription = value; }
         }
 
+        /// <summary>The form's template code: a G-form file's own (its DocID), else its document's.</summary>
         public string TemplateCode
         {
-            get { return Document.TemplateCode; }
+            get { Populate(); return _templateCode ?? Document.TemplateCode; }
+            set { _templateCode = value; }
         }
 
         public DateTime CreationDate

@@ -15,6 +15,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         G703,
         G703S,
         G722CMA,
-        G723CMA
+        G723CMA,
+        G741
     }
 }

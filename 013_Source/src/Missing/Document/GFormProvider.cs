@@ -85,5 +85,6 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         public ReadOnlyCollection<IGAuto> GetG716() { return None<IGAuto>(); }
         public ReadOnlyCollection<IG722> GetG722CMa() { return None<IG722>(); }
         public ReadOnlyCollection<IG723> GetG723CMa() { return None<IG723>(); }
+        public ReadOnlyCollection<IG741> GetG741() { return None<IG741>(); }
     }
 }

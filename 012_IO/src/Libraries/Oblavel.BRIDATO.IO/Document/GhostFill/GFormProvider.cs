@@ -101,6 +101,9 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
                                 // transmittal form
                                 case "G723CMA-1992": type = GType.G723CMA; return true;
+
+                                // design-build change order
+                                case "G741-2015": type = GType.G741; return true;
                             }
                         }
 
@@ -151,6 +154,12 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     gform = new G723(type, Oblavel.BRIDATO.IO.Document.v1_0.Document.Create(filename),
                         new EventHandler(Populate));
                     return true;
+
+                // design-build change order
+                case GType.G741:
+                    gform = new G741(type, Oblavel.BRIDATO.IO.Document.v1_0.Document.Create(filename),
+                        new EventHandler(Populate));
+                    return true;
             }
 
             gform = null;
@@ -191,6 +200,10 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     // transmittal form
                     case GType.G723CMA:
                         PopulateG723_S(gform as G723);
+                        break;
+                    // design-build change order
+                    case GType.G741:
+                        PopulateG741(gform as G741);
                         break;
                 }
             }
@@ -285,6 +298,9 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
                 string value;
 
+                // the form's template code (G701-2001, G701S-2001, G701CMa-1992)
+                g701.TemplateCode = Xml.FindNodeValue(Xml.FindNodeWithName(node, "DocID"));
+
                 /// 
                 /// change order number
                 ///
@@ -349,6 +365,49 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     g701.DistOther = "";
                     g701.DistOtherDescription = "";
                 }
+            }
+        }
+
+        protected virtual void PopulateG741(G741 g741)
+        {
+            if (g741 == null)
+                throw new ArgumentNullException("g741");
+
+            using (FileStream stream = File.OpenRead(g741.Filename))
+            {
+                System.Xml.XmlNode node = Xml.LoadGhostFillXml(stream).DocumentElement;
+                if (node == null || node.FirstChild == null)
+                    throw new ArgumentNullException("gform.DocumentElement");
+                node = node.FirstChild;
+
+                // change order number and amounts, as a G701's
+                string value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "ChangeOrderNumber"));
+                int number;
+                if (!Int32.TryParse(value, out number))
+                    number = 0;
+                g741.AutoIncrementNumber = new IntegralValue(number);
+
+                double newContractSum, origContractSum;
+                if (!Double.TryParse(Xml.FindNodeValue(Xml.FindNodeWithName(node, "NewContractSum")), out newContractSum))
+                    newContractSum = 0d;
+                if (!Double.TryParse(Xml.FindNodeValue(Xml.FindNodeWithName(node, "OrigContractSum")), out origContractSum))
+                    origContractSum = 0d;
+                g741.NettPreviousAmount = newContractSum - origContractSum;
+                g741.ContractSum = origContractSum;
+                g741.ContractFor = "";
+                g741.ContractDate = "";
+
+                // distribution list
+                value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "DistributionList")) ?? "";
+                g741.DistOwner = value.Contains("Owner") ? "1" : "";
+                g741.DistArchitect = value.Contains("Architect") ? "1" : "";
+                g741.DistDesignBuilder = value.Contains("Design-Builder") || value.Contains("DesignBuilder") ? "1" : "";
+                g741.DistField = value.Contains("Field") ? "1" : "";
+
+                value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "DistributionListOther"));
+                bool other = value != null && value.Trim() != "";
+                g741.DistOther = other ? "1" : "";
+                g741.DistOtherDescription = other ? value : "";
             }
         }
 
@@ -1255,6 +1314,15 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
         public ReadOnlyCollection<IG723> GetG723CMa()
         {
             return GetGFormFiles<IG723>(GetGFormFiles(), GType.G723CMA);
+        }
+
+        #endregion
+
+        #region G741
+
+        public ReadOnlyCollection<IG741> GetG741()
+        {
+            return GetGFormFiles<IG741>(GetGFormFiles(), GType.G741);
         }
 
         #endregion

@@ -20,6 +20,7 @@ using Oblavel.BRIDATO.Domain.DataProvider;
 
 namespace Oblavel.BRIDATO.Plugins.G741_2015
 {
+    using Process = System.Diagnostics.Process;
     public partial class UserInputForm : UserInputFormBase
     {
         private readonly string _ContractorVariationNote =
