@@ -20,7 +20,7 @@ namespace Oblavel.TextLayout.Forms
             get { return _rulerData.ZoomFactor; }
         }
 
-        public float GetCoord(int pixel)
+        public float GetCoord(float pixel)
         {
             return (pixel - _rulerData.Page.Start) / ZoomFactor;
         }
