@@ -64,6 +64,31 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void Final_IsRefusedAtTheLicenceCheck_OnThisUnlicensedMachine()
+        {
+            // a working draft in a project folder, as Generate Final is given it
+            string draft = Path.Combine(_folder, "A101-2017 - Working Draft - 001.doc");
+            File.WriteAllText(draft, @"{\rtf1\ansi Agreement between the Owner and the Contractor.\par}");
+            Oblavel.BRIDATO.Domain.DomainModel.Documents.IDocument document = new Oblavel.BRIDATO.IO.Document.v1_0.Document(draft);
+
+            // MainFormNew.GenerateFinal runs TestFinalPrerequisites before anything is produced (nothing of the window
+            // is used before its first check, the licence's): unlicensed, it says so and stops
+            var form = (Oblavel.BRIDATO.WinformsClient.UserInterface.MainFormNew)System.Runtime.Serialization.FormatterServices
+                .GetUninitializedObject(typeof(Oblavel.BRIDATO.WinformsClient.UserInterface.MainFormNew));
+            GC.SuppressFinalize(form);
+            object[] args = { document, null, null, null, false };
+            DialogAnswer notice = DialogAnswer.In(AppDomain.CurrentDomain, "MessageBoxForm", null, "OK");
+            bool passed = (bool)typeof(Oblavel.BRIDATO.WinformsClient.UserInterface.MainFormNew)
+                .GetMethod("TestFinalPrerequisites", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(form, args);
+            notice.Stop();
+
+            Assert.False(passed);
+            Assert.Equal("DORVIVIO Contract Documents", notice.Answered);
+            Assert.Null(args[1]);   // stopped before the template (and the document units) were looked at
+        }
+
+        [Fact]
         public void Draft_FromATemplate_ReachesTheLiveryMerge_AndStopsAtTheLicenceFooter()
         {
             // the livery where the program reads it (<ReleaseLiveriesPath>/Working Draft.doc), encrypted with EncDec
