@@ -103,6 +103,7 @@ namespace Oblavel.TextLayout.Forms
         private TableSelectionButton _tableSelectionButton;
         private ContextMenuStrip _oldContextMenuStrip;
         private bool _ignoreActionClick;
+        private ActionComponentMap actionComponentMap;
 
         // event handlers
         private EventHandler ot;
