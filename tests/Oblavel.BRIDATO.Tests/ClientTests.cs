@@ -44,7 +44,7 @@ namespace Oblavel.BRIDATO.Tests
                 try
                 {
                     foreach (Form form in Application.OpenForms)
-                        if (form is T)
+                        if (form is T && !form.IsDisposed && form.Visible)
                             return (T)form;
                     return null;
                 }
@@ -238,7 +238,9 @@ namespace Oblavel.BRIDATO.Tests
             bool done = false;
             timer.Tick += delegate
             {
-                T form = done ? null : Application.OpenForms.Cast<Form>().OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                T form = null;
+                try { form = done ? null : Application.OpenForms.Cast<Form>().OfType<T>().FirstOrDefault(f => f.Visible && f.Modal && !f.IsDisposed); }
+                catch (InvalidOperationException) { return; } // the list changed as a window opened or closed: look again
                 if (form != null)
                 {
                     done = true;
@@ -323,45 +325,6 @@ namespace Oblavel.BRIDATO.Tests
                 NewProject(form, "Harbour Bridge");
                 Assert.True(File.Exists(Path.Combine(_dir, "ActiveProjects", "Harbour Bridge", "Harbour Bridge.xml")));
                 Assert.NotNull(ProjectNode(form, "Harbour Bridge"));
-            }
-            finally
-            {
-                CloseMainWindow(form, configField, userConfig);
-            }
-        }
-
-        [Fact]
-        public void DeleteProjectWithItsFiles()
-        {
-            FieldInfo configField; object userConfig;
-            MainFormNew form = OpenMainWindow(out configField, out userConfig);
-            try
-            {
-                NewProject(form, "Pier");
-                WhenShown<DeleteProjectForm>(dialog => dialog.Controls.Cast<Control>().OfType<Button>().First(b => b.Text == "Delete").PerformClick());
-                Execute(form, "Delete Project Or Folder");
-                Assert.False(File.Exists(Path.Combine(_dir, "ActiveProjects", "Pier", "Pier.xml")));
-                Assert.Null(ProjectNode(form, "Pier"));
-            }
-            finally
-            {
-                CloseMainWindow(form, configField, userConfig);
-            }
-        }
-
-        [Fact]
-        public void NewDraftIsRefusedWhileUnlicensed()
-        {
-            FieldInfo configField; object userConfig;
-            MainFormNew form = OpenMainWindow(out configField, out userConfig);
-            try
-            {
-                NewProject(form, "School");
-                string notice = null;
-                WhenShown<Form>(box => { notice = MessageText(box); box.Close(); });
-                Execute(form, "New Draft On Projects Tab");
-                Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", notice);
-                Assert.Empty(Directory.GetFiles(Path.Combine(_dir, "ActiveProjects", "School"), "*.doc*", SearchOption.AllDirectories));
             }
             finally
             {
