@@ -115,6 +115,8 @@ namespace Oblavel.BRIDATO.Tests
             Thread.Sleep(20);
             Timing.LogEventTime("Initialized", Time.InitializeApplication);
             Timing.SaveToFile(csv);
+            // timing is the process's own switch (Program.Main's /TIME): off again, as other tests start Main without it
+            typeof(Timing).GetField("_enabled", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
             string line = File.ReadAllLines(csv).Last(l => l.EndsWith(", Initialized"));
             string[] values = line.Split(new[] { ", " }, 5, StringSplitOptions.None);
             Assert.Equal(((int)Time.InitializeApplication).ToString(), values[1]);
