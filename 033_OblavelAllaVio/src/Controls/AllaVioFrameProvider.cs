@@ -42,7 +42,7 @@ namespace Oblavel.AllaVio
             {
                 ITextStorage body = annotationBox.Body;
                 ILayoutManager mgr = CreateLayoutManager(textContainer, body);
-                mgr.GlyphStorage.GlyphGenerator = new GlyphGenerator(mgr.GlyphStorage, MainStyleSheet, MainListTable, new FieldSourceProxy(mgr));
+                mgr.GlyphStorage.GlyphGenerator = new Oblavel.TextLayout.GlyphGenerator(mgr.GlyphStorage, MainStyleSheet, MainListTable, new FieldSourceProxy(mgr));
                 return new AnnotationTextBoxFrame(mgr, textContainer);
             }
 

@@ -25,7 +25,7 @@ namespace Oblavel.AllaVio.MarkupModel
 
 		public static INaturalLanguageParser Parse(
 			string input,
-			MarkupModel.InputKind inputKind,
+			InputKind inputKind,
 			INaturalLanguageRenderer renderer,
 			IConceptLibrary library,
 			IPathFinderController pathFinder,
@@ -75,14 +75,14 @@ namespace Oblavel.AllaVio.MarkupModel
 		private IPathFinderController _pathFinder;
 		private string _input;
 		private string _iterator;
-		private MarkupModel.InputKind _inputKind;
+		private InputKind _inputKind;
 		private bool _forCodeCompletion;
 
 
 
 		private NaturalLanguageParser(
 			string input,
-			MarkupModel.InputKind inputKind,
+			InputKind inputKind,
 			INaturalLanguageRenderer renderer,
 			IConceptLibrary library,
 			IPathFinderController pathFinder,
@@ -99,7 +99,7 @@ namespace Oblavel.AllaVio.MarkupModel
 			_pathFinder = pathFinder;
 			_forCodeCompletion = forCodeCompletion;
 
-			if (inputKind == MarkupModel.InputKind.ForEach)
+			if (inputKind == InputKind.ForEach)
 			{
 				int foreachInIndex = input.IndexOf(" in ", 0);
 				if (foreachInIndex < 0)
@@ -123,7 +123,7 @@ namespace Oblavel.AllaVio.MarkupModel
 
 			}
 
-			List<IMarkupContextItem> ctxts = pathFinder.Context.Contexts;
+			IList<IMarkupContextItem> ctxts = pathFinder.Context.Contexts;
 			foreach (IMarkupContextItem ctxt in ctxts)
 			{
 				ContextList ctxtList;
@@ -136,7 +136,7 @@ namespace Oblavel.AllaVio.MarkupModel
 					ctxtList = contextsForConcept[ctxt.Concept.Name] = new ContextList();
 				}
 				ConceptLibraryPath pathToContextItem = new ConceptLibraryPath(ctxt.Path, pathFinder);
-				if (inputKind == MarkupModel.InputKind.ForEach && ctxt.Concept as IListConcept != null)
+				if (inputKind == InputKind.ForEach && ctxt.Concept as IListConcept != null)
 				{
 					pathToContextItem.Iterator = ConceptLibraryPath.GetElementName(ctxt.Concept as IListConcept);
 				}
@@ -361,7 +361,7 @@ namespace Oblavel.AllaVio.MarkupModel
 			int i = path.Count;
 			while (--i > 0)
 			{
-				if (_inputKind == MarkupModel.InputKind.ForEach && owner == null && endConcept as IListConcept != null)
+				if (_inputKind == InputKind.ForEach && owner == null && endConcept as IListConcept != null)
 				{
 					owner = new NodeWithIterator(path[i], owner, ChooseIterator(path.Iterator), endConcept);
 				}
@@ -380,7 +380,7 @@ namespace Oblavel.AllaVio.MarkupModel
 
 			if (i == 0)
 			{
-				if (_inputKind == MarkupModel.InputKind.ForEach && owner == null && endConcept as IListConcept != null)
+				if (_inputKind == InputKind.ForEach && owner == null && endConcept as IListConcept != null)
 				{
 					owner = new NodeWithIterator(path[0], owner, ChooseIterator(path.Iterator), endConcept);
 				}
@@ -402,7 +402,7 @@ namespace Oblavel.AllaVio.MarkupModel
 			{
 				switch (_inputKind)
 				{
-					case MarkupModel.InputKind.FillPoint:
+					case InputKind.FillPoint:
 						{
 							IAttribute att = node.Item as IAttribute;
 							if (att == null)
@@ -411,7 +411,7 @@ namespace Oblavel.AllaVio.MarkupModel
 							}
 						}
 						break;
-					case MarkupModel.InputKind.Conditional:
+					case InputKind.Conditional:
 						{
 							if (node.Concept == null || node.Concept.Tests.Count == 0)
 							{
@@ -419,7 +419,7 @@ namespace Oblavel.AllaVio.MarkupModel
 							}
 						}
 						break;
-					case MarkupModel.InputKind.ForEach:
+					case InputKind.ForEach:
 						{
 							NodeWithIterator nwi = node as NodeWithIterator;
 							if (nwi == null)
@@ -438,7 +438,7 @@ namespace Oblavel.AllaVio.MarkupModel
 				}
 			}
 
-			if (_inputKind == MarkupModel.InputKind.Conditional && node.Item as ITest != null && _forCodeCompletion)
+			if (_inputKind == InputKind.Conditional && node.Item as ITest != null && _forCodeCompletion)
 			{
 				IPath pathForTest;
 				IPath[] paths = NodeToPaths(node, out pathForTest);
@@ -474,7 +474,7 @@ namespace Oblavel.AllaVio.MarkupModel
 				}
 				return true;
 			}
-			if (_inputKind == MarkupModel.InputKind.Conditional && node.Item as IDomainModel != null)
+			if (_inputKind == InputKind.Conditional && node.Item as IDomainModel != null)
 			{
 				if (grow)
 				{
@@ -482,7 +482,7 @@ namespace Oblavel.AllaVio.MarkupModel
 				}
 				return true;
 			}
-			if (_inputKind == MarkupModel.InputKind.FillPoint)
+			if (_inputKind == InputKind.FillPoint)
 			{
 				if (
 					(node.Item as IDomainModel != null && node.EndNode.Concept == null) ||
@@ -500,7 +500,7 @@ namespace Oblavel.AllaVio.MarkupModel
 				}
 				return true;
 			}
-			if (_inputKind == MarkupModel.InputKind.Conditional)
+			if (_inputKind == InputKind.Conditional)
 			{
 				if (node.Item as ITest != null)
 				{
@@ -521,7 +521,7 @@ namespace Oblavel.AllaVio.MarkupModel
 				}
 				return true;
 			}
-			if (_inputKind == MarkupModel.InputKind.ForEach)
+			if (_inputKind == InputKind.ForEach)
 			{
 				if (node.Item as IDomainModel != null)
 				{
@@ -634,7 +634,7 @@ namespace Oblavel.AllaVio.MarkupModel
 				}
 			}
 
-			if (_inputKind == MarkupModel.InputKind.FillPoint)
+			if (_inputKind == InputKind.FillPoint)
 			{
 				string[] tabNames;
 				if (node.Item as IAdornment != null)
@@ -671,7 +671,7 @@ namespace Oblavel.AllaVio.MarkupModel
 					return;
 				}
 			}
-			else if (_inputKind == MarkupModel.InputKind.Conditional && node.Item as IDomainModel != null)
+			else if (_inputKind == InputKind.Conditional && node.Item as IDomainModel != null)
 			{
 				// This came from AddTestContexts()
 				Node endNode = node.EndNode;
@@ -698,7 +698,7 @@ namespace Oblavel.AllaVio.MarkupModel
 			{
 				ConceptLibraryPath path = new ConceptLibraryPath();
 				ConceptLibraryPath pathOfAdornments = new ConceptLibraryPath();
-				if (_inputKind == MarkupModel.InputKind.ForEach && node != null)
+				if (_inputKind == InputKind.ForEach && node != null)
 				{
 					NodeWithIterator nwi = node.EndNode as NodeWithIterator;
 					if (nwi != null)

@@ -232,7 +232,7 @@ namespace Oblavel.TextLayout
 			return Insert(documentModel, charIndex, true, true, true);
 		}
 
-		public Range Insert(IDocumentModel documentModel, int charIndex, bool takeAmbientFormatting, bool allowNesting)
+		public virtual Range Insert(IDocumentModel documentModel, int charIndex, bool takeAmbientFormatting, bool allowNesting)
 		{
 			return Insert(documentModel, charIndex, takeAmbientFormatting, allowNesting, true);
 		}

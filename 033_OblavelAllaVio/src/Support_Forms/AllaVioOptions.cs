@@ -2,9 +2,7 @@ using Oblavel.TextLayout;
 using Oblavel.TextLayout.Forms;
 
 namespace Oblavel.AllaVio {
-	public interface IAllaVioOptions : ITextLayoutOptions {
-		IMarkupOptions MarkupOptions { get; set; }
-	}; // interface IAllaVioOptions
+	// IAllaVioOptions is built once: AllaVio/AllaVio/AllaVio/Interfaces/AllaVioInterfaces.cs holds the same interface.
 
 	/// <summary>
 	/// Exposes all user settable options of the allavio API

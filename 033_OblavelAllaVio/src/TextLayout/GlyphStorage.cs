@@ -33,6 +33,7 @@ namespace Oblavel.TextLayout
 		TableRowEnd			= 0x800,
 		TableCellEnd		= 0x1000,
 		LineBreakOpportunity = 0x2000,
+		Ignored				= 0x4000,
 		Empty				= Normal,
 		TextAttachment		= Attachment,
 		DecimalTabSeparator	= DecimalPoint,

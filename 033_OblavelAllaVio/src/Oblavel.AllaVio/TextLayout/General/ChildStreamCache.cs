@@ -19,7 +19,7 @@ namespace Oblavel.TextLayout
 
         void InvalidStreamCache_AttributeRemoved(object sender, AttributeRemovedEventArgs<Dictionary<ITextStorage, IControlledChildStream>> e)
         {
-            Dictionary<ITextStorage, IControlledChildStream> removedDictionary = e.Value;
+            Dictionary<ITextStorage, IControlledChildStream> removedDictionary = e.Attribute;
             if (removedDictionary.Count > 0)
             {
                 // Call Destroy on cached but removed streams.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using Oblavel.AllaVio.MarkupModel;
 using Oblavel.TextLayout;
-using Oblavel.AllaVio.Markup;
 
 namespace Oblavel.AllaVio
 {

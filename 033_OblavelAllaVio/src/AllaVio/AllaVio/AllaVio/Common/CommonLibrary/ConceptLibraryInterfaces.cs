@@ -65,7 +65,8 @@ namespace Oblavel.AllaVio.ConceptLibrary
     public enum Grammar
     {
         Noun,
-        Adjective
+        Adjective,
+        OfThe
     }
 
     public interface IOwnedConceptLibraryItem : IConceptLibraryItem
