@@ -220,7 +220,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
             foreach (IAttribute item in this.AttributeMembers.SourceItems)
             {
                 if (item.Owner.Owner.VersionIdentifier == version)
-                    data.AttributeMembers[item] = new MemberDescription(this.AttributeMembers[item, null], item.AttributeState != AttributeState.Referring);
+                    data.AttributeMembers[item] = new MemberDescription(this.AttributeMembers[item, null], item.AttributeState != AttributeState.AttributeWithKinds);
             }
             foreach (ITest item in this.TestMembers.SourceItems)
             {
@@ -612,13 +612,13 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
             if (sourceItem == null || description == null)
                 throw new ArgumentNullException(sourceItem == null ? "sourceItem" : "description");
             IHasMembers container = (IHasMembers)this[sourceItem.Owner];
-            if (sourceItem.AttributeState == AttributeState.Dependent)
+            if (sourceItem.AttributeState == AttributeState.SubscriptionAttribute)
             {
                 TypeReference memberType = TypeReference.String;
                 IProperty member = CodeModelHelper.FindOrAddProperty(this._factory, this._codeModel, container, this._codeHelper.CreateValidIdentifier(description.Name), memberType);
                 this._attributeMembers[new KeyValuePair<IAttribute, IConceptLibraryItem>(sourceItem, null)] = member;
             }
-            else if (sourceItem.AttributeState == AttributeState.Nested)
+            else if (sourceItem.AttributeState == AttributeState.RenderingBehaviour)
             {
                 string memberName = this._codeHelper.CreateValidIdentifier(description.Name);
                 TypeReference memberType = TypeReference.Create(typeof(IRenderable).Namespace, typeof(IRenderable).Name, 0, true);
@@ -635,7 +635,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
                     this._attributeMembers[new KeyValuePair<IAttribute, IConceptLibraryItem>(sourceItem, behaviour)] = member;
                 }
             }
-            else if (sourceItem.AttributeState == AttributeState.Referring)
+            else if (sourceItem.AttributeState == AttributeState.AttributeWithKinds)
             {
                 bool addingReferencingKinds = true;
                 string memberName = this._codeHelper.CreateValidIdentifier(description.Name);

@@ -139,7 +139,7 @@ namespace Oblavel.GhostAssembler.Generation
             
 
             IExpression subscriptionName;
-            if (subscriptionInstruction.SubscriptionKind == SubscriptionNameKind.Variable)
+            if (subscriptionInstruction.SubscriptionKind == SubscriptionNameKind.Path)
             {
                 subscriptionName = Traversal.CreateExpression(_codeMap, subscriptionInstruction.DocumentNameNode, this.availableVariables);
             }

@@ -14,6 +14,17 @@ namespace Oblavel.AllaVio.MarkupModel.Validation.Model {
 			}
 			this.markupmodel = markupmodel;
 		}
+
+		/// <summary>
+		/// Checks the whole markup again against the concept library (this scope, then every instruction and part
+		/// under it, made anew from the markup); with <paramref name="throwIfInvalid"/>, an error found throws.
+		/// </summary>
+		public void Validate(bool throwIfInvalid) {
+			Build();
+			if (throwIfInvalid && !ValidationModel.IsValid()) {
+				throw new MarkupException("The markup has errors; it cannot be used until they are mended.");
+			}
+		}
 		protected override void InternalBuild() {
 
 			base.InternalBuild();

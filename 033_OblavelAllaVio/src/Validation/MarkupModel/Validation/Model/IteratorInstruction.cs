@@ -22,9 +22,9 @@ namespace Oblavel.AllaVio.MarkupModel.Validation.Model {
 			get { return _listInstruction; }
 		}
 
-		/// <summary>What the list's path refers to.</summary>
-		public Reference IteratorReference {
-			get { return _iteratorReference; }
+		/// <summary>The list the list's path refers to (null while it refers to no list).</summary>
+		public ListConceptReference IteratorReference {
+			get { return _iteratorReference as ListConceptReference; }
 		}
 
 		protected override void InternalClean() {
