@@ -172,7 +172,7 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("A-17", sheet.Range["ArchitectProjectNumber"].Value2);
                 Assert.Equal("X", sheet.Range["Owner"].Value2);
                 Assert.Equal("F", sheet.Range["Rate"].Value2);
-                Assert.Equal("=TotalCompleted+TotalStored", (string)sheet.Range["TotalRetainage"].Formula);
+                Assert.Equal("=TotalCompleted+TotalStored", (string)sheet.Range["TotalRetainage"].Cells[1, 1].Formula);
             }
             finally
             {

@@ -47,7 +47,12 @@ public static class MakeG702Workbook
         {
             int row = i + 1;
             sheet.Range["A" + row].Value = Names[i];
-            book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
+            // TotalRetainage is read as a range ("TotalRetainage:TotalRetainage", the draft assembler takes its first cell):
+            // two merged cells, as the form's wide cells are
+            bool wide = Names[i] == "TotalRetainage";
+            book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row + (wide ? ":$C$" + row : ""));
+            if (wide)
+                sheet.Range["B" + row + ":C" + row].Merge();
         }
         sheet.Range["ContractorCertificate"].Value = ContractorCertificate;
         sheet.Range["ArchitectCertificate"].Value = ArchitectCertificate;

@@ -1,0 +1,111 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Microsoft.Office.Word;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>
+    /// The final of an Excel G-form (018's G702-1992): assembled, as 020's FinalProduction.GenerateExcelFinal does, from the
+    /// named cells of its draft workbook through the draft assembler, 006's model and the GhostAssembler template.
+    /// </summary>
+    public class GFormFinalTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "GFormFinalTests-" + Guid.NewGuid().ToString("N"));
+
+        public GFormFinalTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        [Fact]
+        public void G702FinalIsAssembledFromTheNamedCellsOfItsDraftWorkbook_AndStopsAtTheLicenceFooter()
+        {
+            var plugin = new Oblavel.BRIDATO.Plugins.G702_1992.G702_1992();
+            var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
+            project.Name = "Riverside Library";
+            project.Location = "12 Quay Street, Springfield";
+            project.Cost = 480000m;
+            project.ContractForGeneralConstruction = true;
+            project.AgreementDate = new DateTime(2026, 3, 14);
+            project.ArchitectsProjectNumber = "A-17";
+            project.OwnersProjectNumber = "O-3";
+            project.ContractorsProjectNumber = "C-88";
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Owner, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "City of Springfield", Address = "1 Civic Plaza" }));
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Contractor, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Acme Builders Inc.", Address = "9 Mill Road" }));
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(PartyCategory.Architect, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Lane & Ward Architects", Address = "4 Elm Row" }));
+            plugin.AddProjectData(project);
+            plugin.AddDialogFillList(new Dictionary<string, string>
+            {
+                { "AutoNumber", "004" }, { "RetainageRate", "Fixed" }, { "LessPrevious", "0.00" }, { "PreviousAdditions", "0.00" },
+                { "PreviousDeductions", "0.00" }, { "TotalCS", "0.00" }, { "Completed", "0.00" }, { "Stored", "0.00" }, { "TotalRetainage", "0.00" },
+                { "OriginalContractSum", "NoImportValue" }, { "ContractFor", "NoImportValue" }, { "ContractDate", "NoImportValue" },
+                { "Owner", "X" }, { "Architect", "" }, { "Contractor", "X" }, { "Field", "" }, { "Other", "" }, { "OtherDescription", "" },
+            });
+            var team = new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>();
+            foreach (DictionaryEntry entry in project.GetProjectTeamMembers(((IPlugin)plugin).GetPartyCategories()))
+                if (entry.Value != null)
+                    team.Add((Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember)entry.Value);
+
+            // the draft workbook, as 020's ProduceExcelDraft fills it (its licence footer is refused: PluginTests)
+            string templates = Path.Combine(Path.GetDirectoryName(new Uri(typeof(GFormFinalTests).Assembly.CodeBase).LocalPath), "Templates");
+            string draft = Path.Combine(_folder, "G702-1992 - Working Draft - 004.xls");
+            File.Copy(Path.Combine(templates, "G702-1992.xls"), draft);
+            using (var excelApp = new Microsoft.Office.Excel.ExcelApplication(Microsoft.Office.Excel.ExcelApplication.StartupKind.New))
+            using (Microsoft.Office.Excel.ExcelWorkbook workbook = excelApp.OpenWorkbook(draft, FileAccess.ReadWrite))
+            {
+                new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook).SetCells(((IExcelPlugin)plugin).GetSheetFillList(team));
+                workbook.Save();
+            }
+
+            // GenerateExcelFinal: the plug-in reads the workbook's named cells through the ExcelProvider and its draft
+            // assembler builds the model and assembles the template
+            var provider = new Oblavel.BRIDATO.Excel.ExcelProvider(draft);
+            ((IExcelPlugin)plugin).ExcelProvider = provider;
+            provider.RequestCells(new List<string> { "DORVIVIO_UserNotes" });
+            DocumentPackage package = ((IExcelPlugin)plugin).AssembleDraft();
+            Assert.False(package.DraftAssemblyCancelled);
+            Hashtable attributes = Oblavel.BRIDATO.Assembly.RtfUtilities.ExtractDocumentMarkupAttributes(package.BinaryTemplate.OriginalDocument);
+            string rtfFile = Path.Combine(_folder, "final.rtf");
+            File.WriteAllText(rtfFile, Oblavel.BRIDATO.Assembly.RtfUtilities.InsertDocumentObjectMarkers(package.DocumentModel, attributes).ToString());
+
+            // FinalizeDraft: the assembled document is appended to the draft document made from the livery, whose footer
+            // then takes the licence number: this machine has no licence, the final stops there
+            string document = Path.Combine(_folder, "final.doc");
+            File.WriteAllText(document, @"{\rtf1\ansi DORVIVIO Contract Documents\par}");
+            string text;
+            using (WordApplication word = new WordApplication(WordApplication.StartupKind.Invisible))
+            using (WordDocument wordDocument = word.OpenDocument(document, FileAccess.ReadWrite))
+            {
+                var w = new Oblavel.BRIDATO.Word.WordAutomation(word, wordDocument);
+                w.AppendFile(rtfFile);
+                text = wordDocument.Content.Text;
+                Exception refused = Assert.ThrowsAny<Exception>(() => w.SetHeadersAndFooters(plugin.Template));
+                Assert.Contains("FooterID", refused.StackTrace);
+            }
+
+            Assert.Contains("APPLICATION AND CERTIFICATE FOR PAYMENT", text);
+            Assert.Contains("TO OWNER:\tCity of Springfield\r", text);
+            Assert.Contains("PROJECT:\tRiverside Library\r", text);
+            Assert.Contains("APPLICATION NO:\t004\r", text);
+            Assert.Contains("[X] OWNER\r[ ] ARCHITECT\r[X] CONTRACTOR\r", text);
+            Assert.Contains("CONTRACT FOR:\tGeneral Construction\r", text);
+            Assert.Contains("FROM CONTRACTOR:\tAcme Builders Inc.\r", text);
+            Assert.Contains("VIA ARCHITECT:\tLane & Ward Architects\r", text);
+            Assert.Contains("ARCHITECT'S PROJECT NO:\tA-17\r", text);
+            Assert.Contains("CONTRACTOR'S APPLICATION FOR PAYMENT\rThe undersigned Contractor certifies", text);
+            Assert.Contains("1. ORIGINAL CONTRACT SUM\t480,000.00\r", text);
+            Assert.Contains("Total changes approved in previous months by Owner\t0.00\t0.00\r", text);
+            Assert.DoesNotContain("«", text);
+        }
+    }
+}
