@@ -591,7 +591,7 @@ namespace Oblavel.BRIDATO.Plugins.G703_1992
                 string helpFile = PluginManager.Instance.PluginProviders[0].GetPluginHelp(docName);
                 if (System.IO.File.Exists(helpFile))
                 {
-                    Process proc = new Process();
+                    System.Diagnostics.Process proc = new System.Diagnostics.Process();
                     proc.StartInfo = new ProcessStartInfo { Verb = "open", FileName = helpFile, UseShellExecute = true };
                     proc.Start();
                 }

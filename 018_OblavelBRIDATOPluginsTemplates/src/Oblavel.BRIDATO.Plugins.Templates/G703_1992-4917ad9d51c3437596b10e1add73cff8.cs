@@ -3,7 +3,6 @@ using System.Linq;
 using Oblavel.GhostAssembler.Common;
 using Oblavel.GhostAssembler.Common.Template;
 using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
-using Oblavel.GhostAssembler.Generation.AssemblyBuilder.Contracts;
 
 namespace Oblavel.GhostAssembler.SeedSpace
 {

@@ -17,6 +17,12 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         {
         }
 
+        /// <summary>The form's template code: its document's (G703-1992, G703S-2017, ...).</summary>
+        public string TemplateCode
+        {
+            get { return Document.TemplateCode; }
+        }
+
         public double TotalStoredandCompleted
         {
             get { Populate(); return _totalStoredandCompleted; }
@@ -39,6 +45,11 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         {
             get { Populate(); return _storedMaterial; }
             set { _storedMaterial = value; }
+        }
+
+        public DateTime CreationDate
+        {
+            get { return Document.LastModified; }
         }
     }
 }

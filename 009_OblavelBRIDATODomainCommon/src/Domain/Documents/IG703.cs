@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 
 namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
 {
     /// <summary>
-    /// A continuation sheet (G703, G703S): its table (first row: the column headings) and totals.
+    /// A continuation sheet (G703, G703S): its table (first row: the column headings) and totals, its
+    /// template code and date.
     /// </summary>
     public interface IG703 : IGForm
     {
@@ -12,5 +14,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         double CompletedWork { get; }
         double TotalRetainage { get; }
         double StoredMaterial { get; }
+        string TemplateCode { get; }
+        DateTime CreationDate { get; }
     }
 }

@@ -20,7 +20,7 @@ namespace Oblavel.BRIDATO.Plugins.G703S_2017
             PluginId = "G703S-2017";
             AutoNumber = true;
             HasDocumentSpecificDataInput = false;
-            Template = new Template();
+            Template = new Oblavel.BRIDATO.Plugins.PluginBase.Template();
 
             Template.TemplateCode = "G703S-2017";
             Template.Version = new Version("4.16.0.0");

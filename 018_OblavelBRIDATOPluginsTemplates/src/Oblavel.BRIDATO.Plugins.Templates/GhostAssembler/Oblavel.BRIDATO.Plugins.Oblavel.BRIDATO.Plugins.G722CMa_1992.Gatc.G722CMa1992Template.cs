@@ -5,13 +5,9 @@ namespace Oblavel.GhostAssembler.SeedSpace
     using System.Windows.Forms;
     using Oblavel.BRIDATO.Assembly;
     using Oblavel.GhostAssembler.Common;
-    using Oblavel.GhostAssembler.Common.AssemblyBuilder;
-    using Oblavel.GhostAssembler.Common.Data;
     using Oblavel.GhostAssembler.Common.Rendering;
     using Oblavel.GhostAssembler.Common.Template;
     using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
-    using Oblavel.GhostAssembler.Generation.Joinpoints;
-    using Oblavel.GhostAssembler.Generation.Joinpoints.Documents;
 
     public class G722CMa_199271bdb666646f4058bcd603a26628ea27 : AssemblyBinaryTemplate
     {

@@ -6,13 +6,9 @@ namespace Oblavel.GhostAssembler.SeedSpace
     using System.Windows.Forms;
     using Oblavel.BRIDATO.Assembly;
     using Oblavel.GhostAssembler.Common;
-    using Oblavel.GhostAssembler.Common.AssemblyBuilder;
-    using Oblavel.GhostAssembler.Common.Data;
     using Oblavel.GhostAssembler.Common.Rendering;
     using Oblavel.GhostAssembler.Common.Template;
     using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
-    using Oblavel.GhostAssembler.Generation.Joinpoints;
-    using Oblavel.GhostAssembler.Generation.Joinpoints.Documents;
 
     public class G723CMa_1992088737253c0f4b24aefd88e0b1b5ec14 : AssemblyBinaryTemplate
     {

@@ -8,9 +8,7 @@ namespace Oblavel.BRIDATO.Plugins.G703_1992
     using System.Windows.Forms;
     using Domain.Plugins;
     using Domain.Shared.DataProvider;
-    using Domain.Shared.DomainModel.Companies;
     using Domain.Shared.DomainModel.Projects;
-    using Domain.Shared.DomainModel.Users;
     using Excel;
     using Gatc;
     using GhostAssembler.Common.Template;

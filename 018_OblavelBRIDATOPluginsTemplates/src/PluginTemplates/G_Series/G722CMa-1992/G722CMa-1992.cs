@@ -23,7 +23,7 @@ namespace Oblavel.BRIDATO.Plugins.G722CMa_1992
             this.PluginId = "G722CMa-1992";
             this.HasDocumentSpecificDataInput = true;
             this.AutoNumber = true;
-            this.Template = new Template();
+            this.Template = new Oblavel.BRIDATO.Plugins.PluginBase.Template();
 
             this.Template.TemplateCode = "G722CMa-1992";
             this.Template.Version = new System.Version("4.16.0.0");
@@ -107,12 +107,12 @@ namespace Oblavel.BRIDATO.Plugins.G722CMa_1992
             {
                 if (m.Category == PartyCategory.ConstructionManager)
                 {
-                    ownerMember = m;
+                    constructionManagerMember = m;
                     continue;
                 }
                 if (m.Category == PartyCategory.Owner)
                 {
-                    constructionManagerMember = m;
+                    ownerMember = m;
                     continue;
                 }
             }

@@ -5,7 +5,6 @@ using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Plugins.G736_2009.Draft;
-using Oblavel.BRIDATO.Plugins.G736_2009.RTF;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 using System.Windows.Forms;
 using Oblavel.BRIDATO.Domain.Plugins;

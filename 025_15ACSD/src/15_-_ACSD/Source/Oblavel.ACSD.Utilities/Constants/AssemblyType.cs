@@ -43,6 +43,7 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         Agreement_Part = WordDraft,
         Construction = WordForm,
         G61201PartA = WordForm,
+        GForms = WordFormLandscape,
         WordAutomationDocumentAssemblyArchPack = WordForm,
         WordMafi = WordForm,
         ContinuationSheetAssembly = WordFormLandscape,

@@ -1,0 +1,60 @@
+// Makes G703-1992.xls, the G703-1992 plug-in's draft workbook in its plainest working form: one sheet, a caption in
+// column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler and the
+// footer read or write; below them the continuation table: the row named Header, the two heading rows (TableStart
+// at their first cell), three item rows (columns A to J: item, description of work, scheduled value, from previous
+// application, this period, materials presently stored, total completed and stored, %, balance to finish, retainage)
+// and the totals row (Totals at its first cell, TableEnd at its last), where the plug-in adds the rows it fills.
+// Run with the Excel stand-in (from the repository root, after a build):
+//   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
+//       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG703Workbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG703Workbook.csx
+//   MONO_PATH=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48 mono /tmp/MakeG703Workbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/G703-1992.xls
+using Excel = Microsoft.Office.Interop.Excel;
+
+public static class MakeG703Workbook
+{
+    private static readonly string[] Names =
+    {
+        // the application (GetSheetFillList, the draft assembler)
+        "ApplicationNumber", "ApplicationDate", "PeriodTo", "ProjectNumber",
+        // the footer (010 ExcelAutomation.SetFooter)
+        "FooterTarget", "DORVIVIO_DocCopyright", "DORVIVIO_DocGenDate", "DORVIVIO_DocGenTime", "DORVIVIO_DocNoPrefix",
+        "DORVIVIO_DocNoSuffix", "DORVIVIO_DocYear", "DORVIVIO_DocYearSuffix", "DORVIVIO_ExtraInfo", "DORVIVIO_Hashcode",
+        "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes",
+    };
+
+    private static readonly string[] Columns =
+    {
+        "ITEM NO.", "DESCRIPTION OF WORK", "SCHEDULED VALUE", "FROM PREVIOUS APPLICATION (D + E)", "THIS PERIOD",
+        "MATERIALS PRESENTLY STORED (NOT IN D OR E)", "TOTAL COMPLETED AND STORED TO DATE (D+E+F)", "% (G / C)",
+        "BALANCE TO FINISH (C - G)", "RETAINAGE (IF VARIABLE RATE)",
+    };
+
+    public static void Main(string[] args)
+    {
+        Excel.Application excel = new Excel.ApplicationClass();
+        Excel.Workbook book = excel.Workbooks.Add();
+        Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+        for (int i = 0; i < Names.Length; i++)
+        {
+            int row = i + 1;
+            sheet.Range["A" + row].Value = Names[i];
+            book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
+        }
+        int header = Names.Length + 2, items = header + 3, totals = items + 3;
+        sheet.Range["A" + header].Value = "CONTINUATION SHEET";
+        book.Names.Add("Header", "=" + sheet.Name + "!$A$" + header);
+        book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
+        for (int c = 0; c < Columns.Length; c++)
+        {
+            sheet.Cells[header + 1, c + 1].Value = ((char)('A' + c)).ToString();
+            sheet.Cells[header + 2, c + 1].Value = Columns[c];
+        }
+        sheet.Range["B" + totals].Value = "GRAND TOTALS";
+        book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
+        book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);
+        book.SaveAs(args[0]);
+        excel.Quit();
+    }
+}
