@@ -14,6 +14,7 @@ using Oblavel.BRIDATO.Plugins.PluginBase;
 
 namespace Oblavel.BRIDATO.Plugins.G743_2015
 {
+    using Process = System.Diagnostics.Process;
     public class UserInputForm : UserInputFormBase
     {
         private enum Variants { None = 0, DesignBuilderToOwner, ContractorToDesignBuilder, SubcontractorToContractor };

@@ -1,6 +1,5 @@
 namespace Oblavel.GhostAssembler.SeedSpace
 {
-    using Oblavel.GhostAssembler.Common.Template.Intrinsics;
     using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
     
     

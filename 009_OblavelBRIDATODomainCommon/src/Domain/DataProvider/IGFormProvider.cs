@@ -30,5 +30,8 @@ namespace Oblavel.BRIDATO.Domain.DataProvider
         ReadOnlyCollection<IG722> GetG722CMa();
         ReadOnlyCollection<IG723> GetG723CMa();
         ReadOnlyCollection<IG741> GetG741();
+        ReadOnlyCollection<IG743> GetG743();
+        ReadOnlyCollection<IG743> GetG743C();
+        ReadOnlyCollection<IG743> GetG743S();
     }
 }

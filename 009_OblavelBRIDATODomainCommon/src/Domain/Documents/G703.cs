@@ -5,7 +5,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
     /// <summary>
     /// A continuation sheet read from its G-form file.
     /// </summary>
-    public class G703 : GForm, IG703
+    public class G703 : GForm, IG703, IG743
     {
         private double _totalStoredandCompleted;
         private double _completedWork;
@@ -39,6 +39,11 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         {
             get { Populate(); return _storedMaterial; }
             set { _storedMaterial = value; }
+        }
+
+        public DateTime CreationDate
+        {
+            get { return Document.LastModified; }
         }
     }
 }

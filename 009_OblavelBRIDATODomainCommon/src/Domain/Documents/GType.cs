@@ -16,6 +16,9 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         G703S,
         G722CMA,
         G723CMA,
-        G741
+        G741,
+        G743,
+        G743C,
+        G743S
     }
 }

@@ -86,5 +86,8 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         public ReadOnlyCollection<IG722> GetG722CMa() { return None<IG722>(); }
         public ReadOnlyCollection<IG723> GetG723CMa() { return None<IG723>(); }
         public ReadOnlyCollection<IG741> GetG741() { return None<IG741>(); }
+        public ReadOnlyCollection<IG743> GetG743() { return None<IG743>(); }
+        public ReadOnlyCollection<IG743> GetG743C() { return None<IG743>(); }
+        public ReadOnlyCollection<IG743> GetG743S() { return None<IG743>(); }
     }
 }

@@ -12,10 +12,12 @@ using Oblavel.TextLayout;
 
 namespace Oblavel.BRIDATO.Plugins.G742_2015.Draft
 {
+    using Utilities = Oblavel.BRIDATO.VarianceChecker.Utilities;
+
     internal class G742_2015DraftAssembler : IDraftAssembler
     {
         private IProjectData _projectData;
-        private G742_2015 _g742;
+        private Oblavel.BRIDATO.Plugins.PluginBase.ExcelGFormsPluginBase _g742;
         private G7422015Template _templates = new G7422015Template();
         private IExcelProvider _excelProvider;
 
@@ -23,7 +25,7 @@ namespace Oblavel.BRIDATO.Plugins.G742_2015.Draft
         {
         }
 
-        public G742_2015DraftAssembler(G742_2015 g742)
+        public G742_2015DraftAssembler(Oblavel.BRIDATO.Plugins.PluginBase.ExcelGFormsPluginBase g742)
         {
             _g742 = g742;
         }

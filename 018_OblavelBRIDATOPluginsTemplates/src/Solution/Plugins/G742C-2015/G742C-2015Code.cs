@@ -25,7 +25,7 @@ namespace Oblavel.BRIDATO.Plugins.G742C_2015
             this.HasDocumentSpecificDataInput = true;
             this.AutoNumber = true;
 
-            this.Template = new Template();
+            this.Template = new Oblavel.BRIDATO.Plugins.PluginBase.Template();
             this.Template.TemplateCode = "G742C-2015";
             this.Template.Version = new Version("4.16.0.0");
             this.Template.DisplayTemplateCode = "G742C-2015";

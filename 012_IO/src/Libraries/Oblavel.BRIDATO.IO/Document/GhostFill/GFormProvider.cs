@@ -104,6 +104,11 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
                                 // design-build change order
                                 case "G741-2015": type = GType.G741; return true;
+
+                                // design-build continuation sheet
+                                case "G743-2015": type = GType.G743; return true;
+                                case "G743C-2015": type = GType.G743C; return true;
+                                case "G743S-2015": type = GType.G743S; return true;
                             }
                         }
 
@@ -139,6 +144,9 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 // cost breakdown sheet
                 case GType.G703:
                 case GType.G703S:
+                case GType.G743:
+                case GType.G743C:
+                case GType.G743S:
                     gform = new G703(type, Oblavel.BRIDATO.IO.Document.v1_0.Document.Create(filename),
                         new EventHandler(Populate));
                     return true;
@@ -190,6 +198,9 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     // cost breakdown sheet
                     case GType.G703:
                     case GType.G703S:
+                    case GType.G743:
+                    case GType.G743C:
+                    case GType.G743S:
                         PopulateG703_S(gform as G703);
                         break;
 
@@ -1323,6 +1334,25 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
         public ReadOnlyCollection<IG741> GetG741()
         {
             return GetGFormFiles<IG741>(GetGFormFiles(), GType.G741);
+        }
+
+        #endregion
+
+        #region G743
+
+        public ReadOnlyCollection<IG743> GetG743()
+        {
+            return GetGFormFiles<IG743>(GetGFormFiles(), GType.G743);
+        }
+
+        public ReadOnlyCollection<IG743> GetG743C()
+        {
+            return GetGFormFiles<IG743>(GetGFormFiles(), GType.G743C);
+        }
+
+        public ReadOnlyCollection<IG743> GetG743S()
+        {
+            return GetGFormFiles<IG743>(GetGFormFiles(), GType.G743S);
         }
 
         #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Oblavel.BRIDATO.Assembly;
 using Oblavel.GhostAssembler.Common;
-using Oblavel.GhostAssembler.Common.Base;
 using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
 using Oblavel.GhostAssembler.Common.Template;
 
