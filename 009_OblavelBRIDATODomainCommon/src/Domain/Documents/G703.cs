@@ -5,7 +5,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
     /// <summary>
     /// A continuation sheet read from its G-form file.
     /// </summary>
-    public class G703 : GForm, IG703
+    public class G703 : GForm, IG703, IG743
     {
         private double _totalStoredandCompleted;
         private double _completedWork;
