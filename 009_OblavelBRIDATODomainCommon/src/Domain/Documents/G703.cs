@@ -5,7 +5,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
     /// <summary>
     /// A continuation sheet read from its G-form file.
     /// </summary>
-    public class G703 : GForm, IG703
+    public class G703 : GForm, IG703, IG743
     {
         private double _totalStoredandCompleted;
         private double _completedWork;
@@ -15,6 +15,12 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         public G703(GType gType, IDocument document, EventHandler populate)
             : base(gType, document, populate)
         {
+        }
+
+        /// <summary>The form's template code: its document's (G703-1992, G703S-2017, ...).</summary>
+        public string TemplateCode
+        {
+            get { return Document.TemplateCode; }
         }
 
         public double TotalStoredandCompleted
@@ -39,6 +45,11 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         {
             get { Populate(); return _storedMaterial; }
             set { _storedMaterial = value; }
+        }
+
+        public DateTime CreationDate
+        {
+            get { return Document.LastModified; }
         }
     }
 }
