@@ -65,7 +65,7 @@ namespace Oblavel.TextLayout.Forms
             }
 
             IFrame[] frames = layoutManager.GetFrames(textContainer, rect);
-            frames = this.ExtractUsefulCellFrames(frames);
+            frames = ExtractUsefulCellFrames(frames);
             IFrame parentFrame;
             if (frames.Length > 0)
             {
@@ -120,7 +120,7 @@ namespace Oblavel.TextLayout.Forms
             do
             {
                 frames = layoutManager.GetFrames(textContainer, Rectangle.Intersect(rangeRect, enclosingRect));
-                frames = this.ExtractUsefulCellFrames(this.ExtractChildFrames(frames, parentFrame));
+                frames = ExtractUsefulCellFrames(ExtractChildFrames(frames, parentFrame));
                 if (frames.Length > 0)
                 {
                     break;
@@ -702,7 +702,7 @@ namespace Oblavel.TextLayout.Forms
                 return (item.Stream.StreamKind == "HeaderFooter");
             }, out match))
             {
-                this.Select(null);
+                this.Select((ITextBoxFrame)null);
                 IGlyphStorage glyphStorage = this.SelectedLayoutManager.GlyphStorage;
                 ITextBoxFrame frame = GetFrame(textStorage);
                 if (frame != null)

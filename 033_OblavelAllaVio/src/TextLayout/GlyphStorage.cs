@@ -41,7 +41,10 @@ namespace Oblavel.TextLayout
 		ParagraphBreakMask	= BreakGlyphs,
 		StopForAlignment	= Space+Tab+BreakGlyphs,
 		WordBoundary		= Space+Tab+BreakGlyphs,
-		All					= ControlGlyphs
+		All					= ControlGlyphs,
+		Character			= Normal,
+		PseudoGlyphMask		= BreakGlyphs+Section+TableRowStart+TableCellStart+TableRowEnd+TableCellEnd,
+		LayoutMask			= PseudoGlyphMask
 	}
 
     public enum GlyphStyleRendering

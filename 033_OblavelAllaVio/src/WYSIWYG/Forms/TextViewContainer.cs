@@ -1195,7 +1195,7 @@ namespace Oblavel.TextLayout.Forms
 		{
 			if (SelectedTextStorageViewController != null)
 			{
-				if ((msg.Msg == Oblavel.Windows.Forms.Win32.Msgs.WM_KEYDOWN) || (msg.Msg == Oblavel.Windows.Forms.Win32.Msgs.WM_SYSKEYDOWN))
+				if ((msg.Msg == Win32Messages.WM_KEYDOWN) || (msg.Msg == Win32Messages.WM_SYSKEYDOWN))
 				{
 					if (_mouseDown && ((keyData & Keys.Modifiers) == Keys.Alt))
 					{

@@ -8,5 +8,6 @@ namespace Oblavel.TextLayout.Forms
     public static class Win32Messages
     {
         public const int WM_KEYDOWN = 0x0100;
+        public const int WM_SYSKEYDOWN = 0x0104;
     }
 }

@@ -143,6 +143,37 @@ namespace Oblavel.TextLayout
 		}
 
 
+		/// <summary>The smallest whole-pixel rectangle that covers the given one.</summary>
+		public static Rectangle GreedyRoundRect( RectangleF rect )
+		{
+			return Rectangle.FromLTRB((int) Math.Floor(rect.Left), (int) Math.Floor(rect.Top), (int) Math.Ceiling(rect.Right), (int) Math.Ceiling(rect.Bottom));
+		}
+
+		/// <summary>The part of a rectangle (in the control's client units) that the control shows.</summary>
+		public static Rectangle VisibleRect( Rectangle rect, System.Windows.Forms.Control control )
+		{
+			return Rectangle.Intersect(rect, control.ClientRectangle);
+		}
+
+		/// <summary>Doubles each ampersand so that a menu shows it rather than taking it for a mnemonic.</summary>
+		public static string EscapeAmpersands( string text )
+		{
+			return text == null ? null : text.Replace("&", "&&");
+		}
+
+		/// <summary>Shortens a long path for a menu: the root, an ellipsis and the last folder and file name.</summary>
+		public static string TruncatePath( string path )
+		{
+			const int maxLength = 60;
+			if (path == null || path.Length <= maxLength)
+				return path;
+			string root = System.IO.Path.GetPathRoot(path) ?? "";
+			string fileName = System.IO.Path.GetFileName(path);
+			string folder = System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(path) ?? "");
+			string shortPath = System.IO.Path.Combine(System.IO.Path.Combine(root + "...", folder), fileName);
+			return shortPath.Length < path.Length ? shortPath : path;
+		}
+
 		public static RectangleF ValidGdiPlusRectangle(RectangleF rect)
 		{
 			if (float.IsPositiveInfinity(rect.Width))

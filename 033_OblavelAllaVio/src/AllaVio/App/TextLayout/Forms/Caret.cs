@@ -11,18 +11,60 @@ namespace Oblavel.TextLayout.Forms
 			Hide();
 
 			HandleRef hwnd = new HandleRef(control, control.Handle);
-			if (NativeMethods.CreateCaret(hwnd, new HandleRef(control, IntPtr.Zero), width, height)
-				&& NativeMethods.SetCaretPos(x, y))
+			try
 			{
-				NativeMethods.ShowCaret(hwnd);
-				return true;
+				if (NativeMethods.CreateCaret(hwnd, new HandleRef(control, IntPtr.Zero), width, height)
+					&& NativeMethods.SetCaretPos(x, y))
+				{
+					NativeMethods.ShowCaret(hwnd);
+					return true;
+				}
+			}
+			catch (EntryPointNotFoundException)
+			{
+				return XplatCaret(control.Handle, x, y, width, height);
+			}
+			catch (DllNotFoundException)
+			{
+				return XplatCaret(control.Handle, x, y, width, height);
 			}
 			return false;
 		}
 
 		public static bool Hide()
 		{
-			return NativeMethods.DestroyCaret();
+			try
+			{
+				return NativeMethods.DestroyCaret();
+			}
+			catch (EntryPointNotFoundException)
+			{
+				return XplatCaret(IntPtr.Zero, 0, 0, 0, 0);
+			}
+			catch (DllNotFoundException)
+			{
+				return XplatCaret(IntPtr.Zero, 0, 0, 0, 0);
+			}
+		}
+
+		// Mono off Windows has no user32: its own Windows Forms keeps the caret (the internal System.Windows.Forms.XplatUI).
+		private static IntPtr _xplatCaretWindow;
+
+		private static bool XplatCaret(IntPtr hwnd, int x, int y, int width, int height)
+		{
+			Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+			if (xplat == null)
+				return false;
+			System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+			if (_xplatCaretWindow != IntPtr.Zero)
+				xplat.GetMethod("DestroyCaret", flags).Invoke(null, new object[] { _xplatCaretWindow });
+			_xplatCaretWindow = hwnd;
+			if (hwnd == IntPtr.Zero)
+				return true;
+			xplat.GetMethod("CreateCaret", flags).Invoke(null, new object[] { hwnd, width, height });
+			xplat.GetMethod("SetCaretPos", flags).Invoke(null, new object[] { hwnd, x, y });
+			xplat.GetMethod("CaretVisible", flags).Invoke(null, new object[] { hwnd, true });
+			return true;
 		}
 
 		private static class NativeMethods
