@@ -1,0 +1,62 @@
+// Makes G743-2015.xls, the G743-2015 plug-in's draft workbook in its plainest working form: one sheet, a caption in
+// column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler and
+// the footer read or write; below them the continuation table: Header (a caption), TableStart (the column headings),
+// the column letters, three item rows and the totals row (Totals, TableEnd), where the plug-in writes the rows of an
+// imported G743 (SetMatrixCells, from Header's row + 3, rows added before TableEnd) and the draft assembler reads
+// TableStart:TableEnd. Run with the Excel stand-in (from the repository root, after a build):
+//   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
+//       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG743Workbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG743Workbook.csx
+//   MONO_PATH=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48 mono /tmp/MakeG743Workbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/G743-2015.xls
+using Excel = Microsoft.Office.Interop.Excel;
+
+public static class MakeG743Workbook
+{
+    private static readonly string[] Names =
+    {
+        // the application (GetSheetFillList, the draft assembler)
+        "ApplicationNumber", "ApplicationDate", "PeriodTo", "OwnerProjectNumber",
+        // the footer (010 ExcelAutomation.SetFooter)
+        "FooterTarget", "DORVIVIO_DocCopyright", "DORVIVIO_DocGenDate", "DORVIVIO_DocGenTime", "DORVIVIO_DocNoPrefix",
+        "DORVIVIO_DocNoSuffix", "DORVIVIO_DocYear", "DORVIVIO_DocYearSuffix", "DORVIVIO_ExtraInfo", "DORVIVIO_Hashcode",
+        "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes",
+    };
+
+    private static readonly string[] Headings =
+    {
+        "ITEM NO.", "DESCRIPTION OF WORK", "SCHEDULED VALUE", "FROM PREVIOUS APPLICATION (D + E)", "THIS PERIOD",
+        "MATERIALS PRESENTLY STORED (NOT IN D OR E)", "TOTAL COMPLETED AND STORED TO DATE (D + E + F)", "% (G / C)",
+        "BALANCE TO FINISH (C - G)", "RETAINAGE (IF VARIABLE RATE)",
+    };
+
+    public static void Main(string[] args)
+    {
+        Excel.Application excel = new Excel.ApplicationClass();
+        Excel.Workbook book = excel.Workbooks.Add();
+        Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+        for (int i = 0; i < Names.Length; i++)
+        {
+            int row = i + 1;
+            sheet.Range["A" + row].Value = Names[i];
+            book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
+        }
+
+        int header = Names.Length + 2;
+        sheet.Range["A" + header].Value = "CONTINUATION SHEET";
+        book.Names.Add("Header", "=" + sheet.Name + "!$A$" + header);
+        for (int column = 0; column < Headings.Length; column++)
+        {
+            string letter = ((char)('A' + column)).ToString();
+            sheet.Range[letter + (header + 1)].Value = Headings[column];
+            sheet.Range[letter + (header + 2)].Value = letter;
+        }
+        book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
+        int totals = header + 6;
+        sheet.Range["B" + totals].Value = "GRAND TOTAL";
+        book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
+        book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);
+        book.SaveAs(args[0]);
+        excel.Quit();
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    public class GFormDraftTests
+    {
+        [Fact]
+        public void G743InputFormImportsTheLatestG743AndItsRowsReachTheDraftWorkbook()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "g743-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Dialogs"));
+            string draft = Path.Combine(Path.GetTempPath(), "g743-" + Guid.NewGuid().ToString("N") + ".xls");
+            var documents = Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectManager.Instance.DocumentProviders;
+            var ghostFill = new Oblavel.BRIDATO.IO.Document.GhostFill.FileDataProvider();
+            documents.Add(ghostFill);
+            try
+            {
+                string file = Path.Combine(dir, "Depot.xml");
+                File.WriteAllText(file, "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[Depot]]></property></object>");
+                Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData project;
+                Assert.True(new Oblavel.BRIDATO.IO.Project.GhostFill.ActiveProjectProvider().Load(file, out project));
+                project.OwnersProjectNumber = "DB-7";
+                // the project's earlier continuation sheets: a G703 (not a G743) and the G743 of application 4, four rows
+                WriteContinuationSheet(Path.Combine(dir, "Dialogs", "G703.xml"), "G703-1992", 9, 1);
+                WriteContinuationSheet(Path.Combine(dir, "Dialogs", "G743.xml"), "G743-2015", 4, 4);
+
+                var plugin = new Oblavel.BRIDATO.Plugins.G743_2015.G743_2015();
+                plugin.AddProjectData(project);
+                bool shown = false;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate
+                    {
+                        foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                        {
+                            if (!(form is Oblavel.BRIDATO.Plugins.G743_2015.UserInputForm))
+                                continue;
+                            timer.Stop();
+                            shown = true;
+                            ((System.Windows.Forms.CheckBox)form.Controls.Find("cbxImportG743", true)[0]).Checked = true;
+                            ((System.Windows.Forms.Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                            return;
+                        }
+                    };
+                    timer.Start();
+                    ((IPlugin)plugin).AddDialogFillList(plugin.ShowInputDialog(null));
+                }
+                Assert.True(shown);
+
+                // as 020's ProduceExcelDraft: the fill list and the fill matrix into a copy of Templates/G743-2015.xls
+                var excelPlugin = (IExcelPlugin)plugin;
+                Dictionary<string, string> list = excelPlugin.GetSheetFillList(new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>());
+                List<List<string>> matrix = excelPlugin.GetSheetFillMatrix();
+                string templates = Path.Combine(Path.GetDirectoryName(new Uri(typeof(GFormDraftTests).Assembly.CodeBase).LocalPath), "Templates");
+                File.Copy(Path.Combine(templates, plugin.Template.DORVIVIO_DocNo + "-" + plugin.Template.DORVIVIO_DocYear + ".xls"), draft);
+                using (var excelApp = new Microsoft.Office.Excel.ExcelApplication(Microsoft.Office.Excel.ExcelApplication.StartupKind.New))
+                using (Microsoft.Office.Excel.ExcelWorkbook workbook = excelApp.OpenWorkbook(draft, FileAccess.ReadWrite))
+                {
+                    new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook).SetCells(list);
+                    plugin.SetMatrixCells(workbook, matrix);
+                }
+
+                var book = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Open(draft);
+                var sheet = (Microsoft.Office.Interop.Excel.Worksheet)book.ActiveSheet;
+                Assert.Equal("005", sheet.Range["ApplicationNumber"].Value2);
+                Assert.Equal("DB-7", sheet.Range["OwnerProjectNumber"].Value2);
+                int first = ((Microsoft.Office.Interop.Excel.Range)sheet.Range["Header"]).Row + 3;
+                for (int row = 1; row <= 4; row++)
+                {
+                    int r = first + row - 1;
+                    Assert.Equal(row.ToString(), Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sheet.Cells[r, 1]).Value2));
+                    Assert.Equal("Work " + row, Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sheet.Cells[r, 2]).Value2));
+                    // the work completed before this application: the earlier sheet's previous and this period's
+                    Assert.Equal((row * 150).ToString(), Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sheet.Cells[r, 4]).Value2));
+                    Assert.Equal((row * 10).ToString(), Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sheet.Cells[r, 10]).Value2));
+                }
+                // three item rows in the workbook, four imported: one row added above the totals
+                Assert.Equal("GRAND TOTAL", Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sheet.Cells[first + 4, 2]).Value2));
+            }
+            finally
+            {
+                documents.Remove(ghostFill);
+                Directory.Delete(dir, true);
+                File.Delete(draft);
+            }
+        }
+
+        // a continuation sheet as the G-form files keep it: its application number and totals, and its rows
+        private static void WriteContinuationSheet(string path, string docId, int applicationNumber, int rows)
+        {
+            var xml = new StringBuilder("<object name=\"ContinuationSheet\" version=\"5.1.7.1078\">");
+            xml.Append(Property("DocID", docId)).Append(Property("Application_No", applicationNumber.ToString()));
+            xml.Append(Property("TotalCompletedAndStoredToDate", "1000")).Append(Property("TotalRetainage", "100"));
+            xml.Append("<property name=\"Items\"><collection>");
+            for (int row = 1; row <= rows; row++)
+            {
+                xml.Append("<object>").Append(Property("ItemNo", row.ToString())).Append(Property("WorkDescription", "Work " + row));
+                xml.Append(Property("ScheduledValue", (row * 1000).ToString())).Append(Property("WorkCompletedPrevious", (row * 100).ToString()));
+                xml.Append(Property("WorkCompletedNow", (row * 50).ToString())).Append(Property("MaterialsStored", "0"));
+                xml.Append(Property("Retainage", (row * 10).ToString())).Append("</object>");
+            }
+            File.WriteAllText(path, xml.Append("</collection></property></object>").ToString());
+        }
+
+        private static string Property(string name, string value)
+        {
+            return "<property name=\"" + name + "\"><![CDATA[" + value + "]]></property>";
+        }
+    }
+}
