@@ -46,7 +46,8 @@ namespace Oblavel.TextLayout
 		private string GetFontDirectory()
 		{
 			var sb = new StringBuilder();
-			SHGetFolderPath(IntPtr.Zero, 0x14, IntPtr.Zero, 0, sb);
+			try { SHGetFolderPath(IntPtr.Zero, 0x14, IntPtr.Zero, 0, sb); }
+			catch (DllNotFoundException) { return Environment.GetFolderPath(Environment.SpecialFolder.Fonts); } // no shell32 (Mono)
 			return sb.ToString();
 		}
 

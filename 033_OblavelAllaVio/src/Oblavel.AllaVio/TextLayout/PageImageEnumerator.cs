@@ -51,17 +51,24 @@ namespace Oblavel.TextLayout {
             using (var trans = new Bitmap(1, 1))
             using (var g = Graphics.FromImage(trans)) {
               var h = g.GetHdc();
-              var emf = new Metafile(strm, h, 
+              var emf = !MetafileRecording ? null : new Metafile(strm, h, 
                                      new RectangleF(0, 0, qpe.PageSize.Width, qpe.PageSize.Height), 
                                      MetafileFrameUnit.Pixel, EmfType.EmfPlusOnly);
               g.ReleaseHdc(h);
-              var epe = new DrawPageEventArgs(emf, qpe.PageSize);
+              // no metafile recording here (libgdiplus): the page is drawn on a bitmap instead, at the layout's 96 dpi
+              var page = emf != null ? null : new Bitmap((int)Math.Ceiling(qpe.PageSize.Width), (int)Math.Ceiling(qpe.PageSize.Height));
+              if (page != null) page.SetResolution(96, 96);
+              var epe = new DrawPageEventArgs((Image)emf ?? page, qpe.PageSize);
               imager.DrawPage(epe);
               if (epe.Cancel) {
                 _canceled = true;
                 yield break;
               }
               morePages = epe.HasMorePages;
+              if (emf == null) {
+                yield return epe.Image;
+                continue;
+              }
             }
             using (var bitmap = new Bitmap(1, 1))
             using (var grfx = Graphics.FromImage(bitmap)) {
@@ -81,6 +88,24 @@ namespace Oblavel.TextLayout {
         }
       } finally {
         imager.EndImaging(EventArgs.Empty);
+      }
+    }
+
+    private static bool? _metafileRecording;
+    /// <summary>Whether System.Drawing records metafiles on this platform (libgdiplus on Mono writes none).</summary>
+    private static bool MetafileRecording {
+      get {
+        if (_metafileRecording == null) {
+          using (var strm = new MemoryStream())
+          using (var bitmap = new Bitmap(1, 1))
+          using (var g = Graphics.FromImage(bitmap)) {
+            var h = g.GetHdc();
+            new Metafile(strm, h, EmfType.EmfPlusOnly).Dispose();
+            g.ReleaseHdc(h);
+            _metafileRecording = strm.Length > 0;
+          }
+        }
+        return _metafileRecording.Value;
       }
     }
 

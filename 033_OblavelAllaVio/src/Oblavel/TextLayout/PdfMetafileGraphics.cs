@@ -36,11 +36,8 @@ namespace Oblavel.TextLayout
 			PdfWriter pdfWriter = PdfWriter.GetInstance(document, stream);
 			document.Open();
 
-			foreach (Image pageImage in pageImages)
+			foreach (Image pageMetafile in pageImages)
 			{
-				Metafile pageMetafile = pageImage as Metafile;
-				if (pageMetafile == null) continue;
-
 				SizeF size = PdfSize(pageMetafile);
 				iTextSharp.text.Rectangle pageRect = new iTextSharp.text.Rectangle(size.Width, size.Height);
 				document.SetPageSize(pageRect);
@@ -91,7 +88,7 @@ namespace Oblavel.TextLayout
 		/// </summary>
 		/// <param name="pdfContent">The PDF content.</param>
 		/// <param name="metafile">The PDF metafile.</param>
-		public PdfMetafileGraphics(PdfContentByte pdfContent, Metafile metafile)
+		public PdfMetafileGraphics(PdfContentByte pdfContent, Image metafile)
 		{
 			_cb = pdfContent;
 			Initialize(metafile);
@@ -142,15 +139,31 @@ namespace Oblavel.TextLayout
 		{
 			return -1;
 		}
+
+		/// <summary>
+		/// Saves a container without parameters: the current state, as Save does.
+		/// </summary>
+		public int BeginContainerNoParams()
+		{
+			return Save();
+		}
+
+		/// <summary>
+		/// Ends a container; the state saved by BeginContainerNoParams is restored.
+		/// </summary>
+		public void EndContainer(int state)
+		{
+			if (state >= 0) Restore(state);
+		}
 		#endregion
 
 		#region Units and Matrices
 		/// <summary>
 		/// Initializes the page transformation from the metafile.
 		/// </summary>
-		void Initialize(Metafile metafile)
+		void Initialize(Image metafile)
 		{
-			EmfPlusHeader header = EmfPlusEnumerator.GetEmfPlusHeader(metafile);
+			EmfPlusHeader header = metafile is Metafile ? EmfPlusEnumerator.GetEmfPlusHeader((Metafile)metafile) : null;
 			if (header == null)
 			{
 				header = new EmfPlusHeader();
@@ -289,7 +302,7 @@ namespace Oblavel.TextLayout
 				Matrix combinedTransform = _pageTransform.Clone();
 				combinedTransform.Multiply(_worldTransform, MatrixOrder.Prepend);
 				float[] m = combinedTransform.Elements;
-				_cb.ConcatCTM(m[0], m[1], m[2], m[3], m[4], m[5]);
+				_cb.ConcatCtm(m[0], m[1], m[2], m[3], m[4], m[5]);
 				_needToWriteCTM = false;
 			}
 		}
@@ -645,7 +658,7 @@ namespace Oblavel.TextLayout
 							format = ImageFormat.Png;
 
 						//Create a PDF image from .NET image
-						iTextSharp.text.Image pdfImage = iTextSharp.text.Image.GetInstance(image, format);
+						iTextSharp.text.Image pdfImage = iTextSharp.text.Image.GetInstance(ImageBytes(image, format));
 
 						//Transform source rectangle to bounds [(0,0),(1,1)]
 						float imageWidth = image.Width;
@@ -707,6 +720,18 @@ namespace Oblavel.TextLayout
 			this._pageScale = (float)this._stack.Pop();
 			this._pageUnit = (GraphicsUnit)this._stack.Pop();
 			this._unitScale = (float)this._stack.Pop();
+		}
+
+		/// <summary>
+		/// Encodes a .NET image in the given format, for iTextSharp's Image.GetInstance.
+		/// </summary>
+		static byte[] ImageBytes(Image image, ImageFormat format)
+		{
+			using (MemoryStream imageStream = new MemoryStream())
+			{
+				image.Save(imageStream, format);
+				return imageStream.ToArray();
+			}
 		}
 		#endregion
 
@@ -883,7 +908,7 @@ namespace Oblavel.TextLayout
 			_cb.RestoreState(); //Reset
 			_cb.SaveState(); //New CTM
 			iTextSharp.text.Rectangle pageSize = _cb.PdfDocument.PageSize;
-			_cb.SetRGBColorFill(color.R, color.G, color.B);
+			_cb.SetRgbColorFill(color.R, color.G, color.B);
 			_cb.MoveTo(pageSize.Left, pageSize.Top);
 			_cb.LineTo(pageSize.Right, pageSize.Top);
 			_cb.LineTo(pageSize.Right, pageSize.Bottom);
@@ -1080,7 +1105,7 @@ namespace Oblavel.TextLayout
 			if (solidBrush != null)
 			{
 				Color c = solidBrush.Color;
-				_cb.SetRGBColorFill(c.R, c.G, c.B);
+				_cb.SetRgbColorFill(c.R, c.G, c.B);
 
 				PdfGState gstate = new PdfGState();
 				gstate.FillOpacity = c.A / 255.0f;
@@ -1142,7 +1167,7 @@ namespace Oblavel.TextLayout
 				  );
 			}
 			//Add only supported image for tiling: PNG or JPG
-			iTextSharp.text.Image pdfImage = iTextSharp.text.Image.GetInstance(bmp, ImageFormat.Png);
+			iTextSharp.text.Image pdfImage = iTextSharp.text.Image.GetInstance(ImageBytes(bmp, ImageFormat.Png));
 			if (b1 != null || b2 != null || b3 != null)
 				pdfBrush.AddImage(
 			   pdfImage,
@@ -1162,7 +1187,7 @@ namespace Oblavel.TextLayout
 					pageSize.Height,
 					0.0f,
 					0.0f);
-			iTextSharp.text.Color brushColor = new PatternColor(pdfBrush);
+			iTextSharp.text.BaseColor brushColor = new PatternColor(pdfBrush);
 			_cb.SetColorFill(brushColor);
 
 		}
@@ -1194,14 +1219,14 @@ namespace Oblavel.TextLayout
 					_cb.SetLineDash(0.0f);
 				}
 				Color c = pen.Color;
-				_cb.SetRGBColorStroke(c.R, c.G, c.B);
+				_cb.SetRgbColorStroke(c.R, c.G, c.B);
 				_cb.SetLineWidth(pen.Width * _unitScale);
 				_cb.SetMiterLimit(pen.MiterLimit / (pen.Width == 0.0f ? 1.0f : pen.Width));
 				switch (pen.LineJoin)
 				{
-					case LineJoin.Round: _cb.SetLineJoin(PdfContentByte.LINEJOIN_ROUND); break;
-					case LineJoin.Bevel: _cb.SetLineJoin(PdfContentByte.LINEJOIN_BEVEL); break;
-					default: _cb.SetLineJoin(PdfContentByte.LINEJOIN_MITER); break;
+					case LineJoin.Round: _cb.SetLineJoin(PdfContentByte.LINE_JOIN_ROUND); break;
+					case LineJoin.Bevel: _cb.SetLineJoin(PdfContentByte.LINE_JOIN_BEVEL); break;
+					default: _cb.SetLineJoin(PdfContentByte.LINE_JOIN_MITER); break;
 				}
 			}
 			catch (Exception)

@@ -3,11 +3,22 @@ using System.IO;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Drawing.Imaging;
+using System.Drawing.Drawing2D;
 
 namespace Oblavel.TextLayout
 {
     public class MetafileCustomLineCap
     {
+        public MetafilePath FillPath;
+        public MetafilePath StrokePath;
+        public LineCap BaseCap;
+        public float BaseInset;
+
+        public CustomLineCap ToGraphicsCustomLineCap()
+        {
+            return new CustomLineCap(FillPath == null ? null : FillPath.ToGraphicsPath(),
+                StrokePath == null ? null : StrokePath.ToGraphicsPath(), BaseCap, BaseInset);
+        }
     }
 
     public class MetafileFont

@@ -1,6 +1,5 @@
 namespace Oblavel.TextLayout.IO {
   using System.IO;
-  using IxveMex.Documents.API;
   using System.Drawing;
 
   public class PdfSerializer {
