@@ -134,6 +134,9 @@ namespace Oblavel.BRIDATO.Tests
                     }
                     string report = said.Substring(said.LastIndexOf("the file is \"", StringComparison.Ordinal) + 13).TrimEnd('"');
                     Assert.Contains("BRIDATO Version", File.ReadAllText(report));
+                    // the trace file is opened by the program on its own time: waited for, a bounded while
+                    for (int wait = 0; wait < 100 && !File.Exists(trace); wait++)
+                        System.Threading.Thread.Sleep(100);
                     Assert.True(File.Exists(trace));
                 }
                 finally
