@@ -16,6 +16,9 @@ namespace Oblavel.BRIDATO.Domain.DataProvider
         ReadOnlyCollection<IG702> GetG702CMa();
         ReadOnlyCollection<IG703> GetG703();
         ReadOnlyCollection<IG703> GetG703S();
+        ReadOnlyCollection<IG702> GetG732();
+        ReadOnlyCollection<IG722> GetG736();
+        ReadOnlyCollection<IG723> GetG737();
         ReadOnlyCollection<IGAuto> GetG605();
         ReadOnlyCollection<IGAuto> GetG606();
         ReadOnlyCollection<IGAuto> GetG607();

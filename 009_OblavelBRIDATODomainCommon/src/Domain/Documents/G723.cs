@@ -47,5 +47,10 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
             get { Populate(); return _prevTotalPayments; }
             set { _prevTotalPayments = value; }
         }
+
+        public DateTime CreationDate
+        {
+            get { return Document.LastModified; }
+        }
     }
 }

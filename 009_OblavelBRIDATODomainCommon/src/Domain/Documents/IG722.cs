@@ -1,3 +1,5 @@
+using System;
+
 namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
 {
     /// <summary>
@@ -10,5 +12,6 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         string DistArchitect { get; }
         string DistOther { get; }
         string DistOtherDescription { get; }
+        DateTime CreationDate { get; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
@@ -13,5 +14,6 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         double TotalCompleted { get; }
         double Retainage { get; }
         double PrevTotalPayments { get; }
+        DateTime CreationDate { get; }
     }
 }

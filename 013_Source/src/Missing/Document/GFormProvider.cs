@@ -72,6 +72,9 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         public ReadOnlyCollection<IG702> GetG702CMa() { return None<IG702>(); }
         public ReadOnlyCollection<IG703> GetG703() { return None<IG703>(); }
         public ReadOnlyCollection<IG703> GetG703S() { return None<IG703>(); }
+        public ReadOnlyCollection<IG702> GetG732() { return None<IG702>(); }
+        public ReadOnlyCollection<IG722> GetG736() { return None<IG722>(); }
+        public ReadOnlyCollection<IG723> GetG737() { return None<IG723>(); }
         public ReadOnlyCollection<IGAuto> GetG605() { return None<IGAuto>(); }
         public ReadOnlyCollection<IGAuto> GetG606() { return None<IGAuto>(); }
         public ReadOnlyCollection<IGAuto> GetG607() { return None<IGAuto>(); }

@@ -369,7 +369,7 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009
 				if (System.IO.File.Exists(helpfile))
 				{
 					ProcessStartInfo startInfo = new ProcessStartInfo() { Verb = "open", FileName = helpfile, UseShellExecute = true };
-					Process.Start(startInfo);
+					System.Diagnostics.Process.Start(startInfo);
 				}
 				else
 				{

@@ -90,6 +90,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                                 case "G702S-1992": type = GType.G702S; return true;
                                 case "G702S-2017": type = GType.G702S; return true;
                                 case "G702CMA-1992": type = GType.G702CMA; return true;
+                                case "G732-2009": type = GType.G702CMA; return true;
 
                                 // cost breakdown sheet
                                 case "G703-1992": type = GType.G703; return true;
@@ -98,9 +99,11 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
                                 // lien release form
                                 case "G722CMA-1992": type = GType.G722CMA; return true;
+                                case "G736-2009": type = GType.G722CMA; return true;
 
                                 // transmittal form
                                 case "G723CMA-1992": type = GType.G723CMA; return true;
+                                case "G737-2009": type = GType.G723CMA; return true;
 
                                 // design-build change order
                                 case "G741-2015": type = GType.G741; return true;
@@ -1197,6 +1200,25 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
         public ReadOnlyCollection<IG703> GetG703S()
         {
             return GetGFormFiles<IG703>(GetGFormFiles(), GType.G703S);
+        }
+
+        #endregion
+
+        #region G732, G736, G737 (the 2009 CMa editions of G702CMa, G722CMa and G723CMa: read as those)
+
+        public ReadOnlyCollection<IG702> GetG732()
+        {
+            return GetGFormFiles<IG702>(GetGFormFiles(), GType.G702CMA);
+        }
+
+        public ReadOnlyCollection<IG722> GetG736()
+        {
+            return GetGFormFiles<IG722>(GetGFormFiles(), GType.G722CMA);
+        }
+
+        public ReadOnlyCollection<IG723> GetG737()
+        {
+            return GetGFormFiles<IG723>(GetGFormFiles(), GType.G723CMA);
         }
 
         #endregion
