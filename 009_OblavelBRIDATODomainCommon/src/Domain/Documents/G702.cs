@@ -103,5 +103,10 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
             get { Populate(); return _distOtherDescription; }
             set { _distOtherDescription = value; }
         }
+
+        public DateTime CreationDate
+        {
+            get { return Document.LastModified; }
+        }
     }
 }

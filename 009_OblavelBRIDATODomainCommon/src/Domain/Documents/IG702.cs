@@ -1,3 +1,5 @@
+using System;
+
 namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
 {
     /// <summary>
@@ -18,5 +20,6 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         string DistField { get; }
         string DistOther { get; }
         string DistOtherDescription { get; }
+        DateTime CreationDate { get; }
     }
 }
