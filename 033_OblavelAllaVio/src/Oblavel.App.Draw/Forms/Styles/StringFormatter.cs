@@ -64,7 +64,7 @@ namespace Oblavel.TextLayout.Forms.Styles
                     if (cfa.IsAutomatic == false)
                     {
                         string cname;
-                        Oblavel.TextLayout.Colors.GetColorName(cfa.Value, out cname);
+                        Oblavel.TextLayout.Forms.Colors.GetColorName(cfa.Value, out cname);
                         text.Append(", " + cname);
                     }
                     else
@@ -166,12 +166,12 @@ namespace Oblavel.TextLayout.Forms.Styles
                 propertiesString = "None";
             }
 
-            text.Append(TextLayout.Forms.Styles.DrawStyle.GetDisplayName(style));
+            text.Append(TextLayout.Forms.DrawStyle.GetDisplayName(style));
 
             if (!String.IsNullOrEmpty(style.BasedOn))
             {
                 text.Append(": ");
-                text.Append(TextLayout.Forms.Styles.DrawStyle.GetDisplayName(style.BasedOn));
+                text.Append(TextLayout.Forms.DrawStyle.GetDisplayName(style.BasedOn));
                 if (!String.IsNullOrEmpty(propertiesString))
                 {
                     text.Append(" + ");
@@ -188,7 +188,7 @@ namespace Oblavel.TextLayout.Forms.Styles
             if (style.Type == TextLayout.Styles.Style.Kind.Paragraph && !String.IsNullOrEmpty(style.FollowedBy))
             {
                 text.AppendLine();
-                text.Append("Followed by " + TextLayout.Forms.Styles.DrawStyle.GetDisplayName(style.FollowedBy));
+                text.Append("Followed by " + TextLayout.Forms.DrawStyle.GetDisplayName(style.FollowedBy));
             }
 
             return text.ToString();
