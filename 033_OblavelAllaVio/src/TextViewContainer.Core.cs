@@ -204,6 +204,16 @@ namespace Oblavel.TextLayout.Forms
                 {
                     DetachTextContainerList(_rootLayoutManager.TextContainers);
                 }
+                if (_actionList != null)
+                {
+                    DetachActionEventHandlers(_actionList);
+                }
+                if (_selectedDocumentController != null)
+                {
+                    _selectedDocumentController.DestroyViewController();
+                    _selectedDocumentController = null;
+                }
+                DetachLayoutManagerEventHandlers(_selLayoutManager);
                 SelectedLayoutManager = null;
             }
             base.Dispose(disposing);
