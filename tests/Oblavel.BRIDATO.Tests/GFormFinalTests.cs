@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using Microsoft.Office.Word;
 using Oblavel.BRIDATO.Domain.Plugins;
@@ -105,6 +106,66 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("CONTRACTOR'S APPLICATION FOR PAYMENT\rThe undersigned Contractor certifies", text);
             Assert.Contains("1. ORIGINAL CONTRACT SUM\t480,000.00\r", text);
             Assert.Contains("Total changes approved in previous months by Owner\t0.00\t0.00\r", text);
+            Assert.DoesNotContain("«", text);
+        }
+
+        /// <summary>G703-1992's final (the continuation sheet): its draft workbook's table, imported rows and all, read through
+        /// the draft assembler (TableStart:TableEnd) and assembled by its template, whose list repeats the item row's
+        /// segment for each row of the workbook.</summary>
+        [Fact]
+        public void G703FinalRepeatsTheItemRowForEachRowOfItsDraftWorkbook_AndStopsAtTheLicenceFooter()
+        {
+            var plugin = new Oblavel.BRIDATO.Plugins.G703_1992.G703_1992();
+            var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
+            project.Name = "Riverside Library";
+            project.ArchitectsProjectNumber = "A-17";
+            plugin.AddProjectData(project);
+            ((IPlugin)plugin).AddDialogFillList(new Dictionary<string, string> { { "AutoNumber", "004" }, { "TemplateFile", "TemplateFiles.fileG703" } });
+            var previous = new List<List<string>> { new List<string>(new string[10]), new List<string>(new string[10]) };
+            for (int i = 1; i <= 4; i++)
+                previous.Add(new List<string> { i.ToString(), "Work " + i, (i * 1000).ToString(), (i * 100).ToString(), (i * 10).ToString(), i.ToString(), "", "", "", "" });
+            previous.Add(new List<string> { "", "GRAND TOTALS", "10000", "1000", "100", "10", "", "", "", "" });
+            ((IPlugin)plugin).AddDialogFillMatrix(previous);
+
+            // the draft workbook, as 020's ProduceExcelDraft fills it
+            string templates = Path.Combine(Path.GetDirectoryName(new Uri(typeof(GFormFinalTests).Assembly.CodeBase).LocalPath), "Templates");
+            string draft = Path.Combine(_folder, "G703-1992 - Working Draft - 004.xls");
+            File.Copy(Path.Combine(templates, "G703-1992.xls"), draft);
+            using (var excelApp = new Microsoft.Office.Excel.ExcelApplication(Microsoft.Office.Excel.ExcelApplication.StartupKind.New))
+            using (Microsoft.Office.Excel.ExcelWorkbook workbook = excelApp.OpenWorkbook(draft, FileAccess.ReadWrite))
+            {
+                var excel = new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook);
+                excel.SetCells(((IExcelPlugin)plugin).GetSheetFillList(new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>()));
+                ((IPlugin)plugin).SetMatrixCells(excel.Workbook, ((IExcelPlugin)plugin).GetSheetFillMatrix());
+                workbook.Save();
+            }
+
+            // GenerateExcelFinal
+            ((IExcelPlugin)plugin).ExcelProvider = new Oblavel.BRIDATO.Excel.ExcelProvider(draft);
+            DocumentPackage package = ((IExcelPlugin)plugin).AssembleDraft();
+            Assert.False(package.DraftAssemblyCancelled);
+            Hashtable attributes = Oblavel.BRIDATO.Assembly.RtfUtilities.ExtractDocumentMarkupAttributes(package.BinaryTemplate.OriginalDocument);
+            string rtfFile = Path.Combine(_folder, "final.rtf");
+            File.WriteAllText(rtfFile, Oblavel.BRIDATO.Assembly.RtfUtilities.InsertDocumentObjectMarkers(package.DocumentModel, attributes).ToString());
+
+            string document = Path.Combine(_folder, "final.doc");
+            File.WriteAllText(document, @"{\rtf1\ansi DORVIVIO Contract Documents\par}");
+            string text;
+            using (WordApplication word = new WordApplication(WordApplication.StartupKind.Invisible))
+            using (WordDocument wordDocument = word.OpenDocument(document, FileAccess.ReadWrite))
+            {
+                var w = new Oblavel.BRIDATO.Word.WordAutomation(word, wordDocument);
+                w.AppendFile(rtfFile);
+                text = wordDocument.Content.Text;
+                Exception refused = Assert.ThrowsAny<Exception>(() => w.SetHeadersAndFooters(plugin.Template));
+                Assert.Contains("FooterID", refused.StackTrace);
+            }
+
+            Assert.Contains("CONTINUATION SHEET", text);
+            Assert.Contains("Application Number:\t004\r", text);
+            Assert.Contains("Architect Project Number:\tA-17\r", text);
+            for (int i = 1; i <= 4; i++)
+                Assert.Contains("\r" + i + "\tWork " + i + "\t" + (i * 1000m).ToString("N2", CultureInfo.InvariantCulture) + "\t" + (i * 110m).ToString("N2", CultureInfo.InvariantCulture) + "\t", text);
             Assert.DoesNotContain("«", text);
         }
     }
