@@ -1,7 +1,6 @@
 using Oblavel.GhostAssembler.Common;
 using Oblavel.GhostAssembler.Common.Template;
 using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
-using Oblavel.GhostAssembler.Generation.AssemblyBuilder.Contracts;
 
 namespace Oblavel.GhostAssembler.SeedSpace
 {

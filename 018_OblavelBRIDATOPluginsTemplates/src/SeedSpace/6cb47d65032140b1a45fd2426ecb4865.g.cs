@@ -5,7 +5,6 @@ namespace Oblavel.GhostAssembler.SeedSpace
     using Oblavel.BRIDATO.Assembly;
     using Oblavel.GhostAssembler.Common.Rendering;
     using Oblavel.GhostAssembler.Generation.AssemblyBuilder;
-    using Oblavel.GhostAssembler.SeedSpace.Localization;
 
     #endregion
 

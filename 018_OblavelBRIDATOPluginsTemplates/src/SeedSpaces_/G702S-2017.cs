@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using System.Drawing;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Utilities.Constants;

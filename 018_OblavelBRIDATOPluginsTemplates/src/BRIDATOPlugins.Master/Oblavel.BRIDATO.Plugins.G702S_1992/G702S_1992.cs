@@ -5,7 +5,6 @@ using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
-using CK = Oblavel.BRIDATO.Utilities.Constants.CommonKeys;
 using System.Drawing;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 

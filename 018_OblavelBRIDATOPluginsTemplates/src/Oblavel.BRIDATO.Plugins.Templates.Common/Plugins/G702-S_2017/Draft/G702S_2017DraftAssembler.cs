@@ -6,8 +6,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
     using System.Collections.Generic;
     using System.Windows.Forms;
     using Domain.Shared.DataProvider;
-    using Domain.Shared.DomainModel.Companies;
-    using GForms.Shared.G702;
+    using static GForms.Shared.G702;
     using Gatc;
     using GhostAssembler.Common.Template;
     using PluginBase;
@@ -180,22 +179,22 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
             var wOtherDescription = response["OtherDescription"].ToString();
 
             Assembly.IText blank = new Assembly.Text(" ");
-            Assembly.IParty wOwnerParty = new Assembly.Party(null, null, null, ownerProjectNumber);
-            Assembly.IParty wArchitectParty = new Assembly.Party(null, null, null, architectProjectNumber);
+            Assembly.IParty wOwnerParty = new Assembly.Party(null, null, null, ownerProjectNumber, null, null, null, null, false, false, null, null, null, null, null);
+            Assembly.IParty wArchitectParty = new Assembly.Party(null, null, null, architectProjectNumber, null, null, null, null, false, false, null, null, null, null, null);
             Assembly.IParty wContractorParty = new Assembly.Party(contractorName, blank, blank,
                 contractorProjectNumber, new Assembly.Address(contractorAddress), null, null, blank, false, false,
-                blank, blank);
+                blank, blank, null, null, null);
             Assembly.IParty wContractorParty1 = new Assembly.Party(subcontractorName, blank, blank, ownerProjectNumber,
                 new Assembly.Address(subcontractorAddress), null, null, blank, false, false,
-                blank, blank, null, null);
+                blank, blank, null, null, null);
 
             var ConChangeOrdersCurrent = new Assembly.ChangeOrders(new Assembly.Currency(prev_A),
-                new Assembly.Currency(prev_D));
+                new Assembly.Currency(prev_D), null, null, null, null, null);
             var ConChangeOrdersItemsPrevious = new Assembly.ChangeOrders(new Assembly.Currency(a),
-                new Assembly.Currency(d));
+                new Assembly.Currency(d), null, null, null, null, null);
             var ConChangeOrdersNetTotal = new Assembly.ChangeOrders(new Assembly.Currency(total_A),
                 new Assembly.Currency(total_D), 
-                new Assembly.Currency(netChange));
+                new Assembly.Currency(netChange), null, null, null, null);
 
             Assembly.IContract contract = new Assembly.Contract(new Assembly.Date(contractDate), contractFor);
             Assembly.IChangeOrders changeOrders = new Assembly.ChangeOrders(
@@ -214,7 +213,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
             Assembly.IContinuationSheetItems csi = new Assembly.ContinuationSheetItems(
                 new Assembly.Currency(contractItemsTotal), 
                 new Assembly.Currency(totalCompleted),
-                new Assembly.Currency(totalStored));
+                new Assembly.Currency(totalStored), null, null, null, null, null, false, null, null);
             Assembly.IContinuationSheet cs = new Assembly.ContinuationSheet(csi, null, null, null);
 
             Assembly.ApplicationForPayment prev = new Assembly.ApplicationForPayment(

@@ -8,7 +8,6 @@ using Oblavel.BRIDATO.Plugins.PluginBase;
 using Oblavel.BRIDATO.Plugins.G702S_1992.Gatc;
 using Oblavel.BRIDATO.Domain.Shared.DataProvider;
 using Oblavel.GhostAssembler.Common.Template;
-using Oblavel.GhostAssembler.Visitor;
 using Oblavel.TextLayout;
 using Oblavel.BRIDATO.VarianceChecker;
 using static GForms.Shared.G702;

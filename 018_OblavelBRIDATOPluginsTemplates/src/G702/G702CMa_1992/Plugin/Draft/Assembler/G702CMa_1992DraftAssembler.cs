@@ -1,6 +1,6 @@
 namespace Oblavel.BRIDATO.Plugins.G702CMa_1992.Draft
 {
-    using GForms.Shared.G702;
+    using static GForms.Shared.G702;
     using Oblavel.BRIDATO.Assembly;
     using Oblavel.BRIDATO.Domain.Plugins;
     using Oblavel.BRIDATO.Domain.Shared.DataProvider;
