@@ -236,7 +236,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 {
                     string[] paragraphs =
                         fillPointValue.Split(
-                            new string[] {Environment.NewLine, "\r", "\n"}, StringSplitOptions.None);
+                            new string[] {"\r\n", Environment.NewLine, "\r", "\n"}, StringSplitOptions.None);
                     fillPointValue = String.Join("\u000B", paragraphs);
                     InsertFormField(fm, fillPointValue);
                 }
@@ -418,7 +418,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 File.Delete(rtfFile);
             }
             else
-                range.Text = value.Replace(Environment.NewLine, "\u000B").Replace("\r", "\u000B").Replace("\n", "\u000B");
+                range.Text = value.Replace("\r\n", "\u000B").Replace("\r", "\u000B").Replace("\n", "\u000B");
             object rangeObject = range;
             _document.Bookmarks.Add(name, ref rangeObject);
         }

@@ -4,8 +4,8 @@
 // File format: Save/SaveAs in the .doc/.docx/.xml formats writes an own XML file ("BRIDATO Word stand-in document":
 // root <wordDocument>, the main text, sections with headers/footers and page setup, bookmarks, fields, form fields, frames,
 // variables, built-in and custom properties, compatibility options, protection with a SHA-256 of the password);
-// wdFormatRTF writes RTF (text with \par, \sect, bookmarks as {\*\bkmkstart}/{\*\bkmkend}); wdFormatText plain
-// text. Documents.Open reads the own XML, RTF (text and bookmarks), .docx through NPOI (paragraph text) or plain text.
+// wdFormatRTF writes RTF (text with \par, \sect, bookmarks as {\*\bkmkstart}/{\*\bkmkend}, form fields as {\field FORMTEXT..});
+// wdFormatText plain text. Documents.Open reads the own XML, RTF (text, bookmarks and form fields), .docx through NPOI (paragraph text) or plain text.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -787,14 +787,24 @@ namespace Microsoft.Office.Interop.Word
             foreach (BookmarkData b in _bookmarks)
                 if (b.Story == _main)
                 {
-                    marks.Add(new KeyValuePair<int, string>(b.Start * 2 + 1, "{\\*\\bkmkstart " + b.Name + "}"));
-                    marks.Add(new KeyValuePair<int, string>(b.End * 2, "{\\*\\bkmkend " + b.Name + "}"));
+                    marks.Add(new KeyValuePair<int, string>(b.Start * 4 + 2, "{\\*\\bkmkstart " + b.Name + "}"));
+                    marks.Add(new KeyValuePair<int, string>(b.End * 4 + 1, "{\\*\\bkmkend " + b.Name + "}"));
+                }
+            // form fields inside their bookmarks: {\field{\*\fldinst FORMTEXT {\*\formfield{\fftype0\ffname N}}}{\fldrslt text}}
+            foreach (FormFieldData f in _formFields)
+                if (f.Story == _main)
+                {
+                    string kind = f.Type == WdFieldType.wdFieldFormCheckBox ? "CHECKBOX" : f.Type == WdFieldType.wdFieldFormDropDown ? "DROPDOWN" : "TEXT";
+                    int type = kind == "CHECKBOX" ? 1 : kind == "DROPDOWN" ? 2 : 0;
+                    marks.Add(new KeyValuePair<int, string>(f.Start * 4 + 3, "{\\field{\\*\\fldinst FORM" + kind + " {\\*\\formfield{\\fftype" + type
+                        + (f.Checked ? "\\ffres1" : "") + "\\ffname " + f.Name + "}}}{\\fldrslt "));
+                    marks.Add(new KeyValuePair<int, string>(f.End * 4, "}}"));
                 }
             marks.Sort((a, b) => a.Key.CompareTo(b.Key));
             int next = 0;
             for (int i = 0; i <= text.Length; i++)
             {
-                while (next < marks.Count && marks[next].Key <= i * 2 + 1)
+                while (next < marks.Count && marks[next].Key <= i * 4 + 3)
                     sb.Append(marks[next++].Value);
                 if (i == text.Length) break;
                 char c = text[i];
@@ -809,12 +819,13 @@ namespace Microsoft.Office.Interop.Word
             return sb.Append('}').ToString();
         }
 
-        /// <summary>Plain RTF reading: text, paragraph/section/line breaks and bookmarks; groups of destinations are skipped.</summary>
+        /// <summary>Plain RTF reading: text, paragraph/section/line breaks, bookmarks and form fields; groups of destinations are skipped.</summary>
         private void LoadRtf(string rtf)
         {
             StringBuilder text = new StringBuilder();
             Dictionary<string, int> starts = new Dictionary<string, int>();
             List<BookmarkData> bookmarks = new List<BookmarkData>();
+            List<KeyValuePair<int, FormFieldData>> formFields = new List<KeyValuePair<int, FormFieldData>>();
             Stack<bool> skip = new Stack<bool>();
             bool skipping = false;
             int uc = 1, pendingSkip = 0;
@@ -834,10 +845,26 @@ namespace Microsoft.Office.Interop.Word
                         i += bk.Length - 1;
                         continue;
                     }
+                    FormFieldData formField = skipping ? null : ReadRtfFormField(rtf, ref i);
+                    if (formField != null)
+                    {
+                        // {\field{\*\fldinst FORMTEXT {\*\formfield{..\ffname N}}}{\fldrslt result}}: the result is the field's text
+                        skip.Push(false);
+                        formField.Start = text.Length;
+                        formFields.Add(new KeyValuePair<int, FormFieldData>(skip.Count, formField));
+                        continue;
+                    }
                     if (i + 2 < rtf.Length && rtf[i + 1] == '\\' && rtf[i + 2] == '*') skipping = true;
                     continue;
                 }
-                if (c == '}') { skipping = skip.Count > 0 && skip.Pop(); continue; }
+                if (c == '}')
+                {
+                    KeyValuePair<int, FormFieldData> open = formFields.FindLast(f => f.Value.End < 0);
+                    if (open.Value != null && open.Key == skip.Count)
+                        open.Value.End = text.Length;
+                    skipping = skip.Count > 0 && skip.Pop();
+                    continue;
+                }
                 if (c == '\r' || c == '\n') continue;
                 if (c == '\\')
                 {
@@ -868,6 +895,44 @@ namespace Microsoft.Office.Interop.Word
                 _main.Anchors.Add(b);
                 _bookmarks.Add(b);
             }
+            foreach (KeyValuePair<int, FormFieldData> f in formFields)
+            {
+                f.Value.Story = _main;
+                f.Value.End = Math.Max(f.Value.Start, f.Value.End);
+                _main.Anchors.Add(f.Value);
+                _formFields.Add(f.Value);
+            }
+        }
+
+        /// <summary>At "{\field" of a form field (FORMTEXT, FORMCHECKBOX, FORMDROPDOWN): reads its name, type and check box
+        /// state, moves i to the start of the result group's text and returns the field (End -1 until its result closes).</summary>
+        private static FormFieldData ReadRtfFormField(string rtf, ref int i)
+        {
+            Match head = Regex.Match(rtf.Substring(i, Math.Min(40, rtf.Length - i)), @"^\{\\field[^{]*\{\\\*\\fldinst");
+            if (!head.Success)
+                return null;
+            int depth = 0, end = i + head.Length - @"{\*\fldinst".Length;
+            do
+            {
+                if (rtf[end] == '{') depth++;
+                else if (rtf[end] == '}') depth--;
+                end++;
+            } while (depth > 0 && end < rtf.Length);
+            string instruction = rtf.Substring(i, end - i);
+            Match kind = Regex.Match(instruction, @"FORM(TEXT|CHECKBOX|DROPDOWN)");
+            Match result = Regex.Match(rtf.Substring(end), @"^\s*\{\\fldrslt ?");
+            if (!kind.Success || !result.Success)
+                return null;
+            Match name = Regex.Match(instruction, @"\\ffname ([^}\\]*)");
+            Match res = Regex.Match(instruction, @"\\ffres(\d+)");
+            i = end + result.Length - 1;
+            return new FormFieldData
+            {
+                Name = name.Success ? name.Groups[1].Value.Trim() : "",
+                Type = kind.Groups[1].Value == "TEXT" ? WdFieldType.wdFieldFormTextInput : kind.Groups[1].Value == "CHECKBOX" ? WdFieldType.wdFieldFormCheckBox : WdFieldType.wdFieldFormDropDown,
+                Checked = res.Success && res.Groups[1].Value == "1",
+                End = -1
+            };
         }
     }
 

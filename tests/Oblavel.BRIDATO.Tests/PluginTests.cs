@@ -42,9 +42,10 @@ namespace Oblavel.BRIDATO.Tests
 
         /// <summary>Makes a draft the way 020's DraftProduction does (the team: the project's parties in the plug-in's
         /// categories) and returns its text (the Word stand-in reads the RTF).</summary>
-        private static string MakeWordDraft(IWAPlugin plugin, out Microsoft.Office.Interop.Word.Document draft)
+        private static string MakeWordDraft(IWAPlugin plugin, out Microsoft.Office.Interop.Word.Document draft, string contractFor = "")
         {
             var project = NewProject();
+            ((Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData)project).ContractForOther = contractFor;
             plugin.AddProjectData(project);
             var team = new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>();
             foreach (DictionaryEntry entry in project.GetProjectTeamMembers(plugin.GetPartyCategories()))
@@ -178,6 +179,28 @@ namespace Oblavel.BRIDATO.Tests
             {
                 File.Delete(draft);
             }
+        }
+
+        [Fact]
+        public void FormPluginFillsItsFormFieldsAndTheDraftKeepsThem()
+        {
+            // a form (AssemblyCode 3): DocumentFiller.FillForm fills ff_ form fields, from its properties and the dialog's list
+            var plugin = new Oblavel.BRIDATO.Plugins.G701_2001.G701_2001();
+            ((IPlugin)plugin).AddDialogFillList(new Dictionary<string, string>
+            {
+                { "AutoNumber", "007" }, { "NetChange", "1,250.00" }, { "Note", "Relocate door 12\r\nper RFI 4" }, { "Owner", "1" }, { "Field", "" },
+            });
+            Microsoft.Office.Interop.Word.Document draft;
+            string text = MakeWordDraft(plugin, out draft, "Site works");
+            Assert.Contains("Change Order", text);
+            Assert.Equal("Site works", draft.FormFields["ff_ContractFor"].Result);
+            Assert.Equal("Lane & Ward Architects", draft.FormFields["ff_ArchitectFullFirmName"].Result);
+            Assert.Equal("Riverside Library", draft.FormFields["ff_ProjectName"].Result);
+            Assert.Equal("007", draft.FormFields["ff_AutoNumber"].Result);
+            Assert.Equal("1,250.00", draft.FormFields["ff_NetChange"].Result);
+            Assert.Equal("Relocate door 12\u000Bper RFI 4", draft.FormFields["ff_Note"].Result);
+            Assert.True(draft.FormFields["ff_Owner"].CheckBox.Value);
+            Assert.False(draft.FormFields["ff_Field"].CheckBox.Value);
         }
 
         [Fact]
