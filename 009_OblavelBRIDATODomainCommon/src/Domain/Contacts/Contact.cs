@@ -13,6 +13,10 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Contacts
         public Contact()
         {
             ID = Guid.NewGuid();
+            // empty, not null: DocumentFiller stands a new TeamMember in for a party the project lacks and trims its strings
+            ProjectNumber = Name = LegalEntityOther = SpecialtyOrDiscipline = Address = TelNumber = FaxNumber = MobileNumber =
+                EmailAddress = Title = RepName = RepTitle = RepAddress = RepTelNumber = RepFaxNumber = RepMobileNumber =
+                RepEmailAddress = string.Empty;
         }
 
         public Guid ID { get; set; }
