@@ -44,14 +44,17 @@ namespace Oblavel.AllaVio.MarkupModel
 				return;
 			foreach (IPathNode node in adornmentPath.Nodes)
 			{
+				IAdornment found = null;
 				foreach (IRenderingBehaviour behaviour in pathFinder.Context.ConceptLibrary.RenderingBehaviours)
 				{
 					foreach (IAdornment adornment in behaviour.Adornments)
 					{
-						if (node.Equals(PathHelpers.From(adornment)))
-							Add(adornment);
+						if (found == null && node.Equals(PathHelpers.From(adornment)))
+							found = adornment;
 					}
 				}
+				if (found != null)
+					Add(found);
 			}
 		}
 
