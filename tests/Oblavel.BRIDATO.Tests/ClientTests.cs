@@ -71,6 +71,8 @@ namespace Oblavel.BRIDATO.Tests
             FieldInfo configField; object userConfig;
             UseTestSettings(out configField, out userConfig);
             Type program = typeof(MainFormNew).Assembly.GetType("Oblavel.BRIDATO.Program");
+            // Main installs the global exception handler: it is taken off again at the end, so that it opens no window in a later test
+            GlobalExceptionHandlers handlers = new GlobalExceptionHandlers();
             Exception error = null;
             Thread main = new Thread(delegate()
             {
@@ -98,6 +100,7 @@ namespace Oblavel.BRIDATO.Tests
             {
                 // the splash stays up until the main window shows: close it as Program does then
                 program.GetMethod("CloseSplash", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                handlers.Dispose();
                 configField.SetValue(null, userConfig);
                 CustomUserSettings.Instance.Reload();
             }

@@ -18,6 +18,27 @@ namespace Oblavel.BRIDATO.Tests
     {
     }
 
+    /// <summary>
+    /// The global exception handlers (Application.ThreadException, AppDomain.UnhandledException) as they were: ExceptionHandler.InitGlobalHandler
+    /// (called by a test, or by Program.Main) adds handlers it never removes, and a later test's window error would then open a modal
+    /// ExceptionForm that nothing closes. Dispose puts the handlers back as they were (Mono keeps them in these fields).
+    /// </summary>
+    internal sealed class GlobalExceptionHandlers : IDisposable
+    {
+        private static readonly System.Reflection.FieldInfo ThreadField = typeof(Application).GetField("ThreadException", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        private static readonly System.Reflection.FieldInfo DomainField = typeof(AppDomain).GetField("UnhandledException", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        private readonly object _thread = ThreadField == null ? null : ThreadField.GetValue(null);
+        private readonly object _domain = DomainField == null ? null : DomainField.GetValue(AppDomain.CurrentDomain);
+
+        public void Dispose()
+        {
+            if (ThreadField != null)
+                ThreadField.SetValue(null, _thread);
+            if (DomainField != null)
+                DomainField.SetValue(AppDomain.CurrentDomain, _domain);
+        }
+    }
+
     [Collection("ControlsTests")]
     public class ControlsTests
     {
@@ -125,6 +146,9 @@ namespace Oblavel.BRIDATO.Tests
         {
             string reportName = "ControlsTests " + Guid.NewGuid().ToString("N") + ".txt";
             string reportFile = Path.Combine(Path.GetTempPath(), reportName);
+            string attachmentName = ExceptionHandler.ExceptionEMailAttachmentName, productName = ExceptionHandler.ProductName;
+            BuildErrorReportDelegate buildErrorReport = ExceptionHandler.BuildErrorReport;
+            GlobalExceptionHandlers handlers = new GlobalExceptionHandlers();
             ExceptionHandler.ExceptionEMailAttachmentName = reportName;
             ExceptionHandler.ProductName = "BRIDATO test";
             ExceptionHandler.BuildErrorReport = ExceptionHandler.BuildErrorReportDefault;
@@ -163,6 +187,11 @@ namespace Oblavel.BRIDATO.Tests
             {
                 closer.Dispose();
                 File.Delete(reportFile);
+                // the handler must not open its window for a later test's error
+                handlers.Dispose();
+                ExceptionHandler.ExceptionEMailAttachmentName = attachmentName;
+                ExceptionHandler.ProductName = productName;
+                ExceptionHandler.BuildErrorReport = buildErrorReport;
             }
         }
     }
