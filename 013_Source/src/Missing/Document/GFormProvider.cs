@@ -72,6 +72,9 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         public ReadOnlyCollection<IG702> GetG702CMa() { return None<IG702>(); }
         public ReadOnlyCollection<IG703> GetG703() { return None<IG703>(); }
         public ReadOnlyCollection<IG703> GetG703S() { return None<IG703>(); }
+        public ReadOnlyCollection<IG702> GetG732() { return None<IG702>(); }
+        public ReadOnlyCollection<IG722> GetG736() { return None<IG722>(); }
+        public ReadOnlyCollection<IG723> GetG737() { return None<IG723>(); }
         public ReadOnlyCollection<IGAuto> GetG605() { return None<IGAuto>(); }
         public ReadOnlyCollection<IGAuto> GetG606() { return None<IGAuto>(); }
         public ReadOnlyCollection<IGAuto> GetG607() { return None<IGAuto>(); }
@@ -86,5 +89,8 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         public ReadOnlyCollection<IG722> GetG722CMa() { return None<IG722>(); }
         public ReadOnlyCollection<IG723> GetG723CMa() { return None<IG723>(); }
         public ReadOnlyCollection<IG741> GetG741() { return None<IG741>(); }
+        public ReadOnlyCollection<IG743> GetG743() { return None<IG743>(); }
+        public ReadOnlyCollection<IG743> GetG743C() { return None<IG743>(); }
+        public ReadOnlyCollection<IG743> GetG743S() { return None<IG743>(); }
     }
 }

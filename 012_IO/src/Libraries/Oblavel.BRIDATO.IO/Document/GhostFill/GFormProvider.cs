@@ -90,6 +90,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                                 case "G702S-1992": type = GType.G702S; return true;
                                 case "G702S-2017": type = GType.G702S; return true;
                                 case "G702CMA-1992": type = GType.G702CMA; return true;
+                                case "G732-2009": type = GType.G702CMA; return true;
 
                                 // cost breakdown sheet
                                 case "G703-1992": type = GType.G703; return true;
@@ -98,12 +99,19 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
                                 // lien release form
                                 case "G722CMA-1992": type = GType.G722CMA; return true;
+                                case "G736-2009": type = GType.G722CMA; return true;
 
                                 // transmittal form
                                 case "G723CMA-1992": type = GType.G723CMA; return true;
+                                case "G737-2009": type = GType.G723CMA; return true;
 
                                 // design-build change order
                                 case "G741-2015": type = GType.G741; return true;
+
+                                // design-build continuation sheet
+                                case "G743-2015": type = GType.G743; return true;
+                                case "G743C-2015": type = GType.G743C; return true;
+                                case "G743S-2015": type = GType.G743S; return true;
                             }
                         }
 
@@ -139,6 +147,9 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 // cost breakdown sheet
                 case GType.G703:
                 case GType.G703S:
+                case GType.G743:
+                case GType.G743C:
+                case GType.G743S:
                     gform = new G703(type, Oblavel.BRIDATO.IO.Document.v1_0.Document.Create(filename),
                         new EventHandler(Populate));
                     return true;
@@ -190,6 +201,9 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     // cost breakdown sheet
                     case GType.G703:
                     case GType.G703S:
+                    case GType.G743:
+                    case GType.G743C:
+                    case GType.G743S:
                         PopulateG703_S(gform as G703);
                         break;
 
@@ -1201,6 +1215,25 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
         #endregion
 
+        #region G732, G736, G737 (the 2009 CMa editions of G702CMa, G722CMa and G723CMa: read as those)
+
+        public ReadOnlyCollection<IG702> GetG732()
+        {
+            return GetGFormFiles<IG702>(GetGFormFiles(), GType.G702CMA);
+        }
+
+        public ReadOnlyCollection<IG722> GetG736()
+        {
+            return GetGFormFiles<IG722>(GetGFormFiles(), GType.G722CMA);
+        }
+
+        public ReadOnlyCollection<IG723> GetG737()
+        {
+            return GetGFormFiles<IG723>(GetGFormFiles(), GType.G723CMA);
+        }
+
+        #endregion
+
         #region G605
 
         public ReadOnlyCollection<IGAuto> GetG605()
@@ -1323,6 +1356,25 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
         public ReadOnlyCollection<IG741> GetG741()
         {
             return GetGFormFiles<IG741>(GetGFormFiles(), GType.G741);
+        }
+
+        #endregion
+
+        #region G743
+
+        public ReadOnlyCollection<IG743> GetG743()
+        {
+            return GetGFormFiles<IG743>(GetGFormFiles(), GType.G743);
+        }
+
+        public ReadOnlyCollection<IG743> GetG743C()
+        {
+            return GetGFormFiles<IG743>(GetGFormFiles(), GType.G743C);
+        }
+
+        public ReadOnlyCollection<IG743> GetG743S()
+        {
+            return GetGFormFiles<IG743>(GetGFormFiles(), GType.G743S);
         }
 
         #endregion
