@@ -622,7 +622,7 @@ namespace Oblavel.BRIDATO.Plugins.G702CMa_1992
                     psi.Verb = "open";
                     psi.FileName = helpFile;
                     psi.UseShellExecute = true;
-                    Process.Start(psi);
+                    System.Diagnostics.Process.Start(psi);
                 }
                 else
                 {
