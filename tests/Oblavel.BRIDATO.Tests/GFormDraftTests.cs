@@ -90,6 +90,82 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void G743SubcontractorChoiceHandsTheDraftToTheG743SPluginTheLoaderFinds()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "g743s-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string draft = Path.Combine(dir, "draft.xls");
+            var documents = Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectManager.Instance.DocumentProviders;
+            var ghostFill = new Oblavel.BRIDATO.IO.Document.GhostFill.FileDataProvider();
+            documents.Add(ghostFill);
+            // the plug-in folder the loader reads (013 PluginProvider: every *.dll in Paths.PluginPath): the program's assembly
+            string bin = Path.GetDirectoryName(new Uri(typeof(GFormDraftTests).Assembly.CodeBase).LocalPath);
+            Directory.CreateDirectory(Path.Combine(dir, "Plugins"));
+            File.Copy(typeof(IPlugin).Assembly.Location, Path.Combine(dir, "Plugins", "Oblavel.BRIDATO.Plugins.dll"));
+            Oblavel.BRIDATO.Utilities.Paths.PluginPath = Path.Combine(dir, "Plugins");
+            var provider = new Oblavel.BRIDATO.IO.Plugin.PluginProvider();
+            PluginManager.Instance.PluginProviders.Add(provider);
+            try
+            {
+                string file = Path.Combine(dir, "Yard.xml");
+                File.WriteAllText(file, "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[Yard]]></property></object>");
+                Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData project;
+                Assert.True(new Oblavel.BRIDATO.IO.Project.GhostFill.ActiveProjectProvider().Load(file, out project));
+
+                IPlugin plugin = new Oblavel.BRIDATO.Plugins.G743_2015.G743_2015();
+                plugin.AddProjectData(project);
+                Dictionary<string, string> list;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate
+                    {
+                        foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                        {
+                            if (!(form is Oblavel.BRIDATO.Plugins.G743_2015.UserInputForm))
+                                continue;
+                            timer.Stop();
+                            ((System.Windows.Forms.RadioButton)form.Controls.Find("rdbSubcontractorToContractor", true)[0]).Checked = true;
+                            form.Controls.Find("tbxApplicationNumber", true)[0].Text = "012";
+                            ((System.Windows.Forms.Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                            return;
+                        }
+                    };
+                    timer.Start();
+                    list = plugin.ShowInputDialog(null);
+                }
+
+                // as 028's CreateDraftFromTemplate: the variation the form returns is looked up and takes the dialog's values
+                plugin = PluginManager.Instance.PluginFromTemplateCode(list["SubcontractorVariation"]);
+                Assert.IsType<Oblavel.BRIDATO.Plugins.G743S_2015.G743S_2015>(plugin);
+                Assert.Equal("G743-2015-SubcontractorVariation", plugin.Template.DraftPrefix);
+                plugin.AddProjectData(project);
+                plugin.AddDialogFillList(list);
+                plugin.AddDialogFillMatrix(null);
+
+                // as 020's ProduceExcelDraft: its fill list and fill matrix into a copy of Templates/G743S-2015.xls
+                var excelPlugin = (IExcelPlugin)plugin;
+                Dictionary<string, string> cells = excelPlugin.GetSheetFillList(new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>());
+                List<List<string>> matrix = excelPlugin.GetSheetFillMatrix();
+                File.Copy(Path.Combine(bin, "Templates", plugin.Template.DORVIVIO_DocNo + "-" + plugin.Template.DORVIVIO_DocYear + ".xls"), draft);
+                using (var excelApp = new Microsoft.Office.Excel.ExcelApplication(Microsoft.Office.Excel.ExcelApplication.StartupKind.New))
+                using (Microsoft.Office.Excel.ExcelWorkbook workbook = excelApp.OpenWorkbook(draft, FileAccess.ReadWrite))
+                {
+                    new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook).SetCells(cells);
+                    plugin.SetMatrixCells(workbook, matrix);
+                }
+                var sheet = (Microsoft.Office.Interop.Excel.Worksheet)new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Open(draft).ActiveSheet;
+                Assert.Equal("012", sheet.Range["ApplicationNumber"].Value2);
+            }
+            finally
+            {
+                PluginManager.Instance.PluginProviders.Remove(provider);
+                Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
+                documents.Remove(ghostFill);
+                Directory.Delete(dir, true);
+            }
+        }
+
         // a continuation sheet as the G-form files keep it: its application number and totals, and its rows
         private static void WriteContinuationSheet(string path, string docId, int applicationNumber, int rows)
         {

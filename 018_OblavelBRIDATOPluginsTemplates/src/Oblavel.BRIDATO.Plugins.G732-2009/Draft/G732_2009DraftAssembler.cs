@@ -7,11 +7,11 @@ namespace Oblavel.BRIDATO.Plugins.G732_2009.Draft
     {
         
         Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData _projectData;
-        Oblavel.BRIDATO.Plugins.PluginBase.ExcelGFormsPluginBase _G732;
+        G732_2009 _G732;
         
         public G732_2009DraftAssembler() { }
 
-        public G732_2009DraftAssembler(Oblavel.BRIDATO.Plugins.PluginBase.ExcelGFormsPluginBase G732)
+        public G732_2009DraftAssembler(G732_2009 G732)
         {
             _G732 = G732;
         }

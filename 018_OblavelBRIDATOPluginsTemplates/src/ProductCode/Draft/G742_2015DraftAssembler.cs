@@ -17,7 +17,7 @@ namespace Oblavel.BRIDATO.Plugins.G742_2015.Draft
     internal class G742_2015DraftAssembler : IDraftAssembler
     {
         private IProjectData _projectData;
-        private Oblavel.BRIDATO.Plugins.PluginBase.ExcelGFormsPluginBase _g742;
+        private G742_2015 _g742;
         private G7422015Template _templates = new G7422015Template();
         private IExcelProvider _excelProvider;
 
@@ -25,7 +25,7 @@ namespace Oblavel.BRIDATO.Plugins.G742_2015.Draft
         {
         }
 
-        public G742_2015DraftAssembler(Oblavel.BRIDATO.Plugins.PluginBase.ExcelGFormsPluginBase g742)
+        public G742_2015DraftAssembler(G742_2015 g742)
         {
             _g742 = g742;
         }

@@ -1,0 +1,141 @@
+// Makes a G-form plug-in's draft workbook (Templates/<DocNo>-<Year>.xls) in its plainest working form, reading the cell
+// names from the code that fills and reads it: one sheet, a caption in column A and beside it in column B a cell named
+// after each value
+//  - the plug-in's fill list writes (dictionary["Name"] = ..., its digits 1-3 dropped as ExcelAutomation.SetCells drops
+//    them; the key lists it walks, new[] { "Name", ... }),
+//  - its draft assembler reads (.Add("Name"), cells["Name"], new List<string> { "Name", ... }; "Name:Name" is two
+//    merged cells, read as a range),
+//  - 010's ExcelAutomation.cs writes (the licence footer: FooterTarget, DORVIVIO_*),
+//  - a GForms.Shared class (Shared/G7xx.cs) holds (the certificate cells the Excel add-in and the draft assembler use;
+//    the first such file given also gives the certificate texts, in order, to its plain certificate cells and their
+//    "...2" cells);
+// and, where the code reads TableStart:TableEnd or the rows below Header (SetMatrixCells), the continuation table:
+// Header (a caption), TableStart (the column letters) and a second heading row, three item rows and the totals row
+// (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J).
+// Run with the Excel stand-in (from the repository root, after a build):
+//   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
+//       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeGFormWorkbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeGFormWorkbook.csx
+//   MONO_PATH=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48 mono /tmp/MakeGFormWorkbook.exe \
+//       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/<DocNo>-<Year>.xls <plug-in .cs> <draft assembler .cs> \
+//       010_ExcelAutomation/src/ExcelAutomation/ExcelAutomation.cs [018_OblavelBRIDATOPluginsTemplates/src/Shared/G7xx.cs ...]
+// Workbooks/make-workbooks.sh runs it for each workbook made this way.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using Excel = Microsoft.Office.Interop.Excel;
+
+public static class MakeGFormWorkbook
+{
+    private static readonly string[] TableNames = { "Header", "Totals", "TableStart", "TableEnd" };
+
+    public static void Main(string[] args)
+    {
+        var names = new List<string>();
+        var merged = new HashSet<string>();
+        var texts = new Dictionary<string, string>();
+        bool table = false, certificates = false;
+        int columns = 10;
+        // Excel names are case-insensitive: SubContractorName and SubcontractorName are one cell
+        Action<string> add = name => { if (!names.Exists(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase))) names.Add(name); };
+
+        for (int a = 1; a < args.Length; a++)
+        {
+            string code = File.ReadAllText(args[a]);
+            if (args[a].Replace('\\', '/').Contains("/Shared/"))
+            {
+                var plain = new List<string>();
+                string ranges = Regex.Match(code, @"class ExcelRangeNames\s*\{([^}]*)\}").Groups[1].Value;
+                foreach (Match m in Regex.Matches(ranges, @"=\s*""(\w+)"""))
+                {
+                    add(m.Groups[1].Value);
+                    if (!Regex.IsMatch(m.Groups[1].Value, "(USER|RTF|2)$"))
+                        plain.Add(m.Groups[1].Value);
+                }
+                string texts_ = Regex.Match(code, @"class Certificates\s*\{([^}]*)\}").Groups[1].Value;
+                MatchCollection original = Regex.Matches(texts_, @"=\s*""((?:[^""\\]|\\.)*)""");
+                for (int i = 0; !certificates && i < plain.Count && i < original.Count; i++)
+                    texts[plain[i]] = Regex.Unescape(original[i].Groups[1].Value);
+                certificates = true;
+                continue;
+            }
+            if (Path.GetFileName(args[a]) == "ExcelAutomation.cs")
+            {
+                foreach (Match m in Regex.Matches(code, @"GetRange\(""(\w+)""\)"))
+                    add(m.Groups[1].Value);
+                continue;
+            }
+            foreach (Match m in Regex.Matches(code, @"(\w+)\[""([\w:]+)""\](\s*=(?!=))?"))
+            {
+                if (m.Groups[1].Value.EndsWith("ialogFillList"))
+                    continue;
+                string name = m.Groups[2].Value;
+                add(m.Groups[3].Success ? Regex.Replace(name, "[123]", "") : name);
+            }
+            foreach (Match m in Regex.Matches(code, @"\.Add\(""([\w:]+)""\)"))
+                add(m.Groups[1].Value);
+            foreach (Match m in Regex.Matches(code, @"new\s*(?:List<string>|string\[\]|\[\])\s*(?:\(\))?\s*\{([^}]*)\}"))
+                foreach (Match n in Regex.Matches(m.Groups[1].Value, @"""(\w+)"""))
+                    add(n.Groups[1].Value);
+            foreach (Match m in Regex.Matches(code, @"GetRange\(""(\w+)"""))
+                add(m.Groups[1].Value);
+            foreach (Match m in Regex.Matches(code, @"\]\[(\d+)\]"))
+                columns = Math.Max(columns, int.Parse(m.Groups[1].Value) + 1);
+            foreach (Match m in Regex.Matches(code, @"[Cc]ells\[\w+,\s*(\d+)\]"))
+                columns = Math.Max(columns, int.Parse(m.Groups[1].Value));
+            foreach (Match m in Regex.Matches(code, @"new string\[(\d+)\]"))
+                columns = Math.Max(columns, int.Parse(m.Groups[1].Value));
+        }
+        foreach (string name in names.ToArray())
+        {
+            string[] range = name.Split(':');
+            if (range.Length == 2)
+            {
+                names.Remove(name);
+                if (range[0] == range[1])
+                {
+                    add(range[0]);
+                    merged.Add(range[0]);
+                }
+            }
+        }
+        table = names.Contains("Header") || names.Contains("TableStart");
+        if (table)
+            names.RemoveAll(name => Array.IndexOf(TableNames, name) >= 0);
+
+        Excel.Application excel = new Excel.ApplicationClass();
+        Excel.Workbook book = excel.Workbooks.Add();
+        Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+        for (int i = 0; i < names.Count; i++)
+        {
+            int row = i + 1;
+            sheet.Range["A" + row].Value = names[i];
+            bool wide = merged.Contains(names[i]);
+            book.Names.Add(names[i], "=" + sheet.Name + "!$B$" + row + (wide ? ":$C$" + row : ""));
+            if (wide)
+                sheet.Range["B" + row + ":C" + row].Merge();
+        }
+        foreach (KeyValuePair<string, string> text in texts)
+        {
+            sheet.Range[text.Key].Value = text.Value;
+            if (names.Contains(text.Key + "2"))
+                sheet.Range[text.Key + "2"].Value = text.Value;
+        }
+        if (table)
+        {
+            int header = names.Count + 2, totals = header + 6;
+            string last = ((char)('A' + columns - 1)).ToString();
+            sheet.Range["A" + header].Value = Path.GetFileNameWithoutExtension(args[0]) + " CONTINUATION SHEET";
+            book.Names.Add("Header", "=" + sheet.Name + "!$A$" + header);
+            for (int column = 0; column < columns; column++)
+                sheet.Range[((char)('A' + column)).ToString() + (header + 1)].Value = ((char)('A' + column)).ToString();
+            book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
+            sheet.Range["B" + totals].Value = "TOTALS";
+            book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
+            book.Names.Add("TableEnd", "=" + sheet.Name + "!$" + last + "$" + totals);
+        }
+        book.SaveAs(args[0]);
+        excel.Quit();
+    }
+}
