@@ -72,5 +72,57 @@ namespace Oblavel.AllaVio
             }
             return level;
         }
+
+        /// <summary>
+        /// The table nesting a markup instruction or annotation was given; 0 (the top level) when there is none.
+        /// </summary>
+        public static int SafeGetMarkupTableNesting(ITableNestedMarkup markup)
+        {
+            return markup != null ? markup.TableNestingLevel : 0;
+        }
+
+        /// <summary>
+        /// The run of text bearing the markup attribute of <paramref name="item"/>; <see cref="Range.Invalid"/> when
+        /// the item has no text in the storage.
+        /// </summary>
+        public static Range RangeForMarkup(IMarkupItem item, IAttributeStorage attrs)
+        {
+            foreach (AttributeInfo<MarkupAttribute> run in attrs.GetAttributeEnumerator<MarkupAttribute>(new Range(0, attrs.Length), MarkupAttribute.AttributeName, true, true, false))
+            {
+                if (run.Attribute != null && Object.ReferenceEquals(run.Attribute.MarkupItem, item)) return run.Range;
+            }
+            return Range.Invalid;
+        }
+
+        /// <summary>
+        /// The segment a markup item opens: the text after the item's markup (with the markup itself when
+        /// <paramref name="includeMarkup"/>) up to the next markup or the end of the text; invalid when the item has no text.
+        /// </summary>
+        public static Range GetSegmentRange(IAttributeStorage attrs, IMarkupItem item, bool includeMarkup)
+        {
+            Range markupRange = RangeForMarkup(item, attrs);
+            if (!markupRange.IsValid) return markupRange;
+            int end = attrs.Length;
+            foreach (AttributeInfo<MarkupAttribute> run in attrs.GetAttributeEnumerator<MarkupAttribute>(new Range(markupRange.End, attrs.Length - markupRange.End), MarkupAttribute.AttributeName, true, true, false))
+            {
+                if (run.Attribute != null) { end = run.Range.Start; break; }
+            }
+            int start = includeMarkup ? markupRange.Start : markupRange.End;
+            return new Range(start, end - start);
+        }
+
+        /// <summary>
+        /// The fragments of the markup text in <paramref name="range"/>, each with its <see cref="MarkupFragment"/>
+        /// (<see cref="MarkupFragment.Default"/> where the text bears none).
+        /// </summary>
+        public static AttributedRangeList<MarkupFragment> GetMarkupFragmentRanges(IAttributeStorage attrs, Range range)
+        {
+            AttributedRangeList<MarkupFragment> fragments = new AttributedRangeList<MarkupFragment>();
+            foreach (AttributeInfo<MarkupFragment> run in attrs.GetAttributeEnumerator<MarkupFragment>(range, MarkupFragment.AttributeName, true, true, true))
+            {
+                fragments.Add(run.Range, run.Attribute ?? MarkupFragment.Default);
+            }
+            return fragments;
+        }
     }
 }

@@ -51,7 +51,7 @@ namespace Oblavel.AllaVio
     {
       IAttributeStorage attr = glyphStorage.Attributes;
       IGraphicsEngine graphics = glyphStorage.LayoutManagerOptions.Graphics;
-      ITextStorageAttributes textStorageAttr = glyphStorage.TextStorage.Attributes;
+      IAttributeStorage textStorageAttr = glyphStorage.TextStorage.Attributes;
      
       IAnnotation annotation = item as IAnnotation;
       IFillPoint fillPoint = item as IFillPoint;
@@ -318,7 +318,7 @@ namespace Oblavel.AllaVio
       for (int index = markupRange.Start - 1; index >= 0; --index)
       {
         Glyph glyph = glyphStorage[index];
-        if ((glyph.Kind & (GlyphKind.TableCell | GlyphKind.TableCellBorder | GlyphKind.TableRow | GlyphKind.Table)) != GlyphKind.None)
+        if ((glyph.Kind & (GlyphKind.TableCellStart | GlyphKind.TableCellEnd | GlyphKind.TableRowStart | GlyphKind.TableRowEnd)) != GlyphKind.Normal)
         {
           break;
         }
