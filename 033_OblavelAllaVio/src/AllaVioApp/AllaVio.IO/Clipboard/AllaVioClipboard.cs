@@ -119,7 +119,7 @@ namespace Oblavel.AllaVio.IO
                         sr.Write(rtf);
                         sr.Flush();
                         ms.Position = 0;
-                        IRawDocument ret = Serialization.StreamSerializerPicker.RequestStreamSerializer(new Serialization.SerializerPickerHint("rtf"), Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
+                        IRawDocument ret = Oblavel.Serialization.StreamSerializerPicker.RequestStreamSerializer(new Oblavel.Serialization.SerializerPickerHint("Rtf", "1.0"), Oblavel.Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
                         return ret;
                     }
                 }
@@ -156,7 +156,7 @@ namespace Oblavel.AllaVio.IO
                     sr.Write(text);
                     sr.Flush();
                     ms.Position = 0;
-                    IRawDocument ret = Serialization.StreamSerializerPicker.RequestStreamSerializer(new Serialization.SerializerPickerHint("text"), Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
+                    IRawDocument ret = Oblavel.Serialization.StreamSerializerPicker.RequestStreamSerializer(new Oblavel.Serialization.SerializerPickerHint("Text", "1.0"), Oblavel.Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
                     return ret;
                 }
             }
