@@ -1,6 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using Oblavel.AllaVio;
+using Oblavel.AllaVio.Common;
 using Oblavel.AllaVio.ConceptLibrary;
 using Oblavel.AllaVio.MarkupModel;
+using Oblavel.AllaVio.MarkupModel.Context;
+using Oblavel.AllaVio.MarkupModel.PathFinder;
 using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
@@ -79,6 +85,56 @@ namespace Oblavel.BRIDATO.Tests
                 cl.Concepts["Project"].Attributes["Name"]), null);
 
             Assert.Equal("Name of first Party in Parties of Project", text);
+        }
+
+        /// <summary>The context of the markup part of a document: its one domain model, standing for its concept.</summary>
+        private class DomainModelContext : IMarkupContext, IMarkupContextItem
+        {
+            private readonly IConceptLibrary _library;
+            private readonly IDomainModel _domainModel;
+
+            public DomainModelContext(IConceptLibrary library, IDomainModel domainModel)
+            {
+                _library = library;
+                _domainModel = domainModel;
+            }
+
+            public IContainerPart ContainerPart { get { return null; } }
+            public IConceptLibrary ConceptLibrary { get { return _library; } }
+            public ReadOnlyCollection<IMarkupContextItem> Contexts { get { return new ReadOnlyCollection<IMarkupContextItem>(new IMarkupContextItem[] { this }); } }
+            public ReadOnlyCollection<IExcludedTest> ExcludedTests { get { return new ReadOnlyCollection<IExcludedTest>(new IExcludedTest[0]); } }
+            public event EventHandler ContextInvalidated { add { } remove { } }
+            public IPath MakeUniquePath(IPath path, IListContext listContexts) { return path; }
+            public IPath Path { get { return new Path(new IPathNode[] { PathHelpers.From(_domainModel) }); } }
+            public IConcept Concept { get { return _library.Concepts[_domainModel.References[0]]; } }
+            public bool ContainsAnswer(IPath path) { return false; }
+        }
+
+        [Fact]
+        public void PathFinderListsTheNodesOfItsContextAndRendersAPathFoundThroughThem()
+        {
+            IConceptLibrary cl = MakeLibrary();
+            IConcept project = cl.Concepts["Project"];
+            IListConcept parties = (IListConcept)cl.Concepts["Parties"];
+            IAttribute partiesAttribute = project.Attributes["Parties"];
+            partiesAttribute.AttributeState = AttributeState.AttributeWithKinds;
+            partiesAttribute.References = new string[] { "Parties" };
+            IDomainModel domainModel = cl.DomainModels["Project"];
+            domainModel.References = new string[] { "Project" };
+            PathFinderController pathFinder = new PathFinderController(PathFinderControllerFeatures.ShowTestImplications);
+
+            pathFinder.PopulateModelFromContext(new DomainModelContext(cl, domainModel));
+
+            INode root = Assert.Single(pathFinder.Model.Nodes);
+            Assert.Same(domainModel, root.ConceptLibraryItem);
+            List<string> children = new List<string>();
+            foreach (INode child in root.ChildNodes) children.Add(child.Text);
+            Assert.Equal(new string[] { "Name", "Parties", "is paid", "is signed" }, children);
+            INode first = pathFinder.GetNodeForPath(new Path(new IPathNode[] { PathHelpers.From(domainModel),
+                PathHelpers.From(partiesAttribute), PathHelpers.From(parties.Selectors["first"]) }));
+            Assert.Same(parties.Selectors["first"], first.ConceptLibraryItem);
+            Assert.Equal("Name of Project", NaturalLanguageRenderer.RenderFillPoint(new Path(new IPathNode[] {
+                PathHelpers.From(domainModel), PathHelpers.From(project.Attributes["Name"]) }), Path.Empty, pathFinder));
         }
     }
 }
