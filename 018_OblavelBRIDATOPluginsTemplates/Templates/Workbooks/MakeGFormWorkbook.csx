@@ -7,8 +7,8 @@
 //    merged cells, read as a range),
 //  - 010's ExcelAutomation.cs writes (the licence footer: FooterTarget, DORVIVIO_*),
 //  - a GForms.Shared class (Shared/G7xx.cs) holds (the certificate cells the Excel add-in and the draft assembler use;
-//    the first such file given also gives the certificate texts, in order, to its plain certificate cells and their
-//    "...2" cells);
+//    the first such file given also gives the certificate texts, in order, to its plain certificate cells, their
+//    "...2" cells and, as RTF, their "...RTF" cells);
 // and, where the code reads TableStart:TableEnd or the rows below Header (SetMatrixCells), the continuation table:
 // Header (a caption), TableStart (the column letters) and a second heading row, three item rows and the totals row
 // (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J).
@@ -29,6 +29,14 @@ using Excel = Microsoft.Office.Interop.Excel;
 public static class MakeGFormWorkbook
 {
     private static readonly string[] TableNames = { "Header", "Totals", "TableStart", "TableEnd" };
+
+    private static string Rtf(string text)
+    {
+        var rtf = new System.Text.StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0 Arial;}}\f0\fs16 ");
+        foreach (char c in text)
+            rtf.Append(c == '\\' || c == '{' || c == '}' ? "\\" + c : c > 127 ? @"\u" + (int)c + "?" : c.ToString());
+        return rtf.Append("}").ToString();
+    }
 
     public static void Main(string[] args)
     {
@@ -121,6 +129,9 @@ public static class MakeGFormWorkbook
             sheet.Range[text.Key].Value = text.Value;
             if (names.Contains(text.Key + "2"))
                 sheet.Range[text.Key + "2"].Value = text.Value;
+            // the certificate as the draft assembler takes it (new RichText(cell), G722/G736 with no other way)
+            if (names.Contains(text.Key + "RTF"))
+                sheet.Range[text.Key + "RTF"].Value = Rtf(text.Value);
         }
         if (table)
         {
