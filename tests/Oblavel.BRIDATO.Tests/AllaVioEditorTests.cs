@@ -136,5 +136,26 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal("Name of Project", NaturalLanguageRenderer.RenderFillPoint(new Path(new IPathNode[] {
                 PathHelpers.From(domainModel), PathHelpers.From(project.Attributes["Name"]) }), Path.Empty, pathFinder));
         }
+
+        [Fact]
+        public void FillPointInsertedThroughTheMarkupControllerIsTakenBackByUndo()
+        {
+            Oblavel.TextLayout.DocumentModel content = new Oblavel.TextLayout.DocumentModel("Dear customer,\r");
+            AllaVioDocumentController document = new AllaVioDocumentController(new RawDocument(content), false);
+            MarkupTextStorageController controller = (MarkupTextStorageController)document.RootController;
+            string before = controller.TextStorage.String;
+
+            IFillPoint fillPoint = controller.InsertFillpoint(new Oblavel.TextLayout.Range(5, 8));
+
+            Assert.Equal("customer", fillPoint.Description);
+            Assert.Contains(fillPoint, document.MarkupModel.Markup.Instructions);
+            Assert.NotEqual(Oblavel.TextLayout.Range.Invalid, MarkupHelpers.RangeForMarkup(fillPoint, controller.TextStorage.Attributes));
+
+            document.UndoManager.Undo();
+
+            Assert.Empty(document.MarkupModel.Markup.Instructions);
+            Assert.Equal(before, controller.TextStorage.String);
+            Assert.Equal(Oblavel.TextLayout.Range.Invalid, MarkupHelpers.RangeForMarkup(fillPoint, controller.TextStorage.Attributes));
+        }
     }
 }

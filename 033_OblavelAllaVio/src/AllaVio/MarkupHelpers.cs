@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Oblavel.AllaVio.MarkupModel;
 using Oblavel.TextLayout;
+using Oblavel.UndoManager;
 
 namespace Oblavel.AllaVio
 {
@@ -10,6 +11,152 @@ namespace Oblavel.AllaVio
     /// </summary>
     public static class MarkupHelpers
     {
+        /// <summary>
+        /// Whether the text at <paramref name="index"/> bears markup; <paramref name="attribute"/> is its markup attribute.
+        /// </summary>
+        public static bool MarkupExistsAtLocation(int index, IAttributeStorage attrs, out MarkupAttribute attribute)
+        {
+            attribute = index >= 0 && index < attrs.Length ? attrs.GetAttribute(index, MarkupAttribute.AttributeName) as MarkupAttribute : null;
+            return attribute != null;
+        }
+
+        public static bool MarkupExistsAtLocation(int index, IAttributeStorage attrs)
+        {
+            MarkupAttribute attribute;
+            return MarkupExistsAtLocation(index, attrs, out attribute);
+        }
+
+        /// <summary>
+        /// The run of text bearing the markup attribute of <paramref name="item"/>, with that attribute.
+        /// </summary>
+        public static Range RangeForMarkup(IMarkupItem item, IAttributeStorage attrs, out MarkupAttribute attribute)
+        {
+            Range range = RangeForMarkup(item, attrs);
+            attribute = range.IsValid ? attrs.GetAttribute(range.Start, MarkupAttribute.AttributeName) as MarkupAttribute : null;
+            return range;
+        }
+
+        /// <summary>
+        /// The markup items whose text lies in <paramref name="range"/>, in the order of the text; only those whose
+        /// text lies wholly in it when <paramref name="wholeOnly"/>.
+        /// </summary>
+        public static List<IMarkupItem> GetMarkup(ITextStorage textStorage, Range range, bool wholeOnly)
+        {
+            List<IMarkupItem> result = new List<IMarkupItem>();
+            IAttributeStorage attrs = textStorage.Attributes;
+            foreach (AttributeInfo<MarkupAttribute> run in attrs.GetAttributeEnumerator<MarkupAttribute>(new Range(0, attrs.Length), MarkupAttribute.AttributeName, true, true, false))
+            {
+                if (run.Attribute == null || result.Contains(run.Attribute.MarkupItem)) continue;
+                bool inside = run.Range.Start >= range.Start && run.Range.End <= range.End;
+                bool touches = range.Length == 0 ? run.Range.Start < range.Start && range.Start < run.Range.End : run.Range.Start < range.End && range.Start < run.Range.End;
+                if (wholeOnly ? inside : (inside && run.Range.Length > 0 && range.Length > 0) || touches) result.Add(run.Attribute.MarkupItem);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// <paramref name="selection"/> widened so that it does not cut into any markup text: each markup run it cuts
+        /// into is taken whole; with <paramref name="wholeInstructions"/> a part of an instruction takes the whole
+        /// instruction (from its first part to its last).
+        /// </summary>
+        public static Range ExtendSelectionToMarkup(ILayoutManager layoutManager, Range selection, bool wholeInstructions)
+        {
+            IAttributeStorage attrs = layoutManager.TextStorage.Attributes;
+            Range result = selection;
+            if (selection.Length == 0) return result;
+            foreach (IMarkupItem item in GetMarkup(layoutManager.TextStorage, selection, false))
+            {
+                Range itemRange = RangeForMarkup(item, attrs);
+                IPart part = item as IPart;
+                if (wholeInstructions && part != null && part.Owner != null)
+                {
+                    foreach (IPart other in part.Owner.Parts)
+                    {
+                        Range partRange = RangeForMarkup(other, attrs);
+                        if (partRange.IsValid) itemRange = Range.Union(itemRange, partRange);
+                    }
+                }
+                if (itemRange.IsValid) result = Range.Union(result, itemRange);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Takes the markup of deleted text out of the model (undoably): the instructions in <paramref name="markup"/> are
+        /// removed; a part in it (the deletion ended inside it) loses its instruction, and the part's remaining
+        /// instructions move to <paramref name="containerPart"/> at <paramref name="instructionIndex"/>, where its text now is.
+        /// </summary>
+        public static void DeleteMarkup(List<IMarkupItem> markup, IContainerPart containerPart, int instructionIndex, IUndoManager undoManager)
+        {
+            List<IContainerPart> parts = new List<IContainerPart>();
+            foreach (IMarkupItem item in markup)
+            {
+                IInstruction instruction = item as IInstruction;
+                if (instruction != null && instruction.Owner != null && instruction.Owner.Instructions.Contains(instruction))
+                    MarkupModelController.Instructions_Remove(instruction.Owner.Instructions, instruction, undoManager);
+                else if (item is IContainerPart)
+                    parts.Add((IContainerPart)item);
+            }
+            foreach (IContainerPart part in parts)
+            {
+                IMultiPartInstruction owner = part.Owner;
+                if (owner != null && owner.Owner != null && owner.Owner.Instructions.Contains(owner))
+                    MarkupModelController.Instructions_Remove(owner.Owner.Instructions, owner, undoManager);
+                foreach (IInstruction remaining in new List<IInstruction>(part.Instructions))
+                {
+                    MarkupModelController.Instructions_Remove(part.Instructions, remaining, undoManager);
+                    MarkupModelController.Instructions_Insert(containerPart.Instructions, remaining, Math.Min(instructionIndex++, containerPart.Instructions.Count), undoManager);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The part of a markup item's text the user edits: <paramref name="markupRange"/> without the text the markup
+        /// writes itself (its leading and trailing auto-text fragments); the whole range when all of it is auto-text.
+        /// </summary>
+        public static Range GetMarkupEditableRange(IAttributeStorage attrs, Range markupRange)
+        {
+            int start = markupRange.Start;
+            int end = markupRange.End;
+            foreach (KeyValuePair<Range, MarkupFragment> fragment in FragmentRuns(attrs, markupRange))
+            {
+                if (fragment.Key.Start != start || !fragment.Value.AutoText) break;
+                start = fragment.Key.End;
+            }
+            List<KeyValuePair<Range, MarkupFragment>> runs = FragmentRuns(attrs, markupRange);
+            for (int i = runs.Count - 1; i >= 0 && runs[i].Key.End == end && runs[i].Value.AutoText && runs[i].Key.Start > start; i--)
+                end = runs[i].Key.Start;
+            return start < end ? new Range(start, end - start) : markupRange;
+        }
+
+        private static List<KeyValuePair<Range, MarkupFragment>> FragmentRuns(IAttributeStorage attrs, Range range)
+        {
+            List<KeyValuePair<Range, MarkupFragment>> runs = new List<KeyValuePair<Range, MarkupFragment>>();
+            foreach (AttributeInfo<MarkupFragment> run in attrs.GetAttributeEnumerator<MarkupFragment>(range, MarkupFragment.AttributeName, true, true, true))
+                runs.Add(new KeyValuePair<Range, MarkupFragment>(Range.Intersect(run.Range, range), run.Attribute ?? MarkupFragment.Default));
+            return runs;
+        }
+
+        /// <summary>
+        /// The last markup run that starts before <paramref name="charIndex"/>: its attribute, and its range in
+        /// <paramref name="range"/>; null when there is none.
+        /// </summary>
+        public static MarkupAttribute FindPreviousMarkup(ITextStorage textStorage, int charIndex, out Range range)
+        {
+            MarkupAttribute result = null;
+            range = Range.Invalid;
+            IAttributeStorage attrs = textStorage.Attributes;
+            foreach (AttributeInfo<MarkupAttribute> run in attrs.GetAttributeEnumerator<MarkupAttribute>(new Range(0, Math.Min(charIndex, attrs.Length)), MarkupAttribute.AttributeName, true, true, false))
+            {
+                if (run.Attribute != null && run.Range.Start < charIndex)
+                {
+                    result = run.Attribute;
+                    range = run.Range;
+                }
+            }
+            return result;
+        }
+
         /// <summary>
         /// Lays each markup item's attribute afresh over each of its runs, so that every run of an item's
         /// text bears one attribute for the item as it now stands.

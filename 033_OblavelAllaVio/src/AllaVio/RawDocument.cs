@@ -160,6 +160,34 @@ namespace Oblavel.AllaVio
 
         #region Markup attachment
         /// <summary>
+        /// Gives each iterator of <paramref name="model"/> (a copy of markup) a new identity, so that the copy's
+        /// lists are not taken for those they were copied from.
+        /// </summary>
+        public static void ReplaceMarkupGuids(IMarkupModel model)
+        {
+            model.TraverseModel(delegate(IPart part) { return false; }, delegate(IInstruction instruction)
+            {
+                IListInstruction list = instruction as IListInstruction;
+                if (list != null) list.IteratorGuid = Guid.NewGuid();
+                return false;
+            });
+        }
+
+        /// <summary>
+        /// Moves each table-nested item under <paramref name="markup"/> <paramref name="adjustment"/> table levels
+        /// deeper (shallower when negative; never above the top level).
+        /// </summary>
+        public static void AdjustMarkupTableNesting(IPart markup, int adjustment)
+        {
+            if (adjustment == 0) return;
+            Oblavel.AllaVio.MarkupModel.MarkupModel.TraversePart(markup, delegate(IPart part) { return false; }, delegate(IInstruction instruction)
+            {
+                ITableNestedMarkup nested = instruction as ITableNestedMarkup;
+                if (nested != null) nested.TableNestingLevel = Math.Max(0, nested.TableNestingLevel + adjustment);
+                return false;
+            });
+        }
+        /// <summary>
         /// Makes each markup attribute of <paramref name="body"/> that refers to an item of
         /// <paramref name="source"/> refer to the item of <paramref name="target"/> with the same ID.
         /// </summary>

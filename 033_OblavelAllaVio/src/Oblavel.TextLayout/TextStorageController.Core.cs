@@ -562,6 +562,22 @@ namespace Oblavel.TextLayout
 			return false;
 		}
 
+		public ChildStreamLocation GetChildStreamLocation(IControlledChildStream childStream)
+		{
+			return GetChildStreamLocation(childStream.TextStorage);
+		}
+
+		/// <summary>The child stream at location (its index and nesting); null when there is none.</summary>
+		public IControlledChildStream GetChildStream(ChildStreamLocation location)
+		{
+			foreach (ControlledChildStreamLocationPair pair in GetChildStreams(new Range(location.Index, 1)))
+			{
+				if (pair.Location.Index == location.Index && pair.Location.Nesting == location.Nesting)
+					return pair.Stream;
+			}
+			return null;
+		}
+
 		public ChildStreamLocation GetChildStreamLocation(ITextStorage textStorage)
 		{
 			foreach (ControlledChildStreamLocationPair pair in GetChildStreams(new Range(0, TextStorage.Length)))

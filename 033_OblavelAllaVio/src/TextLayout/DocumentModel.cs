@@ -58,11 +58,13 @@ namespace Oblavel.TextLayout
 		public IStyleSheet StyleSheet
 		{
 			get { return _styleSheet; }
+			set { _styleSheet = value ?? new StyleSheet(); }
 		}
 
 		public IListTable ListTable
 		{
 			get { return _listTable; }
+			set { _listTable = value ?? new ListTable(); }
 		}
 
 		public IDocumentProperties Properties

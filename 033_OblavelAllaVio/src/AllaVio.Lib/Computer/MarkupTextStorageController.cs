@@ -7,7 +7,6 @@ namespace Oblavel.AllaVio {
     using System.Windows.Forms;
 
     using Oblavel.Actions;
-    using Oblavel.Automation;
     using Oblavel.TextLayout;
     using Oblavel.AllaVio.Common;
     using Oblavel.AllaVio.ConceptLibrary;
@@ -1961,7 +1960,7 @@ namespace Oblavel.AllaVio {
 				IInstruction instructionCopy = instruction.Clone() as IInstruction;
 				markupCopy.Markup.Instructions.Add(instructionCopy);
 			}
-			RawDocument.ReplaceMarkupAttributes(content, this.MarkupModel, markupCopy);
+			RawDocument.ReplaceMarkupAttributes(content.Body, this.MarkupModel, markupCopy);
 			RawDocument.ReplaceMarkupGuids(markupCopy);
 			int nestingAdjustment = -TableNestingToTrimForCopy(charRange);
 			RawDocument.AdjustMarkupTableNesting(markupCopy.Markup, nestingAdjustment);

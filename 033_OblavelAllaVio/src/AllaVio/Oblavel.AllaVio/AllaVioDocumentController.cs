@@ -14,7 +14,6 @@ namespace Oblavel.AllaVio
     using Oblavel.TextLayout;
     using Oblavel.UndoManager;
     using System.Collections.Generic;
-    using Oblavel.Utils;
     /// <summary>
     /// This document controller implements the basic AllaVio 
     /// document behaviour.
@@ -76,7 +75,7 @@ namespace Oblavel.AllaVio
             this._rawDocument.ConceptLibraryVersionChanged += new EventHandler(RawDocumentConceptLibraryVersionChanged);
             this._rawDocument.ScenarioModel.ScenarioModelChanged += new EventHandler(ScenarioModelChanged);
             this._rawDocument.MarkupModel.Markup.DomainModelsChanged += new EventHandler(Markup_DomainModelsChanged);
-            this._validator = new Oblavel.AllaVio.MarkupModel.Validation.MarkupCodeModel(_rawDocument.MarkupModel);
+            this._validator = new Oblavel.AllaVio.MarkupModel.Validation.Model.MarkupCodeModel(_rawDocument.MarkupModel);
             this._validator.ItemStateChanged += new EventHandler<MarkupItemStateChangedEventArgs>(Validator_ItemStateChanged);
             
             // Perform an initial parse of the Part and Instruction descriptions
@@ -759,7 +758,7 @@ namespace Oblavel.AllaVio
             {
                 if (this._validator == null)
                 {
-                    this._validator = new Oblavel.AllaVio.MarkupModel.Validation.MarkupCodeModel(this.MarkupModel);
+                    this._validator = new Oblavel.AllaVio.MarkupModel.Validation.Model.MarkupCodeModel(this.MarkupModel);
                     this._validator.ConceptLibrary = this.ConceptLibrary;
                 }
 
