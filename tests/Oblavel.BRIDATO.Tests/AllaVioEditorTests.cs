@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Windows.Forms;
 using Oblavel.AllaVio;
 using Oblavel.AllaVio.Common;
 using Oblavel.AllaVio.ConceptLibrary;
@@ -17,7 +18,7 @@ namespace Oblavel.BRIDATO.Tests
     /// </summary>
     public class AllaVioEditorTests
     {
-        private static IConceptLibrary MakeLibrary()
+        internal static IConceptLibrary MakeLibrary()
         {
             IConceptLibrary cl = new Oblavel.AllaVio.ConceptLibrary.ConceptLibrary("Contracts");
             IConcept project = ConceptLibraryFactory.CreateConcept("Project");
@@ -88,7 +89,7 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         /// <summary>The context of the markup part of a document: its one domain model, standing for its concept.</summary>
-        private class DomainModelContext : IMarkupContext, IMarkupContextItem
+        internal class DomainModelContext : IMarkupContext, IMarkupContextItem
         {
             private readonly IConceptLibrary _library;
             private readonly IDomainModel _domainModel;
@@ -135,6 +136,39 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Same(parties.Selectors["first"], first.ConceptLibraryItem);
             Assert.Equal("Name of Project", NaturalLanguageRenderer.RenderFillPoint(new Path(new IPathNode[] {
                 PathHelpers.From(domainModel), PathHelpers.From(project.Attributes["Name"]) }), Path.Empty, pathFinder));
+        }
+    }
+
+    /// <summary>The AllaVio editor's controls (windows, so run with the other control tests).</summary>
+    [Collection("ControlsTests")]
+    public class AllaVioEditorControlTests
+    {
+        private static TreeView FindTree(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                TreeView tree = child as TreeView ?? FindTree(child);
+                if (tree != null) return tree;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void PathFinderControlShowsTheNodesOfItsContextWithoutTests()
+        {
+            IConceptLibrary cl = AllaVioEditorTests.MakeLibrary();
+            IDomainModel domainModel = cl.DomainModels["Project"];
+            domainModel.References = new string[] { "Project" };
+            using (Oblavel.AllaVio.Controls.PathFinder finder = new Oblavel.AllaVio.Controls.PathFinder())
+            {
+                finder.Controller.PopulateModelFromContext(new AllaVioEditorTests.DomainModelContext(cl, domainModel));
+
+                TreeView tree = FindTree(finder);
+                Assert.Equal(1, tree.Nodes.Count);
+                Assert.Equal("Project (as Project)", tree.Nodes[0].Text);
+                Assert.Equal(new string[] { "Name", "Parties" }, new string[] { tree.Nodes[0].Nodes[0].Text, tree.Nodes[0].Nodes[1].Text });
+                Assert.Equal(2, tree.Nodes[0].Nodes.Count);
+            }
         }
     }
 }

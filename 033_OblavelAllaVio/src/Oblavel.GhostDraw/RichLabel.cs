@@ -31,6 +31,13 @@ namespace Oblavel.TextLayout.Forms
             UpdateContainerSize();
         }
 
+        /// <summary>Whether the label paints through a buffer (set from a form's designer code).</summary>
+        public new bool DoubleBuffered
+        {
+            get { return base.DoubleBuffered; }
+            set { base.DoubleBuffered = value; }
+        }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public IDocumentModel Document

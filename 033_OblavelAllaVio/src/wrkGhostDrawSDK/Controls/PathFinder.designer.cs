@@ -5,7 +5,6 @@ using System.Drawing;
 using Oblavel.AllaVio.ConceptLibrary;
 using Oblavel.AllaVio.MarkupModel;
 using Oblavel.AllaVio.Common;
-using Oblavel.AllaVio.Validation;
 using Oblavel.TextLayout.Forms;
 using System.IO;
 using Oblavel.AllaVio.MarkupModel.PathFinder;

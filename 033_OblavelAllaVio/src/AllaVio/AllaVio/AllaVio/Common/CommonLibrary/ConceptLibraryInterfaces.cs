@@ -12,7 +12,8 @@ namespace Oblavel.AllaVio.ConceptLibrary
         AttributeWithKinds,
         SubscriptionAttribute,
         PrimitiveAttribute = RenderingBehaviour,
-        AttributeWithOneRenderingBehaviour = RenderingBehaviour
+        AttributeWithOneRenderingBehaviour = RenderingBehaviour,
+        Attribute = AttributeWithKinds
     }
 
     public enum CLError
