@@ -42,8 +42,12 @@ namespace Oblavel.AllaVio
         /// </summary>
         public static List<IMarkupItem> GetMarkup(ITextStorage textStorage, Range range, bool wholeOnly)
         {
+            return GetMarkup(textStorage.Attributes, range, wholeOnly);
+        }
+
+        private static List<IMarkupItem> GetMarkup(IAttributeStorage attrs, Range range, bool wholeOnly)
+        {
             List<IMarkupItem> result = new List<IMarkupItem>();
-            IAttributeStorage attrs = textStorage.Attributes;
             foreach (AttributeInfo<MarkupAttribute> run in attrs.GetAttributeEnumerator<MarkupAttribute>(new Range(0, attrs.Length), MarkupAttribute.AttributeName, true, true, false))
             {
                 if (run.Attribute == null || result.Contains(run.Attribute.MarkupItem)) continue;
@@ -55,16 +59,16 @@ namespace Oblavel.AllaVio
         }
 
         /// <summary>
-        /// <paramref name="selection"/> widened so that it does not cut into any markup text: each markup run it cuts
+        /// <paramref name="selection"/> (glyph indices of the layout) widened so that it does not cut into any markup text: each markup run it cuts
         /// into is taken whole; with <paramref name="wholeInstructions"/> a part of an instruction takes the whole
         /// instruction (from its first part to its last).
         /// </summary>
         public static Range ExtendSelectionToMarkup(ILayoutManager layoutManager, Range selection, bool wholeInstructions)
         {
-            IAttributeStorage attrs = layoutManager.TextStorage.Attributes;
+            IAttributeStorage attrs = layoutManager.GlyphStorage.Attributes;
             Range result = selection;
             if (selection.Length == 0) return result;
-            foreach (IMarkupItem item in GetMarkup(layoutManager.TextStorage, selection, false))
+            foreach (IMarkupItem item in GetMarkup(attrs, selection, false))
             {
                 Range itemRange = RangeForMarkup(item, attrs);
                 IPart part = item as IPart;

@@ -190,16 +190,18 @@ namespace Oblavel.AllaVio.MarkupModel.Validation.Model {
 		/// <summary>Notes the items added to or removed from the markup model since last looked.</summary>
 		private void SyncItems() {
 			List<IMarkupItem> current = AllItems();
+			HashSet<IMarkupItem> known = new HashSet<IMarkupItem>(_known);
+			HashSet<IMarkupItem> now = new HashSet<IMarkupItem>(current);
 			bool changed = false;
 			foreach (IMarkupItem item in current) {
-				if (!_known.Contains(item)) {
+				if (!known.Contains(item)) {
 					_unvalidated.Add(item);
 					_changes.Add(new MarkupItemStateChangePair(item, MarkupItemState.Added));
 					changed = true;
 				}
 			}
 			foreach (IMarkupItem item in _known) {
-				if (!current.Contains(item)) {
+				if (!now.Contains(item)) {
 					_unvalidated.Remove(item);
 					_changes.Add(new MarkupItemStateChangePair(item, MarkupItemState.Removed));
 					changed = true;
