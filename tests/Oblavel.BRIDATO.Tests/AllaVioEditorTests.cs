@@ -158,6 +158,22 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal(before, controller.TextStorage.String);
             Assert.Equal(Oblavel.TextLayout.Range.Invalid, MarkupHelpers.RangeForMarkup(fillPoint, controller.TextStorage.Attributes));
         }
+
+        [Fact]
+        public void DeletingTextThatHoldsAFillPointTakesItOutOfTheMarkupAndUndoBringsItBack()
+        {
+            AllaVioDocumentController document = new AllaVioDocumentController(new RawDocument(new Oblavel.TextLayout.DocumentModel("Dear customer,\r")), false);
+            MarkupTextStorageController controller = (MarkupTextStorageController)document.RootController;
+            IFillPoint fillPoint = controller.InsertFillpoint(new Oblavel.TextLayout.Range(5, 8));
+            string withFillPoint = controller.TextStorage.String;
+
+            controller.Delete(new Oblavel.TextLayout.Range(0, controller.TextStorage.Length - 1));
+
+            Assert.Empty(document.MarkupModel.Markup.Instructions);
+            document.UndoManager.Undo();
+            Assert.Same(fillPoint, Assert.Single(document.MarkupModel.Markup.Instructions));
+            Assert.Equal(withFillPoint, controller.TextStorage.String);
+        }
     }
 
     /// <summary>The AllaVio editor's controls (windows, so run with the other control tests).</summary>
