@@ -170,5 +170,25 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal(2, tree.Nodes[0].Nodes.Count);
             }
         }
+
+        [Fact]
+        public void PathDropDownTakesThePathChosenInItsPathFinder()
+        {
+            IConceptLibrary cl = AllaVioEditorTests.MakeLibrary();
+            IDomainModel domainModel = cl.DomainModels["Project"];
+            domainModel.References = new string[] { "Project" };
+            using (Oblavel.AllaVio.Controls.PathDropDown dropDown = new Oblavel.AllaVio.Controls.PathDropDown())
+            {
+                dropDown.MarkupContext = new AllaVioEditorTests.DomainModelContext(cl, domainModel);
+                int changes = 0;
+                dropDown.SelectedPathChanged += delegate { changes++; };
+                IPath name = new Path(new IPathNode[] { PathHelpers.From(domainModel), PathHelpers.From(cl.Concepts["Project"].Attributes["Name"]) });
+
+                ((Oblavel.AllaVio.Controls.PathFinder)dropDown.DropDown).Controller.Paths = new IPath[] { name };
+
+                Assert.Equal(1, changes);
+                Assert.Same(name, dropDown.SelectedPath);
+            }
+        }
     }
 }

@@ -47,6 +47,7 @@ namespace Oblavel.AllaVio.MarkupModel.PathFinder
                     IConceptLibraryItem libraryItem = (last != null && context.ConceptLibrary != null) ? context.ConceptLibrary.GetByGuid(last.Guid) : null;
                     Node node = new Node(libraryItem ?? item.Concept);
                     node.Text = last != null ? last.Name : item.Concept.Name;
+                    node.RTFExplanation = node.ConceptLibraryItem.Explanation;
                     node.setPathToNode(item.Path);
                     if (item.Concept != null)
                         node.ConceptsAtNode.Add(item.Concept);
@@ -173,6 +174,7 @@ namespace Oblavel.AllaVio.MarkupModel.PathFinder
         {
             Node child = new Node(item);
             child.Text = item.Name;
+            child.RTFExplanation = item.Explanation;
             child.setPathToNode(parent.PathToNode.AppendNode(PathHelpers.From(item)));
             parent.ChildNodes.Add(child);
             return child;
