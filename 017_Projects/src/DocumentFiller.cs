@@ -236,7 +236,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 {
                     string[] paragraphs =
                         fillPointValue.Split(
-                            new string[] {"\r\n", Environment.NewLine, "\r", "\n"}, StringSplitOptions.None);
+                            new string[] {"\r\n", "\r", "\n"}, StringSplitOptions.None);
                     fillPointValue = String.Join("\u000B", paragraphs);
                     InsertFormField(fm, fillPointValue);
                 }

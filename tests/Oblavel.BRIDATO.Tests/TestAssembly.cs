@@ -19,8 +19,9 @@ namespace Oblavel.BRIDATO.Tests
         public TestRunFramework(Xunit.Abstractions.IMessageSink messageSink)
             : base(messageSink)
         {
-            System.Reflection.FieldInfo userStore = typeof(Microsoft.Win32.RegistryKey).Assembly.GetType("Microsoft.Win32.KeyHandler") == null ? null
-                : typeof(Microsoft.Win32.RegistryKey).Assembly.GetType("Microsoft.Win32.KeyHandler").GetField("user_store", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            System.Type keyHandler = typeof(Microsoft.Win32.RegistryKey).Assembly.GetType("Microsoft.Win32.KeyHandler");
+            System.Reflection.FieldInfo userStore = keyHandler == null ? null
+                : keyHandler.GetField("user_store", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             lock (Lock)
             {
                 if (userStore == null || _registry != null)

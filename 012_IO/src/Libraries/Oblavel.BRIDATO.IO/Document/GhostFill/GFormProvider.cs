@@ -1219,17 +1219,17 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
         public ReadOnlyCollection<IG702> GetG732()
         {
-            return GetGFormFiles<IG702>(GetGFormFiles(), GType.G702CMA);
+            return GetG702CMa();
         }
 
         public ReadOnlyCollection<IG722> GetG736()
         {
-            return GetGFormFiles<IG722>(GetGFormFiles(), GType.G722CMA);
+            return GetG722CMa();
         }
 
         public ReadOnlyCollection<IG723> GetG737()
         {
-            return GetGFormFiles<IG723>(GetGFormFiles(), GType.G723CMA);
+            return GetG723CMa();
         }
 
         #endregion
