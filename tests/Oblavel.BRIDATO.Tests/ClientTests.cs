@@ -17,7 +17,7 @@ namespace Oblavel.BRIDATO.Tests
     /// ControlsTests collection.
     /// </summary>
     [Collection("ControlsTests")]
-    public class ClientTests : IDisposable
+    public partial class ClientTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "bridato-client-" + Guid.NewGuid().ToString("N"));
         private readonly string _dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");

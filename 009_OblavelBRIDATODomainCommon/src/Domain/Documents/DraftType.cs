@@ -2,23 +2,25 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
 {
     /// <summary>
     /// What is being added to a project folder (document provider) or produced (process handler).
+    /// A name that the process handler or the main window uses for a kind the document provider already has is that
+    /// kind (a normal draft is a Word document, a copied cut is a cut file).
     /// </summary>
     public enum DraftType
     {
-        Word,
-        Excel,
-        PDF,
-        CheckedDraft,
-        CheckedDraftDoc,
-        CustomTemplateWord,
-        CutFile,
-        CopyFile,
-        NormalDraft,
-        WorkingDraft,
-        ExcelDraft,
-        Final,
-        CustomTemplate,
-        CopiedCut,
-        CopiedPaste
+        Word = 0,
+        Excel = 1,
+        PDF = 2,
+        CheckedDraft = 3,
+        CheckedDraftDoc = 4,
+        CustomTemplateWord = 5,
+        CutFile = 6,
+        CopyFile = 7,
+        NormalDraft = Word,
+        WorkingDraft = 9,
+        ExcelDraft = Excel,
+        Final = 11,
+        CustomTemplate = 12,
+        CopiedCut = CutFile,
+        CopiedPaste = CopyFile
     }
 }
