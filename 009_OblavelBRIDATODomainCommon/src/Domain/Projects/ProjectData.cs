@@ -72,12 +72,18 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
             Hashtable result = new Hashtable();
             if (categories == null)
                 return result;
+            bool ask = false;
             foreach (PartyCategory category in categories)
             {
                 if (result.ContainsKey(category))
                     continue;
-                result[category] = _projectTeam.Find(delegate(ITeamMember m) { return m != null && m.Category == category; });
+                List<ITeamMember> members = _projectTeam.FindAll(delegate(ITeamMember m) { return m != null && m.Category == category; });
+                result[category] = members.Count == 1 ? members[0] : null;
+                ask |= members.Count != 1;
             }
+            // a party the team lacks, or holds more than once, is the user's choice (null: cancelled)
+            if (ask && Dialogs != null)
+                return Dialogs.RequestPartySelection(_projectTeam, categories);
             return result;
         }
 

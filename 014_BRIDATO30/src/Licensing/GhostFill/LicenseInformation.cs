@@ -48,7 +48,8 @@ namespace Oblavel.BRIDATO.Licensing.GhostFill
         {
             get
             {
-                List<string> userInfoValues = CommaDelimitedStringCollection.SafeFromString(UserInfo);
+                string userInfo = UserInfo;
+                List<string> userInfoValues = userInfo == null ? new List<string>() : CommaDelimitedStringCollection.SafeFromString(userInfo);
                 Dictionary<string, string> retval = new Dictionary<string, string>(userInfoValues.Count, StringComparer.CurrentCultureIgnoreCase);
                 DictionaryHelpers.FromList(userInfoValues, retval);
                 return retval;

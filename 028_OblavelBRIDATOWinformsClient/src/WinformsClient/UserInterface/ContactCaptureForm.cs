@@ -147,7 +147,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         private void InitDialog()
         {
             lblContact.Text = "New Contact";
-            foreach (PartyCategory pc in Enum.GetValues(typeof(PartyCategory)))
+            // one entry a category, not one a name (some categories have several names)
+            foreach (PartyCategory pc in new HashSet<PartyCategory>((PartyCategory[])Enum.GetValues(typeof(PartyCategory))))
             {
                 if (pc != PartyCategory.ServicesProviderType && pc != PartyCategory.EndUserClient
                     && pc != PartyCategory.ProjectContractor && pc != PartyCategory.Assignee

@@ -1572,8 +1572,6 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                 wordAutomation.SetActiveDocumentBuiltinProperty("Comments", "DORVIVIO Contract Documents - Custom Template");
                 wordAutomation.SetCustomTemplateDocumentProperty(template);
                 break;
-            case DocumentType.WordForm:
-                break;
         }
 
         wordAutomation.SetActiveDocumentVariableValue("DORVIVIO_DocID", strTemplateCode);

@@ -96,7 +96,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
             public override string ToString()
             {
-                return string.IsNullOrEmpty(Contact.Role.ToString()) ? Contact.Name : Contact.Name + " (" + Contact.Role + ")";
+                return Contact.Name + " (" + Oblavel.BRIDATO.Utilities.GeneralUtilities.GetContactCategoryString(Contact.Role) + ")";
             }
         }
     }

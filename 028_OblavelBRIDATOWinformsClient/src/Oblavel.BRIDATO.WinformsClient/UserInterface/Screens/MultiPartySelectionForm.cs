@@ -40,7 +40,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 Label label = new Label();
                 label.Location = new Point(12, y + 4);
                 label.Size = new Size(150, 20);
-                label.Text = category.ToString() + ":";
+                label.Text = Oblavel.BRIDATO.Utilities.GeneralUtilities.GetContactCategoryString(category) + ":";
                 ComboBox combo = new ComboBox();
                 combo.DropDownStyle = ComboBoxStyle.DropDownList;
                 combo.Location = new Point(168, y);
@@ -109,7 +109,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             public override string ToString()
             {
                 if (Member == null) return "(none)";
-                return Member.Contact == null ? Member.Category.ToString() : Member.Contact.Name;
+                return Member.Contact == null ? Oblavel.BRIDATO.Utilities.GeneralUtilities.GetContactCategoryString(Member.Category) : Member.Contact.Name;
             }
         }
     }

@@ -18,14 +18,10 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         GTemplate,
         GroupA,
         GroupE,
-        MixedOrientation,
         New,
-        Normal,
         OldNew,
         ProgramAndLicensing,
         Questionnaire,
-        WorkingDraft,
-        WorkingDraftLandscape,
         DORVIVIOTravelReport,
         ConstructionRequest,
 
@@ -48,5 +44,12 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         WordMafi = WordForm,
         ContinuationSheetAssembly = WordFormLandscape,
         G702S_1992 = WordFormLandscape,
+
+        // the draft production's names for the same assemblies (a working draft of a Word form, 3, or of a landscape
+        // one, 5, in its own switch beside Normal, 1); G202-2013's mixed orientation, 7
+        Normal = WordDraft,
+        WorkingDraft = WordForm,
+        WorkingDraftLandscape = WordFormLandscape,
+        MixedOrientation = MixedPageOrientationPortraitLandscape,
     }
 }

@@ -8,14 +8,16 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         Cancel = 4,
 
         // named by callers in other parts
-        CANCEL,
-        CHANGEBARS,
-        Clean,
-        CleanUp,
-        Comparative,
-        Compare,
-        INLINECHANGES,
-        Null,
-        WordComparative,
+        // the VC choice under the names the callers switch on (the changebar report is the clean one, the inline one
+        // the comparative); Null is the dialog cancelled
+        Clean = CleanPDF,
+        CleanUp = CleanPDF,
+        CHANGEBARS = CleanPDF,
+        Comparative = ComparativePDF,
+        Compare = ComparativePDF,
+        INLINECHANGES = ComparativePDF,
+        WordComparative = ComparativeWord,
+        CANCEL = Cancel,
+        Null = Cancel,
     }
 }

@@ -10,7 +10,7 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         ContractSum = 2,
 
         // named by callers in other parts
-        COSTSOFTHEWORK,
-        Lump,
+        COSTSOFTHEWORK = GuaranteedMaximumPrice, // the cost of the work plus a fee with a guaranteed maximum price
+        Lump = ContractSum, // a V3 project's contract sum that is not a GMP
     }
 }

@@ -16,8 +16,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
 
         // named by callers in other parts
         BlankDocument,
-        Checked,
-        Draft,
         Excel,
         FACILITIESMANAGEMENTCONSULTING,
         FACILITIESMANAGEMENTPROTOCOL,
@@ -26,7 +24,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         GENERALCONSTRUCTION,
         GhostForm,
         GhostFormVariance,
-        NormalDraft,
         OWNERARCHITECT,
         OWNERARCHITECTPROTOCOL,
         PRECONSTRUCTION,
@@ -34,18 +31,9 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         ScheduleOfValues,
         SchedulingData,
         SubcontractorsSchedule,
-        ThreePageWordFormDraft,
         Unknown,
-        WordDraft,
-        WordForm,
-        WordFormFinalLandscape,
-        WordFormLandscape,
         WorkingDraftIncludingSchedule,
         WorkingDraftWithInstructions,
-        WorkingFormDraft,
-        WorkingFormDraftLandscape,
-        WorkingFormFinal,
-        WorkingFormFinalLandscape,
         Other,
         DORVIVIOLetter,
         KALetter,
@@ -54,6 +42,20 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         FinalABImpactReport,
         FinalLetterOfRecommendation,
         GeologistLetter,
+        // the same documents under the names their callers give them: a draft is created as WordDraft and listed as
+        // Draft, a checked draft is created as NormalDraft and listed as Checked
+        Draft = WorkingDraft,
+        WordDraft = WorkingDraft,
+        Checked = CheckedDraft,
+        NormalDraft = CheckedDraft,
+        WordForm = WordFormDraft,
+        WorkingFormDraft = WordFormDraft,
+        WordFormLandscape = WordFormLandscapeDraft,
+        ThreePageWordFormDraft = WordFormLandscapeDraft,
+        WorkingFormDraftLandscape = WordFormLandscapeDraft,
+        WorkingFormFinal = WordFormFinal,
+        WordFormFinalLandscape = WordFormLandscapeFinal,
+        WorkingFormFinalLandscape = WordFormLandscapeFinal,
         NA = None // Parse gives None for an unknown type; 035 tests it as NA (last, so that no name after it repeats a value)
 	}
 }

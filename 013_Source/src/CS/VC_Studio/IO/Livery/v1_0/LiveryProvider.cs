@@ -88,6 +88,7 @@ namespace Oblavel.BRIDATO.IO.Livery.v1_0
             switch ( assembly )
             {
                 case ( int )Constants.AssemblyType.ContractDocuments:
+                case ( int )Constants.AssemblyType.MixedOrientation:
                     fileName = "Working Draft.doc";
                     break;
                 case ( int )Constants.AssemblyType.DetailPrint:
