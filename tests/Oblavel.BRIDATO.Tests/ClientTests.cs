@@ -275,17 +275,14 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         /// <summary>
-        /// Two faults of the window on Mono, reported by Program.Main's handler while the window goes on (the README names them):
+        /// A fault of the window on Mono, reported by Program.Main's handler while the window goes on (the README names it):
         /// the layout of an AutoScroll panel that becomes visible at no size sets its scroll bar out of range
-        /// (ScrollableControl.Recalculate); the projects tree, when Mono creates its handle on first show, selects a node
-        /// and the documents grid is sorted on a column it does not have yet. Anything else fails the test.
+        /// (ScrollableControl.Recalculate). Anything else fails the test.
         /// </summary>
         private static bool IsKnownMonoError(Exception ex)
         {
             string trace = ex.StackTrace ?? "";
-            return ex is ArgumentOutOfRangeException
-                && (trace.Contains("System.Windows.Forms.ScrollableControl.Recalculate")
-                    || (trace.Contains("GroupingDataGridView.Sort") && trace.Contains("TreeView.CreateHandle")));
+            return ex is ArgumentOutOfRangeException && trace.Contains("System.Windows.Forms.ScrollableControl.Recalculate");
         }
 
         private void CloseMainWindow(MainFormNew form, FieldInfo configField, object userConfig)

@@ -876,7 +876,11 @@ namespace Oblavel.Controls
 		{
 			if (_populated)
 			{
-				_view.Sort(sortColumns);
+				// unsorted (column -1, as Populate leaves it without SortOnPopulate) there is no column to sort the view by
+				if (sortColumns == null || sortColumns.Length == 0 || sortColumns[0].Col >= 0)
+				{
+					_view.Sort(sortColumns);
+				}
 			}
 			else
 			{

@@ -1,0 +1,42 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.WinformsClient.UserInterface;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>The projects of the main window: read back, selected, edited, renamed, pasted into.</summary>
+    public partial class ClientTests
+    {
+        [Fact]
+        public void ProjectsAreReadBackWhenTheProgramStartsAgain()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            string[] names = { "Alder Court", "Birch Hall", "Cedar Works", "Dune House", "Elm Yard" };
+            try
+            {
+                foreach (string name in names)
+                    NewProject(form, name);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+
+            form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                Assert.All(names, name => Assert.NotNull(ProjectNode(form, name)));
+                Assert.True(((Oblavel.Controls.IGroupingData)Field<Oblavel.Controls.GroupingGrid>(form, "grdTemplateStd")).GroupCount > 0);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+    }
+}
