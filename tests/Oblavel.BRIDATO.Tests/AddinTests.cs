@@ -143,7 +143,7 @@ namespace Oblavel.BRIDATO.Tests
                 new Oblavel.BRIDATO.IO.ProjectSet.v1_0.ProjectSetProvider(Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ProjectStatus.Active).Save(set);
 
                 // the worker's AppDomain reads its own user settings from the settings file: the projects folder there
-                string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"DORVIVIO\DORVIVIO4.config");
+                string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "DORVIVIO", "DORVIVIO4.config");
                 Directory.CreateDirectory(Path.GetDirectoryName(config));
                 using (Stream stream = File.Create(config))
                     new XmlSerializer(typeof(List<Oblavel.BRIDATO.Settings.StaticSetting>)).Serialize(stream, new List<Oblavel.BRIDATO.Settings.StaticSetting>

@@ -48,7 +48,7 @@ namespace Oblavel.BRIDATO.Tests
             lock (LogLock)
             {
                 // the logger's static set-up makes its folder; it is removed again below if this test made it
-                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"DORVIVIO\Logs");
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DORVIVIO", "Logs");
                 bool folderExisted = Directory.Exists(folder);
                 string programLogs = (string)typeof(BackgroundLogger).GetField("_logDirectory", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
                 SetLogDirectory(_dir);

@@ -118,7 +118,7 @@ namespace Oblavel.BRIDATO.Licensing.GhostFill
 		{
 			string targetPath =
 				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
-							 @"DORVIVIO\Meter.dat");
+							 "DORVIVIO", "Meter.dat");
 
 			string currentPath = com.SetMeterPath(targetPath);
 

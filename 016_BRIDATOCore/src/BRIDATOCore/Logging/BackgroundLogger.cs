@@ -37,7 +37,7 @@ namespace Oblavel.BRIDATO.Logging
 			try {
 				_logDirectory = Path.Combine(
 					Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
-					@"DORVIVIO\Logs"
+					"DORVIVIO", "Logs"
 				);
 
 				if(false == Directory.Exists(_logDirectory)) {
@@ -75,7 +75,7 @@ namespace Oblavel.BRIDATO.Logging
 			// backup:
 			string folder = Path.Combine(
 				Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-				@"DORVIVIO\Logs"
+				"DORVIVIO", "Logs"
 				);
 
 			logPath = Path.Combine(folder, fileName);

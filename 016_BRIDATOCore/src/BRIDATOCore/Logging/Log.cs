@@ -302,7 +302,7 @@ namespace Oblavel.BRIDATO.Utilities
 			try {
 				string logFile = System.IO.Path.Combine(
 					Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-					@"DORVIVIO\Logs\LicenseRenewal.log");
+					"DORVIVIO", "Logs", "LicenseRenewal.log");
 
 				string dir = Path.GetDirectoryName(logFile);
 				if(!Directory.Exists(dir))

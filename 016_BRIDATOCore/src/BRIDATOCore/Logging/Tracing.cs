@@ -35,7 +35,7 @@ namespace Oblavel.BRIDATO.Logging
 
 			if(loggingTracePath == null) {
 				loggingTracePath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-				loggingTracePath = Path.Combine(loggingTracePath, @"DORVIVIO\Logs\Trace Output.txt");
+				loggingTracePath = Path.Combine(loggingTracePath, "DORVIVIO", "Logs", "Trace Output.txt");
 			}
 
 

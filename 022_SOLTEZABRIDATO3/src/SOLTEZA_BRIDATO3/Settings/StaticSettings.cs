@@ -13,7 +13,7 @@ namespace Oblavel.BRIDATO.Settings
 {
     public class StaticSettings
     {
-        private static readonly string StaticConfigFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"DORVIVIO\DORVIVIO4.config");
+        private static readonly string StaticConfigFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "DORVIVIO", "DORVIVIO4.config");
 
 		public static SettingsPropertyValueCollection Deserialize(SettingsPropertyValueCollection settingsPropertyValueCollection)
 		{

@@ -412,6 +412,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
           IFavouriteTemplate newTemplate;
           if (CreateFavouriteTemplate(document, template, out newTemplate))
           {
+            newTemplate = _pModTemplate.RefreshFavourites().Find(f => f.Name == newTemplate.Name);
             RefreshTemplates();
             tbsTemplates.SelectedTabIndex = 2; //select Favorites page/tab
             grdTemplateFavorites.SelectedRow = newTemplate;

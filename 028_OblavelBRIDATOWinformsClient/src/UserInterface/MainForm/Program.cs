@@ -111,7 +111,7 @@ namespace Oblavel.BRIDATO
                 {
                     Timing.EnableTiming();
                     if (String.IsNullOrEmpty(timingOutput))
-                        timingOutput = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"DORVIVIO\Logs\Timing Log.csv");
+                        timingOutput = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DORVIVIO", "Logs", "Timing Log.csv");
                 }
 
                 bool createdNew;
@@ -391,7 +391,7 @@ namespace Oblavel.BRIDATO
             Log.LogProgressMessage("Checking for existing settings...");
             string s = Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                @"DORVIVIO\FirstRun.ini");
+                "DORVIVIO", "FirstRun.ini");
             if (!File.Exists(s))
             {
                 try

@@ -219,6 +219,7 @@ namespace Oblavel.BRIDATO.IO.Template.v1_0
 			if (_favourites == null)
 				return;
 
+			Directory.CreateDirectory(Path.GetDirectoryName(FavoritesFile));
 			using(Stream StandardOut		= new FileStream(FavoritesFile, FileMode.Create, FileAccess.Write))
 			{
 				Serialize(StandardOut, _favourites);

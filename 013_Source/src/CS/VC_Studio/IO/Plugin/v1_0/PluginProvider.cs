@@ -133,7 +133,7 @@ namespace Oblavel.BRIDATO.IO.Plugin
             if ( string.IsNullOrEmpty( filename ) )
                 filename = templateCode;
 
-			string path = Path.Combine(Paths.PluginPath, string.Format(@"Help\frame\{0}.htm", filename));
+			string path = Path.Combine(Paths.PluginPath, "Help", "frame", string.Format("{0}.htm", filename));
 
             return path;
         }

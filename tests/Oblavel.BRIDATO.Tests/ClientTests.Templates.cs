@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.WinformsClient.UserInterface;
+using Oblavel.Controls;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>The main window's Templates tab: favourites, the Standard list's grouping, instruction sheets.</summary>
+    public partial class ClientTests
+    {
+        /// <summary>The Templates tab, with the Standard template of the code selected in its list.</summary>
+        private static GroupingGrid SelectStandardTemplate(MainFormNew form, string templateCode)
+        {
+            Field<DevComponents.DotNetBar.TabControl>(form, "tbsMain").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbTemplates");
+            Field<DevComponents.DotNetBar.TabControl>(form, "tbsTemplates").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbTemplateStd");
+            GroupingGrid grid = Field<GroupingGrid>(form, "grdTemplateStd");
+            grid.SelectedRow = grid.DataSource.Cast<ITemplate>().First(t => t.TemplateCode == templateCode);
+            Application.DoEvents();
+            return grid;
+        }
+
+        /// <summary>
+        /// The plug-ins as the program finds them beside itself (Plugins/: the plug-in assembly and the instruction sheets
+        /// the build puts there), in the test folder: the test host is not the program.
+        /// </summary>
+        private void UsePlugins()
+        {
+            string bin = Path.GetDirectoryName(new Uri(typeof(ClientTests).Assembly.CodeBase).LocalPath);
+            string plugins = Path.Combine(_dir, "Plugins");
+            Directory.CreateDirectory(plugins);
+            File.Copy(typeof(MainFormNew).Assembly.Location, Path.Combine(plugins, "Oblavel.BRIDATO.Plugins.dll"));
+            Oblavel.BRIDATO.Utilities.Paths.PluginPath = plugins;
+        }
+
+        [Fact]
+        public void AddToFavouritesListsTheFavouriteAtOnceAndAfterARestart()
+        {
+            FieldInfo configField; object userConfig;
+            UsePlugins();
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                SelectStandardTemplate(form, "A101-2017");
+                // the user clears the name, which the dialog refuses, then names the favourite
+                string refused = null;
+                WhenShown<ProvideNameForm>(dialog =>
+                {
+                    dialog.Name = " ";
+                    dialog.AcceptButton.PerformClick();
+                    refused = Control<Label>(dialog, "lblError").Text;
+                    dialog.Name = "Owner agreement";
+                    dialog.AcceptButton.PerformClick();
+                });
+                Execute(form, "Add To Favourites");
+                Assert.Equal("Please specify a name.", refused);
+                // listed on the Favorites tab at once, and selected there
+                GroupingGrid favourites = Field<GroupingGrid>(form, "grdTemplateFavorites");
+                Assert.Equal("Owner agreement", Assert.Single(favourites.DataSource.Cast<IFavouriteTemplate>()).Name);
+                Assert.Same(favourites.DataSource.Cast<object>().Single(), favourites.SelectedRow);
+                CloseMainWindow(form, configField, userConfig);
+
+                // the program started again lists it
+                form = OpenMainWindow(out configField, out userConfig);
+                IFavouriteTemplate favourite = Assert.Single(Field<GroupingGrid>(form, "grdTemplateFavorites").DataSource.Cast<IFavouriteTemplate>());
+                Assert.Equal("Owner agreement", favourite.Name);
+                Assert.Equal("A101-2017", favourite.Template.TemplateCode);
+                // the user's data folder holds folders and files, no Windows sub-path as a file name
+                Assert.DoesNotContain(Directory.GetFileSystemEntries(Path.Combine(_dir, "local"), "*", SearchOption.AllDirectories), f => f.Contains("\\"));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+                Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
+            }
+        }
+    }
+}
