@@ -9,6 +9,7 @@ using BRIDATOManagedAddIn;
 using Extensibility;
 using Microsoft.Office.Core;
 using Xunit;
+using Oblavel.BRIDATO.Settings;
 
 namespace Oblavel.BRIDATO.Tests
 {
@@ -214,6 +215,51 @@ namespace Oblavel.BRIDATO.Tests
 
             Assert.Null(error.Answered);
             Assert.Contains("A101\u20132017", answer.Answered);
+        }
+
+        [Fact]
+        public void WordAddinSaveToProject_TheActiveDraftIsPutIntoItsProjectsFolder()
+        {
+            using (TempBridatoData data = new TempBridatoData())
+            {
+                var project = TempBridatoData.NewProject("Old Library");
+                new Oblavel.BRIDATO.IO.Project.v1_0.ActiveProjectProvider().Save(project);
+                string draft = Path.Combine(data.Root, "A101-2017 Draft.doc");
+                var word = new Microsoft.Office.Interop.Word.ApplicationClass();
+                Microsoft.Office.Interop.Word.Document doc = word.Documents.Add();
+                doc.Content.Text = "Project: Old Library";
+                object id = project.ID.ToString(), code = "A101-2017";
+                doc.Variables.Add(Oblavel.BRIDATO.DataEditor.CrossAppDomainClass.TemplateCodeVariable, ref code);
+                doc.Variables.Add(Oblavel.BRIDATO.DataEditor.CrossAppDomainClass.ProjectIDVariable, ref id);
+                doc.SaveAs(draft);
+
+                var tools = new Oblavel.BRIDATO.ToolbarTools.Tools { WordApp = word };
+                AppDomain dataDialogDomain = (AppDomain)typeof(Oblavel.BRIDATO.ToolbarTools.Tools).GetField("fillClassDomain", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                ProjectsFolder.In(dataDialogDomain, CustomUserSettings.Instance.ActiveProjectsPath);
+                string location;
+                string saved = tools.SaveToProject(draft, out location);
+
+                string documents = Path.Combine(CustomUserSettings.Instance.ActiveProjectsPath, "Old Library", "Documents");
+                Assert.Equal(documents, location);
+                Assert.Equal(Path.Combine(documents, "A101-2017 Draft.doc"), saved);
+                Assert.Contains("Project: Old Library", File.ReadAllText(saved));
+                word.Quit();
+            }
+        }
+    }
+
+    /// <summary>Points the user settings of an add-in's AppDomain (read once there) at the test's projects folder.</summary>
+    internal sealed class ProjectsFolder : MarshalByRefObject
+    {
+        public static void In(AppDomain domain, string activeProjectsPath)
+        {
+            ProjectsFolder folder = (ProjectsFolder)domain.CreateInstanceFromAndUnwrap(typeof(ProjectsFolder).Assembly.Location, typeof(ProjectsFolder).FullName);
+            folder.Set(activeProjectsPath);
+        }
+
+        public void Set(string activeProjectsPath)
+        {
+            CustomUserSettings.Instance.ActiveProjectsPath = activeProjectsPath;
         }
     }
 

@@ -11,6 +11,9 @@ using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Licensing;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.DataProvider;
+using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.IO.Document.v1_0;
 
 namespace Oblavel.BRIDATO.DataEditor
 {
@@ -93,13 +96,24 @@ namespace Oblavel.BRIDATO.DataEditor
         }
 
         /// <summary>
-        /// Saves the active draft where it is, and gives its project (and the folder it is in).
+        /// Saves the active draft (the file wordPath) and puts it into its project's folder, where it is not there yet:
+        /// gives the draft's file in the project and the project's folder (null where the draft names no known project).
         /// </summary>
         public string SaveToProject(string wordPath, out string location)
         {
             WordApp.ActiveDocument.Save();
-            location = Path.GetDirectoryName(wordPath);
-            return GetVariable(WordApp.ActiveDocument, ProjectIDVariable);
+            location = null;
+            DomainInitializer.InitializeDD();
+            IProjectData project = FindProject(GetVariable(WordApp.ActiveDocument, ProjectIDVariable));
+            IDocumentProvider provider;
+            if (!ProjectHelpers.GetProvider(project, out provider))
+                return null;
+            IFolderProvider folder = provider.GetFolderProvider(project);
+            location = folder.FilePath;
+            if (string.Equals(Path.GetDirectoryName(Path.GetFullPath(wordPath)), Path.GetFullPath(location), StringComparison.OrdinalIgnoreCase))
+                return wordPath;
+            IDocument document = provider.AddDocument(folder, new DocumentProviderData(wordPath, DraftType.CopyFile, null, null));
+            return document == null ? null : document.Filename;
         }
 
         private static string GetVariable(Word.Document document, string name)

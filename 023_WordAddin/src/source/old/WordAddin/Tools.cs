@@ -119,7 +119,10 @@ namespace Oblavel.BRIDATO.ToolbarTools
         {
             IWordFunctions wordFunctions = CreateProxyObject();
             if (wordFunctions != null)
+            {
+                wordFunctions.WordApp = this.WordApp;
                 return wordFunctions.SaveToProject(wordPath, out location);
+            }
             else
             {
                 location = null;
