@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -99,6 +100,38 @@ namespace Oblavel.BRIDATO.Tests
                 DataEditorEditLabel name = form.Controls.Find("this.Item110", true).OfType<DataEditorEditLabel>().Single();
                 Assert.Equal("Harbour Authority", name.TextBoxText);
                 Assert.Equal("\u00abHarbour Authority\u00bb", BookmarkText(doc, "bm_OwnerFullFirmName"));
+            }
+        }
+
+        [Theory]
+        [InlineData("A132-2009", "bm_DateOfCommencement", "Item5")]
+        [InlineData("A142-2004", "bm_CommencementDate", "Item7")]
+        public void TheDocumentSpecificPanelShowsItsFieldsAndAChoiceThereReachesTheDraft(string templateCode, string bookmark, string choice)
+        {
+            string file = Path.Combine(Path.GetTempPath(), templateCode + " " + Guid.NewGuid().ToString("N") + ".doc");
+            Word.Document draft = Draft(new Word.ApplicationClass(), templateCode, "Commencement: DATE", bookmark + "=DATE");
+            draft.SaveAs(file);
+            draft.Close();
+
+            Oblavel.BRIDATO.WinformsClient.UserInterface.WordInstanceCommunication.LaunchDataEditor(file);
+            DataDialogForm form = Application.OpenForms.OfType<DataDialogForm>().Single();
+            try
+            {
+                var panel = (UserControl)typeof(DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.True(panel.Controls.Count > 100);
+                var disabled = (System.Collections.IList)typeof(DataDialogForm).GetField("_disabledTabs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Empty(disabled);
+
+                var notice = (RadioButton)panel.GetType().GetField(choice, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+                Assert.Equal("fixed in a separate notice to proceed", notice.Text, ignoreCase: true);
+                notice.Checked = true;
+
+                Assert.Equal("\u00abThe commencement date will be fixed in a notice to proceed.\u00bb", BookmarkText(form.WordDoc, bookmark));
+            }
+            finally
+            {
+                form.Close();
+                File.Delete(file);
             }
         }
 

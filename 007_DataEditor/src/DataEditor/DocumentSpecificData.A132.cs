@@ -298,6 +298,459 @@ protected override void PopulateRadioGroups()
               if (!Item21.InternalUpdate) FirePushControlValue(null);
           }
       }
+      void Item22_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item22.Checked)
+          {
+              Item34.Active = true;
+              Item35.Active = true;
+              Item36.Active = true;
+              Item37.Active = true;
+              Item38.Active = true;
+              Item39.Active = true;
+              Item40.Active = true;
+              Item41.Active = true;
+              Item42.Active = true;
+              Item43.Active = true;
+              Item44.Active = true;
+              Item84.Active = true;
+              Item85.Active = true;
+              Item86.Active = true;
+              Item87.Active = true;
+              Item88.Active = true;
+              Item89.Active = true;
+              Item90.Active = true;
+              Item91.Active = true;
+              Item24.Active = false;
+              Item25.Active = false;
+              Item26.Active = false;
+              Item27.Active = false;
+              Item28.Active = false;
+              Item29.Active = false;
+              Item30.Active = false;
+              Item31.Active = false;
+              Item32.Active = false;
+              Item33.Active = false;
+              Item45.Active = false;
+              Item46.Active = false;
+              Item47.Active = false;
+              Item48.Active = false;
+              Item49.Active = false;
+              Item50.Active = false;
+              Item51.Active = false;
+              Item52.Active = false;
+              Item53.Active = false;
+              Item54.Active = false;
+              Item55.Active = false;
+              Item56.Active = false;
+              Item57.Active = false;
+              Item58.Active = false;
+              Item59.Active = false;
+              Item60.Active = false;
+              Item61.Active = false;
+              Item62.Active = false;
+              Item63.Active = false;
+              Item64.Active = false;
+              Item65.Active = false;
+              Item76.Active = false;
+              Item77.Active = false;
+              Item78.Active = false;
+              Item79.Active = false;
+              Item80.Active = false;
+              Item81.Active = false;
+              Item82.Active = false;
+              Item83.Active = false;
+              FireClearBookmark(Item21);
+              FireClearBookmark(Item23);
+              FireClearBookmark(Item25);
+              FireClearBookmark(Item27);
+              FireClearBookmark(Item77);
+              FireClearBookmark(Item79);
+              FireClearBookmark(Item81);
+              FireClearBookmark(Item83);
+              FireClearBookmark(Item46);
+              FireClearBookmark(Item48);
+              FireClearBookmark(Item50);
+              FireClearBookmark(Item52);
+              FireClearBookmark(Item57);
+              FireClearBookmark(Item58);
+              FireClearBookmark(Item60);
+              FireClearBookmark(Item65);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item22);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item35);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item37);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item39);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item41);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item85);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item87);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item89);
+              if (!Item22.InternalUpdate) FirePushControlValue(Item91);
+              if (!Item22.InternalUpdate) FireSelectBookmark(Item22.Bookmark);
+              if (!Item22.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item23_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item23.Checked)
+          {
+              Item45.Active = true;
+              Item46.Active = true;
+              Item47.Active = true;
+              Item48.Active = true;
+              Item49.Active = true;
+              Item50.Active = true;
+              Item51.Active = true;
+              Item52.Active = true;
+              Item53.Active = true;
+              Item54.Active = true;
+              Item55.Active = true;
+              Item56.Active = true;
+              Item57.Active = true;
+              Item58.Active = true;
+              Item59.Active = true;
+              Item60.Active = true;
+              Item61.Active = true;
+              Item62.Active = true;
+              Item63.Active = true;
+              Item64.Active = true;
+              Item65.Active = true;
+              Item84.Active = true;
+              Item85.Active = true;
+              Item86.Active = true;
+              Item87.Active = true;
+              Item88.Active = true;
+              Item89.Active = true;
+              Item90.Active = true;
+              Item91.Active = true;
+              Item24.Active = false;
+              Item25.Active = false;
+              Item26.Active = false;
+              Item27.Active = false;
+              Item28.Active = false;
+              Item29.Active = false;
+              Item30.Active = false;
+              Item31.Active = false;
+              Item32.Active = false;
+              Item33.Active = false;
+              Item34.Active = false;
+              Item35.Active = false;
+              Item36.Active = false;
+              Item37.Active = false;
+              Item38.Active = false;
+              Item39.Active = false;
+              Item40.Active = false;
+              Item41.Active = false;
+              Item42.Active = false;
+              Item43.Active = false;
+              Item44.Active = false;
+              Item76.Active = false;
+              Item77.Active = false;
+              Item78.Active = false;
+              Item79.Active = false;
+              Item80.Active = false;
+              Item81.Active = false;
+              Item82.Active = false;
+              Item83.Active = false;
+              FireClearBookmark(Item21);
+              FireClearBookmark(Item22);
+              FireClearBookmark(Item25);
+              FireClearBookmark(Item27);
+              FireClearBookmark(Item35);
+              FireClearBookmark(Item37);
+              FireClearBookmark(Item39);
+              FireClearBookmark(Item41);
+              FireClearBookmark(Item77);
+              FireClearBookmark(Item79);
+              FireClearBookmark(Item81);
+              FireClearBookmark(Item83);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item23);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item46);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item48);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item50);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item52);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item57);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item58);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item60);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item65);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item85);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item87);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item89);
+              if (!Item23.InternalUpdate) FirePushControlValue(Item91);
+              if (!Item23.InternalUpdate) FireSelectBookmark(Item23.Bookmark);
+              if (!Item23.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      private void LinkRadioGroup72()
+      {
+          Item73 = DataEditorRadioGroup.CreateRadioButton("same month in which Application for Payment is received", "bm_MonthToPayContractor");
+          Item73.BookmarkReplacementText = "same";
+          Item73.ExpectedBookmarkValue = "same";
+          Item74 = DataEditorRadioGroup.CreateRadioButton("month following the one in which Application for Payment is received", "bm_MonthToPayContractor");
+          Item74.BookmarkReplacementText = "following";
+          Item74.ExpectedBookmarkValue = "following";
+          Item73.CheckedChanged += new EventHandler(Item73_CheckedChanged);
+          Item74.CheckedChanged += new EventHandler(Item74_CheckedChanged);
+          Item72.AddRadioButtons(Item73, Item74);
+          Item72.DependentControls.AddRange(new Control[]
+          {
+          });
+      }
+      void Item73_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item73.Checked)
+          {
+              if (!Item73.InternalUpdate) FirePushControlValue(Item73);
+              if (!Item73.InternalUpdate) FireSelectBookmark(Item73.Bookmark);
+              if (!Item73.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item74_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item74.Checked)
+          {
+              if (!Item74.InternalUpdate) FirePushControlValue(Item74);
+              if (!Item74.InternalUpdate) FireSelectBookmark(Item74.Bookmark);
+              if (!Item74.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      private void LinkRadioGroup102()
+      {
+          Item103 = DataEditorRadioGroup.CreateRadioButton("Arbitration pursuant to Section 15.4 of DORVIVIO Document A232–2009", "bm_ArbitrationMethod");
+          Item103.BookmarkReplacementText = "X";
+          Item103.ExpectedBookmarkValue = "X";
+          Item104 = DataEditorRadioGroup.CreateRadioButton("Litigation in a court of competent jurisdiction", "bm_LitigationMethod");
+          Item104.BookmarkReplacementText = "X";
+          Item104.ExpectedBookmarkValue = "X";
+          Item105 = DataEditorRadioGroup.CreateRadioButton("Other", "bm_OtherDisputeResolution");
+          Item105.BookmarkReplacementText = "X";
+          Item105.ExpectedBookmarkValue = "X";
+          Item103.CheckedChanged += new EventHandler(Item103_CheckedChanged);
+          Item104.CheckedChanged += new EventHandler(Item104_CheckedChanged);
+          Item105.CheckedChanged += new EventHandler(Item105_CheckedChanged);
+          Item102.AddRadioButtons(Item103, Item104, Item105);
+          Item102.DependentControls.AddRange(new Control[]
+          {
+              Item106,
+          });
+      }
+      void Item103_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item103.Checked)
+          {
+              Item106.Active = false;
+              FireClearBookmark(Item104);
+              FireClearBookmark(Item105);
+              FireClearBookmark(Item106);
+              if (!Item103.InternalUpdate) FirePushControlValue(Item103);
+              if (!Item103.InternalUpdate) FireSelectBookmark(Item103.Bookmark);
+              if (!Item103.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item104_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item104.Checked)
+          {
+              Item106.Active = false;
+              FireClearBookmark(Item103);
+              FireClearBookmark(Item105);
+              FireClearBookmark(Item106);
+              if (!Item104.InternalUpdate) FirePushControlValue(Item104);
+              if (!Item104.InternalUpdate) FireSelectBookmark(Item104.Bookmark);
+              if (!Item104.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item105_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item105.Checked)
+          {
+              Item106.Active = true;
+              FireClearBookmark(Item103);
+              FireClearBookmark(Item104);
+              if (!Item105.InternalUpdate) FirePushControlValue(Item105);
+              if (!Item105.InternalUpdate) FirePushControlValue(Item106);
+              if (!Item105.InternalUpdate) FireSelectBookmark(Item105.Bookmark);
+              if (!Item105.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      private void LinkRadioGroup110()
+      {
+          Item111 = DataEditorRadioGroup.CreateRadioButton("annual", "bm_BasisForInterest");
+          Item111.BookmarkReplacementText = "per annum";
+          Item111.ExpectedBookmarkValue = "per annum";
+          Item112 = DataEditorRadioGroup.CreateRadioButton("monthly", "bm_BasisForInterest");
+          Item112.BookmarkReplacementText = "monthly";
+          Item112.ExpectedBookmarkValue = "monthly";
+          Item111.CheckedChanged += new EventHandler(Item111_CheckedChanged);
+          Item112.CheckedChanged += new EventHandler(Item112_CheckedChanged);
+          Item110.AddRadioButtons(Item111, Item112);
+          Item110.DependentControls.AddRange(new Control[]
+          {
+          });
+      }
+      void Item111_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item111.Checked)
+          {
+              if (!Item111.InternalUpdate) FirePushControlValue(Item111);
+              if (!Item111.InternalUpdate) FireSelectBookmark(Item111.Bookmark);
+              if (!Item111.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item112_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item112.Checked)
+          {
+              if (!Item112.InternalUpdate) FirePushControlValue(Item112);
+              if (!Item112.InternalUpdate) FireSelectBookmark(Item112.Bookmark);
+              if (!Item112.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      private void LinkRadioGroup120()
+      {
+          Item121 = DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_SpecificationsExhibit");
+          Item121.BookmarkReplacementText = "";
+          Item121.ExpectedBookmarkValue = "!NotEmpty";
+          Item122 = DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_SpecificationsTable");
+          Item122.BookmarkReplacementText = "";
+          Item122.ExpectedBookmarkValue = "!NotEmpty";
+          Item121.CheckedChanged += new EventHandler(Item121_CheckedChanged);
+          Item122.CheckedChanged += new EventHandler(Item122_CheckedChanged);
+          Item120.AddRadioButtons(Item121, Item122);
+          Item120.DependentControls.AddRange(new Control[]
+          {
+              Item123,
+          });
+      }
+      void Item121_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item121.Checked)
+          {
+              Item123.Active = true;
+              if (!Item121.InternalUpdate) FirePushControlValue(Item123);
+              if (!Item121.InternalUpdate) FireSelectBookmark(Item123.Bookmark);
+              if (!Item121.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item122_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item122.Checked)
+          {
+              Item123.Active = false;
+              FireClearBookmark(Item123);
+              if (!Item122.InternalUpdate) FirePushControlValue(Item122);
+              if (!Item122.InternalUpdate) FireSelectBookmark(Item122.Bookmark);
+              if (!Item122.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      private void LinkRadioGroup127()
+      {
+          Item128 = DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_DrawingsExhibit");
+          Item128.BookmarkReplacementText = "";
+          Item128.ExpectedBookmarkValue = "!NotEmpty";
+          Item129 = DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_DrawingsTable");
+          Item129.BookmarkReplacementText = "";
+          Item129.ExpectedBookmarkValue = "!NotEmpty";
+          Item128.CheckedChanged += new EventHandler(Item128_CheckedChanged);
+          Item129.CheckedChanged += new EventHandler(Item129_CheckedChanged);
+          Item127.AddRadioButtons(Item128, Item129);
+          Item127.DependentControls.AddRange(new Control[]
+          {
+              Item130,
+          });
+      }
+      void Item128_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item128.Checked)
+          {
+              Item130.Active = true;
+              if (!Item128.InternalUpdate) FirePushControlValue(Item130);
+              if (!Item128.InternalUpdate) FireSelectBookmark(Item130.Bookmark);
+              if (!Item128.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item129_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item129.Checked)
+          {
+              Item130.Active = false;
+              FireClearBookmark(Item130);
+              if (!Item129.InternalUpdate) FirePushControlValue(Item129);
+              if (!Item129.InternalUpdate) FireSelectBookmark(Item129.Bookmark);
+              if (!Item129.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      private void LinkRadioGroup137()
+      {
+          Item138 = DataEditorRadioGroup.CreateRadioButton("DORVIVIO Document E201™–2007, Digital Data Protocol Exhibit", "bm_OtherDigitalDataProtocol");
+          Item138.BookmarkReplacementText = "";
+          Item138.ExpectedBookmarkValue = "!Empty";
+          Item139 = DataEditorRadioGroup.CreateRadioButton("Other", "bm_OtherDigitalDataProtocol");
+          Item139.BookmarkReplacementText = "";
+          Item139.ExpectedBookmarkValue = "!NotEmpty";
+          Item138.CheckedChanged += new EventHandler(Item138_CheckedChanged);
+          Item139.CheckedChanged += new EventHandler(Item139_CheckedChanged);
+          Item137.AddRadioButtons(Item138, Item139);
+          Item137.DependentControls.AddRange(new Control[]
+          {
+              Item140,
+          });
+      }
+      void Item138_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item138.Checked)
+          {
+              Item140.Active = false;
+              if (!Item138.InternalUpdate) FirePushControlValue(Item138);
+              if (!Item138.InternalUpdate) FireSelectBookmark(Item138.Bookmark);
+              if (!Item138.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item139_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item139.Checked)
+          {
+              Item140.Active = true;
+              if (!Item139.InternalUpdate) FirePushControlValue(Item140);
+              if (!Item139.InternalUpdate) FireSelectBookmark(Item140.Bookmark);
+              if (!Item139.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      private void LinkRadioGroup142()
+      {
+          Item143 = DataEditorRadioGroup.CreateRadioButton("DORVIVIO Document E202™–2008, Building Information Modeling Protocol Exhibit", "bm_OtherBuildingInfoModelingProtocol");
+          Item143.BookmarkReplacementText = "";
+          Item143.ExpectedBookmarkValue = "!Empty";
+          Item144 = DataEditorRadioGroup.CreateRadioButton("Other", "bm_OtherBuildingInfoModelingProtocol");
+          Item144.BookmarkReplacementText = "";
+          Item144.ExpectedBookmarkValue = "!NotEmpty";
+          Item143.CheckedChanged += new EventHandler(Item143_CheckedChanged);
+          Item144.CheckedChanged += new EventHandler(Item144_CheckedChanged);
+          Item142.AddRadioButtons(Item143, Item144);
+          Item142.DependentControls.AddRange(new Control[]
+          {
+              Item145,
+          });
+      }
+      void Item143_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item143.Checked)
+          {
+              Item145.Active = false;
+              if (!Item143.InternalUpdate) FirePushControlValue(Item143);
+              if (!Item143.InternalUpdate) FireSelectBookmark(Item143.Bookmark);
+              if (!Item143.InternalUpdate) FirePushControlValue(null);
+          }
+      }
+      void Item144_CheckedChanged(object sender, EventArgs e)
+      {
+          if (Item144.Checked)
+          {
+              Item145.Active = true;
+              if (!Item144.InternalUpdate) FirePushControlValue(Item145);
+              if (!Item144.InternalUpdate) FireSelectBookmark(Item145.Bookmark);
+              if (!Item144.InternalUpdate) FirePushControlValue(null);
+          }
+      }
       private DataEditorRadioGroup Item20;
       private DataEditorLabel Item19;
       private DataEditorLabel Item18;

@@ -668,5 +668,767 @@ namespace Oblavel.BRIDATO.DataEditor {
                 }
             }
         }
+        private void Item24_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item24.Checked)
+            {
+                this.Item39.Active = true;
+                this.Item40.Active = true;
+                this.Item41.Active = true;
+                this.Item42.Active = true;
+                this.Item43.Active = true;
+                this.Item44.Active = true;
+                this.Item76.Active = true;
+                this.Item77.Active = true;
+                this.Item78.Active = true;
+                this.Item79.Active = true;
+                this.Item80.Active = true;
+                this.Item81.Active = true;
+                this.Item82.Active = true;
+                this.Item83.Active = true;
+                this.Item84.Active = true;
+                this.Item85.Active = true;
+                this.Item26.Active = false;
+                this.Item27.Active = false;
+                this.Item28.Active = false;
+                this.Item29.Active = false;
+                this.Item30.Active = false;
+                this.Item31.Active = false;
+                this.Item32.Active = false;
+                this.Item33.Active = false;
+                this.Item34.Active = false;
+                this.Item35.Active = false;
+                this.Item36.Active = false;
+                this.Item37.Active = false;
+                this.Item38.Active = false;
+                this.Item45.Active = false;
+                this.Item46.Active = false;
+                this.Item47.Active = false;
+                this.Item48.Active = false;
+                this.Item49.Active = false;
+                this.Item50.Active = false;
+                this.Item51.Active = false;
+                this.Item52.Active = false;
+                this.Item53.Active = false;
+                this.Item54.Active = false;
+                this.Item55.Active = false;
+                this.Item56.Active = false;
+                this.Item57.Active = false;
+                this.Item58.Active = false;
+                this.Item69.Active = false;
+                this.Item70.Active = false;
+                this.Item71.Active = false;
+                this.Item72.Active = false;
+                this.Item73.Active = false;
+                this.Item74.Active = false;
+                this.Item75.Active = false;
+                this.FireClearBookmark(this.Item23);
+                this.FireClearBookmark(this.Item25);
+                this.FireClearBookmark(this.Item28);
+                this.FireClearBookmark(this.Item30);
+                this.FireClearBookmark(this.Item36);
+                this.FireClearBookmark(this.Item38);
+                this.FireClearBookmark(this.Item71);
+                this.FireClearBookmark(this.Item73);
+                this.FireClearBookmark(this.Item75);
+                this.FireClearBookmark(this.Item47);
+                this.FireClearBookmark(this.Item48);
+                this.FireClearBookmark(this.Item50);
+                this.FireClearBookmark(this.Item58);
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item24);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item41);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item44);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item78);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item80);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item83);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item85);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item24.Bookmark);
+                }
+                if ((this.Item24.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item25_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item25.Checked)
+            {
+                this.Item45.Active = true;
+                this.Item46.Active = true;
+                this.Item47.Active = true;
+                this.Item48.Active = true;
+                this.Item49.Active = true;
+                this.Item50.Active = true;
+                this.Item51.Active = true;
+                this.Item52.Active = true;
+                this.Item53.Active = true;
+                this.Item54.Active = true;
+                this.Item55.Active = true;
+                this.Item56.Active = true;
+                this.Item57.Active = true;
+                this.Item58.Active = true;
+                this.Item76.Active = true;
+                this.Item77.Active = true;
+                this.Item78.Active = true;
+                this.Item79.Active = true;
+                this.Item80.Active = true;
+                this.Item81.Active = true;
+                this.Item82.Active = true;
+                this.Item83.Active = true;
+                this.Item84.Active = true;
+                this.Item85.Active = true;
+                this.Item26.Active = false;
+                this.Item27.Active = false;
+                this.Item28.Active = false;
+                this.Item29.Active = false;
+                this.Item30.Active = false;
+                this.Item31.Active = false;
+                this.Item32.Active = false;
+                this.Item33.Active = false;
+                this.Item34.Active = false;
+                this.Item35.Active = false;
+                this.Item36.Active = false;
+                this.Item37.Active = false;
+                this.Item38.Active = false;
+                this.Item39.Active = false;
+                this.Item40.Active = false;
+                this.Item41.Active = false;
+                this.Item42.Active = false;
+                this.Item43.Active = false;
+                this.Item44.Active = false;
+                this.Item69.Active = false;
+                this.Item70.Active = false;
+                this.Item71.Active = false;
+                this.Item72.Active = false;
+                this.Item73.Active = false;
+                this.Item74.Active = false;
+                this.Item75.Active = false;
+                this.FireClearBookmark(this.Item23);
+                this.FireClearBookmark(this.Item24);
+                this.FireClearBookmark(this.Item28);
+                this.FireClearBookmark(this.Item30);
+                this.FireClearBookmark(this.Item36);
+                this.FireClearBookmark(this.Item38);
+                this.FireClearBookmark(this.Item71);
+                this.FireClearBookmark(this.Item73);
+                this.FireClearBookmark(this.Item75);
+                this.FireClearBookmark(this.Item41);
+                this.FireClearBookmark(this.Item44);
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item25);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item47);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item48);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item50);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item58);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item78);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item80);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item83);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item85);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item25.Bookmark);
+                }
+                if ((this.Item25.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup65()
+        {
+            this.Item66 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("same month in which Application for Payment is received", "bm_MonthToPayContractor");
+            this.Item66.BookmarkReplacementText = "same";
+            this.Item66.ExpectedBookmarkValue = "same";
+            this.Item67 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("month following the one in which Application for Payment is received", "bm_MonthToPayContractor");
+            this.Item67.BookmarkReplacementText = "following";
+            this.Item67.ExpectedBookmarkValue = "following";
+            this.Item66.CheckedChanged += new System.EventHandler(this.Item66_CheckedChanged);
+            this.Item67.CheckedChanged += new System.EventHandler(this.Item67_CheckedChanged);
+            this.Item65.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item66,
+                        this.Item67});
+            this.Item65.DependentControls.AddRange(new System.Windows.Forms.Control[] {});
+        }
+        
+        private void Item66_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item66.Checked)
+            {
+                if ((this.Item66.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item66);
+                }
+                if ((this.Item66.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item66.Bookmark);
+                }
+                if ((this.Item66.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item67_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item67.Checked)
+            {
+                if ((this.Item67.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item67);
+                }
+                if ((this.Item67.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item67.Bookmark);
+                }
+                if ((this.Item67.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup96()
+        {
+            this.Item97 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("Arbitration", "bm_ArbitrationMethod");
+            this.Item97.BookmarkReplacementText = "X";
+            this.Item97.ExpectedBookmarkValue = "X";
+            this.Item98 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("Litigation in a court of competent jurisdiction", "bm_LitigationMethod");
+            this.Item98.BookmarkReplacementText = "X";
+            this.Item98.ExpectedBookmarkValue = "X";
+            this.Item99 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("Other", "bm_OtherDisputeResolution");
+            this.Item99.BookmarkReplacementText = "X";
+            this.Item99.ExpectedBookmarkValue = "X";
+            this.Item97.CheckedChanged += new System.EventHandler(this.Item97_CheckedChanged);
+            this.Item98.CheckedChanged += new System.EventHandler(this.Item98_CheckedChanged);
+            this.Item99.CheckedChanged += new System.EventHandler(this.Item99_CheckedChanged);
+            this.Item96.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item97,
+                        this.Item98,
+                        this.Item99});
+            this.Item96.DependentControls.AddRange(new System.Windows.Forms.Control[] {
+                        this.Item100});
+        }
+        
+        private void Item97_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item97.Checked)
+            {
+                this.Item100.Active = false;
+                this.FireClearBookmark(this.Item98);
+                this.FireClearBookmark(this.Item99);
+                this.FireClearBookmark(this.Item100);
+                if ((this.Item97.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item97);
+                }
+                if ((this.Item97.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item97.Bookmark);
+                }
+                if ((this.Item97.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item98_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item98.Checked)
+            {
+                this.Item100.Active = false;
+                this.FireClearBookmark(this.Item97);
+                this.FireClearBookmark(this.Item99);
+                this.FireClearBookmark(this.Item100);
+                if ((this.Item98.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item98);
+                }
+                if ((this.Item98.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item98.Bookmark);
+                }
+                if ((this.Item98.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item99_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item99.Checked)
+            {
+                this.Item100.Active = true;
+                this.FireClearBookmark(this.Item97);
+                this.FireClearBookmark(this.Item98);
+                if ((this.Item99.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item99);
+                }
+                if ((this.Item99.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item100);
+                }
+                if ((this.Item99.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item99.Bookmark);
+                }
+                if ((this.Item99.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup112()
+        {
+            this.Item113 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("annual", "bm_BasisForInterest");
+            this.Item113.BookmarkReplacementText = "per annum";
+            this.Item113.ExpectedBookmarkValue = "per annum";
+            this.Item114 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("monthly", "bm_BasisForInterest");
+            this.Item114.BookmarkReplacementText = "monthly";
+            this.Item114.ExpectedBookmarkValue = "monthly";
+            this.Item113.CheckedChanged += new System.EventHandler(this.Item113_CheckedChanged);
+            this.Item114.CheckedChanged += new System.EventHandler(this.Item114_CheckedChanged);
+            this.Item112.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item113,
+                        this.Item114});
+            this.Item112.DependentControls.AddRange(new System.Windows.Forms.Control[] {});
+        }
+        
+        private void Item113_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item113.Checked)
+            {
+                if ((this.Item113.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item113);
+                }
+                if ((this.Item113.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item113.Bookmark);
+                }
+                if ((this.Item113.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item114_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item114.Checked)
+            {
+                if ((this.Item114.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item114);
+                }
+                if ((this.Item114.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item114.Bookmark);
+                }
+                if ((this.Item114.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup117()
+        {
+            this.Item118 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_SpecificationsExhibit");
+            this.Item118.BookmarkReplacementText = "";
+            this.Item118.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item119 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_SpecificationsTable");
+            this.Item119.BookmarkReplacementText = "";
+            this.Item119.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item118.CheckedChanged += new System.EventHandler(this.Item118_CheckedChanged);
+            this.Item119.CheckedChanged += new System.EventHandler(this.Item119_CheckedChanged);
+            this.Item117.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item118,
+                        this.Item119});
+            this.Item117.DependentControls.AddRange(new System.Windows.Forms.Control[] {
+                        this.Item120});
+        }
+        
+        private void Item118_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item118.Checked)
+            {
+                this.Item120.Active = true;
+                if ((this.Item118.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item120);
+                }
+                if ((this.Item118.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item120.Bookmark);
+                }
+                if ((this.Item118.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item119_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item119.Checked)
+            {
+                this.Item120.Active = false;
+                this.FireClearBookmark(this.Item120);
+                if ((this.Item119.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item119);
+                }
+                if ((this.Item119.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item119.Bookmark);
+                }
+                if ((this.Item119.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup124()
+        {
+            this.Item125 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_DrawingsExhibit");
+            this.Item125.BookmarkReplacementText = "";
+            this.Item125.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item126 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_DrawingsTable");
+            this.Item126.BookmarkReplacementText = "";
+            this.Item126.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item125.CheckedChanged += new System.EventHandler(this.Item125_CheckedChanged);
+            this.Item126.CheckedChanged += new System.EventHandler(this.Item126_CheckedChanged);
+            this.Item124.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item125,
+                        this.Item126});
+            this.Item124.DependentControls.AddRange(new System.Windows.Forms.Control[] {
+                        this.Item127});
+        }
+        
+        private void Item125_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item125.Checked)
+            {
+                this.Item127.Active = true;
+                if ((this.Item125.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item127);
+                }
+                if ((this.Item125.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item127.Bookmark);
+                }
+                if ((this.Item125.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item126_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item126.Checked)
+            {
+                this.Item127.Active = false;
+                this.FireClearBookmark(this.Item127);
+                if ((this.Item126.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item126);
+                }
+                if ((this.Item126.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item126.Bookmark);
+                }
+                if ((this.Item126.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup131()
+        {
+            this.Item132 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_OtherDocumentsExhibit");
+            this.Item132.BookmarkReplacementText = "";
+            this.Item132.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item133 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_OtherDocuments");
+            this.Item133.BookmarkReplacementText = "";
+            this.Item133.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item132.CheckedChanged += new System.EventHandler(this.Item132_CheckedChanged);
+            this.Item133.CheckedChanged += new System.EventHandler(this.Item133_CheckedChanged);
+            this.Item131.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item132,
+                        this.Item133});
+            this.Item131.DependentControls.AddRange(new System.Windows.Forms.Control[] {
+                        this.Item134});
+        }
+        
+        private void Item132_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item132.Checked)
+            {
+                this.Item134.Active = true;
+                if ((this.Item132.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item134);
+                }
+                if ((this.Item132.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item134.Bookmark);
+                }
+                if ((this.Item132.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item133_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item133.Checked)
+            {
+                this.Item134.Active = false;
+                this.FireClearBookmark(this.Item134);
+                if ((this.Item133.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item133);
+                }
+                if ((this.Item133.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item133.Bookmark);
+                }
+                if ((this.Item133.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup138()
+        {
+            this.Item139 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_ScopeOfWorkExhibit");
+            this.Item139.BookmarkReplacementText = "";
+            this.Item139.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item140 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_ScopeOfWork");
+            this.Item140.BookmarkReplacementText = "";
+            this.Item140.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item139.CheckedChanged += new System.EventHandler(this.Item139_CheckedChanged);
+            this.Item140.CheckedChanged += new System.EventHandler(this.Item140_CheckedChanged);
+            this.Item138.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item139,
+                        this.Item140});
+            this.Item138.DependentControls.AddRange(new System.Windows.Forms.Control[] {
+                        this.Item141});
+        }
+        
+        private void Item139_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item139.Checked)
+            {
+                this.Item141.Active = true;
+                if ((this.Item139.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item141);
+                }
+                if ((this.Item139.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item141.Bookmark);
+                }
+                if ((this.Item139.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item140_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item140.Checked)
+            {
+                this.Item141.Active = false;
+                this.FireClearBookmark(this.Item141);
+                if ((this.Item140.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item140);
+                }
+                if ((this.Item140.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item140.Bookmark);
+                }
+                if ((this.Item140.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup149()
+        {
+            this.Item150 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("applicable", "bm_InsuranceAndBonds");
+            this.Item150.BookmarkReplacementText = "applicable";
+            this.Item150.ExpectedBookmarkValue = "applicable";
+            this.Item151 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("not applicable", "bm_InsuranceAndBonds");
+            this.Item151.BookmarkReplacementText = "not applicable";
+            this.Item151.ExpectedBookmarkValue = "not applicable";
+            this.Item150.CheckedChanged += new System.EventHandler(this.Item150_CheckedChanged);
+            this.Item151.CheckedChanged += new System.EventHandler(this.Item151_CheckedChanged);
+            this.Item149.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item150,
+                        this.Item151});
+            this.Item149.DependentControls.AddRange(new System.Windows.Forms.Control[] {});
+        }
+        
+        private void Item150_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item150.Checked)
+            {
+                if ((this.Item150.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item150);
+                }
+                if ((this.Item150.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item150.Bookmark);
+                }
+                if ((this.Item150.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item151_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item151.Checked)
+            {
+                if ((this.Item151.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item151);
+                }
+                if ((this.Item151.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item151.Bookmark);
+                }
+                if ((this.Item151.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void LinkRadioGroup153()
+        {
+            this.Item154 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("none", "bm_OtherProvisions");
+            this.Item154.BookmarkReplacementText = "";
+            this.Item154.ExpectedBookmarkValue = "!Empty";
+            this.Item155 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("Other", "bm_OtherProvisions");
+            this.Item155.BookmarkReplacementText = "";
+            this.Item155.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item154.CheckedChanged += new System.EventHandler(this.Item154_CheckedChanged);
+            this.Item155.CheckedChanged += new System.EventHandler(this.Item155_CheckedChanged);
+            this.Item153.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+                        this.Item154,
+                        this.Item155});
+            this.Item153.DependentControls.AddRange(new System.Windows.Forms.Control[] {
+                        this.Item157});
+        }
+        
+        private void Item154_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item154.Checked)
+            {
+                this.Item157.Active = false;
+                if ((this.Item154.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item154);
+                }
+                if ((this.Item154.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item154.Bookmark);
+                }
+                if ((this.Item154.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
+        
+        private void Item155_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (this.Item155.Checked)
+            {
+                this.Item157.Active = true;
+                if ((this.Item155.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(this.Item157);
+                }
+                if ((this.Item155.InternalUpdate == false))
+                {
+                    this.FireSelectBookmark(this.Item157.Bookmark);
+                }
+                if ((this.Item155.InternalUpdate == false))
+                {
+                    this.FirePushControlValue(null);
+                }
+            }
+        }
     }
 }
