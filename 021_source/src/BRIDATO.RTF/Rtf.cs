@@ -132,7 +132,7 @@ namespace Oblavel.BRIDATO.RTF
 			RtfDocument doc = new RtfDocument(rtf);
 			
 			doc.Section1 = (RtfSection)doc.Section1.Next;
-			doc.Section1.Previous = null;
+			if (doc.Section1 != null) doc.Section1.Previous = null;
 
 			PageSizeCorrector.LetterSizeCorrector.Fixup(doc);
 

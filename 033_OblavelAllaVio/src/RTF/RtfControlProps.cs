@@ -83,8 +83,8 @@ namespace Oblavel.GhostFill.RTF
 				lbr");
 
 			// Toggles: a value of 0 switches them off.
-			Type(RtfControlType.Toggle, @"b i strike striked caps scaps outline shad embo impr v deleted revised ab ai acaps
-				ascaps aoutline ashad astrike ascaps pnb pni pncaps pnscaps pnstrike webhidden hyphpar ul aul pnul trhdr? ");
+			Type(RtfControlType.Toggle, @"b i strike striked caps scaps outl shad embo impr v deleted revised ab ai acaps
+				ascaps aoutl ashad astrike ascaps pnb pni pncaps pnscaps pnstrike webhidden hyphpar ul aul pnul trhdr? ");
 
 			// Controls with a numeric parameter.
 			Type(RtfControlType.Value, @"f fs cf cb highlight cs s li ri fi lin rin sb sa sl slmult deff deflang deflangfe adeff
@@ -136,9 +136,9 @@ namespace Oblavel.GhostFill.RTF
 				dfrmtxty abslock wraparound wrapdefault wraptight overlay dropcapli dropcapt absnoovrlp frmtxlrtb frmtxtbrl
 				frmtxbtlr frmtxlrtbv frmtxtbrlv cufi culi curi lisa lisb ts yts");
 			Group(RtfStateGroup.CharFmt, @"plain b i ul uld uldash uldashd uldashdd uldb ulhwave ulldash ulnone ulth ulthd
-				ulthdash ulthdashd ulthdashdd ulthldash ululdbwave ulw ulwave ulc strike striked caps scaps outline shad embo
+				ulthdash ulthdashd ulthdashdd ulthldash ululdbwave ulw ulwave ulc strike striked caps scaps outl shad embo
 				impr v f fs cf cb highlight cs super sub nosupersub up dn expnd expndtw kerning charscalex lang langnp langfe
-				langfenp noproof ltrch rtlch hich loch dbch af afs ab ai acaps ascaps aoutline ashad astrike aul aup adn aexpnd
+				langfenp noproof ltrch rtlch hich loch dbch af afs ab ai acaps ascaps aoutl ashad astrike aul aup adn aexpnd
 				alang acf accnone accdot acccomma acccircle accunderdot chshdng chcfpat chcbpat chbghoriz chbgvert chbgfdiag
 				chbgbdiag chbgcross chbgdcross chbgdkhoriz chbgdkvert chbgdkfdiag chbgdkbdiag chbgdkcross chbgdkdcross chbrdr
 				webhidden deleted revised revauth revdttm revauthdel revdttmdel crauth crdate animtext gcw cgrid fittext

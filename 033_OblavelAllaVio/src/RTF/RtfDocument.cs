@@ -346,6 +346,7 @@ namespace Oblavel.GhostFill.RTF
 					continue;
 				}
 
+				if (id == RtfControlID.ul && v == 0) id = RtfControlID.ulnone;	// \ul0 is underline off
 				// A formatting control: the processor sees it before the formatting state takes it.
 				dest.Processor.Process(RtfProcessMessage.Control, id, v);
 				Context.Process(RtfProcessMessage.Control, id, v);
@@ -357,6 +358,10 @@ namespace Oblavel.GhostFill.RTF
 				CloseGroup();
 				depth--;
 			}
+
+			// Each section has its section formatting, empty where the RTF gives none.
+			for (RtfSection section = Section1; section != null; section = section.Next as RtfSection)
+				if (section.Formatting == null) section.Formatting = new RtfState(Context);
 		}
 
 		private void CloseGroup()

@@ -558,6 +558,10 @@ namespace Oblavel.GhostFill.RTF
                 // of the argument to rtf.  Since we already have
                 // a paragraph, we don't need to insert a new one.
             }
+            else if (Control == RtfControlID.row && Context.LastCharTextSymbol == RtfControlID.cell)
+            {
+                // Nothing after the last \cell: the row holds its cells only.
+            }
             else
             {
                 if (Prev.Parent is RtfSection)
