@@ -86,5 +86,72 @@ namespace Oblavel.BRIDATO.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ColouredAndUnderlinedTextIsDrawnAsFormattedAndLettersAtTheirMeasuredWidth()
+        {
+            IDocumentModel doc = new DocumentModel("Agreement red under\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+            using (LayoutManager layout = new LayoutManager())
+            {
+                layout.Options.UseSingleTextContainer = true;
+                TextContainer page = new TextContainer();
+                page.TextView = new TextView();
+                page.Size = new SizeF(600f, 800f);
+                layout.TextContainers.Add(page);
+                layout.TextStorage = doc.Body;
+
+                using (Form form = new Form())
+                {
+                    form.ClientSize = new Size(700, 500);
+                    TypingView view = new TypingView(rich, layout);
+                    view.Dock = DockStyle.Fill;
+                    form.Controls.Add(view);
+                    form.Show();
+                    try
+                    {
+                        Assert.True(PumpUntil(() => view.AutoScrollMinSize.Height > 0), "the page was not placed in the view");
+                        // red and underline as the editor's font actions give them, on a selection
+                        view.Select(new Range(10, 3));
+                        view.Actions["FontColor"].Value = Color.Red;
+                        view.Select(new Range(14, 5));
+                        view.Actions["Underline"].Value = null;
+                        view.Select(new Range(0, 0));
+                        view.Refresh();
+
+                        Bitmap image = null;
+                        foreach (Image pageImage in new PageImageEnumerator(layout)) { image = (Bitmap)pageImage; break; }
+                        RectangleF line = layout.LineFragmentUsedRectForGlyphAtIndex(0);
+                        Func<int, float> x = i => line.X + layout.LocationForGlyphAtIndex(i).X;
+                        float baseline = line.Y + layout.LocationForGlyphAtIndex(0).Y;
+                        Func<float, float, float, float, Func<Color, bool>, int> count = (left, right, top, bottom, kind) =>
+                        {
+                            int n = 0;
+                            for (int px = (int)left; px < (int)right; px++)
+                                for (int py = (int)top; py < (int)bottom; py++)
+                                    if (kind(image.GetPixel(px, py))) n++;
+                            return n;
+                        };
+                        Func<Color, bool> dark = c => c.A > 128 && c.R < 90 && c.G < 90 && c.B < 90;
+                        Assert.Equal(0, count(x(10), x(13), line.Y, line.Bottom, dark));  // no box behind the red word
+                        Assert.True(count(x(10), x(13), line.Y, line.Bottom, c => c.A > 128 && c.R > 150 && c.G < 90) > 0, "the red word is drawn");
+                        Assert.True(count(x(14), x(19), baseline + 1, baseline + 6, dark) >= (x(19) - x(14)) * 0.8f, "the underline is drawn");
+
+                        FontDescription font = (doc.Body.Attributes.GetAttribute(0, "Font") as FontDescription) ?? FontDescription.Default;
+                        using (Bitmap bitmap = new Bitmap(1, 1))
+                        using (Graphics g = Graphics.FromImage(bitmap))
+                        using (Font measureFont = new Font(font.Family, font.Size, font.Weight >= 700 ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point))
+                        {
+                            float measured = g.MeasureString("Agreement", measureFont, PointF.Empty, StringFormat.GenericTypographic).Width;
+                            Assert.InRange(x(9) - x(0), measured * 0.95f, measured * 1.05f);
+                        }
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                }
+            }
+        }
     }
 }
