@@ -21,7 +21,6 @@ namespace Oblavel.BRIDATO.DataMigration
         {
         }
 
-        [Obsolete("Making obsolete so that we don't have to test this method; do not delete it though", true)]
         internal string SaveV4Draft()
         {            
             _destFile = Path.ChangeExtension(_path, ".converted.doc");
@@ -147,7 +146,6 @@ namespace Oblavel.BRIDATO.DataMigration
             return "";
         }
 
-        [Obsolete("Making obsolete so that we don't have to test this method; do not delete it though", true)]
         public string ConvertV3DrafttoV4(Guid projectID, string projectName)
         {
             _projectID = projectID;

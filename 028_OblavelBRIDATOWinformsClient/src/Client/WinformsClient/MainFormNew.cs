@@ -839,7 +839,6 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         }
 
 
-        [Obsolete("Making obsolete so that we don't have to test this method; do not delete it though", true)]
         private IDocument RequestConvertV3Draft(IDocument document)
         {
             if (MessageBox.Show("Your v3 draft will be converted to the latest format", "v3 Draft",

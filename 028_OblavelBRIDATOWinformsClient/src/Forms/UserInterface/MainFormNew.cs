@@ -782,6 +782,22 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
     private void acConvertV3Drafts_ProcessAction(object sender, Oblavel.Actions.ProcessActionArgs e)
     {
+      switch (e.RequestedTask)
+      {
+        case Oblavel.Actions.ProcessActionRequestedTask.Update:
+          e.Enabled = _updateCache.SelectedTab == SelectedTab.Documents
+            && _updateCache.CurrentProjectIsActive
+            && _updateCache.HasCurrentDocument
+            && !_updateCache.IsVersion4
+            && Microsoft.Office.FileFormatHelpers.IsSupportedWordFileExtension(_updateCache.CurrentDocument.Extension);
+          break;
+        case Oblavel.Actions.ProcessActionRequestedTask.SetProvider:
+          break;
+        case Oblavel.Actions.ProcessActionRequestedTask.ProcessAction:
+          RequestConvertV3Draft(grdDocuments.SelectedRow as IDocument);
+          RefreshDocuments();
+          break;
+      }
     }
 
     private void acRelinkProject_ProcessAction(object sender, Oblavel.Actions.ProcessActionArgs e)

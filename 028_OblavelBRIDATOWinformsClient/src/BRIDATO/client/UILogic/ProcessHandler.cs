@@ -1957,7 +1957,6 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
       return true;
     }
 
-    [Obsolete("Making obsolete so that we don't have to test this method; do not delete it though", /* Error */ true)]
     public Oblavel.BRIDATO.Domain.DomainModel.Documents.IDocument ConvertV3Draft(IDocument document, Guid projectID, string projectName)
     {
       IDocument newDocument = null;
