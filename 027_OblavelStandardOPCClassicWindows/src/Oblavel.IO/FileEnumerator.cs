@@ -44,8 +44,13 @@ namespace Oblavel.IO
 		public IEnumerator<FindData> GetEnumerator()
 		{
 			SearchOption option = _recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-			foreach (String entry in Directory.EnumerateFileSystemEntries(_path, _pattern, option))
+			// as the Windows file finder, an extension of three characters matches the longer ones it begins ("*.doc": .docx),
+			// which Mono off Windows does not
+			bool threeCharacterExtension = System.Text.RegularExpressions.Regex.IsMatch(_pattern, @"^\*\.[^.*?]{3}$");
+			foreach (String entry in Directory.EnumerateFileSystemEntries(_path, threeCharacterExtension ? _pattern + "*" : _pattern, option))
 			{
+				if (threeCharacterExtension && !Path.GetExtension(entry).StartsWith(_pattern.Substring(1), StringComparison.OrdinalIgnoreCase))
+					continue;
 				FileSystemInfo info = Directory.Exists(entry)
 					? (FileSystemInfo)new DirectoryInfo(entry)
 					: new FileInfo(entry);

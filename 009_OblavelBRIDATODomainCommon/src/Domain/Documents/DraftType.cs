@@ -3,7 +3,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
     /// <summary>
     /// What is being added to a project folder (document provider) or produced (process handler).
     /// A name that the process handler or the main window uses for a kind the document provider already has is that
-    /// kind (a normal draft is a Word document, a copied cut is a cut file).
+    /// kind (a normal draft is a Word document, a copied cut is a cut file, a custom template a Word custom template).
     /// </summary>
     public enum DraftType
     {
@@ -19,7 +19,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         WorkingDraft = 9,
         ExcelDraft = Excel,
         Final = 11,
-        CustomTemplate = 12,
+        CustomTemplate = CustomTemplateWord,
         CopiedCut = CutFile,
         CopiedPaste = CopyFile
     }

@@ -15,7 +15,6 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
 
         private readonly VersionedProviders<ITemplateProvider> _templateProviders = new VersionedProviders<ITemplateProvider>();
         private List<ITemplate> _standardTemplates;
-        private List<IDocument> _customTemplates;
         private List<IFavouriteTemplate> _favouriteTemplates;
 
         public static TemplateManager Instance
@@ -56,18 +55,18 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
             }
         }
 
+        /// <summary>
+        /// The custom templates, read from the providers each time: the main window lists a new one by reading them again
+        /// (PostCustomTemplateAdmin), and its ClearAndRefreshCustomTemplates removes from one reading while it enumerates another.
+        /// </summary>
         public List<IDocument> CustomTemplates
         {
             get
             {
-                if (_customTemplates == null)
-                {
-                    List<IDocument> list = new List<IDocument>();
-                    foreach (ITemplateProvider provider in _templateProviders)
-                        list.AddRange(provider.GetCustomTemplates());
-                    _customTemplates = list;
-                }
-                return _customTemplates;
+                List<IDocument> list = new List<IDocument>();
+                foreach (ITemplateProvider provider in _templateProviders)
+                    list.AddRange(provider.GetCustomTemplates());
+                return list;
             }
         }
 
@@ -98,17 +97,10 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
         public void CacheAllTemplates()
         {
             _standardTemplates = null;
-            _customTemplates = null;
             _favouriteTemplates = null;
             GC.KeepAlive(StandardTemplates);
             GC.KeepAlive(CustomTemplates);
             GC.KeepAlive(FavouriteTemplates);
-        }
-
-        /// <summary>Reads the custom templates again (after one was added, renamed or deleted).</summary>
-        public void RefreshCustomTemplates()
-        {
-            _customTemplates = null;
         }
 
         public List<IFavouriteTemplate> RefreshFavourites()
