@@ -18,6 +18,8 @@ namespace Oblavel.BRIDATO.Tests
     /// <summary>The liveries the build ships (013_Source/Liveries), as a draft and Customize Standard Template use them.</summary>
     public partial class ClientTests
     {
+        private object _liveriesSetting;
+
         /// <summary>
         /// The main window with the plug-ins (the program's assembly in Paths.PluginPath) and the liveries the build puts
         /// beside the program (the test's program folder is the test host's).
@@ -28,6 +30,7 @@ namespace Oblavel.BRIDATO.Tests
             Directory.CreateDirectory(Path.Combine(_dir, "Plugins"));
             File.Copy(typeof(IPlugin).Assembly.Location, Path.Combine(_dir, "Plugins", "Oblavel.BRIDATO.Plugins.dll"));
             Oblavel.BRIDATO.Utilities.Paths.PluginPath = Path.Combine(_dir, "Plugins");
+            _liveriesSetting = Oblavel.BRIDATO.Utilities.Settings.Default["ReleaseLiveriesPath"];
             Oblavel.BRIDATO.Utilities.Settings.Default["ReleaseLiveriesPath"] = Path.Combine(bin, "Liveries");
             return OpenMainWindow(out configField, out userConfig);
         }
@@ -35,7 +38,7 @@ namespace Oblavel.BRIDATO.Tests
         private void CloseMainWindowWithPluginsAndLiveries(MainFormNew form, FieldInfo configField, object userConfig)
         {
             Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
-            Oblavel.BRIDATO.Utilities.Settings.Default.Reload();
+            Oblavel.BRIDATO.Utilities.Settings.Default["ReleaseLiveriesPath"] = _liveriesSetting;
             CloseMainWindow(form, configField, userConfig);
         }
 
