@@ -85,7 +85,11 @@ namespace Microsoft.Office
 
                 Variable variable;
                 if (!TryGetVariable(name, out variable))
-                    throw new ArgumentException("variable \"" + name + "\" does not exist", "name");
+                {
+                    object newValue = value;
+                    _variables.Add(name, ref newValue);
+                    return;
+                }
 
                 variable.Value = value;
             }
