@@ -66,10 +66,10 @@ public static class MakeWordTemplates
             List<string> parties = new List<string>();
             foreach (object category in plugin.GetPartyCategories() ?? new List<Oblavel.BRIDATO.Utilities.Constants.PartyCategory>())
             {
-                string name = category.ToString();
-                // DocumentFiller fills <Role>... from the team member of category PartyCategory.<Role> (Init<Role>); other
-                // categories (OWNER, ARCHITECT, Client, Witness, ...) fill none of its fill points
-                string role = roles.Contains(name) ? name : null;
+                // DocumentFiller fills <Role>... from the team member of category PartyCategory.<Role> (Init<Role>): the
+                // role whose category has the value of this one (OWNR and CLIENT are Owner's, ARCH Architect's, ...); other
+                // categories (Witness, ...) fill none of its fill points
+                string role = roles.FirstOrDefault(r => Enum.IsDefined(category.GetType(), r) && Enum.Parse(category.GetType(), r).Equals(category));
                 if (role == null || parties.Contains(role))
                     continue;
                 parties.Add(role);

@@ -213,17 +213,11 @@ namespace Oblavel.Controls
 		}
 
 		/// <summary>
-		/// Adds a row to the data source and selects it.
+		/// Shows a row that the caller adds to its data source (before or right after: its callers keep their lists
+		/// themselves) and selects it.
 		/// </summary>
 		public void Add(object row)
 		{
-			IList list = _dataSource as IList;
-
-			if (list != null && !list.Contains(row))
-			{
-				list.Add(row);
-			}
-
 			Rebuild();
 			SelectedRow = row;
 		}

@@ -1,0 +1,345 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.WinformsClient.UserInterface;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>
+    /// Drafts made from the main window (New Draft On Templates Tab) on a project of the user's own: its team City of
+    /// Springfield (Owner), Acme Builders Inc. (Contractor) and Lane &amp; Ward Architects (Architect).
+    /// </summary>
+    public partial class ClientTests
+    {
+        private object _templatesSetting, _liveriesSetting;
+
+        /// <summary>
+        /// The main window, with the folders beside the exe that the program reads drafts from (its plug-ins, their
+        /// workbooks, the liveries) under the test folder: the plug-ins and workbooks of the build, and a plain working-draft
+        /// livery as the livery provider reads it (encrypted with EncDec under LiveryPassword).
+        /// </summary>
+        private MainFormNew OpenMainWindowForDrafts(out FieldInfo configField, out object userConfig)
+        {
+            string plugins = Path.Combine(_dir, "Plugins");
+            Directory.CreateDirectory(plugins);
+            File.Copy(typeof(Domain.Plugins.IPlugin).Assembly.Location, Path.Combine(plugins, "Oblavel.BRIDATO.Plugins.dll"));
+            Utilities.Paths.PluginPath = plugins;
+            string liveries = Path.Combine(_dir, "Liveries");
+            Directory.CreateDirectory(liveries);
+            _templatesSetting = Utilities.Settings.Default["ReleaseTemplatesPath"];
+            _liveriesSetting = Utilities.Settings.Default["ReleaseLiveriesPath"];
+            Utilities.Settings.Default["ReleaseTemplatesPath"] = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ClientTests).Assembly.CodeBase).LocalPath), "Templates");
+            Utilities.Settings.Default["ReleaseLiveriesPath"] = liveries;
+            File.WriteAllBytes(new IO.Livery.v1_0.LiveryProvider().WorkingDraftLivery((int)AssemblyType.ContractDocuments), IO.EncDec.Encrypt(
+                System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi DORVIVIO Contract Documents - Working Draft\par}"), Utilities.SecurityUtilities.LiveryPassword()));
+            return OpenMainWindow(out configField, out userConfig);
+        }
+
+        private void CloseMainWindowForDrafts(MainFormNew form, FieldInfo configField, object userConfig)
+        {
+            Utilities.Paths.PluginPath = null;
+            Utilities.Settings.Default["ReleaseTemplatesPath"] = _templatesSetting;
+            Utilities.Settings.Default["ReleaseLiveriesPath"] = _liveriesSetting;
+            CloseMainWindow(form, configField, userConfig);
+        }
+
+        /// <summary>New Contact, for each party of the team; New Project with the team added in its project data form.</summary>
+        private void NewProjectWithTeam(MainFormNew form, string name)
+        {
+            foreach (KeyValuePair<string, PartyCategory> party in new Dictionary<string, PartyCategory> {
+                { "City of Springfield", PartyCategory.Owner }, { "Acme Builders Inc.", PartyCategory.Contractor },
+                { "Lane & Ward Architects", PartyCategory.Architect } })
+            {
+                WhenShown<ContactCaptureForm>(dialog =>
+                {
+                    ComboBox category = Control<ComboBox>(dialog, "cmbCategory");
+                    category.SelectedItem = category.Items.Cast<object>().First(item => party.Value.Equals(item.GetType().GetProperty("Category").GetValue(item, null)));
+                    Control<TextBox>(dialog, "txtFirmName").Text = party.Key;
+                    Control<TextBox>(dialog, "txtAddress").Text = "1 " + party.Value + " Street";
+                    Control<Button>(dialog, "btnOK").PerformClick();
+                });
+                Control<ToolStripMenuItem>(form, "mnuItemNewContact").PerformClick();
+            }
+            WhenShown<EditProjectDataForm>(dialog =>
+            {
+                Control<TextBox>(dialog, "txtProjectName").Text = name;
+                Control<TextBox>(dialog, "txtArchitecProjectNumber").Text = "A-17";
+                Control<TextBox>(dialog, "txtOwnerProjectNumber").Text = "O-3";
+                WhenShown<EditProjectDataTeamMemberForm>(team =>
+                {
+                    CheckedListBox contacts = Control<CheckedListBox>(team, "lstContacts");
+                    for (int i = 0; i < contacts.Items.Count; i++)
+                        contacts.SetItemChecked(i, true);
+                    team.AcceptButton.PerformClick();
+                });
+                typeof(EditProjectDataForm).GetMethod("buttonAdd_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                Control<Button>(dialog, "btnOK").PerformClick();
+            });
+            Execute(form, "New Project");
+        }
+
+        /// <summary>
+        /// The template chosen on the Templates tab, New Draft On Templates Tab, the project chosen in the project
+        /// selection form (and the insurance notice, where the template has one, confirmed); the draft production runs
+        /// to the licence footer, where this unlicensed machine refuses.
+        /// </summary>
+        private void NewDraftStopsAtTheLicenceFooter(MainFormNew form, string templateCode)
+        {
+            Domain.Shared.DomainModel.Templates.ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(templateCode);
+            Field<Oblavel.Controls.GroupingGrid>(form, "grdTemplateStd").SelectedRow = template;
+            Application.DoEvents();
+            if (InsuranceCancellation.IsApplicable(template))
+                WhenShown<NoticeForm>(notice => notice.AcceptButton.PerformClick());
+            WhenShown<global::BRIDATO.UI.ProjectSelectionForm>(dialog =>
+            {
+                TreeView projects = Control<TreeView>(dialog, "tvwProjects");
+                projects.SelectedNode = projects.Nodes.Cast<TreeNode>().First(node => node.Text == "Riverside Library");
+                dialog.AcceptButton.PerformClick();
+            });
+            Licensing.LicenseException refused = Assert.Throws<Licensing.LicenseException>(() => Execute(form, "New Draft On Templates Tab"));
+            Assert.Equal("Failed to obtain footer identifier", refused.Message);
+        }
+
+        /// <summary>The plug-in's input form, answered with OK (after <paramref name="user"/>'s choices).</summary>
+        private void WhenInputFormShown<T>(Action<T> user = null) where T : Form
+        {
+            WhenShown<T>(dialog =>
+            {
+                if (user != null) user(dialog);
+                ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Behind the licence footer: the draft as the draft production has it there (the plug-in's assembled document,
+        /// or its workbook filled with the plug-in's cells), and what ProcessHandler.CreateDraft_Work does with it then:
+        /// SaveDraft into the project's folder, and the CreateDocument event that the main window lists it from.
+        /// </summary>
+        private IDocument SaveDraftBehindTheFooter(MainFormNew form, string templateCode)
+        {
+            Domain.Plugins.IPlugin plugin = Domain.Plugins.PluginManager.Instance.PluginFromTemplateCode(templateCode);
+            Domain.Shared.DomainModel.Projects.IProjectData project = (Domain.Shared.DomainModel.Projects.IProjectData)typeof(MainFormNew)
+                .GetMethod("GetSelectedProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { true });
+            List<Domain.Shared.DomainModel.Projects.ITeamMember> team = project.ProjectTeam;
+            string draft;
+            Domain.Plugins.IExcelPlugin excelPlugin = plugin as Domain.Plugins.IExcelPlugin;
+            if (excelPlugin != null)
+            {
+                draft = Path.Combine(_dir, templateCode + ".xlsx");
+                File.Copy(Path.Combine(Utilities.FileUtilities.GetTemplatesPath(), plugin.Template.DORVIVIO_DocNo + "-" + plugin.Template.DORVIVIO_DocYear + ".xls"), draft);
+                Dictionary<string, string> cells = excelPlugin.GetSheetFillList(team);
+                List<List<string>> matrix = excelPlugin.GetSheetFillMatrix();
+                using (var excel = new Microsoft.Office.Excel.ExcelApplication(Microsoft.Office.Excel.ExcelApplication.StartupKind.New))
+                using (Microsoft.Office.Excel.ExcelWorkbook workbook = excel.OpenWorkbook(draft, FileAccess.ReadWrite))
+                {
+                    new Excel.ExcelAutomation(workbook).SetCells(cells);
+                    if (matrix != null)
+                        plugin.SetMatrixCells(workbook, matrix);
+                    workbook.Save();
+                }
+            }
+            else
+            {
+                Domain.Plugins.IWAPlugin wordPlugin = (Domain.Plugins.IWAPlugin)plugin;
+                bool isForm = plugin.Template.AssemblyCode == 3 || plugin.Template.AssemblyCode == 5;
+                string rtf = plugin.DialogFillList != null ? wordPlugin.AssembleDraft(team, plugin.DialogFillList, isForm, false) : wordPlugin.AssembleDraft(team, isForm, false);
+                draft = Path.Combine(_dir, templateCode + ".docx");
+                new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(rtf).SaveAs(draft);
+                File.Delete(rtf);
+            }
+
+            var context = new Process.Context(form);
+            context.CurrentProject = project;
+            context.DocumentProvider = Domain.DomainModel.Projects.ProjectManager.Instance.DocumentProviders.Find(project.ProviderVersion);
+            context.FolderProvider = Field<global::BRIDATO.UI.ProjectTreeViewWrapper>(form, "_documentsProjectTreeView").SelectedFolder;
+            context.SaveFormat = Settings.OfficeSaveFormat.Docx;
+            var handler = new WinformsClient.UILogic.ProcessHandler(context);
+            IDocument document = (IDocument)typeof(WinformsClient.UILogic.ProcessHandler).GetMethod("SaveDraft", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(handler, new object[] { plugin, draft });
+            typeof(MainFormNew).GetMethod("ProcessHandler_CreateDocument", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { handler, new Process.CreateDraftDocumentEventArgs(document, DocumentType.WordDraft, plugin.Template, plugin) });
+            return document;
+        }
+
+        /// <summary>The draft is in the project's folder and in its documents grid, and has the project's data.</summary>
+        private void AssertSavedAndListed(MainFormNew form, IDocument document)
+        {
+            Assert.StartsWith(Path.Combine(_dir, "ActiveProjects", "Riverside Library"), document.Filename);
+            Assert.True(File.Exists(document.Filename));
+            Assert.Contains(Field<List<IDocument>>(form, "documentsList"), listed => listed.Filename == document.Filename);
+            Oblavel.Controls.IGroupingData grid = Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments");
+            Assert.Equal(1, Enumerable.Range(0, grid.GroupCount).Sum(group => grid.RowCount(group)));
+        }
+
+        private static string WordText(string file)
+        {
+            return new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(file).Content.Text;
+        }
+
+        private static Microsoft.Office.Interop.Excel.Worksheet Sheet(string file)
+        {
+            return (Microsoft.Office.Interop.Excel.Worksheet)new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Open(file).ActiveSheet;
+        }
+
+        [Fact]
+        public void A101DraftFromTheTemplatesTabStopsAtTheLicenceFooterAndIsSavedIntoTheProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
+                AssertSavedAndListed(form, draft);
+                string text = WordText(draft.Filename);
+                Assert.Contains("City of Springfield", text);
+                Assert.Contains("Acme Builders Inc.", text);
+                Assert.Contains("Lane & Ward Architects", text);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void B101DraftAsksForTheConsultantsTheTeamLacksAndIsSavedIntoTheProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                // the team has no sustainability, telecommunications or computer consultant: the user is asked, and leaves them out
+                List<string> asked = null;
+                WhenShown<MultiPartySelectionForm>(dialog =>
+                {
+                    asked = dialog.Controls.OfType<Label>().Select(label => label.Text).ToList();
+                    dialog.AcceptButton.PerformClick();
+                });
+                NewDraftStopsAtTheLicenceFooter(form, "B101-2017");
+                Assert.Contains("Owner:", asked);
+                Assert.Contains("Architect:", asked);
+                Assert.Contains("TELECOMMUNICATIONS_ CONSULTANT:", asked);
+                IDocument draft = SaveDraftBehindTheFooter(form, "B101-2017");
+                AssertSavedAndListed(form, draft);
+                string text = WordText(draft.Filename);
+                Assert.Contains("City of Springfield", text);
+                Assert.Contains("Lane & Ward Architects", text);
+                Assert.DoesNotContain("Acme Builders", text);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void G202DraftOfMixedOrientationGetsTheWorkingDraftLiveryAndIsSavedIntoTheProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G202_2013.UserInputForm>(dialog => ((RadioButton)dialog.Controls.Find("rdbOmniClass", true)[0]).Checked = true);
+                NewDraftStopsAtTheLicenceFooter(form, "G202-2013");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G202-2013");
+                AssertSavedAndListed(form, draft);
+                Assert.StartsWith("G202-2013 OmniClass", Path.GetFileName(draft.Filename));
+                string text = WordText(draft.Filename);
+                Assert.Contains("Riverside Library", text);
+                Assert.Contains("OmniClass Model Element Table", text);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void G702DraftStopsAtTheLicenceFooterAndIsSavedIntoTheProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G702_1992.UserInputForm>();
+                NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
+                AssertSavedAndListed(form, draft);
+                Microsoft.Office.Interop.Excel.Worksheet sheet = Sheet(draft.Filename);
+                Assert.Equal("Riverside Library", sheet.Range["ProjectName"].Value2);
+                Assert.Equal("City of Springfield", sheet.Range["OwnerName"].Value2);
+                Assert.Equal("Acme Builders Inc.", sheet.Range["ContractorName"].Value2);
+                Assert.Equal("Lane & Ward Architects", sheet.Range["ArchitectName"].Value2);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void G703DraftAsksForItsPartyAndIsSavedIntoTheProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G703_1992.UserInputForm>();
+                bool asked = false;
+                WhenShown<MultiPartySelectionForm>(dialog => { asked = true; dialog.AcceptButton.PerformClick(); });
+                NewDraftStopsAtTheLicenceFooter(form, "G703-1992");
+                Assert.True(asked);
+                IDocument draft = SaveDraftBehindTheFooter(form, "G703-1992");
+                AssertSavedAndListed(form, draft);
+                Assert.Equal("A-17", Sheet(draft.Filename).Range["ProjectNumber"].Value2);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void G743DraftAsksForItsSubcontractorInThePartyDialogAndIsSavedIntoTheProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G743_2015.UserInputForm>();
+                string contractor = null, subcontractor = null;
+                WhenShown<MultiPartySelectionForm>(dialog =>
+                {
+                    List<Control> controls = dialog.Controls.Cast<Control>().ToList();
+                    Func<string, ComboBox> choice = label => (ComboBox)controls[controls.FindIndex(c => c is Label && c.Text == label) + 1];
+                    contractor = choice("Contractor:").Text;
+                    subcontractor = choice("Subcontractor:").Text;
+                    dialog.AcceptButton.PerformClick();
+                });
+                NewDraftStopsAtTheLicenceFooter(form, "G743-2015");
+                Assert.Equal("Acme Builders Inc.", contractor);
+                Assert.Equal("(none)", subcontractor); // the team has none: the user is asked for it
+                IDocument draft = SaveDraftBehindTheFooter(form, "G743-2015");
+                AssertSavedAndListed(form, draft);
+                Assert.Equal("O-3", Sheet(draft.Filename).Range["OwnerProjectNumber"].Value2);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+    }
+}
