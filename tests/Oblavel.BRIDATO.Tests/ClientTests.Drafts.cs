@@ -17,7 +17,7 @@ namespace Oblavel.BRIDATO.Tests
     /// </summary>
     public partial class ClientTests
     {
-        private object _templatesSetting, _liveriesSetting;
+        private object _draftTemplatesSetting, _draftLiveriesSetting;
 
         /// <summary>
         /// The main window, with the folders beside the exe that the program reads drafts from (its plug-ins, their
@@ -32,8 +32,8 @@ namespace Oblavel.BRIDATO.Tests
             Utilities.Paths.PluginPath = plugins;
             string liveries = Path.Combine(_dir, "Liveries");
             Directory.CreateDirectory(liveries);
-            _templatesSetting = Utilities.Settings.Default["ReleaseTemplatesPath"];
-            _liveriesSetting = Utilities.Settings.Default["ReleaseLiveriesPath"];
+            _draftTemplatesSetting = Utilities.Settings.Default["ReleaseTemplatesPath"];
+            _draftLiveriesSetting = Utilities.Settings.Default["ReleaseLiveriesPath"];
             Utilities.Settings.Default["ReleaseTemplatesPath"] = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ClientTests).Assembly.CodeBase).LocalPath), "Templates");
             Utilities.Settings.Default["ReleaseLiveriesPath"] = liveries;
             File.WriteAllBytes(new IO.Livery.v1_0.LiveryProvider().WorkingDraftLivery((int)AssemblyType.ContractDocuments), IO.EncDec.Encrypt(
@@ -44,8 +44,8 @@ namespace Oblavel.BRIDATO.Tests
         private void CloseMainWindowForDrafts(MainFormNew form, FieldInfo configField, object userConfig)
         {
             Utilities.Paths.PluginPath = null;
-            Utilities.Settings.Default["ReleaseTemplatesPath"] = _templatesSetting;
-            Utilities.Settings.Default["ReleaseLiveriesPath"] = _liveriesSetting;
+            Utilities.Settings.Default["ReleaseTemplatesPath"] = _draftTemplatesSetting;
+            Utilities.Settings.Default["ReleaseLiveriesPath"] = _draftLiveriesSetting;
             CloseMainWindow(form, configField, userConfig);
         }
 
