@@ -11,6 +11,15 @@ namespace Oblavel.BRIDATO.Tests
     /// <summary>The projects of the main window: read back, selected, edited, renamed, pasted into.</summary>
     public partial class ClientTests
     {
+        /// <summary>The main window of a new process: the project providers know no project file yet.</summary>
+        private MainFormNew StartAgain(out FieldInfo configField, out object userConfig)
+        {
+            Domain.DomainModel.Projects.ProjectManager projects = Domain.DomainModel.Projects.ProjectManager.Instance;
+            foreach (Domain.DataProvider.IProjectProvider provider in projects.ActiveProjectProviders.Concat(projects.ArchivedProjectProviders))
+                provider.FilenameLookup.Clear();
+            return OpenMainWindow(out configField, out userConfig);
+        }
+
         [Fact]
         public void ProjectsAreReadBackWhenTheProgramStartsAgain()
         {
@@ -27,7 +36,7 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
             }
 
-            form = OpenMainWindow(out configField, out userConfig);
+            form = StartAgain(out configField, out userConfig);
             try
             {
                 Assert.All(names, name => Assert.NotNull(ProjectNode(form, name)));

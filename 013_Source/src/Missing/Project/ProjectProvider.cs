@@ -114,13 +114,21 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
             if (projectData != null)
                 projectData.Provider = this;
             data.Status = Status;
-            _filenameLookup[data.ID] = filename;
+            lock (_filenameLookup)
+                _filenameLookup[data.ID] = filename;
+        }
+
+        /// <summary>The lookup is written by the worker threads that load a project for its list name, and read by the window's thread.</summary>
+        private bool TryGetFileName(Guid id, out string filename)
+        {
+            lock (_filenameLookup)
+                return _filenameLookup.TryGetValue(id, out filename);
         }
 
         private string GetFileName(IProjectData data)
         {
             string filename;
-            if (!_filenameLookup.TryGetValue(data.ID, out filename))
+            if (!TryGetFileName(data.ID, out filename))
                 filename = BridatoFileName.ConstructProjectFileName(data.Name, BasePath, ".xml", true);
             return filename;
         }
@@ -163,12 +171,13 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
             if (data == null)
                 throw new ArgumentNullException("data");
             string filename;
-            if (!_filenameLookup.TryGetValue(data.ID, out filename))
+            if (!TryGetFileName(data.ID, out filename))
                 return false;
             string folder = Path.GetDirectoryName(filename);
             if (FileOperation.DeleteFilesToRecycleBin(new[] { folder }, FileOperation.Flags.NoConfirmation | FileOperation.Flags.NoErrorUI))
             {
-                _filenameLookup.Remove(data.ID);
+                lock (_filenameLookup)
+                    _filenameLookup.Remove(data.ID);
                 return true;
             }
             return false;
@@ -178,7 +187,7 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
         {
             hint = null;
             string filename;
-            if (data == null || !_filenameLookup.TryGetValue(data.ID, out filename))
+            if (data == null || !TryGetFileName(data.ID, out filename))
                 return false;
             hint = new ProjectHint(Version, filename);
             return true;
@@ -190,14 +199,15 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
             if (data == null)
                 throw new ArgumentNullException("data");
             string filename;
-            if (target == null || !_filenameLookup.TryGetValue(data.ID, out filename))
+            if (target == null || !TryGetFileName(data.ID, out filename))
                 return false;
 
             string sourceFolder = Path.GetDirectoryName(filename);
             Directory.CreateDirectory(target.BasePath);
             string destinationFolder = FileName.GetUniqueName(Path.Combine(target.BasePath, Path.GetFileName(sourceFolder)), FileName.Type.DirectoryName);
             Directory.Move(sourceFolder, destinationFolder);
-            _filenameLookup.Remove(data.ID);
+            lock (_filenameLookup)
+                _filenameLookup.Remove(data.ID);
 
             return target.Write(data, Path.Combine(destinationFolder, Path.GetFileName(filename)));
         }
