@@ -47,5 +47,39 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
             }
         }
+
+        [Fact]
+        public void RenameProjectOrFolderRenamesTheFolderOnDisk()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Fern Lodge");
+                Execute(form, "New Folder");
+                string project = Path.Combine(_dir, "ActiveProjects", "Fern Lodge", "Documents");
+                Assert.True(Directory.Exists(Path.Combine(project, "New Folder")));
+
+                // the user selects the folder and renames it, as F2 in the projects tree does
+                TreeView tree = Field<TreeView>(form, "DocumentProjects");
+                tree.SelectedNode = ProjectNode(form, "Fern Lodge").Nodes.Cast<TreeNode>().Single(n => n.Text == "New Folder");
+                tree.Focus();
+                Application.DoEvents();
+                typeof(MainFormNew).GetMethod("RefreshActions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new string[0] });
+                Execute(form, "Rename Project Or Folder");
+                Application.DoEvents();
+                TextBox edit = (TextBox)typeof(TreeView).GetField("edit_text_box", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+                edit.Text = "Drawings";
+                tree.SelectedNode.EndEdit(false);
+                Application.DoEvents();
+
+                Assert.True(Directory.Exists(Path.Combine(project, "Drawings")));
+                Assert.False(Directory.Exists(Path.Combine(project, "New Folder")));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
     }
 }

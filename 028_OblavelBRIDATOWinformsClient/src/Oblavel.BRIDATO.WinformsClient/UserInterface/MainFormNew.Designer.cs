@@ -638,6 +638,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.DocumentProjects.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DocumentProjects.ContextMenuStrip = this.cmProjects;
             this.DocumentProjects.HideSelection = false;
+            this.DocumentProjects.LabelEdit = true;
             this.DocumentProjects.ImageList = this.imageListTree;
             this.pnlNoProjects.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlNoProjects.Visible = false;
@@ -910,7 +911,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.tbTemplateStdFilterBy.TextChanged += new System.EventHandler(this.tbTemplateStdFilterBy_TextChanged);
             this.tbTemplateCustomFilterBy.TextChanged += new System.EventHandler(this.tbTemplateCustomFilterBy_TextChanged);
             this.tbTemplateFavoriteFilterBy.TextChanged += new System.EventHandler(this.tbTemplateFavoriteFilterBy_TextChanged);
+            this.DocumentProjects.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.DocumentProjects_AfterLabelEdit);
             this.DocumentProjects.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.DocumentProjects_AfterSelect);
+            this.DocumentProjects.BeforeLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.DocumentProjects_BeforeLabelEdit);
             this.DocumentProjects.BeforeCollapse += new System.Windows.Forms.TreeViewCancelEventHandler(this.DocumentProjects_BeforeCollapse);
             this.DocumentProjects.BeforeExpand += new System.Windows.Forms.TreeViewCancelEventHandler(this.DocumentProjects_BeforeExpand);
             this.DocumentProjects.Enter += new System.EventHandler(this.DocumentProjects_Enter);
