@@ -81,5 +81,37 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
             }
         }
+
+        [Fact]
+        public void EditProjectKeepsTheContractSum()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                WhenShown<EditProjectDataForm>(dialog =>
+                {
+                    Control<TextBox>(dialog, "txtProjectName").Text = "Granite Mill";
+                    Control<TextBox>(dialog, "txtOriginalContractSum").Text = "1250000";
+                    Control<Button>(dialog, "btnOK").PerformClick();
+                });
+                Execute(form, "New Project");
+                // the user opens the project's data again and OKs it as it stands
+                string shown = null;
+                WhenShown<EditProjectDataForm>(dialog =>
+                {
+                    shown = Control<TextBox>(dialog, "txtOriginalContractSum").Text;
+                    Control<Button>(dialog, "btnOK").PerformClick();
+                });
+                Execute(form, "Edit Project");
+
+                Assert.Equal("1,250,000.00", shown);
+                Assert.Equal(1250000m, ((global::BRIDATO.UI.ProjectNodeTag)ProjectNode(form, "Granite Mill").Tag).ProjectItem.Project.Cost);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
     }
 }

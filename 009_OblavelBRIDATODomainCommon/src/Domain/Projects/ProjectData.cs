@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Utilities.Constants;
@@ -45,10 +44,10 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
         public string ContractForOther { get; set; }
         public ProjectStatus Status { get; set; }
 
-        /// <summary>The cost as the documents print it ("$1,234.00"), empty when there is none.</summary>
+        /// <summary>The cost as the project form shows it and reads it back ("1,234.00"), empty when there is none.</summary>
         public string CostString
         {
-            get { return Cost.HasValue ? Cost.Value.ToString("C", CultureInfo.GetCultureInfo("en-US")) : string.Empty; }
+            get { return Oblavel.BRIDATO.Utilities.Globalization.DecimalToString(Cost); }
         }
 
         public List<ITeamMember> ProjectTeam
