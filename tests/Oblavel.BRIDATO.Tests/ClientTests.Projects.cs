@@ -64,8 +64,7 @@ namespace Oblavel.BRIDATO.Tests
                 TreeView tree = Field<TreeView>(form, "DocumentProjects");
                 tree.SelectedNode = ProjectNode(form, "Fern Lodge").Nodes.Cast<TreeNode>().Single(n => n.Text == "New Folder");
                 tree.Focus();
-                Application.DoEvents();
-                typeof(MainFormNew).GetMethod("RefreshActions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new string[0] });
+                Refresh(form);
                 Execute(form, "Rename Project Or Folder");
                 Application.DoEvents();
                 TextBox edit = (TextBox)typeof(TreeView).GetField("edit_text_box", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
@@ -107,6 +106,46 @@ namespace Oblavel.BRIDATO.Tests
 
                 Assert.Equal("1,250,000.00", shown);
                 Assert.Equal(1250000m, ((global::BRIDATO.UI.ProjectNodeTag)ProjectNode(form, "Granite Mill").Tag).ProjectItem.Project.Cost);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
+        private void Refresh(MainFormNew form)
+        {
+            Application.DoEvents();
+            typeof(MainFormNew).GetMethod("RefreshActions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new string[0] });
+        }
+
+        [Fact]
+        public void PasteFromClipboardCopiesTheDocumentIntoTheSelectedProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Slate Barn");
+                NewProject(form, "Quarry Road");
+                // a document the user saved into the project's folder
+                string source = Path.Combine(_dir, "ActiveProjects", "Quarry Road", "Documents", "Site Notes.txt");
+                Directory.CreateDirectory(Path.GetDirectoryName(source));
+                File.WriteAllText(source, "Gate to stay shut");
+                TreeView tree = Field<TreeView>(form, "DocumentProjects");
+                tree.SelectedNode = ProjectNode(form, "Slate Barn");
+                tree.SelectedNode = ProjectNode(form, "Quarry Road");
+                Oblavel.Controls.GroupingGrid documents = Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments");
+                documents.SelectedRow = documents.DataSource.Cast<Domain.DomainModel.Documents.IDocument>().Single(d => d.Filename == source);
+                Refresh(form);
+                Execute(form, "Copy To Clipboard");
+
+                tree.SelectedNode = ProjectNode(form, "Slate Barn");
+                Refresh(form);
+                Execute(form, "Paste From Clipboard");
+
+                Assert.Equal("Gate to stay shut", File.ReadAllText(Path.Combine(_dir, "ActiveProjects", "Slate Barn", "Documents", "Site Notes.txt")));
+                Assert.True(File.Exists(source));
             }
             finally
             {
