@@ -152,5 +152,39 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
             }
         }
+
+        private static string[] RecentProjects(MainFormNew form)
+        {
+            FlowLayoutPanel projects = (FlowLayoutPanel)typeof(MyBRIDATO.UI.HomePage).GetField("pnlProjects", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(Field<MyBRIDATO.UI.HomePage>(form, "homePage"));
+            return projects.Controls.Cast<MyBRIDATO.UI.HomePageRecentProject>().Select(p => p.Projdocs.Project.Project.Name).ToArray();
+        }
+
+        [Fact]
+        public void NewProjectsAreListedAsRecentProjectsOnTheHomeTab()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Heath Farm");
+                NewProject(form, "Ivy Quay");
+                Assert.Equal(new[] { "Ivy Quay", "Heath Farm" }, RecentProjects(form));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+
+            form = StartAgain(out configField, out userConfig);
+            try
+            {
+                Assert.Equal(new[] { "Ivy Quay", "Heath Farm" }, RecentProjects(form));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
     }
 }

@@ -736,6 +736,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
             Utilities.Log.LogNewProject(projectItem.Project.ID);
 
+            _recentlyAccessedDocuments.AddRecentlyAccessedDocument(projectItem, null);
+            homePage.UpdateProjects(_recentlyAccessedDocuments);
+            RecentlyAccessedDocumentsXML = _recentlyAccessedDocuments;
+
             TreeNode treeNode = this._documentsProjectTreeView.AddProjectItemToTree(projectItem);
 
             DocumentProjects.Sort();

@@ -53,7 +53,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         //  Ensure that all of the projects found are also within the project set
         if (_pModProject != null)
         {
-          if (result == null)
+          if (result == null || result.Items.Count == 0)
           {
             result = LoadRecentlyAccessedProjects(_pModProject.ActiveProjectSet);
             RecentlyAccessedDocumentsXML = result;
