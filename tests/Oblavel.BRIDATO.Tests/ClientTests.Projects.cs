@@ -186,5 +186,98 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
             }
         }
+
+        /// <summary>What BRIDATO 3 left: its preferences in the registry and a projects folder with one project.</summary>
+        private string WriteV3Data()
+        {
+            string v3 = Path.Combine(_dir, "V3");
+            Directory.CreateDirectory(Path.Combine(v3, "Projects", "Old School"));
+            Directory.CreateDirectory(Path.Combine(v3, "Archive"));
+            Directory.CreateDirectory(Path.Combine(v3, "Parties"));
+            Directory.CreateDirectory(Path.Combine(v3, "Templates"));
+            File.WriteAllText(Path.Combine(v3, "Projects", "Old School", "Old School.xml"),
+                "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[Old School]]></property>" +
+                "<property name=\"ProjectLocation\"><![CDATA[2 Elm Street]]></property></object>");
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\DORVIVIO\DORVIVIO Contract Documents\Preferences"))
+            {
+                key.SetValue("ActiveFolderPath", Path.Combine(v3, "Projects"));
+                key.SetValue("ArchiveFolderPath", Path.Combine(v3, "Archive"));
+                key.SetValue("PartyLibraryPath", Path.Combine(v3, "Parties"));
+                key.SetValue("CustomTemplatesPath", Path.Combine(v3, "Templates"));
+            }
+            return v3;
+        }
+
+        private static void RemoveV3Data()
+        {
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\DORVIVIO\DORVIVIO Contract Documents", false);
+        }
+
+        /// <summary>Clicks the data migration window's Close button once the migration is done.</summary>
+        private void CloseMigrationWhenDone()
+        {
+            System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 200 };
+            _timers.Add(close);
+            close.Tick += delegate
+            {
+                Form progress = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Oblavel.BRIDATO.DataMigration.ConversionProgress);
+                Button button = progress == null ? null : (Button)progress.Controls["btnClose"];
+                if (button != null && button.Enabled)
+                    button.PerformClick();
+            };
+            close.Start();
+        }
+
+        [Fact]
+        public void ABridato3UsersFirstStartConvertsTheV3ProjectsAndOpensTheWindow()
+        {
+            string v3 = WriteV3Data();
+            FieldInfo configField = null; object userConfig = null;
+            MainFormNew form = null;
+            try
+            {
+                // the first start migrates the BRIDATO 3 data
+                CloseMigrationWhenDone();
+                form = OpenMainWindow(out configField, out userConfig);
+
+                Assert.True(form.Visible);
+                Assert.NotNull(ProjectNode(form, "Old School"));
+                string active = Oblavel.BRIDATO.Settings.CustomUserSettings.Instance.ActiveProjectsPath;
+                Assert.Equal(new[] { "Old School" }, RecentProjects(form));
+                // converted into the projects folder the migration gave version 4 (BRIDATO 3's, where it can be written)
+                Assert.Equal(Path.Combine(v3, "Projects"), active);
+                Assert.Equal(IO.Versions.v1_0, ((global::BRIDATO.UI.ProjectNodeTag)ProjectNode(form, "Old School").Tag).ProjectItem.Project.ProviderVersion);
+                Assert.True(File.Exists(Path.Combine(active, "Old School (1)", "Old School (1).xml")));
+            }
+            finally
+            {
+                if (form != null)
+                    CloseMainWindow(form, configField, userConfig);
+                RemoveV3Data();
+            }
+        }
+
+        [Fact]
+        public void MigrateV3DataFromTheToolsMenuBringsTheV3ProjectsIntoTheProjectsFolder()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                WriteV3Data();
+                WhenShown<Oblavel.BRIDATO.DataMigration.ChooseMigrationSourcePaths>(dialog => ((Button)dialog.AcceptButton).PerformClick());
+                CloseMigrationWhenDone();
+                Control<ToolStripMenuItem>(form, "migrateV3DataToolStripMenuItem").PerformClick();
+
+                Assert.True(form.Visible);
+                Assert.NotNull(ProjectNode(form, "Old School"));
+                Assert.True(File.Exists(Path.Combine(_dir, "ActiveProjects", "Old School", "Old School.xml")));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+                RemoveV3Data();
+            }
+        }
     }
 }

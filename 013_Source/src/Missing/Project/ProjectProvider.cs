@@ -222,9 +222,10 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
             return MoveTo(data, ProjectManager.Instance.ActiveProjectProviders.Find(Version) as ProjectProvider);
         }
 
+        /// <summary>Saves an older version's project in this provider's folder (the user's), not where the older version kept it.</summary>
         public bool Convert(IProjectData data, IProjectHint hint)
         {
-            return Save(data, hint);
+            return Save(data);
         }
 
         /// <summary>Version 1.0 is the current format: there is nothing newer to convert to.</summary>

@@ -892,12 +892,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 if(uri.IsAbsoluteUri)
                 {
                     string activeRef = projectItem.Location;
-                    string[] separatedProject = activeRef.Split('\\');
-                    int locationlength = separatedProject.Length;
-
-                    string leafLocation = @"\" + separatedProject[locationlength - 2] + @"\" + separatedProject[locationlength - 1];
-
-                    string combined = newActivePath + leafLocation;
+                    string combined = Path.Combine(newActivePath, Path.GetFileName(Path.GetDirectoryName(activeRef)), Path.GetFileName(activeRef));
 
                     if (activeRef == combined)
                         canKeepAlive = true;
@@ -909,7 +904,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             #endregion
 
             #region Delete the Active Project Set
-            string activePath = Oblavel.BRIDATO.Settings.CustomUserSettings.Instance.ActiveProjectsPath + @"\Active Project Set.xml"; ;
+            string activePath = Path.Combine(Oblavel.BRIDATO.Settings.CustomUserSettings.Instance.ActiveProjectsPath, "Active Project Set.xml"); ;
 
             File.Delete(activePath);
             #endregion
