@@ -43,10 +43,10 @@ namespace Oblavel.IO
 
 		public IEnumerator<FindData> GetEnumerator()
 		{
-			SearchOption option = _recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
 			// as FindFirstFile finds nothing in a folder that is not there (a project's Documents folder before its first document)
 			if (!Directory.Exists(_path))
 				yield break;
+			SearchOption option = _recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
 			foreach (String entry in Directory.EnumerateFileSystemEntries(_path, _pattern, option))
 			{
 				FileSystemInfo info = Directory.Exists(entry)
