@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
 {
-    /// <summary>The projects of the main window: read back, selected, edited, renamed, pasted into.</summary>
+    /// <summary>The projects of the main window: read back, edited, renamed, pasted into, listed on the Home tab, brought over from BRIDATO 3.</summary>
     public partial class ClientTests
     {
         /// <summary>The main window of a new process: the project providers know no project file yet.</summary>
