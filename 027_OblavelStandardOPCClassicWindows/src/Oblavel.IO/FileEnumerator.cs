@@ -43,6 +43,9 @@ namespace Oblavel.IO
 
 		public IEnumerator<FindData> GetEnumerator()
 		{
+			// as FindFirstFile finds nothing in a folder that is not there (a project's Documents folder before its first document)
+			if (!Directory.Exists(_path))
+				yield break;
 			SearchOption option = _recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
 			// as the Windows file finder, an extension of three characters matches the longer ones it begins ("*.doc": .docx),
 			// which Mono off Windows does not
