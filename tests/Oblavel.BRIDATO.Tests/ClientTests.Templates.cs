@@ -79,5 +79,46 @@ namespace Oblavel.BRIDATO.Tests
                 Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
             }
         }
+
+        [Fact]
+        public void TheStandardTemplatesGroupByEachChoiceOfTheGroupBox()
+        {
+            FieldInfo configField; object userConfig;
+            UsePlugins();
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                IGroupingData grid = SelectStandardTemplate(form, "A101-2017");
+                ComboBox groupBy = Field<ComboBox>(form, "cmbTemplateStdGroupBy");
+                Assert.Equal(new[] { "<none>", "Series", "Family" }, groupBy.Items.Cast<string>());
+                // the Customize button's caption (set for the Standard tab) fits the button
+                Button customize = Field<Button>(form, "btnTmpTemplateCustomize");
+                Assert.Equal("            Customize Template", customize.Text);
+                Assert.True(TextRenderer.MeasureText(customize.Text, customize.Font).Width < customize.Width);
+                // each choice: one group, or a group of each series (column 4) or family (column 5), holding the templates of its value
+                int templates = ((GroupingGrid)grid).DataSource.Cast<object>().Count();
+                foreach (int choice in new[] { 1, 2, 0 })
+                {
+                    groupBy.SelectedIndex = choice;
+                    Application.DoEvents();
+                    List<string>[] groups = Enumerable.Range(0, grid.GroupCount).Select(g => Enumerable.Range(0, grid.RowCount(g))
+                        .Select(r => grid.RowCell(g, r, choice == 1 ? 4 : 5).Text).Distinct().ToList()).ToList().ToArray();
+                    Assert.Equal(templates, Enumerable.Range(0, grid.GroupCount).Sum(g => grid.RowCount(g)));
+                    if (choice == 0)
+                        Assert.Equal(1, grid.GroupCount);
+                    else
+                    {
+                        Assert.True(groups.Length > 1);
+                        Assert.All(groups, g => Assert.Single(g));
+                        Assert.Equal(groups.Length, groups.Select(g => g[0]).Distinct().Count());
+                    }
+                }
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+                Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
+            }
+        }
     }
 }

@@ -762,9 +762,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.btnTmpTemplateFavorites.Size = new System.Drawing.Size(100, 26);
             this.btnTmpTemplateFavorites.Text = "Add to Favorites";
             this.btnTmpTemplateCustomize.Location = new System.Drawing.Point(212, 4);
-            this.btnTmpTemplateCustomize.Size = new System.Drawing.Size(100, 26);
+            this.btnTmpTemplateCustomize.Size = new System.Drawing.Size(180, 26);
             this.btnTmpTemplateCustomize.Text = "Customize";
-            this.btnTmpTemplateInstructions.Location = new System.Drawing.Point(316, 4);
+            this.btnTmpTemplateInstructions.Location = new System.Drawing.Point(396, 4);
             this.btnTmpTemplateInstructions.Size = new System.Drawing.Size(100, 26);
             this.btnTmpTemplateInstructions.Text = "Instructions";
             this.pnlTemplateNavigationPane.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnTmpDocumentNew, this.btnTmpTemplateFavorites, this.btnTmpTemplateCustomize, this.btnTmpTemplateInstructions });
@@ -800,6 +800,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.cmbTemplateStdGroupBy.Location = new System.Drawing.Point(66, 4);
             this.cmbTemplateStdGroupBy.Size = new System.Drawing.Size(180, 21);
             this.cmbTemplateStdGroupBy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbTemplateStdGroupBy.Items.AddRange(new object[] { "<none>", "Series", "Family" });
             this.label9.Text = "Filter by:";
             this.label9.Location = new System.Drawing.Point(256, 7);
             this.label9.Size = new System.Drawing.Size(60, 18);
@@ -816,6 +817,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.cmbTemplateCustomGroupBy.Location = new System.Drawing.Point(66, 4);
             this.cmbTemplateCustomGroupBy.Size = new System.Drawing.Size(180, 21);
             this.cmbTemplateCustomGroupBy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbTemplateCustomGroupBy.Items.AddRange(new object[] { "<none>", "Series", "Family" });
             this.label10.Text = "Filter by:";
             this.label10.Location = new System.Drawing.Point(256, 7);
             this.label10.Size = new System.Drawing.Size(60, 18);
@@ -832,6 +834,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.cmbTemplateFavoriteGroupBy.Location = new System.Drawing.Point(66, 4);
             this.cmbTemplateFavoriteGroupBy.Size = new System.Drawing.Size(180, 21);
             this.cmbTemplateFavoriteGroupBy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbTemplateFavoriteGroupBy.Items.AddRange(new object[] { "<none>", "Series", "Family" });
             this.label11.Text = "Filter by:";
             this.label11.Location = new System.Drawing.Point(256, 7);
             this.label11.Size = new System.Drawing.Size(60, 18);

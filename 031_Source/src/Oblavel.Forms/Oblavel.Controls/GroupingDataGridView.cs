@@ -882,6 +882,9 @@ namespace Oblavel.Controls
             Rectangle cellRect = GetCellRect(e.ColumnIndex, e.RowIndex);
 
             e.Handled = true;
+            // Mono paints while SetSize changes the rows (SetRedrawOff does nothing there): the grid is painted again when it is done
+            if (_ignoreOnCellValueNeeded)
+                return;
             bool selected = (e.State & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
 
             Oblavel.Utilities.GdiUtils.TextAlignment alignment = Oblavel.Utilities.GdiUtils.TextAlignment.TA_LEFT; // GroupCell paint does not require alignment

@@ -263,11 +263,12 @@ namespace Oblavel.Controls
 			}
 
 			object[] selection = _selectedRows.ToArray();
-			BuildGroups();
 			_view.BeginUpdate();
 			try
 			{
+				// the view reads its selection through the groups it shows when it starts or stops grouping: built after that
 				_view.ShowInGroups = IsGrouping;
+				BuildGroups();
 				_view.DataChanged();
 				ApplySelection(selection);
 			}
