@@ -120,5 +120,45 @@ namespace Oblavel.BRIDATO.Tests
                 Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
             }
         }
+
+        [Fact]
+        public void AnImportedDocumentKeepsItsSideFileAndDeleteDocumentTakesItAway()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                // the user's document with its DORVIVIO storage (the NTFS stream's side file here)
+                string mine = Path.Combine(_dir, "A101-2017 Draft.doc");
+                File.WriteAllText(mine, "draft");
+                Oblavel.BRIDATO.Utilities.DocumentDataMining.WriteStorage(Oblavel.BRIDATO.Utilities.DocumentDataMining.GetStorageName(mine),
+                    new[] { "DORVIVIO_TemplateCode" }, new[] { "A101-2017" });
+
+                // imported into a new project, as Import Document does with the file chosen (a copy)
+                NewProject(form, "Harbour Bridge");
+                global::BRIDATO.UI.ProjectTreeViewWrapper tree = Field<global::BRIDATO.UI.ProjectTreeViewWrapper>(form, "_documentsProjectTreeView");
+                Domain.DataProvider.IDocumentProvider provider;
+                Assert.True(Domain.DomainModel.Projects.ProjectHelpers.GetProvider(tree.SelectedProject.Project, out provider));
+                string document = ((Domain.DomainModel.Documents.IDocument)provider.AddDocument(tree.SelectedFolder,
+                    new IO.Document.v1_0.DocumentProviderData(mine, Domain.DomainModel.Documents.DraftType.CopyFile, "A101-2017 Draft"))).Filename;
+                string storage = Oblavel.BRIDATO.Utilities.DocumentDataMining.GetStorageName(document);
+                Assert.Equal(new[] { "A101-2017" }, Oblavel.BRIDATO.Utilities.DocumentDataMining.ReadStorage(storage, "DORVIVIO_TemplateCode"));
+
+                // the project's documents grid: the document selected and deleted
+                Field<DevComponents.DotNetBar.TabControl>(form, "tbsMain").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbDocuments");
+                Field<TreeView>(form, "DocumentProjects").SelectedNode = null;
+                Field<TreeView>(form, "DocumentProjects").SelectedNode = ProjectNode(form, "Harbour Bridge");
+                GroupingGrid documents = Field<GroupingGrid>(form, "grdDocuments");
+                documents.SelectedRow = Assert.Single(documents.DataSource.Cast<Domain.DomainModel.Documents.IDocument>());
+                Application.DoEvents();
+                Execute(form, "Delete Document");
+                Assert.Empty(Directory.GetFileSystemEntries(Path.GetDirectoryName(document)));
+                Assert.True(File.Exists(mine + ":DORVIVIO"));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
     }
 }

@@ -174,7 +174,7 @@ namespace Oblavel.BRIDATO.Win32
                 if (Directory.Exists(sources[i]))
                     CopyDirectory(sources[i], destinations[i]);
                 else
-                    File.Copy(sources[i], destinations[i], (flags & Flags.NoConfirmation) != 0);
+                    WithStreams(sources[i], destinations[i], delegate(string source, string destination) { File.Copy(source, destination, (flags & Flags.NoConfirmation) != 0); });
             });
         }
 
@@ -190,7 +190,7 @@ namespace Oblavel.BRIDATO.Win32
                 if (Directory.Exists(sources[i]))
                     Directory.Move(sources[i], destinations[i]);
                 else
-                    File.Move(sources[i], destinations[i]);
+                    WithStreams(sources[i], destinations[i], File.Move);
             });
         }
 
@@ -201,7 +201,20 @@ namespace Oblavel.BRIDATO.Win32
         {
             if (IsWindows)
                 return Shell(FO_DELETE, paths, null, flags | Flags.AllowUndo);
-            return ForEach(paths, flags, delegate(int i) { MoveToTrash(paths[i]); });
+            return ForEach(paths, flags, delegate(int i) { WithStreams(paths[i], null, delegate(string path, string none) { MoveToTrash(path); }); });
+        }
+
+        /// <summary>
+        /// Does to the file, then to each side file that stands in here for one of its NTFS streams ("file:stream", as the
+        /// DORVIVIO storage of a document), what the shell does to both on Windows, where the streams go with their file.
+        /// </summary>
+        private static void WithStreams(string source, string destination, Action<string, string> operation)
+        {
+            string path = Path.GetFullPath(source);
+            string[] streams = File.Exists(path) ? Directory.GetFiles(Path.GetDirectoryName(path), Path.GetFileName(path) + ":*") : new string[0];
+            operation(source, destination);
+            foreach (string stream in streams)
+                operation(stream, destination == null ? null : destination + stream.Substring(path.Length));
         }
 
         private static bool ForEach(string[] paths, Flags flags, Action<int> operation)

@@ -29,7 +29,8 @@ namespace Oblavel.BRIDATO.IO.Folder.v1_0
 			DirectoryInfo dir = new DirectoryInfo(path);
 			if (dir.Exists)
 				foreach (FileInfo fileInfo in dir.GetFiles())
-					if (CheckFileAttributes(fileInfo))
+					// a side file standing in for a file's NTFS stream ("file:DORVIVIO") is no file of the folder
+					if (CheckFileAttributes(fileInfo) && fileInfo.Name.IndexOf(':') < 0)
 						yield return CreateFile(fileInfo.FullName);
 		}
 

@@ -875,13 +875,13 @@ namespace Oblavel.Controls
 
 		public void Sort(params SortColumn[] sortColumns)
 		{
-			if (_populated)
-			{
-				_view.Sort(sortColumns);
-			}
-			else
+			if (!_populated)
 			{
 				_sortColumns = sortColumns;
+			}
+			else if (sortColumns[0].Col >= 0)	// a grid populated with no sort column (-1) is not sorted, as CurrentSortColumn's setter does
+			{
+				_view.Sort(sortColumns);
 			}
 		}
 
