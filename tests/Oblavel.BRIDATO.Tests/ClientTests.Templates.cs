@@ -35,6 +35,10 @@ namespace Oblavel.BRIDATO.Tests
             string plugins = Path.Combine(_dir, "Plugins");
             Directory.CreateDirectory(plugins);
             File.Copy(typeof(MainFormNew).Assembly.Location, Path.Combine(plugins, "Oblavel.BRIDATO.Plugins.dll"));
+            string sheets = Path.Combine(plugins, "Help", "frame");
+            Directory.CreateDirectory(sheets);
+            foreach (string sheet in Directory.GetFiles(Path.Combine(bin, "Plugins", "Help", "frame")))
+                File.Copy(sheet, Path.Combine(sheets, Path.GetFileName(sheet)));
             Oblavel.BRIDATO.Utilities.Paths.PluginPath = plugins;
         }
 
@@ -158,6 +162,33 @@ namespace Oblavel.BRIDATO.Tests
             finally
             {
                 CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void ViewInstructionSheetHandsTheTemplatesSheetToTheSystemsOpener()
+        {
+            FieldInfo configField; object userConfig;
+            UsePlugins();
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            TextWriter error = Console.Error;
+            StringWriter said = new StringWriter();
+            try
+            {
+                SelectStandardTemplate(form, "A101-2017");
+                // no opener on this machine: the program says which file it could not open
+                Console.SetError(said);
+                Execute(form, "View Instruction Sheet");
+                string sheet = Path.Combine(_dir, "Plugins", "Help", "frame", "A101-2017.htm");
+                Assert.EndsWith("the file is " + sheet, said.ToString().Trim());
+                Assert.Contains("<h1>A101-2017</h1>", File.ReadAllText(sheet));
+                Assert.Contains("Standard Form of Agreement Between Owner and Contractor", File.ReadAllText(sheet));
+            }
+            finally
+            {
+                Console.SetError(error);
+                CloseMainWindow(form, configField, userConfig);
+                Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
             }
         }
     }

@@ -247,17 +247,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             if (Oblavel.BRIDATO.Domain.Plugins.PluginManager.Instance.PluginProviders.Count > 0)
             {
                 string helpFilename = Oblavel.BRIDATO.Domain.Plugins.PluginManager.Instance.PluginProviders[0].GetPluginHelp(templateCode);
+                // opened by the system's opener; where there is none (Mono without a desktop) its path is logged
                 if (File.Exists(helpFilename))
-                {
-                    System.Diagnostics.Process PHelpFileViewer = new System.Diagnostics.Process();
-                    PHelpFileViewer.StartInfo.Verb = "open";
-                    PHelpFileViewer.StartInfo.FileName = helpFilename;
-                    PHelpFileViewer.StartInfo.UseShellExecute = true;
-
-                    PHelpFileViewer.Start();
-
-                    return true;
-                }
+                    return ShellOpen.Start(helpFilename, null, 0);
             }
 
             return false;
