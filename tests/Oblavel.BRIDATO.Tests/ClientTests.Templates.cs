@@ -42,11 +42,25 @@ namespace Oblavel.BRIDATO.Tests
             Oblavel.BRIDATO.Utilities.Paths.PluginPath = plugins;
         }
 
+        /// <summary>
+        /// A template provider saves its favourites when finalized, into the user's folder of that moment: those of the
+        /// windows opened so far (another test's, or this one's when closed) are kept from writing into this test's folder
+        /// or the user's own.
+        /// </summary>
+        private static void KeepFavouritesOfClosedWindowsOut()
+        {
+            foreach (object provider in Domain.DomainModel.Templates.TemplateManager.Instance.TemplateProviders)
+                GC.SuppressFinalize(provider);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         [Fact]
         public void AddToFavouritesListsTheFavouriteAtOnceAndAfterARestart()
         {
             FieldInfo configField; object userConfig;
             UsePlugins();
+            KeepFavouritesOfClosedWindowsOut();
             MainFormNew form = OpenMainWindow(out configField, out userConfig);
             try
             {
@@ -70,6 +84,7 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
 
                 // the program started again lists it
+                KeepFavouritesOfClosedWindowsOut();
                 form = OpenMainWindow(out configField, out userConfig);
                 IFavouriteTemplate favourite = Assert.Single(Field<GroupingGrid>(form, "grdTemplateFavorites").DataSource.Cast<IFavouriteTemplate>());
                 Assert.Equal("Owner agreement", favourite.Name);
@@ -80,6 +95,7 @@ namespace Oblavel.BRIDATO.Tests
             finally
             {
                 CloseMainWindow(form, configField, userConfig);
+                KeepFavouritesOfClosedWindowsOut();
                 Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
             }
         }

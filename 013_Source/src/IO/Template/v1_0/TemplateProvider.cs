@@ -148,6 +148,7 @@ namespace Oblavel.BRIDATO.IO.Template.v1_0
 
 			_favourites.Add(favourite);
 
+			Directory.CreateDirectory(Path.GetDirectoryName(FavoritesFile));
 			Serialize();
 		}
 
@@ -219,7 +220,6 @@ namespace Oblavel.BRIDATO.IO.Template.v1_0
 			if (_favourites == null)
 				return;
 
-			Directory.CreateDirectory(Path.GetDirectoryName(FavoritesFile));
 			using(Stream StandardOut		= new FileStream(FavoritesFile, FileMode.Create, FileAccess.Write))
 			{
 				Serialize(StandardOut, _favourites);
