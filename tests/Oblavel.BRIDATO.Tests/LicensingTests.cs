@@ -24,7 +24,7 @@ namespace Oblavel.BRIDATO.Tests
         /// A stand-in server on this machine that refuses every request: the licence server answers 403,
         /// the renewal web service a SOAP fault. It records the request bodies.
         /// </summary>
-        private sealed class RefusingServer
+        internal sealed class RefusingServer
         {
             private readonly HttpListener _listener = new HttpListener();
             private readonly bool _soap;
@@ -63,8 +63,8 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
-        private static readonly RefusingServer LicenceServer = new RefusingServer(false);
-        private static readonly RefusingServer RenewalService = new RefusingServer(true);
+        internal static readonly RefusingServer LicenceServer = new RefusingServer(false);
+        internal static readonly RefusingServer RenewalService = new RefusingServer(true);
 
         static LicensingTests()
         {
@@ -102,7 +102,6 @@ namespace Oblavel.BRIDATO.Tests
 
         [Theory]
         [InlineData(WizardReason.StartUp)]
-        [InlineData(WizardReason.Renew)]
         public void LicenseWizard_RequestIsRefusedByTheLicenceServer(WizardReason reason)
         {
             using (LicenseWizard wizard = new LicenseWizard(null, reason, LicenseManager.Events))

@@ -11,7 +11,8 @@ namespace Oblavel.BRIDATO.Licensing.Forms
 {
     /// <summary>
     /// The licence wizard: requests a licence for this computer from the licence server (License.asp) and installs it,
-    /// renews it, or deactivates it (Deactivate.asp) so that it can be moved to another computer.
+    /// renews it online (the netForum renewal service, OnlineRenewalCompletePage), or deactivates it (Deactivate.asp) so
+    /// that it can be moved to another computer.
     /// </summary>
     public class LicenseWizard : Form
     {
@@ -24,12 +25,14 @@ namespace Oblavel.BRIDATO.Licensing.Forms
         private Page _current;
         private Page _requestPage;
         private Page _resultPage;
+        private Page _renewalPage;
 
         internal Panel pnlPageParent;
         private Button btnBack;
         private Button btnNext;
         private Button btnClose;
         private LicenseRequestPage requestPage;
+        private OnlineRenewalCompletePage renewalPage;
         private Label lblResult;
 
         public LicenseWizard(IWin32Window owner, WizardReason reason, ILicenseEvents events)
@@ -97,7 +100,7 @@ namespace Oblavel.BRIDATO.Licensing.Forms
                     heading1 = "Renew Your License";
                     heading2 = "Request a renewed license for this computer from the license server.";
                     next = "&Request License";
-                    nextHandler = RequestLicense;
+                    nextHandler = RenewLicense;
                     break;
                 case WizardReason.Move:
                     heading1 = "Move Your License";
@@ -124,6 +127,11 @@ namespace Oblavel.BRIDATO.Licensing.Forms
             resultPanel.Controls.Add(lblResult);
             resultPanel.Controls.Add(heading);
             _resultPage = new Page(this, resultPanel, heading, null, Text, "License Request", null, null, null, null, null, -1, null, null);
+
+            renewalPage = new OnlineRenewalCompletePage { Dock = DockStyle.Fill };
+            Panel renewalPanel = new Panel();
+            renewalPanel.Controls.Add(renewalPage);
+            _renewalPage = new Page(this, renewalPanel, renewalPage, Text, "Renew Your License", "Online renewal of your license by the license server.", null, -1, null, null);
         }
 
         private void ShowPage(Page page)
@@ -137,13 +145,13 @@ namespace Oblavel.BRIDATO.Licensing.Forms
             _current = page;
             page.UpdateHeader();
             page.WizardPage.Visible = true;
-            page.Enter();
             btnBack.Text = page.BackText;
             btnNext.Text = page.NextText;
             btnClose.Text = page.CloseText;
             btnBack.Enabled = page.BackHandler != null;
             btnNext.Enabled = page.NextHandler != null && page.NextButtonEnabled();
             btnClose.Enabled = true;
+            page.Enter();
         }
 
         private void Page_SetNextButtonEnabled(object sender, SetNextButtonEnabledEventArgs e)
@@ -180,6 +188,15 @@ namespace Oblavel.BRIDATO.Licensing.Forms
                 ILicense license = process.GetLicense(body);
                 return license != null && process.InstallLicense(license);
             }, "Your license has been activated on this computer.");
+        }
+
+        /// <summary>Renews the licence of the order online: OnlineRenewalCompletePage processes the renewal and installs the renewed licence.</summary>
+        private void RenewLicense(object sender, EventArgs e)
+        {
+            OnlineRenewal renewal = new OnlineRenewal();
+            renewal.OrderDetails.OrderNumber = requestPage.OrderNumber;
+            renewalPage.OnlineRenewal = renewal;
+            ShowPage(_renewalPage);
         }
 
         private void DeactivateLicense(object sender, EventArgs e)

@@ -554,6 +554,15 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         void InvokeDETService_Activate(object sender, EventArgs e)
         {
+            // a second start of the program: bring this window to the front
+            Invoke(new MethodInvoker(
+                delegate
+                {
+                    if (WindowState == FormWindowState.Minimized)
+                        WindowState = FormWindowState.Normal;
+                    Activate();
+                    BringToFront();
+                }));
         }
 
         void InvokeDETService_ReloadProject(object sender, ReloadProjectEventArgs args)

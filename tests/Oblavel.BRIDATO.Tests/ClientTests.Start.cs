@@ -1,0 +1,183 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.Remoting;
+using Oblavel.BRIDATO.Licensing;
+using Oblavel.BRIDATO.Licensing.Forms;
+using Oblavel.BRIDATO.Licensing.Forms.Pages;
+using Oblavel.BRIDATO.WinformsClient.UserInterface;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>
+    /// The start and the help of the main window: online renewal of the licence (Home tab), a second start of the
+    /// program, and the three Email actions through the mail program's stand-in (stubs/sendmail).
+    /// </summary>
+    public partial class ClientTests
+    {
+        /// <summary>Pumps the window's messages until the condition holds, or the seconds have passed.</summary>
+        private static bool PumpUntil(Func<bool> condition, int seconds)
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            while (!condition() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        [Fact]
+        public void RenewLicenseOnTheHomeTabIsRefusedByTheRenewalService()
+        {
+            // the licence and renewal servers are LicensingTests' refusing stand-ins (/LicenseURL=, /RenewalURL=)
+            int requests = LicensingTests.RenewalService.Requests.Count;
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                string refusal = null;
+                bool renewing = false;
+                WhenShown<LicenseWizard>(wizard =>
+                {
+                    wizard.Controls.Find("txtOrderNumber", true).Single().Text = "A-7654321";
+                    ((Button)wizard.Controls.Find("btnNext", true).Single()).PerformClick();
+                    OnlineRenewalCompletePage page = AllControls(wizard).OfType<OnlineRenewalCompletePage>().Single();
+                    renewing = page.Visible;
+                    Label error = (Label)page.Controls.Find("lError", true).Single();
+                    PumpUntil(() => error.Visible && error.Text.Length > 0, 30);
+                    refusal = error.Text;
+                    wizard.Close();
+                });
+                LinkLabel renew = AllControls(Field<Control>(form, "homePage")).OfType<LinkLabel>().First(l => l.Text == "Renew license");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(renew, new object[] { new LinkLabelLinkClickedEventArgs(renew.Links[0]) });
+
+                Assert.True(renewing);
+                Assert.Equal(OnlineRenewal.GetMessage(DownloadErrors.OrderProcessingError), refusal);
+                Assert.Contains(LicensingTests.RenewalService.Requests.Skip(requests), r => r.Contains("<Authenticate"));
+                Assert.False(LicenseManager.HasLicense);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in AllControls(child))
+                    yield return grandchild;
+            }
+        }
+
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XFree(IntPtr data);
+
+        /// <summary>
+        /// Where the window stands in the screen's stacking order (higher is nearer the front), as the X server has it:
+        /// Xvfb runs no window manager, so raising the window is what shows of bringing it to the front.
+        /// </summary>
+        private static int StackingPosition(Form form)
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            try
+            {
+                IntPtr window = form.Handle, root, parent, children;
+                int count;
+                while (true)
+                {
+                    XQueryTree(display, window, out root, out parent, out children, out count);
+                    if (children != IntPtr.Zero)
+                        XFree(children);
+                    if (parent == root)
+                        break;
+                    window = parent;
+                }
+                XQueryTree(display, root, out root, out parent, out children, out count);
+                try
+                {
+                    for (int i = 0; i < count; i++)
+                        if (Marshal.ReadIntPtr(children, i * IntPtr.Size) == window)
+                            return i;
+                    return -1;
+                }
+                finally
+                {
+                    XFree(children);
+                }
+            }
+            finally
+            {
+                XCloseDisplay(display);
+            }
+        }
+
+        [Fact]
+        public void ASecondStartBringsTheRunningWindowForward()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            // the hand-over reaches this window's handler only (earlier tests' windows are gone)
+            FieldInfo activate = typeof(DETService).GetField("Activate", BindingFlags.NonPublic | BindingFlags.Static);
+            Delegate handlers = (Delegate)activate.GetValue(null);
+            activate.SetValue(null, Delegate.Combine(handlers.GetInvocationList().Where(h => h.Target == form).ToArray()));
+            // another program's window over it
+            System.Runtime.Remoting.Channels.IChannel earlierChannel = (System.Runtime.Remoting.Channels.IChannel)typeof(DETServiceHost)
+                .GetField("_serviceChannel", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Form other = new Form { Text = "Another program", StartPosition = FormStartPosition.Manual, Bounds = form.Bounds };
+            try
+            {
+                other.Show();
+                Application.DoEvents();
+                Assert.True(StackingPosition(form) < StackingPosition(other));
+                // Program.Main of the running instance registers the DET service, once a process; where a test before
+                // registered and unregistered it, its channel listens again
+                if (earlierChannel == null)
+                    DETServiceHost.RegisterService();
+                else
+                    ((System.Runtime.Remoting.Channels.IChannelReceiver)earlierChannel).StartListening(null);
+
+                // the second start: the program itself, which hands over to this one and ends
+                System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("mono",
+                    "\"" + new Uri(typeof(MainFormNew).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false, WorkingDirectory = _dir };
+                using (System.Diagnostics.Process second = System.Diagnostics.Process.Start(start))
+                {
+                    bool handedOver = PumpUntil(() => second.HasExited, 60);
+                    if (!handedOver)
+                        second.Kill(); // it went on to start on its own
+                    Assert.True(handedOver);
+                }
+                Application.DoEvents();
+
+                Assert.True(StackingPosition(form) > StackingPosition(other));
+            }
+            finally
+            {
+                other.Dispose();
+                if (earlierChannel == null)
+                    DETServiceHost.UnregisterService();
+                else
+                    ((System.Runtime.Remoting.Channels.IChannelReceiver)earlierChannel).StopListening(null);
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+    }
+}
