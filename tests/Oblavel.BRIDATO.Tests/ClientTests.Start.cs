@@ -179,5 +179,102 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
             }
         }
+
+        /// <summary>The mail program's stand-in leaves each message in this folder (stubs/sendmail).</summary>
+        private static readonly string MailFolder = Path.Combine(Path.GetTempPath(), "BRIDATO-mail");
+
+        private static string[] Mails()
+        {
+            return Directory.Exists(MailFolder) ? Directory.GetFiles(MailFolder, "*.eml") : new string[0];
+        }
+
+        /// <summary>
+        /// The message with this subject that the mail program leaves after the given messages, within a minute; it is
+        /// taken out of the mail folder.
+        /// </summary>
+        private static string WaitForMail(string subject, string[] before)
+        {
+            string file = null;
+            PumpUntil(() => (file = Mails().Except(before).FirstOrDefault(f => File.ReadAllText(f).Contains("Subject: " + subject + "\r\n"))) != null, 60);
+            if (file == null)
+                return null;
+            string mail = File.ReadAllText(file);
+            File.Delete(file);
+            return mail;
+        }
+
+        [Fact]
+        public void EmailSoftwareSupportLeavesTheMessageWithTheLogAndTheSystemReport()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                string[] before = Mails();
+                Execute(form, "Email Software Support");
+                string mail = WaitForMail("DORVIVIO Contract Documents - Technical Support Request.", before);
+
+                Assert.NotNull(mail);
+                Assert.StartsWith("To: techsupport@contracts.example\r\n", mail);
+                Assert.Matches("filename=\"DORVIVIO Log [0-9-]+ \\([0-9]+\\)\\.txt\"", mail);
+                Assert.Contains("filename=\"SysInfo.txt\"", mail);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void EmailDocumentSupportLeavesTheMessage()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                string[] before = Mails();
+                Execute(form, "Email Document Support");
+                string mail = WaitForMail("DORVIVIO Contract Documents - Documents Support Request.", before);
+
+                Assert.NotNull(mail);
+                Assert.StartsWith("To: docinfo@docsupport.example\r\n", mail);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void EmailDocumentLeavesTheMessageWithTheDocument()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                // a project with a document of the user's, listed on the Projects tab once the user refreshes it
+                NewProject(form, "Harbour Bridge");
+                string document = Path.Combine(_dir, "ActiveProjects", "Harbour Bridge", "Documents", "Site Notes.rtf");
+                Directory.CreateDirectory(Path.GetDirectoryName(document));
+                File.WriteAllText(document, "{\\rtf1 Site notes of the Harbour Bridge}");
+                Field<DevComponents.DotNetBar.TabControl>(form, "tbsMain").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbDocuments");
+                Application.DoEvents();
+                Execute(form, "Refresh All");
+                Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments").SelectedRow =
+                    Field<System.Collections.Generic.List<Oblavel.BRIDATO.Domain.DomainModel.Documents.IDocument>>(form, "documentsList").Single();
+                Application.DoEvents();
+                string[] before = Mails();
+                Execute(form, "Email Document");
+                string mail = WaitForMail("Emailing: Site Notes.rtf", before);
+
+                Assert.NotNull(mail);
+                Assert.Contains("filename=\"Site Notes.rtf\"", mail);
+                Assert.Contains(Convert.ToBase64String(File.ReadAllBytes(document)), mail.Replace("\r\n", ""));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
     }
 }

@@ -876,7 +876,9 @@ namespace Oblavel.Controls
 		{
 			if (_populated)
 			{
-				_view.Sort(sortColumns);
+				// a grid populated without sorting has no sort column (-1): as the CurrentSortColumn setter, it stays unsorted
+				if (sortColumns[0].Col >= 0)
+					_view.Sort(sortColumns);
 			}
 			else
 			{
