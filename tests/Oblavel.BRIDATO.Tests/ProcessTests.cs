@@ -203,8 +203,8 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
-        /// <summary>Clicks the data migration window's Close button once the migration is done.</summary>
-        private static Timer CloseWhenDone()
+        /// <summary>Clicks the data migration window's Close button once the migration is done (and reads what it says then).</summary>
+        private static Timer CloseWhenDone(Action<string> status = null)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -214,6 +214,8 @@ namespace Oblavel.BRIDATO.Tests
                     Button close = form is ConversionProgress ? (Button)form.Controls["btnClose"] : null;
                     if (close != null && close.Enabled)
                     {
+                        if (status != null)
+                            status(((Label)typeof(ConversionProgress).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text);
                         close.PerformClick();
                         break;
                     }
@@ -228,7 +230,14 @@ namespace Oblavel.BRIDATO.Tests
         {
             WithV3Data(v3 =>
             {
-                using (CloseWhenDone())
+                // a second BRIDATO 3 project, and one whose file is damaged
+                Directory.CreateDirectory(Path.Combine(v3, "Projects", "New Library"));
+                File.WriteAllText(Path.Combine(v3, "Projects", "New Library", "New Library.xml"),
+                    "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[New Library]]></property></object>");
+                Directory.CreateDirectory(Path.Combine(v3, "Projects", "Damaged"));
+                File.WriteAllText(Path.Combine(v3, "Projects", "Damaged", "Damaged.xml"), "<object name=\"General Project Data\"><prop");
+                string status = null;
+                using (CloseWhenDone(text => status = text))
                     typeof(ConversionProgress).Assembly.GetType("Oblavel.BRIDATO.DataMigration.Program", true)
                         .GetMethod("Main").Invoke(null, null);
 
@@ -246,11 +255,20 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Contains("Migrated contact: Smith Builders", log);
                 Assert.Contains("Could not retrieve custom template. Error code: -1", log); // the stand-in decryptor deciphers nothing
                 Assert.True(File.Exists(Path.Combine(_dir, "DORVIVIO4.config")));
+                // the two projects saved as BRIDATO 4 projects in the projects folder, the BRIDATO 3 ones marked converted
+                foreach (string project in new[] { "Old School", "New Library" })
+                {
+                    Assert.Contains("<name xmlns=\"http://schemas.vendor.example/BRIDATO/Project/1.0\">" + project + "</name>",
+                        File.ReadAllText(Path.Combine(v3, "Projects", project + " (1)", project + " (1).xml")));
+                    Assert.True(File.Exists(Path.Combine(v3, "Projects", project, "Converted to BRIDATO 4.txt")));
+                }
+                Assert.Contains("Failed to migrate project: " + Path.Combine(v3, "Projects", "Damaged", "Damaged.xml"), log);
+                Assert.Equal("Data migration complete: 3 item(s) migrated, 2 failed.", status); // the damaged project and the custom template
             });
         }
 
         [Fact]
-        public void FirstRunMigratesV3DataAndTheProjectListConvertsV3Projects()
+        public void FirstRunMigratesV3DataAndTheProjectListShowsTheMigratedProjects()
         {
             WithV3Data(v3 =>
             {
@@ -272,14 +290,13 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.Equal(Path.Combine(v3, "Contacts"), CustomUserSettings.Instance.ContactsPath);
                     Assert.Single(Directory.GetFiles(Path.Combine(v3, "Contacts"), "*.xml"));
 
-                    // the main form's project list: the BRIDATO 3 project is converted as it is loaded
+                    // the main form's project list: the BRIDATO 3 project, migrated, is a BRIDATO 4 project
                     PmodProjectManager projects = new PmodProjectManager(manager);
                     ProjectItem item = Assert.Single(projects.ActiveProjectSet);
                     Assert.Equal("Old School", item.Project.Name);
                     Assert.Equal(IO.Versions.v1_0, item.Project.ProviderVersion);
                     Assert.True(File.Exists(Path.Combine(v3, "Projects", "Old School", "Converted to BRIDATO 4.txt")));
                     Assert.True(File.Exists(Path.Combine(v3, "Projects", "Active Project Set.xml")));
-                    Assert.Contains("Converted Project \"Old School\"", File.ReadAllText(DataMigrationLog.LogFile));
                 }
                 finally
                 {

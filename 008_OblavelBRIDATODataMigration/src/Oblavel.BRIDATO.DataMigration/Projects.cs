@@ -49,6 +49,8 @@ namespace Oblavel.BRIDATO.DataMigration
         {
             _V3ProjectProv = new V3ProjectProvider();
             _V4ProjectProv = new ActiveProjectProvider();
+            _V3ProjectProv.ProjectLoaded += ProjectLoaded;
+            _V3ProjectProv.ProjectLoadFailed += projectProv_ProjectLoadFailed;
         }
 
         #region BRIDATO3 Project Count Routines
@@ -67,7 +69,7 @@ namespace Oblavel.BRIDATO.DataMigration
                     Progress(this, new ProgressEventArgs(ActionSource.Controller, ActionState.FinishedProjects));
             if (Progress != null)
                 Progress(this, new ProgressEventArgs(ActionSource.Controller, ActionState.StartedProjects));
-            Thread.Sleep(500);
+            _V3ProjectProv.GetProjectList();
             if (Progress != null)
                 Progress(this, new ProgressEventArgs(ActionSource.Controller, ActionState.FinishedProjects));
         }
@@ -95,10 +97,12 @@ namespace Oblavel.BRIDATO.DataMigration
                     IProjectHint projectHint;
                     if (ProjectHelpers.GetHint(args.Project, out projectHint))
                     {
-                        projectHint = new ProjectHint(projectHint.Version, Path.GetDirectoryName(Path.GetDirectoryName(Path.GetDirectoryName(projectHint.Location))));
+                        // the V3 project file's folder is in the projects folder: the V4 project goes into that folder, as PmodProjectManager converts it
+                        projectHint = new ProjectHint(projectHint.Version, Path.GetDirectoryName(Path.GetDirectoryName(projectHint.Location)));
                         if (_V4ProjectProv.Save(args.Project, projectHint))
                         {
-                            ProjectConverter.MarkAsConverted(args.Project);
+                            // the save made the V4 provider the project's: the V3 provider marks its file converted
+                            _V3ProjectProv.MarkProjectAsConverted(args.Project);
                             ((ProjectData)args.Project).Provider = _V4ProjectProv;
                         }
                     }
