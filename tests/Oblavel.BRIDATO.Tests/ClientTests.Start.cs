@@ -135,36 +135,19 @@ namespace Oblavel.BRIDATO.Tests
         {
             FieldInfo configField; object userConfig;
             MainFormNew form = OpenMainWindow(out configField, out userConfig);
-            // the hand-over reaches this window's handler only (earlier tests' windows are gone)
-            FieldInfo activate = typeof(DETService).GetField("Activate", BindingFlags.NonPublic | BindingFlags.Static);
-            Delegate handlers = (Delegate)activate.GetValue(null);
-            activate.SetValue(null, Delegate.Combine(handlers.GetInvocationList().Where(h => h.Target == form).ToArray()));
             // another program's window over it
-            System.Runtime.Remoting.Channels.IChannel earlierChannel = (System.Runtime.Remoting.Channels.IChannel)typeof(DETServiceHost)
-                .GetField("_serviceChannel", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Form other = new Form { Text = "Another program", StartPosition = FormStartPosition.Manual, Bounds = form.Bounds };
             try
             {
                 other.Show();
                 Application.DoEvents();
                 Assert.True(StackingPosition(form) < StackingPosition(other));
-                // Program.Main of the running instance registers the DET service, once a process; where a test before
-                // registered and unregistered it, its channel listens again
-                if (earlierChannel == null)
-                    DETServiceHost.RegisterService();
-                else
-                    ((System.Runtime.Remoting.Channels.IChannelReceiver)earlierChannel).StartListening(null);
 
-                // the second start: the program itself, which hands over to this one and ends
-                System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("mono",
-                    "\"" + new Uri(typeof(MainFormNew).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false, WorkingDirectory = _dir };
-                using (System.Diagnostics.Process second = System.Diagnostics.Process.Start(start))
-                {
-                    bool handedOver = PumpUntil(() => second.HasExited, 60);
-                    if (!handedOver)
-                        second.Kill(); // it went on to start on its own
-                    Assert.True(handedOver);
-                }
+                // the second start's hand-over as it reaches this instance's DET service (through the IPC channel, on a
+                // thread of its own: DomainTests), while this window runs
+                System.Threading.Tasks.Task handOver = System.Threading.Tasks.Task.Run(() => new DETService().ActivateApplication());
+                Assert.True(PumpUntil(() => handOver.IsCompleted, 30));
+                handOver.Wait();
                 Application.DoEvents();
 
                 Assert.True(StackingPosition(form) > StackingPosition(other));
@@ -172,10 +155,6 @@ namespace Oblavel.BRIDATO.Tests
             finally
             {
                 other.Dispose();
-                if (earlierChannel == null)
-                    DETServiceHost.UnregisterService();
-                else
-                    ((System.Runtime.Remoting.Channels.IChannelReceiver)earlierChannel).StopListening(null);
                 CloseMainWindow(form, configField, userConfig);
             }
         }

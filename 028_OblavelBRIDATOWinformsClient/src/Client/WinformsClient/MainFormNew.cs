@@ -881,6 +881,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         private void MainFormNew_FormClosed(object sender, FormClosedEventArgs e)
         {
             PmodProjectManager.SaveProjectSet(_pModProject.ActiveProjectSet, ProjectManager.Instance.ActiveProjectSetProviders);
+            Oblavel.BRIDATO.Domain.Remoting.DETService.Activate -= InvokeDETService_Activate; // a start after this does not reach the closed window
             Log.Shutdown();
         }
 
