@@ -57,6 +57,8 @@ namespace Oblavel.Utilities
             }
 
             Rectangle bounds = new Rectangle(x, y, size.Width + 1, size.Height);
+            TextFormatFlags flags = TextFormatFlags.NoPadding | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;
+            Color backColor = backgroundMode == BackgroundMode.Opaque ? SystemColors.Window : Color.Transparent;
 
             if ((options & TextClippingOptions.ETO_CLIPPED) == TextClippingOptions.ETO_CLIPPED)
             {
@@ -66,10 +68,19 @@ namespace Oblavel.Utilities
                 {
                     return;
                 }
+
+                if (bounds.X > x)
+                {
+                    // text that starts left of the clipping rectangle is cut at its edge, as GDI clips it (a grid's group
+                    // row is painted cell by cell, each cell showing its part of the one text), not moved into it
+                    Region clip = graphics.Clip;
+                    graphics.SetClip(bounds);
+                    TextRenderer.DrawText(graphics, text, font, new Rectangle(x, y, size.Width + 1, size.Height), color, backColor, flags);
+                    graphics.Clip = clip;
+                    return;
+                }
             }
 
-            TextFormatFlags flags = TextFormatFlags.NoPadding | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;
-            Color backColor = backgroundMode == BackgroundMode.Opaque ? SystemColors.Window : Color.Transparent;
             TextRenderer.DrawText(graphics, text, font, bounds, color, backColor, flags);
         }
     }
