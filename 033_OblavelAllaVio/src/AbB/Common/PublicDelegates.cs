@@ -54,7 +54,7 @@ namespace Oblavel.Actions
         Execute,
         ProcessAction = Execute,
         Process = Execute,
-        Enable
+        Enable = Initialize
     }
 
     public interface IAction

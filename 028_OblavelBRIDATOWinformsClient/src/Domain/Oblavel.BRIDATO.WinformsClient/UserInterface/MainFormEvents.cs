@@ -39,9 +39,6 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = _updateCache.HasCurrentProject && _updateCache.CurrentProjectIsActive;
                     break;
 
-                case ProcessActionRequestedTask.Update:
-                    break;
-
                 case ProcessActionRequestedTask.Process:
 
                         IFolder folder = _documentsProjectTreeView.SelectedFolder as IFolder;
