@@ -39,6 +39,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 form.lblName.Text = "Document: " + id.Name;
                 foreach (DocumentType type in Enum.GetValues(typeof(DocumentType)))
                 {
+                    if (type > DocumentType.ProjectManual)
+                        continue; // the names added after it for other parts' callers: the formatter writes none of them
                     string text = DocumentTypeFormatter.ToString(type);
                     if (!string.IsNullOrEmpty(text) && !form.cmbType.Items.Contains(text))
                         form.cmbType.Items.Add(text);

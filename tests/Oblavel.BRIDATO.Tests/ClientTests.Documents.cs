@@ -1,0 +1,83 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.WinformsClient.UserInterface;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>The document actions of the main window's Projects tab, on the documents of a project of the user's own.</summary>
+    public partial class ClientTests
+    {
+        /// <summary>The Projects tab with the project's document selected in its documents grid.</summary>
+        private Oblavel.Controls.GroupingGrid SelectDocument(MainFormNew form, string project, System.Func<IDocument, bool> which)
+        {
+            Field<DevComponents.DotNetBar.TabControl>(form, "tbsMain").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbDocuments");
+            Field<TreeView>(form, "DocumentProjects").SelectedNode = ProjectNode(form, project);
+            Oblavel.Controls.GroupingGrid documents = Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments");
+            documents.SelectedRow = documents.DataSource.Cast<IDocument>().Single(which);
+            Refresh(form);
+            return documents;
+        }
+
+        [Fact]
+        public void RenameDocumentOnANewDraftRenamesItsFileAndTheDraftKeepsItsTemplateAndType()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
+                IDocument listed = (IDocument)SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename).SelectedRow;
+                WhenShown<ProvideNameForm>(dialog => { dialog.Name = "Library Agreement"; dialog.AcceptButton.PerformClick(); });
+                Execute(form, "Rename Document");
+
+                // the file is renamed, and its DORVIVIO data (the NTFS stream, a side file here) go with it
+                string renamed = Path.Combine(_dir, "ActiveProjects", "Riverside Library", "Documents", "Library Agreement.docx");
+                Assert.True(File.Exists(renamed));
+                Assert.Equal(renamed, listed.Filename);
+                Assert.Equal("A101-2017", listed.TemplateCode);
+                Assert.Equal("Working Draft", listed.Type);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void IdentifyDocumentOnAPdfOfTheProjectAsksForItsType()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Slate Barn");
+                NewProject(form, "Quarry Road");
+                // a PDF the user saved into the project's folder
+                string pdf = Path.Combine(_dir, "ActiveProjects", "Quarry Road", "Documents", "Site Photos.pdf");
+                Directory.CreateDirectory(Path.GetDirectoryName(pdf));
+                File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
+                Field<TreeView>(form, "DocumentProjects").SelectedNode = ProjectNode(form, "Slate Barn");
+                Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Quarry Road", document => document.Filename == pdf);
+
+                WhenShown<IdentifyDocumentForm>(dialog =>
+                {
+                    Control<ComboBox>(dialog, "cmbType").SelectedItem = "Final";
+                    dialog.AcceptButton.PerformClick();
+                });
+                Execute(form, "Identify Document");
+
+                Assert.Equal("Final", ((IDocument)documents.SelectedRow).Type);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+    }
+}
