@@ -79,5 +79,38 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindow(form, configField, userConfig);
             }
         }
+
+        [Fact]
+        public void CutAndPasteMovesTheDocumentWithItsCommentIntoTheOtherProject()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Slate Barn");
+                NewProject(form, "Quarry Road");
+                string source = Path.Combine(_dir, "ActiveProjects", "Quarry Road", "Documents", "Site Notes.txt");
+                Directory.CreateDirectory(Path.GetDirectoryName(source));
+                File.WriteAllText(source, "Gate to stay shut");
+                Field<TreeView>(form, "DocumentProjects").SelectedNode = ProjectNode(form, "Slate Barn");
+                SelectDocument(form, "Quarry Road", document => document.Filename == source);
+                WhenShown<ProvideNameForm>(dialog => { dialog.Name = "Agreed on site"; dialog.AcceptButton.PerformClick(); });
+                Execute(form, "Edit Document Comments");
+                Execute(form, "Cut To Clipboard");
+
+                Field<TreeView>(form, "DocumentProjects").SelectedNode = ProjectNode(form, "Slate Barn");
+                Refresh(form);
+                Execute(form, "Paste From Clipboard");
+
+                string pasted = Path.Combine(_dir, "ActiveProjects", "Slate Barn", "Documents", "Site Notes.txt");
+                Assert.Equal("Gate to stay shut", File.ReadAllText(pasted));
+                Assert.False(File.Exists(source));
+                Assert.Equal("Agreed on site", Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments").DataSource.Cast<IDocument>().Single(d => d.Filename == pasted).Comments);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
     }
 }
