@@ -12,7 +12,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         // named by callers in other parts
         B2017Invitation,
         Dialog,
-        EmptyAssembly,
         Existing,
         G9012017,
         GTemplate,
@@ -51,5 +50,8 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         WorkingDraft = WordForm,
         WorkingDraftLandscape = WordFormLandscape,
         MixedOrientation = MixedPageOrientationPortraitLandscape,
+
+        // the variance checker's assembly when it wants no livery (-1, which its callers set)
+        EmptyAssembly = -1,
     }
 }

@@ -26,7 +26,7 @@ namespace Microsoft.Office.Word
 			Doc = WordDocument, Document = WordDocument, wdFormatDocument = WordDocument,
 			Docx = WordDocumentX, wdFormatDocumentDefault = WordDocumentX,
 			Rtf = RichTextFormat, wdFormatRTF = RichTextFormat,
-			Format2003DocXml = 11 // WdSaveFormat.wdFormatXML, the Word 2003 XML document
+			Format2003DocXml = RichTextFormat // the callers read it as RTF (page size fixup, first section removed, variance check)
 		}
 
 		private class WordDocument2 : WordDocument

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.WinformsClient.UILogic;
+using Oblavel.BRIDATO.WinformsClient.UserInterface;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>The main window's custom templates (the Templates tab's Custom list) and its template-side actions on drafts.</summary>
+    public partial class ClientTests
+    {
+        /// <summary>
+        /// A custom template of the standard template's, as Customize Standard Template makes it behind the licence footer
+        /// (the plug-in's document in the custom template livery, saved by ProcessHandler.SaveCustomTemplate and listed).
+        /// </summary>
+        private Domain.DomainModel.Documents.IDocument SaveCustomTemplateBehindTheFooter(MainFormNew form, string templateCode, string name)
+        {
+            ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(templateCode);
+            string customTemplates = Path.Combine(_dir, "CustomTemplates");
+            var livery = new Oblavel.BRIDATO.IO.Livery.v1_0.LiveryProvider();
+            Oblavel.BRIDATO.Utilities.TemporaryFile clear;
+            Assert.True(livery.Decrypt(livery.CustomTemplateLivery(template.AssemblyCode), out clear));
+            string merged = Path.Combine(_dir, "merged.tmp");
+            File.Copy(clear.Name, merged);
+            clear.Dispose();
+            // DraftProduction.MergeLiveryCustomTemplate, but for the headers and footers (the licence footer)
+            string rtf = Path.Combine(_dir, "plugin.rtf");
+            using (var clearRtf = PluginManager.Instance.Decrypt(new MemoryStream(PluginManager.Instance.PluginFromTemplateCode(templateCode).OriginalRtf)))
+                File.WriteAllBytes(rtf, clearRtf.ReadAllBytes());
+            using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.New))
+            using (var document = word.OpenDocument(merged, FileAccess.ReadWrite))
+            using (var ss = Oblavel.BRIDATO.Utilities.SecurityUtilities.SS())
+            {
+                var automation = new Oblavel.BRIDATO.Word.WordAutomation(word, document);
+                automation.AppendFile(rtf);
+                automation.SetBuiltinProperties(template, Oblavel.BRIDATO.Utilities.Constants.DocumentType.CustomTemplate);
+                automation.SetCustomProperties(new ProjectData(), template, Oblavel.BRIDATO.Utilities.Constants.DocumentType.CustomTemplate);
+                automation.LockSections(template);
+                document.TrackRevisions = true;
+                document.Protect(ss);
+                document.SaveAs(Microsoft.Office.Word.WordDocument.SaveFormat.Docx);
+            }
+            var context = new Oblavel.BRIDATO.Process.Context(form);
+            context.DocumentProvider = ProjectManager.Instance.DocumentProviders.Find(Oblavel.BRIDATO.IO.Versions.CurrentVersion);
+            context.FolderProvider = new Oblavel.BRIDATO.IO.Folder.v1_0.Folder(customTemplates);
+            context.SaveFormat = Oblavel.BRIDATO.Settings.OfficeSaveFormat.Docx;
+            var saved = (Domain.DomainModel.Documents.IDocument)typeof(ProcessHandler)
+                .GetMethod("SaveCustomTemplate", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new ProcessHandler(context), new object[] { template, merged, Path.Combine(customTemplates, name + ".docx"), false });
+            File.Delete(merged);
+            typeof(ProcessHandler).GetMethod("InsertChevronsIntoCustomTemplate", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { false, saved });
+            form.PostCustomTemplateAdmin(saved);
+            return saved;
+        }
+
+        /// <summary>The Templates tab's Custom list, with the custom template of the file selected.</summary>
+        private static Oblavel.Controls.GroupingGrid SelectCustomTemplate(MainFormNew form, string file)
+        {
+            Field<DevComponents.DotNetBar.TabControl>(form, "tbsMain").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbTemplates");
+            Field<DevComponents.DotNetBar.TabControl>(form, "tbsTemplates").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbTemplateCustom");
+            Oblavel.Controls.GroupingGrid grid = Field<Oblavel.Controls.GroupingGrid>(form, "grdTemplateCustom");
+            grid.SelectedRow = grid.DataSource.Cast<Domain.DomainModel.Documents.IDocument>().First(d => d.Filename == file);
+            Application.DoEvents();
+            return grid;
+        }
+
+        [Fact]
+        public void NewDraftFromACustomTemplateRunsToTheLicenceFooter()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowWithPluginsAndLiveries(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                SelectCustomTemplate(form, SaveCustomTemplateBehindTheFooter(form, "A101-2017", "Riverside A101").Filename);
+                WhenShown<NoticeForm>(notice =>
+                {
+                    notice.AcceptButton.PerformClick();
+                    WhenShown<global::BRIDATO.UI.ProjectSelectionForm>(dialog =>
+                    {
+                        TreeView projects = Control<TreeView>(dialog, "tvwProjects");
+                        projects.SelectedNode = projects.Nodes.Cast<TreeNode>().First(node => node.Text == "Riverside Library");
+                        dialog.AcceptButton.PerformClick();
+                    });
+                });
+                // the custom template filled for the project (as RTF), variance checked against the plug-in's document and
+                // merged into the working draft livery, where the licence footer refuses on this machine
+                Licensing.LicenseException refused = Assert.Throws<Licensing.LicenseException>(() => Execute(form, "New Draft On Templates Tab"));
+                Assert.Equal("Failed to obtain footer identifier", refused.Message);
+                Assert.Contains("ProcessHandler.MergeLivery", refused.StackTrace);
+            }
+            finally
+            {
+                CloseMainWindowWithPluginsAndLiveries(form, configField, userConfig);
+            }
+        }
+    }
+}
