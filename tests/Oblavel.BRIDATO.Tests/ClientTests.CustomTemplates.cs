@@ -101,5 +101,29 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindowWithPluginsAndLiveries(form, configField, userConfig);
             }
         }
+
+        [Fact]
+        public void RenameTemplateRenamesTheCustomTemplateWithItsStorage()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowWithPluginsAndLiveries(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Harbour Bridge");
+                Oblavel.Controls.GroupingGrid grid = SelectCustomTemplate(form, SaveCustomTemplateBehindTheFooter(form, "A101-2017", "Riverside A101").Filename);
+                WhenShown<ProvideNameForm>(dialog => { dialog.Name = "Harbour A101"; dialog.AcceptButton.PerformClick(); });
+                Execute(form, "Rename Template");
+                // the file and its DORVIVIO storage (the NTFS stream's side file here) renamed together: still a custom template of A101-2017
+                string renamed = Path.Combine(_dir, "CustomTemplates", "Harbour A101.docx");
+                Assert.Equal(new[] { renamed, renamed + ":DORVIVIO" }, Directory.GetFileSystemEntries(Path.Combine(_dir, "CustomTemplates")).OrderBy(f => f));
+                Domain.DomainModel.Documents.IDocument listed = Assert.Single(grid.DataSource.Cast<Domain.DomainModel.Documents.IDocument>());
+                Assert.Equal(renamed, listed.Filename);
+                Assert.Equal("A101-2017", listed.TemplateCode);
+            }
+            finally
+            {
+                CloseMainWindowWithPluginsAndLiveries(form, configField, userConfig);
+            }
+        }
     }
 }

@@ -186,7 +186,8 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
 			{
 				string filename = document.Filename;
 				string new_filename = Path.Combine(Path.GetDirectoryName(filename), name + document.Extension);
-				File.Move(filename, new_filename);
+				if (!FileOperation.Move(new[] { filename }, new[] { new_filename }, BRIDATO.Win32.FileOperation.Flags.AllowUndo))
+					return false;
 
 				var doc = (BRIDATO.IO.Document.v1_1.Document)document;
 				doc.Filename = new_filename;
