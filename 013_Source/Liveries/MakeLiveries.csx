@@ -1,8 +1,9 @@
 // Makes the liveries (the page frames a draft, a final or a custom template is made in) that 013's LiveryProvider names,
 // in their plainest working form, beside this script:
 // - the Word liveries (*.doc: Working Draft, WordForm Draft, WordForm Draft Landscape, AGC Working Draft, P-L Working Draft,
-//   Template Editor, P-L Template Editor), written with the Word stand-in (its own document file): an empty body, into
-//   which the draft or the custom template is inserted; in the first and the primary header of the one section the
+//   Template Editor, P-L Template Editor), written with the Word stand-in (its own document file): an empty first section,
+//   after which the draft or the custom template is inserted into a second (SaveRtfNoLivery and Rtf.RemoveFirstSection
+//   take the first section off again); in the first and the primary header of the first section the
 //   document's kind and a frame, after which the plug-in's sidebar text goes (AddSideBarText); in the footers the
 //   placeholders <DORVIVIO_...> that the merge fills (WordAutomation.SetHeadersAndFooters, WordAutomationOld.FillRange):
 //   the document number and title, the user document's id, date and time, the licence and its expiry, the checksum;
@@ -74,6 +75,9 @@ public static class MakeLiveries
                 header.Frames.Add(section.Headers[index].Range.Paragraphs[2].Range);
                 section.Footers[index].Range.Text = Footer;
             }
+            // the livery is the first section: the document is inserted into a section of its own after it
+            object end = Word.WdCollapseDirection.wdCollapseEnd, content = document.Content;
+            document.Sections.Add(ref content, ref end);
             document.SaveAs2(Path.Combine(folder, (string)livery[0]), Word.WdSaveFormat.wdFormatDocument);
             document.Close(false);
         }

@@ -90,11 +90,18 @@ namespace Oblavel.BRIDATO.Tests
                         dialog.AcceptButton.PerformClick();
                     });
                 });
-                // the custom template filled for the project (as RTF), variance checked against the plug-in's document and
-                // merged into the working draft livery, where the licence footer refuses on this machine
+                // the custom template filled for the project (as RTF, its livery's first section taken off), variance checked
+                // against the plug-in's document and merged into the working draft livery, where the licence footer refuses
+                // on this machine; the draft's text up to there is in the temporary files the job leaves
+                HashSet<string> before = new HashSet<string>(Directory.GetFiles(Path.GetTempPath()));
                 Licensing.LicenseException refused = Assert.Throws<Licensing.LicenseException>(() => Execute(form, "New Draft On Templates Tab"));
+                List<string> left = new List<string>();
+                foreach (string file in Directory.GetFiles(Path.GetTempPath()).Where(f => !before.Contains(f)))
+                    try { left.Add(File.ReadAllText(file)); } catch (IOException) { } // another program's, gone again
                 Assert.Equal("Failed to obtain footer identifier", refused.Message);
                 Assert.Contains("ProcessHandler.MergeLivery", refused.StackTrace);
+                Assert.Contains(left, rtf => rtf.StartsWith(@"{\rtf")
+                    && rtf.Contains("Standard Form of Agreement Between Owner and Contractor") && rtf.Contains("City of Springfield"));
             }
             finally
             {
