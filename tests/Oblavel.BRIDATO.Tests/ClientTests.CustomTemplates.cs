@@ -132,5 +132,30 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindowWithPluginsAndLiveries(form, configField, userConfig);
             }
         }
+
+        [Fact]
+        public void DeleteTemplateKeepsTheOtherCustomTemplatesAmongTheRecentlySelected()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowWithPluginsAndLiveries(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Harbour Bridge");
+                Domain.DomainModel.Documents.IDocument kept = SaveCustomTemplateBehindTheFooter(form, "A101-2017", "Riverside A101");
+                Domain.DomainModel.Documents.IDocument deleted = SaveCustomTemplateBehindTheFooter(form, "A101-2017", "Harbour A101");
+                // a draft made from the first (behind the licence footer) puts it first among the Home tab's recently selected templates
+                typeof(MainFormNew).GetMethod("AddRecentlySelectedTemplate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, kept });
+                SelectCustomTemplate(form, deleted.Filename);
+                Execute(form, "Delete Template");
+                Assert.False(File.Exists(deleted.Filename));
+                IFavouriteTemplate first = Field<List<IFavouriteTemplate>>(form, "_recentlySelectedTemplates")[0];
+                Assert.Equal(FavouriteType.Custom, first.Type);
+                Assert.Equal(kept.Filename, first.Document.Filename);
+            }
+            finally
+            {
+                CloseMainWindowWithPluginsAndLiveries(form, configField, userConfig);
+            }
+        }
     }
 }

@@ -206,7 +206,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     {
                         if((customTemplate.Type == FavouriteType.Custom))
                         {
-                            if(!File.Exists(customTemplate.Name))
+                            if(!File.Exists(customTemplate.Path))
                                 return true;
                         }
                         return false;
