@@ -186,8 +186,8 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
 			{
 				string filename = document.Filename;
 				string new_filename = Path.Combine(Path.GetDirectoryName(filename), name + document.Extension);
-				if (!FileOperation.Move(new[] { filename }, new[] { new_filename }, BRIDATO.Win32.FileOperation.Flags.AllowUndo))
-					return false;
+				if (!FileOperation.Move(new[] { filename }, new[] { new_filename }, BRIDATO.Win32.FileOperation.Flags.None))
+					return false;	// the shell's move: the file's DORVIVIO storage goes with it (its side file off Windows)
 
 				var doc = (BRIDATO.IO.Document.v1_1.Document)document;
 				doc.Filename = new_filename;
