@@ -868,6 +868,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.cmbContactGroupBy.Location = new System.Drawing.Point(66, 4);
             this.cmbContactGroupBy.Size = new System.Drawing.Size(180, 21);
             this.cmbContactGroupBy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbContactGroupBy.Items.AddRange(new object[] { "<none>", "Category", "Firm" });
             this.label2.Text = "Filter by:";
             this.label2.Location = new System.Drawing.Point(256, 7);
             this.label2.Size = new System.Drawing.Size(60, 18);

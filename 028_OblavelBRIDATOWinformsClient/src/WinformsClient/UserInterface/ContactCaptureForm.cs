@@ -150,7 +150,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             // one entry a category, not one a name (some categories have several names)
             foreach (PartyCategory pc in new HashSet<PartyCategory>((PartyCategory[])Enum.GetValues(typeof(PartyCategory))))
             {
-                if (pc != PartyCategory.ServicesProviderType && pc != PartyCategory.EndUserClient
+                if (pc <= PartyCategory.OwnersConsultant && pc != PartyCategory.ServicesProviderType && pc != PartyCategory.EndUserClient
                     && pc != PartyCategory.ProjectContractor && pc != PartyCategory.Assignee
                     && pc != PartyCategory.PrincipalSuppliers && pc != PartyCategory.ServicesProviders
                     && pc != PartyCategory.Suppliers)
