@@ -745,6 +745,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             this.cmbDocumentGroupBy.Location = new System.Drawing.Point(66, 4);
             this.cmbDocumentGroupBy.Size = new System.Drawing.Size(180, 21);
             this.cmbDocumentGroupBy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbDocumentGroupBy.Items.AddRange(new object[] { "<none>", "Number", "Type" });
             this.lblDocFilterBy.Text = "Filter by:";
             this.lblDocFilterBy.Location = new System.Drawing.Point(256, 7);
             this.lblDocFilterBy.Size = new System.Drawing.Size(60, 18);
