@@ -38,6 +38,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         public void LaunchDataDialog()
         {
+            DomainInitializer.InitializeDD();
             using (DataDialogForm form = CreateDataDialog(WordApp.ActiveDocument))
             {
                 form.ShowDialog();

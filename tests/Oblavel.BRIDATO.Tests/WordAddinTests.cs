@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.DataEditor;
+using Oblavel.BRIDATO.DataEditor.Forms;
+using Oblavel.BRIDATO.Settings;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    using Word = Microsoft.Office.Interop.Word;
+
+    /// <summary>The Word add-in's toolbar jobs (023 Tools) on an A101-2017 draft of a project of the user's own.</summary>
+    [Collection("ControlsTests")]
+    public class WordAddinTests
+    {
+        [Fact]
+        public void EditDraft_TheDataEditorHasTheProjectTheDraftNames()
+        {
+            using (TempBridatoData data = new TempBridatoData())
+            {
+                var project = TempBridatoData.NewProject("Old Library");
+                new Oblavel.BRIDATO.IO.Project.v1_0.ActiveProjectProvider().Save(project);
+                var word = new Word.ApplicationClass();
+                Word.Document doc = word.Documents.Add();
+                doc.Content.Text = "Project: Old Library";
+                object id = project.ID.ToString(), code = "A101-2017";
+                doc.Variables.Add(CrossAppDomainClass.TemplateCodeVariable, ref code);
+                doc.Variables.Add(CrossAppDomainClass.ProjectIDVariable, ref id);
+
+                var tools = new Oblavel.BRIDATO.ToolbarTools.Tools { WordApp = word };
+                AppDomain dataDialogDomain = (AppDomain)typeof(Oblavel.BRIDATO.ToolbarTools.Tools).GetField("fillClassDomain", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                ProjectsFolder.In(dataDialogDomain, CustomUserSettings.Instance.ActiveProjectsPath);
+                DialogAnswer.In(dataDialogDomain, "DataDialogForm", null).Stop();     // the build folder for the domain's loads
+                DataEditorProject shown = DataEditorProject.In(dataDialogDomain);
+                tools.EditDraft();
+
+                Assert.Equal("Old Library", shown.ProjectName);
+                word.Quit();
+            }
+        }
+    }
+
+    /// <summary>Notes the project of the Data Editor that opens in an add-in's AppDomain, and closes it.</summary>
+    internal sealed class DataEditorProject : MarshalByRefObject
+    {
+        private System.Threading.Timer _timer;
+
+        public string ProjectName { get; private set; }
+
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+
+        public static DataEditorProject In(AppDomain domain)
+        {
+            DataEditorProject probe = (DataEditorProject)domain.CreateInstanceFromAndUnwrap(typeof(DataEditorProject).Assembly.Location, typeof(DataEditorProject).FullName);
+            probe.Install();
+            return probe;
+        }
+
+        public void Install()
+        {
+            DateTime until = DateTime.Now.AddSeconds(20);
+            _timer = new System.Threading.Timer(delegate
+            {
+                DataDialogForm form = null;
+                try
+                {
+                    form = Application.OpenForms.OfType<DataDialogForm>().FirstOrDefault(f => f.Visible && f.IsHandleCreated);
+                }
+                catch (InvalidOperationException)
+                {
+                }
+                if (form == null && DateTime.Now < until)
+                    return;
+                _timer.Dispose();
+                if (form != null)
+                    form.BeginInvoke((MethodInvoker)delegate { ProjectName = form.ProjectData == null ? null : form.ProjectData.Name; form.Close(); });
+            }, null, 100, 100);
+        }
+    }
+}
