@@ -41,6 +41,34 @@ namespace Oblavel.BRIDATO.Tests
                 word.Quit();
             }
         }
+
+        [Fact]
+        public void LoadDocInstructions_TheTemplatesInstructionSheetIsHandedToTheSystemsOpener()
+        {
+            using (TempBridatoData data = new TempBridatoData())
+            {
+                // the plug-ins folder as installed: the plug-ins and their help pages
+                string plugins = Path.Combine(data.Root, "Plugins");
+                Directory.CreateDirectory(Path.Combine(plugins, "Help", "frame"));
+                File.Copy(typeof(Oblavel.BRIDATO.Domain.Plugins.IPlugin).Assembly.Location, Path.Combine(plugins, "Oblavel.BRIDATO.Plugins.dll"));
+                File.WriteAllText(Path.Combine(plugins, "Help", "frame", "A101-2017.htm"), "<html>A101-2017 instructions</html>");
+
+                var tools = new Oblavel.BRIDATO.ToolbarTools.Tools();
+                AppDomain dataDialogDomain = (AppDomain)typeof(Oblavel.BRIDATO.ToolbarTools.Tools).GetField("fillClassDomain", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                DialogAnswer.In(dataDialogDomain, "DataDialogForm", null).Stop();     // the build folder for the domain's loads
+                PluginsFolder.In(dataDialogDomain, plugins);
+
+                try
+                {
+                    // the opener has no program to go to on this machine (README): its start fails
+                    Assert.Throws<System.ComponentModel.Win32Exception>(() => tools.LoadDocInstructions("A101-2017"));
+                }
+                finally
+                {
+                    PluginsFolder.In(dataDialogDomain, null);
+                }
+            }
+        }
     }
 
     /// <summary>Notes the project of the Data Editor that opens in an add-in's AppDomain, and closes it.</summary>
@@ -81,6 +109,20 @@ namespace Oblavel.BRIDATO.Tests
                 if (form != null)
                     form.BeginInvoke((MethodInvoker)delegate { ProjectName = form.ProjectData == null ? null : form.ProjectData.Name; form.Close(); });
             }, null, 100, 100);
+        }
+    }
+
+    /// <summary>Points an add-in's AppDomain at the test's plug-ins folder.</summary>
+    internal sealed class PluginsFolder : MarshalByRefObject
+    {
+        public static void In(AppDomain domain, string pluginPath)
+        {
+            ((PluginsFolder)domain.CreateInstanceFromAndUnwrap(typeof(PluginsFolder).Assembly.Location, typeof(PluginsFolder).FullName)).Set(pluginPath);
+        }
+
+        public void Set(string pluginPath)
+        {
+            Oblavel.BRIDATO.Utilities.Paths.PluginPath = pluginPath;
         }
     }
 }

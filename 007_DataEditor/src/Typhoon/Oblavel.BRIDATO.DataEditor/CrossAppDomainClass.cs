@@ -86,6 +86,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         public void LoadDocInstructions(string docId)
         {
+            DomainInitializer.InitializeDD();
             PluginManager.ShowDocumentInstructions(docId);
         }
 
