@@ -69,6 +69,32 @@ namespace Oblavel.BRIDATO.Tests
                 }
             }
         }
+        [Fact]
+        public void LaunchDORVIVIO_TheProgramBesideTheAddinIsStarted()
+        {
+            var tools = new Oblavel.BRIDATO.ToolbarTools.Tools();
+            AppDomain dataDialogDomain = (AppDomain)typeof(Oblavel.BRIDATO.ToolbarTools.Tools).GetField("fillClassDomain", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            string program = Path.Combine(dataDialogDomain.BaseDirectory, "Oblavel.BRIDATO.exe");
+            string[] before = Directory.GetDirectories("/proc");
+
+            tools.LaunchDORVIVIO();
+
+            // the program as started (beside the add-in's shadow copy, without the rest of the build, it soon ends)
+            string started = null;
+            for (DateTime until = DateTime.Now.AddSeconds(10); started == null && DateTime.Now < until; System.Threading.Thread.Sleep(5))
+                foreach (string process in Directory.GetDirectories("/proc").Except(before))
+                {
+                    try
+                    {
+                        if (File.ReadAllText(Path.Combine(process, "cmdline")).Contains(program))
+                            started = process;
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
+            Assert.NotNull(started);
+        }
     }
 
     /// <summary>Notes the project of the Data Editor that opens in an add-in's AppDomain, and closes it.</summary>

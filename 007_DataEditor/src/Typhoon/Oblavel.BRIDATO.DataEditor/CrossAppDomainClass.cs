@@ -92,7 +92,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         public void LaunchDORVIVIO()
         {
-            string client = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Oblavel.BRIDATO.WinformsClient.exe");
+            string client = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Oblavel.BRIDATO.exe");
             if (Process.GetProcessesByName(Path.GetFileNameWithoutExtension(client)).Length == 0)
                 Process.Start(client);
         }
