@@ -79,7 +79,7 @@ namespace Oblavel.BRIDATO.Tests
 
             tools.LaunchDORVIVIO();
 
-            // the program as started (beside the add-in's shadow copy, without the rest of the build, it soon ends)
+            // the program as started (beside the add-in's shadow copy, without the rest of the build, it soon ends; else it is ended)
             string started = null;
             for (DateTime until = DateTime.Now.AddSeconds(10); started == null && DateTime.Now < until; System.Threading.Thread.Sleep(5))
                 foreach (string process in Directory.GetDirectories("/proc").Except(before))
@@ -94,6 +94,16 @@ namespace Oblavel.BRIDATO.Tests
                     }
                 }
             Assert.NotNull(started);
+            try
+            {
+                System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(started))).Kill();    // where it still runs
+            }
+            catch (ArgumentException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
     }
 
