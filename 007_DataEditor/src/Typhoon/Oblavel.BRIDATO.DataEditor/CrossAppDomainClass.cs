@@ -38,6 +38,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         public void LaunchDataDialog()
         {
+            DomainInitializer.InitializeDD();
             using (DataDialogForm form = CreateDataDialog(WordApp.ActiveDocument))
             {
                 form.ShowDialog();
@@ -85,12 +86,13 @@ namespace Oblavel.BRIDATO.DataEditor
 
         public void LoadDocInstructions(string docId)
         {
+            DomainInitializer.InitializeDD();
             PluginManager.ShowDocumentInstructions(docId);
         }
 
         public void LaunchDORVIVIO()
         {
-            string client = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Oblavel.BRIDATO.WinformsClient.exe");
+            string client = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Oblavel.BRIDATO.exe");
             if (Process.GetProcessesByName(Path.GetFileNameWithoutExtension(client)).Length == 0)
                 Process.Start(client);
         }
