@@ -17,7 +17,7 @@ namespace Oblavel.BRIDATO.Utilities
 
         public static string PluginPath
         {
-            get { return _pluginPath ?? Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Plugins"); }
+            get { return _pluginPath ?? Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Plugins"); }
             set { _pluginPath = value; }
         }
 
