@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using BRIDATOManagedAddIn;
+using Extensibility;
 using Microsoft.Office.Core;
 using RalroNex;
 using Xunit;
@@ -29,7 +30,6 @@ namespace Oblavel.BRIDATO.Tests
             string draft = Path.Combine(Path.GetTempPath(), "G702-1992 " + Guid.NewGuid() + ".xls");
             File.Copy(Path.Combine(templates, "G702-1992.xls"), draft);
             Excel.Workbook book = excel.Workbooks.Open(draft);
-            ((DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false, MsoDocProperties.msoPropertyTypeString, "G702-1992");
 
             IAddinWorker worker = (IAddinWorker)Activator.CreateInstance(typeof(Connect).Assembly.GetType("BRIDATOAppMethods.ExcelAddinWorker"));
             worker.SetExcelApp(excel);
@@ -54,6 +54,37 @@ namespace Oblavel.BRIDATO.Tests
             }
 
             Assert.DoesNotContain("No instruction sheet", trace.ToString());
+        }
+
+        /// <summary>
+        /// Add Row from the BRIDATO bar on a G703 draft as the program makes it (a copy of its draft workbook in Templates/,
+        /// which carries the template code that the add-in tells a draft by): a line is added to the continuation table.
+        /// </summary>
+        [Fact]
+        public void AddRow_G703DraftFromItsWorkbook_TheTableGrowsByALine()
+        {
+            Excel.Application excel = new Excel.ApplicationClass();
+            Array custom = new object[0];
+            new Connect().OnConnection(excel, ext_ConnectMode.ext_cm_AfterStartup, null, ref custom);
+            string templates = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ExcelAddinTests).Assembly.CodeBase).LocalPath), "Templates");
+            string draft = Path.Combine(Path.GetTempPath(), "G703-1992 " + Guid.NewGuid() + ".xls");
+            File.Copy(Path.Combine(templates, "G703-1992.xls"), draft);
+            Excel.Workbook book = excel.Workbooks.Open(draft);
+            Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+            int end = book.Names["TableEnd"].RefersToRange.Row;
+            sheet.Range["C" + (end - 2)].Value = 100;
+            sheet.Range["C" + (end - 2)].Select();
+
+            // were it not taken for a draft, the add-in's message would wait: it is closed after 20 s
+            DialogAnswer message = DialogAnswer.In(AppDomain.CurrentDomain, "none", null);
+            ((CommandBarButton)excel.CommandBars["BRIDATO"].Controls["Add Row"]).Execute();
+            message.Stop();
+
+            Assert.Equal(end + 1, book.Names["TableEnd"].RefersToRange.Row);
+            Assert.Equal(100.0, sheet.Range["C" + (end - 2)].Value2);
+            Assert.Equal("=D" + (end - 1) + "+E" + (end - 1) + "+F" + (end - 1), sheet.Range["G" + (end - 1)].Formula);
+            excel.Quit();
+            File.Delete(draft);
         }
     }
 }

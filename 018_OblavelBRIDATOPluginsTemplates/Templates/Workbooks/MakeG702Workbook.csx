@@ -56,6 +56,9 @@ public static class MakeG702Workbook
         }
         sheet.Range["ContractorCertificate"].Value = ContractorCertificate;
         sheet.Range["ArchitectCertificate"].Value = ArchitectCertificate;
+        // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)
+        ((Microsoft.Office.Core.DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false,
+            Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, System.IO.Path.GetFileNameWithoutExtension(args[0]));
         book.SaveAs(args[0]);
         excel.Quit();
     }
