@@ -99,7 +99,6 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
             _standardTemplates = null;
             _favouriteTemplates = null;
             GC.KeepAlive(StandardTemplates);
-            GC.KeepAlive(CustomTemplates);
             GC.KeepAlive(FavouriteTemplates);
         }
 
