@@ -113,6 +113,39 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void TheProjectDataPageShowsTheProjectTeam()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                Field<TreeView>(form, "DocumentProjects").SelectedNode = ProjectNode(form, "Riverside Library");
+                Field<DevComponents.DotNetBar.TabControl>(form, "tbsProject").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbProjectData");
+                form.Refresh();
+                Application.DoEvents();
+                Control page = Field<Control>(form, "projectSummaryPage");
+                DataGridView team = (DataGridView)page.GetType().GetField("TeamMembers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                Assert.Equal(3, team.Rows.Count);
+                // each row of the team, as the screen shows it, holds text (black on white)
+                for (int row = 0; row < 3; row++)
+                {
+                    System.Drawing.Rectangle shown = team.RectangleToScreen(team.GetRowDisplayRectangle(row, true));
+                    using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(shown.Width, shown.Height))
+                    {
+                        using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot))
+                            g.CopyFromScreen(shown.Location, System.Drawing.Point.Empty, shown.Size);
+                        Assert.Contains(Enumerable.Range(0, shot.Width * shot.Height), p => shot.GetPixel(p % shot.Width, p / shot.Width).GetBrightness() < 0.3f);
+                    }
+                }
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
         private void Refresh(MainFormNew form)
         {
             Application.DoEvents();

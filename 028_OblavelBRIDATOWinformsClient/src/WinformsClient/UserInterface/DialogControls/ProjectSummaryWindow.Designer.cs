@@ -411,7 +411,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.White;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.Black;
             this.TeamMembers.RowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.TeamMembers.RowTemplate.Height = 15;
+            this.TeamMembers.RowTemplate.Height = 17;
             this.TeamMembers.RowTemplate.ReadOnly = true;
             this.TeamMembers.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.TeamMembers.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
