@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using BRIDATOManagedAddIn;
 using Extensibility;
 using Microsoft.Office.Core;
+using Oblavel.BRIDATO.Domain.DomainModel.Contacts;
+using Oblavel.BRIDATO.Domain.DomainModel.Projects;
+using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.Utilities.Constants;
 using RalroNex;
 using Xunit;
 
@@ -85,6 +90,91 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal("=D" + (end - 1) + "+E" + (end - 1) + "+F" + (end - 1), sheet.Range["G" + (end - 1)].Formula);
             excel.Quit();
             File.Delete(draft);
+        }
+
+        /// <summary>
+        /// Delete Row and Add Row from the BRIDATO bar on a G702 draft as the program makes it (020's ProduceExcelDraft: the
+        /// plug-in's fill list into a copy of its draft workbook in Templates/): the table loses its last line and gets a
+        /// line again above the totals' row, which moves up and down with it.
+        /// </summary>
+        [Fact]
+        public void DeleteRowAndAddRow_G702DraftFromItsWorkbook_TheTableShrinksAndGrowsByALine()
+        {
+            var plugin = new Oblavel.BRIDATO.Plugins.G702_1992.G702_1992();
+            plugin.AddProjectData(new ProjectData { Name = "Riverside Library", Location = "12 Quay Street", ArchitectsProjectNumber = "A-17", OwnersProjectNumber = "O-3", ContractorsProjectNumber = "C-88" });
+            plugin.AddDialogFillList(new Dictionary<string, string>
+            {
+                { "AutoNumber", "004" }, { "RetainageRate", "Fixed" }, { "LessPrevious", "0.00" }, { "PreviousAdditions", "0.00" },
+                { "PreviousDeductions", "0.00" }, { "TotalCS", "0.00" }, { "Completed", "0.00" }, { "Stored", "0.00" }, { "TotalRetainage", "0.00" },
+                { "OriginalContractSum", "480000" }, { "ContractFor", "General Construction" }, { "ContractDate", "NoImportValue" },
+                { "Owner", "X" }, { "Architect", "" }, { "Contractor", "X" }, { "Field", "" }, { "Other", "" }, { "OtherDescription", "" },
+            });
+            string templates = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ExcelAddinTests).Assembly.CodeBase).LocalPath), "Templates");
+            string draft = Path.Combine(Path.GetTempPath(), "G702-1992 " + Guid.NewGuid() + ".xls");
+            File.Copy(Path.Combine(templates, "G702-1992.xls"), draft);
+            using (var excelApp = new Microsoft.Office.Excel.ExcelApplication(Microsoft.Office.Excel.ExcelApplication.StartupKind.New))
+            using (Microsoft.Office.Excel.ExcelWorkbook workbook = excelApp.OpenWorkbook(draft, FileAccess.ReadWrite))
+                new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook).SetCells(((IExcelPlugin)plugin).GetSheetFillList(new List<Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember>
+                {
+                    new TeamMember(PartyCategory.Owner, new Contact { Name = "City of Springfield", Address = "1 Civic Plaza" }),
+                    new TeamMember(PartyCategory.Contractor, new Contact { Name = "Acme Builders Inc.", Address = "9 Mill Road" }),
+                    new TeamMember(PartyCategory.Architect, new Contact { Name = "Lane & Ward Architects", Address = "4 Elm Row" }),
+                }));
+
+            Excel.Application excel = new Excel.ApplicationClass();
+            Array custom = new object[0];
+            new Connect().OnConnection(excel, ext_ConnectMode.ext_cm_AfterStartup, null, ref custom);
+            Excel.Workbook book = excel.Workbooks.Open(draft);
+            Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+            Assert.Equal("Riverside Library", sheet.Range["ProjectName"].Value2);
+            int end = book.Names["TableEnd"].RefersToRange.Row;
+            sheet.Range["A" + (end - 2)].Value = "Change Order 1";
+            sheet.Range["A" + (end - 1)].Value = "Change Order 2";
+            sheet.Range["ProjectName"].Select();
+
+            ((CommandBarButton)excel.CommandBars["BRIDATO"].Controls["Delete Row"]).Execute();
+
+            Assert.Equal(end - 1, book.Names["TableEnd"].RefersToRange.Row);
+            Assert.Equal("Change Order 1", sheet.Range["A" + (end - 2)].Value2);
+
+            sheet.Range["ProjectName"].Select();
+            ((CommandBarButton)excel.CommandBars["BRIDATO"].Controls["Add Row"]).Execute();
+
+            Assert.Equal(end, book.Names["TableEnd"].RefersToRange.Row);
+            Assert.Equal("Change Order 1", sheet.Range["A" + (end - 2)].Value2);
+            Assert.Null(sheet.Range["A" + (end - 1)].Value2);
+            excel.Quit();
+            File.Delete(draft);
+        }
+
+        /// <summary>
+        /// Each shipped draft workbook of a form whose table the add-in adds rows to and deletes them from (G702, G703,
+        /// G723CMa, G737, G742, G743, with their editions) names the ranges the add-in reads on its sheet, TableStart and
+        /// TableEnd, around a table of a heading row and at least one line (ExcelAddin.G7_3AddRow, G7_3DeleteRow).
+        /// </summary>
+        [Theory]
+        [InlineData("G702-1992")]
+        [InlineData("G702S-1992")]
+        [InlineData("G702S-2017")]
+        [InlineData("G702CMa-1992")]
+        [InlineData("G703-1992")]
+        [InlineData("G703S-2017")]
+        [InlineData("G723CMa-1992")]
+        [InlineData("G737-2009")]
+        [InlineData("G742-2015")]
+        [InlineData("G742C-2015")]
+        [InlineData("G742S-2015")]
+        [InlineData("G743-2015")]
+        [InlineData("G743C-2015")]
+        [InlineData("G743S-2015")]
+        public void ShippedDraftWorkbook_NamesTheTableTheAddinAddsRowsTo(string form)
+        {
+            Excel.Application excel = new Excel.ApplicationClass();
+            string templates = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ExcelAddinTests).Assembly.CodeBase).LocalPath), "Templates");
+            Excel.Worksheet sheet = (Excel.Worksheet)excel.Workbooks.Open(Path.Combine(templates, form + ".xls")).ActiveSheet;
+
+            Assert.True(sheet.Range["TableEnd"].Row - sheet.Range["TableStart"].Row >= 3);
+            excel.Quit();
         }
     }
 }

@@ -1,6 +1,8 @@
 // Makes G702-1992.xls, the G702-1992 plug-in's draft workbook in its plainest working form: one sheet, a caption in
 // column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler, the
-// Excel add-in and the footer read or write; the certificate texts in their cells. Run with the Excel stand-in
+// Excel add-in and the footer read or write; the certificate texts in their cells; below them the table the Excel add-in
+// adds lines to and deletes them from (TableStart, a second heading row, three lines and the totals row, TableEnd, above
+// which lines are added: ExcelAddin.G7_3AddRow, G7_3DeleteRow). Run with the Excel stand-in
 // (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG702Workbook.exe \
@@ -35,7 +37,7 @@ public static class MakeG702Workbook
         // the footer (010 ExcelAutomation.SetFooter)
         "FooterTarget", "DORVIVIO_DocCopyright", "DORVIVIO_DocGenDate", "DORVIVIO_DocGenTime", "DORVIVIO_DocNoPrefix",
         "DORVIVIO_DocNoSuffix", "DORVIVIO_DocYear", "DORVIVIO_DocYearSuffix", "DORVIVIO_ExtraInfo", "DORVIVIO_Hashcode",
-        "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes", "TableEnd",
+        "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes",
     };
 
     public static void Main(string[] args)
@@ -56,6 +58,11 @@ public static class MakeG702Workbook
         }
         sheet.Range["ContractorCertificate"].Value = ContractorCertificate;
         sheet.Range["ArchitectCertificate"].Value = ArchitectCertificate;
+        int start = Names.Length + 2, totals = start + 5;
+        sheet.Range["A" + start].Value = "TableStart";
+        book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + start);
+        sheet.Range["A" + totals].Value = "TableEnd";
+        book.Names.Add("TableEnd", "=" + sheet.Name + "!$B$" + totals);
         // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)
         ((Microsoft.Office.Core.DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false,
             Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, System.IO.Path.GetFileNameWithoutExtension(args[0]));

@@ -11,7 +11,9 @@
 //    "...2" cells and, as RTF, their "...RTF" cells);
 // and, where the code reads TableStart:TableEnd or the rows below Header (SetMatrixCells), the continuation table:
 // Header (a caption), TableStart (the column letters) and a second heading row, three item rows and the totals row
-// (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J).
+// (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J); where the code reads
+// TableStart and TableEnd alone (the Excel add-in's Add Row and Delete Row, 004 ExcelAddin.cs), the same table without
+// Header and Totals.
 // Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeGFormWorkbook.exe \
@@ -108,7 +110,8 @@ public static class MakeGFormWorkbook
                 }
             }
         }
-        table = names.Contains("Header") || names.Contains("TableStart");
+        bool continuation = names.Contains("Header");
+        table = continuation || names.Contains("TableStart");
         if (table)
             names.RemoveAll(name => Array.IndexOf(TableNames, name) >= 0);
 
@@ -137,13 +140,17 @@ public static class MakeGFormWorkbook
         {
             int header = names.Count + 2, totals = header + 6;
             string last = ((char)('A' + columns - 1)).ToString();
-            sheet.Range["A" + header].Value = Path.GetFileNameWithoutExtension(args[0]) + " CONTINUATION SHEET";
-            book.Names.Add("Header", "=" + sheet.Name + "!$A$" + header);
+            if (continuation)
+            {
+                sheet.Range["A" + header].Value = Path.GetFileNameWithoutExtension(args[0]) + " CONTINUATION SHEET";
+                book.Names.Add("Header", "=" + sheet.Name + "!$A$" + header);
+            }
             for (int column = 0; column < columns; column++)
                 sheet.Range[((char)('A' + column)).ToString() + (header + 1)].Value = ((char)('A' + column)).ToString();
             book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
             sheet.Range["B" + totals].Value = "TOTALS";
-            book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
+            if (continuation)
+                book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
             book.Names.Add("TableEnd", "=" + sheet.Name + "!$" + last + "$" + totals);
         }
         // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)

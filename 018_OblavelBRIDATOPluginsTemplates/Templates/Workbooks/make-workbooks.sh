@@ -1,24 +1,26 @@
 #!/bin/sh
 # Makes the G-form draft workbooks that MakeGFormWorkbook.csx makes (see its head), each from the code that fills and
-# reads it: the plug-in, its draft assembler, 010's footer and the GForms.Shared certificate cells. Run from the
+# reads it: the plug-in, its draft assembler, 010's footer, the GForms.Shared certificate cells and, for the forms whose
+# table the Excel add-in adds rows to (G702, G703, G723CMa, G737, G742, G743), the add-in's ExcelAddin.cs. Run from the
 # repository root after a build.
 set -e
 W=018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks
 S=018_OblavelBRIDATOPluginsTemplates/src
 X=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48
+A=004_BRIDATOOfficeManagedAddIn/src/ExcelDraft/ExcelDraft/BRIDATOManagedAddIn/Excel/ExcelAddin.cs
 mcs -r:$X/Microsoft.Office.Interop.Excel.dll -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeGFormWorkbook.exe $W/MakeGFormWorkbook.csx
 make() { out=$1; shift; MONO_PATH=$X mono /tmp/MakeGFormWorkbook.exe $W/$out "$@" 010_ExcelAutomation/src/ExcelAutomation/ExcelAutomation.cs; }
-make G702S-1992.xls   $S/BRIDATOPlugins.Master/Oblavel.BRIDATO.Plugins.G702S_1992/G702S_1992.cs $S/Plugins/G702S_1992/Plugins.G702S_1992/G702S_1992.Draft/G702S_1992DraftAssembler.cs $S/Shared/G702.cs
-make G702S-2017.xls   $S/SeedSpaces_/G702S-2017.cs $S/Oblavel.BRIDATO.Plugins.Templates.Common/Plugins/G702-S_2017/Draft/G702S_2017DraftAssembler.cs $S/Shared/G702.cs
-make G702CMa-1992.xls $S/G702/G702CMa_1992/Plugin/G702CMa_1992.cs $S/G702/G702CMa_1992/Plugin/Draft/Assembler/G702CMa_1992DraftAssembler.cs $S/Shared/G702.cs
-make G703S-2017.xls   $S/Oblavel.BRIDATO.Plugins.Templates/G703S-2017/G703S_2017.cs $S/G703S-2017/Draft/G703S2017DraftAssembler.cs
+make G702S-1992.xls   $S/BRIDATOPlugins.Master/Oblavel.BRIDATO.Plugins.G702S_1992/G702S_1992.cs $S/Plugins/G702S_1992/Plugins.G702S_1992/G702S_1992.Draft/G702S_1992DraftAssembler.cs $S/Shared/G702.cs $A
+make G702S-2017.xls   $S/SeedSpaces_/G702S-2017.cs $S/Oblavel.BRIDATO.Plugins.Templates.Common/Plugins/G702-S_2017/Draft/G702S_2017DraftAssembler.cs $S/Shared/G702.cs $A
+make G702CMa-1992.xls $S/G702/G702CMa_1992/Plugin/G702CMa_1992.cs $S/G702/G702CMa_1992/Plugin/Draft/Assembler/G702CMa_1992DraftAssembler.cs $S/Shared/G702.cs $A
+make G703S-2017.xls   $S/Oblavel.BRIDATO.Plugins.Templates/G703S-2017/G703S_2017.cs $S/G703S-2017/Draft/G703S2017DraftAssembler.cs $A
 make G722CMa-1992.xls $S/PluginTemplates/G_Series/G722CMa-1992/G722CMa-1992.cs $S/Application/Templates/Gatc/G723CMa_1992.Gatc/Draft/G722CMa_1992DraftAssembler.cs $S/Shared/G722.cs
-make G723CMa-1992.xls $S/Application/Templates/Gatc/G723CMa_1992.Gatc/G723CMa_1992.cs $S/Application/Templates/Gatc/G723CMa_1992.Gatc/Draft/G723CMa_1992DraftAssembler.cs
+make G723CMa-1992.xls $S/Application/Templates/Gatc/G723CMa_1992.Gatc/G723CMa_1992.cs $S/Application/Templates/Gatc/G723CMa_1992.Gatc/Draft/G723CMa_1992DraftAssembler.cs $A
 make G732-2009.xls    $S/Oblavel.BRIDATO.Plugins.G732-2009/G732_2009.cs $S/Oblavel.BRIDATO.Plugins.G732-2009/Draft/G732_2009DraftAssembler.cs $S/Shared/G732.cs $S/Shared/G702.cs
 make G736-2009.xls    $S/Plugins/G736-2009/G736-2009/G736-2009.cs $S/Oblavel.BRIDATO.Plugins.G736_2009/Draft/G736_2009DraftAssembler.cs $S/Shared/G736.cs
-make G737-2009.xls    $S/GForms/GForms/Oblavel.BRIDATO.Plugins.G737_2009/G737_2009.cs $S/IntegrationPluginGitTool09042019_v5.16.6.0/Plugins/G737-2009/Draft/G737_2009DraftAssembler.cs
-make G742-2015.xls    $S/ProductCode/G742_2015.cs $S/ProductCode/Draft/G742_2015DraftAssembler.cs $S/Shared/G742.cs
-make G742C-2015.xls   $S/Solution/Plugins/G742C-2015/G742C-2015Code.cs $S/modDORVIVIO/G742c2015/Draft/G742C_2015DraftAssembler.cs $S/Shared/G742.cs
-make G742S-2015.xls   $S/Oblavel.BRIDATO.Plugins/Templates/G742S_2015/G742S_2015/G742S_2015.cs $S/Oblavel.BRIDATO.Plugins.G742S_2015/Draft/G742S_2015DraftAssembler.cs $S/Shared/G742.cs
-make G743C-2015.xls   $S/Oblavel.BRIDATO.Plugins.G743C_2015/G743C_2015.cs $S/Oblavel.BRIDATO.Plugins.G743C_2015.Draft/G743C_2015DraftAssembler.cs
-make G743S-2015.xls   $S/Oblavel.BRIDATO.Plugins.G743S_2015/G743S_2015.cs $S/Oblavel.BRIDATO.Plugins.G743S_2015/Draft/G743S_2015DraftAssembler.cs
+make G737-2009.xls    $S/GForms/GForms/Oblavel.BRIDATO.Plugins.G737_2009/G737_2009.cs $S/IntegrationPluginGitTool09042019_v5.16.6.0/Plugins/G737-2009/Draft/G737_2009DraftAssembler.cs $A
+make G742-2015.xls    $S/ProductCode/G742_2015.cs $S/ProductCode/Draft/G742_2015DraftAssembler.cs $S/Shared/G742.cs $A
+make G742C-2015.xls   $S/Solution/Plugins/G742C-2015/G742C-2015Code.cs $S/modDORVIVIO/G742c2015/Draft/G742C_2015DraftAssembler.cs $S/Shared/G742.cs $A
+make G742S-2015.xls   $S/Oblavel.BRIDATO.Plugins/Templates/G742S_2015/G742S_2015/G742S_2015.cs $S/Oblavel.BRIDATO.Plugins.G742S_2015/Draft/G742S_2015DraftAssembler.cs $S/Shared/G742.cs $A
+make G743C-2015.xls   $S/Oblavel.BRIDATO.Plugins.G743C_2015/G743C_2015.cs $S/Oblavel.BRIDATO.Plugins.G743C_2015.Draft/G743C_2015DraftAssembler.cs $A
+make G743S-2015.xls   $S/Oblavel.BRIDATO.Plugins.G743S_2015/G743S_2015.cs $S/Oblavel.BRIDATO.Plugins.G743S_2015/Draft/G743S_2015DraftAssembler.cs $A
