@@ -50,6 +50,50 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void RenameDocumentOnAnImportedPdfRenamesItsFileAndTheNameStaysAfterARestart()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                // Import Document: the user types the PDF's path into the file dialog (Mono's: its form's owner) and opens it
+                string mine = Path.Combine(_dir, "Site Photos.pdf");
+                File.WriteAllText(mine, "%PDF-1.4\n%%EOF\n");
+                NewProject(form, "Quarry Road");
+                Field<DevComponents.DotNetBar.TabControl>(form, "tbsMain").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tbDocuments");
+                Refresh(form);
+                WhenShown<Form>(dialog =>
+                {
+                    FileDialog files = (FileDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files)).Text = mine;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files)).PerformClick();
+                });
+                Execute(form, "Import Document");
+                string imported = Path.Combine(_dir, "ActiveProjects", "Quarry Road", "Documents", "Site Photos.pdf");
+                SelectDocument(form, "Quarry Road", document => document.Filename == imported);
+                WhenShown<ProvideNameForm>(dialog => { dialog.Name = "Agreed on site"; dialog.AcceptButton.PerformClick(); });
+                Execute(form, "Edit Document Comments");
+                WhenShown<ProvideNameForm>(dialog => { dialog.Name = "Survey Photos"; dialog.AcceptButton.PerformClick(); });
+                Execute(form, "Rename Document");
+                CloseMainWindow(form, configField, userConfig);
+
+                // the program started again (a new process has read no document yet) lists the file by its new name, with its comment
+                IO.Document.v1_0.Document.InvalidateCache();
+                form = OpenMainWindow(out configField, out userConfig);
+                string renamed = Path.Combine(_dir, "ActiveProjects", "Quarry Road", "Documents", "Survey Photos.pdf");
+                Assert.True(File.Exists(renamed));
+                Assert.False(File.Exists(imported));
+                Oblavel.Controls.IGroupingData grid = SelectDocument(form, "Quarry Road", document => document.Filename == renamed);
+                Assert.Equal("Survey Photos", grid.RowCell(0, 0, 1).Text);
+                Assert.Equal("Agreed on site", grid.RowCell(0, 0, 5).Text);
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
         public void IdentifyDocumentOnAPdfOfTheProjectAsksForItsType()
         {
             FieldInfo configField; object userConfig;

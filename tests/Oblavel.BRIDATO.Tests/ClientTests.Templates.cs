@@ -101,6 +101,36 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void DeleteTemplateOnAFavouriteTakesItOffTheFavoritesList()
+        {
+            FieldInfo configField; object userConfig;
+            UsePlugins();
+            KeepFavouritesOfClosedWindowsOut();
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                SelectStandardTemplate(form, "A101-2017");
+                WhenShown<ProvideNameForm>(dialog => { dialog.Name = "Owner agreement"; dialog.AcceptButton.PerformClick(); });
+                Execute(form, "Add To Favourites");
+                Refresh(form);
+
+                // the favourite selected on the Favorites tab, deleted, and the user confirms
+                WhenShown<Form>(box => box.Controls.OfType<Button>().Single(b => b.Text == "Yes").PerformClick());
+                Execute(form, "Delete Template");
+                GroupingGrid favourites = Field<GroupingGrid>(form, "grdTemplateFavorites");
+                Assert.Empty(favourites.DataSource.Cast<IFavouriteTemplate>());
+                Execute(form, "Refresh All");
+                Assert.Empty(favourites.DataSource.Cast<IFavouriteTemplate>());
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+                KeepFavouritesOfClosedWindowsOut();
+                Oblavel.BRIDATO.Utilities.Paths.PluginPath = null;
+            }
+        }
+
+        [Fact]
         public void TheStandardTemplatesGroupByEachChoiceOfTheGroupBox()
         {
             FieldInfo configField; object userConfig;

@@ -15,7 +15,6 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
 
         private readonly VersionedProviders<ITemplateProvider> _templateProviders = new VersionedProviders<ITemplateProvider>();
         private List<ITemplate> _standardTemplates;
-        private List<IFavouriteTemplate> _favouriteTemplates;
 
         public static TemplateManager Instance
         {
@@ -70,34 +69,33 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
             }
         }
 
+        /// <summary>
+        /// The favourites, read from the providers each time: each provider keeps them as it saves them, so a favourite
+        /// deleted (DeleteFavourite) is no longer listed when the main window reads them again (RefreshTemplates).
+        /// </summary>
         public List<IFavouriteTemplate> FavouriteTemplates
         {
             get
             {
-                if (_favouriteTemplates == null)
+                List<IFavouriteTemplate> list = new List<IFavouriteTemplate>();
+                foreach (ITemplateProvider provider in _templateProviders)
                 {
-                    List<IFavouriteTemplate> list = new List<IFavouriteTemplate>();
-                    foreach (ITemplateProvider provider in _templateProviders)
+                    try
                     {
-                        try
-                        {
-                            list.AddRange(provider.GetFavouriteTemplates());
-                        }
-                        catch (TemplateException ex)
-                        {
-                            System.Diagnostics.Trace.WriteLine(ex);
-                        }
+                        list.AddRange(provider.GetFavouriteTemplates());
                     }
-                    _favouriteTemplates = list;
+                    catch (TemplateException ex)
+                    {
+                        System.Diagnostics.Trace.WriteLine(ex);
+                    }
                 }
-                return _favouriteTemplates;
+                return list;
             }
         }
 
         public void CacheAllTemplates()
         {
             _standardTemplates = null;
-            _favouriteTemplates = null;
             GC.KeepAlive(StandardTemplates);
             GC.KeepAlive(FavouriteTemplates);
         }
@@ -107,7 +105,6 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Templates
             List<IFavouriteTemplate> list = new List<IFavouriteTemplate>();
             foreach (IFavouritesProvider provider in FavouriteProviders)
                 list.AddRange(provider.RefreshFavouriteTemplates());
-            _favouriteTemplates = list;
             return list;
         }
 

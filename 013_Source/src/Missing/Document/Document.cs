@@ -19,7 +19,6 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
         private static readonly Dictionary<string, Document> _cache = new Dictionary<string, Document>(StringComparer.OrdinalIgnoreCase);
 
         private string _filename;
-        private string _name;
         private MultilayeredProperties _properties;
         private bool _dataRead;
         private string _templateCode, _type, _projectID, _comments, _creationVersion;
@@ -63,10 +62,17 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
                 _cache.Clear();
         }
 
+        /// <summary>The file's name without its extension: set, the file is renamed, its DORVIVIO storage with it (the shell's
+        /// move: its side file off Windows), so the name is kept where the document keeps its other data.</summary>
         public string Name
         {
-            get { return _name ?? Path.GetFileNameWithoutExtension(_filename); }
-            set { _name = value; }
+            get { return Path.GetFileNameWithoutExtension(_filename); }
+            set
+            {
+                string filename = Path.Combine(Path.GetDirectoryName(_filename), value + Extension);
+                if (Oblavel.BRIDATO.Win32.FileOperation.Move(new[] { _filename }, new[] { filename }, Oblavel.BRIDATO.Win32.FileOperation.Flags.None))
+                    Filename = filename;
+            }
         }
 
         public string Filename

@@ -21,7 +21,6 @@ namespace Oblavel.BRIDATO.IO.Document.v1_1
         /// reads the DORVIVIO data now rather than when first asked for.</summary>
         public void ReadData(bool full)
         {
-            Name = null;
             if (full)
                 ReadProperties();
         }
