@@ -1,13 +1,18 @@
 // Stand-in for DSOFile (dsofile.dll COM component): opens a document and gives its summary and custom properties.
 // OLE compound files (.doc, .xls) keep them in the "\u0005SummaryInformation" and "\u0005DocumentSummaryInformation"
 // property set streams (read and written with OpenMcdf); Office Open XML packages (.docx, .xlsx) in
-// docProps/core.xml (Comments = description) and docProps/custom.xml (read and written with System.IO.Packaging).
+// docProps/core.xml (Comments = description) and docProps/custom.xml (read and written with System.IO.Packaging);
+// documents of the Word stand-in (stubs/Microsoft.Office.Interop.Word, its own XML file, root <wordDocument>) in its
+// <builtInProperty name="Comments"> and <customProperty> elements, as Word saved them (read and written with LINQ to XML).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Packaging;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml;
 using System.Xml.Linq;
 
 namespace DSOFile
@@ -38,6 +43,7 @@ namespace DSOFile
         private string _fileName;
         private bool _readOnly;
         private bool _compound;
+        private bool _wordDocument;
         private dsoFileOpenOptions _options;
         private PropertySetStream _summary;
         private PropertySetStream _docSummary;
@@ -86,13 +92,15 @@ namespace DSOFile
                 readOnly = true;
             }
 
-            byte[] head = new byte[8];
+            byte[] head = new byte[512];
+            int length;
             using (FileStream stream = File.OpenRead(sfilename))
-                stream.Read(head, 0, head.Length);
+                length = stream.Read(head, 0, head.Length);
 
             _summaryProperties = null;
             _customProperties = new CustomPropertiesClass(this);
-            if (head.SequenceEqual(CompoundSignature))
+            _wordDocument = false;
+            if (head.Take(8).SequenceEqual(CompoundSignature))
             {
                 _compound = true;
                 OpenCompound(sfilename);
@@ -101,6 +109,12 @@ namespace DSOFile
             {
                 _compound = false;
                 OpenPackage(sfilename);
+            }
+            else if (Encoding.ASCII.GetString(head, 0, length).Contains("<wordDocument"))
+            {
+                _compound = false;
+                _wordDocument = true;
+                OpenWordDocument(sfilename);
             }
             else
             {
@@ -180,6 +194,55 @@ namespace DSOFile
             return new XElement(VtNs + "lpwstr", value == null ? "" : value.ToString());
         }
 
+        private void OpenWordDocument(string fileName)
+        {
+            XElement root = XDocument.Load(fileName).Root;
+            XElement comments = root.Elements("builtInProperty").FirstOrDefault(p => (string)p.Attribute("name") == "Comments");
+            _summaryProperties = new SummaryPropertiesClass(this, comments == null ? null : WordUnescape((string)comments.Attribute("value")));
+            foreach (XElement property in root.Elements("customProperty"))
+                _customProperties.Load((string)property.Attribute("name"), FromWordValue((int)property.Attribute("type"), WordUnescape((string)property.Attribute("value"))));
+        }
+
+        /// <summary>A value as the Word stand-in reads it back by its MsoDocProperties type (1 number, 2 boolean, 3 date, 5 float, else text).</summary>
+        private static object FromWordValue(int type, string text)
+        {
+            System.Globalization.CultureInfo inv = System.Globalization.CultureInfo.InvariantCulture;
+            switch (type)
+            {
+                case 1: return int.Parse(text, inv);
+                case 2: return bool.Parse(text);
+                case 3: return DateTime.Parse(text, inv, System.Globalization.DateTimeStyles.RoundtripKind);
+                case 5: return double.Parse(text, inv);
+                default: return text;
+            }
+        }
+
+        /// <summary>A property element as the Word stand-in writes it: name, MsoDocProperties type and the value as escaped text.</summary>
+        private static XElement ToWordProperty(string element, string name, object value)
+        {
+            int type = value is bool ? 2 : value is int || value is short ? 1 : value is double || value is float || value is decimal ? 5 : value is DateTime ? 3 : 4;
+            string text = value is DateTime ? ((DateTime)value).ToString("o") : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+            return new XElement(element, new XAttribute("name", name), new XAttribute("type", type), new XAttribute("value", WordEscape(text ?? "")));
+        }
+
+        /// <summary>The Word stand-in's escaping of text: control characters but tab as \uXXXX, a backslash as \\.</summary>
+        private static string WordEscape(string text)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in text)
+            {
+                if (c == '\\') sb.Append("\\\\");
+                else if (c < 0x20 && c != '\t') sb.Append("\\u").Append(((int)c).ToString("X4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        private static string WordUnescape(string text)
+        {
+            return Regex.Replace(text ?? "", @"\\(\\|u([0-9A-F]{4}))", m => m.Groups[1].Value == "\\" ? "\\" : ((char)Convert.ToInt32(m.Groups[2].Value, 16)).ToString());
+        }
+
         public void Close(bool SaveBeforeClose)
         {
             if (_fileName == null)
@@ -191,6 +254,8 @@ namespace DSOFile
                 {
                     if (_compound)
                         SaveCompound();
+                    else if (_wordDocument)
+                        SaveWordDocument();
                     else
                         SavePackage();
                 }
@@ -253,6 +318,24 @@ namespace DSOFile
                 stream.SetLength(0);
                 stream.Write(data, 0, data.Length);
             }
+        }
+
+        private void SaveWordDocument()
+        {
+            XDocument xml = XDocument.Load(_fileName, LoadOptions.PreserveWhitespace);
+            if (_summaryProperties.CommentsChanged)
+            {
+                xml.Root.Elements("builtInProperty").Where(p => (string)p.Attribute("name") == "Comments").Remove();
+                xml.Root.Add(ToWordProperty("builtInProperty", "Comments", _summaryProperties.Comments ?? ""));
+            }
+            if (_customProperties.Changed)
+            {
+                xml.Root.Elements("customProperty").Remove();
+                foreach (CustomPropertyClass property in _customProperties.Items)
+                    xml.Root.Add(ToWordProperty("customProperty", property.Name, property.Value));
+            }
+            using (XmlWriter writer = XmlWriter.Create(_fileName, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
+                xml.Save(writer);
         }
 
         private void SavePackage()

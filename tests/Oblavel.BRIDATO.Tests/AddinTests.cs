@@ -203,8 +203,7 @@ namespace Oblavel.BRIDATO.Tests
             var word = new Microsoft.Office.Interop.Word.ApplicationClass();
             Microsoft.Office.Interop.Word.Document doc = word.Documents.Add();
             doc.Content.Text = "Project: Old Library";
-            object code = "A101-2017";
-            doc.Variables.Add(Oblavel.BRIDATO.DataEditor.CrossAppDomainClass.TemplateCodeVariable, ref code);
+            ((DocumentProperties)doc.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false, MsoDocProperties.msoPropertyTypeString, "A101-2017");
 
             var tools = new Oblavel.BRIDATO.ToolbarTools.Tools { WordApp = word };
             AppDomain dataDialogDomain = (AppDomain)typeof(Oblavel.BRIDATO.ToolbarTools.Tools).GetField("fillClassDomain", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
@@ -228,9 +227,9 @@ namespace Oblavel.BRIDATO.Tests
                 var word = new Microsoft.Office.Interop.Word.ApplicationClass();
                 Microsoft.Office.Interop.Word.Document doc = word.Documents.Add();
                 doc.Content.Text = "Project: Old Library";
-                object id = project.ID.ToString(), code = "A101-2017";
-                doc.Variables.Add(Oblavel.BRIDATO.DataEditor.CrossAppDomainClass.TemplateCodeVariable, ref code);
-                doc.Variables.Add(Oblavel.BRIDATO.DataEditor.CrossAppDomainClass.ProjectIDVariable, ref id);
+                DocumentProperties properties = (DocumentProperties)doc.CustomDocumentProperties;
+                properties.Add("DORVIVIO_TemplateCode", false, MsoDocProperties.msoPropertyTypeString, "A101-2017");
+                properties.Add("DORVIVIO_ProjectID", false, MsoDocProperties.msoPropertyTypeString, project.ID.ToString());
                 doc.SaveAs(draft);
 
                 var tools = new Oblavel.BRIDATO.ToolbarTools.Tools { WordApp = word };

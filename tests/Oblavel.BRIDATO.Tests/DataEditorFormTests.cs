@@ -15,7 +15,7 @@ namespace Oblavel.BRIDATO.Tests
     [Collection("ControlsTests")]
     public class DataEditorFormTests
     {
-        // A draft as the plug-ins leave it: its template code in a document variable, its fields in bookmarks, protected.
+        // A draft as the plug-ins leave it: its template code in a custom document property, its fields in bookmarks, protected.
         private static Word.Document Draft(Word.Application word, string templateCode, string text, params string[] bookmarks)
         {
             Word.Document doc = word.Documents.Add();
@@ -27,8 +27,7 @@ namespace Oblavel.BRIDATO.Tests
                 object range = doc.Range(start, start + parts[1].Length);
                 doc.Bookmarks.Add(parts[0], ref range);
             }
-            object code = templateCode;
-            doc.Variables.Add(CrossAppDomainClass.TemplateCodeVariable, ref code);
+            ((Microsoft.Office.Core.DocumentProperties)doc.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false, Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, templateCode);
             doc.Protect(Word.WdProtectionType.wdAllowOnlyFormFields, true, Oblavel.BRIDATO.Utilities.SecurityUtilities.DocPassword());
             return doc;
         }

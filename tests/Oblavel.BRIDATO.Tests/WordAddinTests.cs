@@ -26,9 +26,9 @@ namespace Oblavel.BRIDATO.Tests
                 var word = new Word.ApplicationClass();
                 Word.Document doc = word.Documents.Add();
                 doc.Content.Text = "Project: Old Library";
-                object id = project.ID.ToString(), code = "A101-2017";
-                doc.Variables.Add(CrossAppDomainClass.TemplateCodeVariable, ref code);
-                doc.Variables.Add(CrossAppDomainClass.ProjectIDVariable, ref id);
+                var properties = (Microsoft.Office.Core.DocumentProperties)doc.CustomDocumentProperties;
+                properties.Add("DORVIVIO_TemplateCode", false, Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, "A101-2017");
+                properties.Add("DORVIVIO_ProjectID", false, Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, project.ID.ToString());
 
                 var tools = new Oblavel.BRIDATO.ToolbarTools.Tools { WordApp = word };
                 AppDomain dataDialogDomain = (AppDomain)typeof(Oblavel.BRIDATO.ToolbarTools.Tools).GetField("fillClassDomain", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);

@@ -10,6 +10,7 @@ using Oblavel.BRIDATO.Domain.Plugins;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Licensing;
 using Oblavel.BRIDATO.Utilities;
+using Oblavel.BRIDATO.Utilities.Constants;
 using Oblavel.BRIDATO.Domain.DomainModel.Projects;
 using Oblavel.BRIDATO.Domain.DataProvider;
 using Oblavel.BRIDATO.Domain.DomainModel.Documents;
@@ -23,13 +24,10 @@ namespace Oblavel.BRIDATO.DataEditor
     /// <summary>
     /// The Data Editor's side of the Word add-in's toolbar, created in the add-in's own application domain:
     /// it opens the Data Editor beside Word's active draft, with the panels of the draft's document type.
-    /// A draft names its template and its project in its document variables.
+    /// A draft names its template and its project in its custom document properties, as the draft production writes them.
     /// </summary>
     public class CrossAppDomainClass : MarshalByRefObject, IWordFunctions
     {
-        public const string TemplateCodeVariable = "DORVIVIO_TemplateCode";
-        public const string ProjectIDVariable = "DORVIVIO_ProjectID";
-
         public bool LaunchedExternally { get; set; }
 
         public IntPtr WindowHandle { get; set; }
@@ -50,7 +48,7 @@ namespace Oblavel.BRIDATO.DataEditor
         /// </summary>
         public static DataDialogForm CreateDataDialog(Word.Document document)
         {
-            string templateCode = GetVariable(document, TemplateCodeVariable);
+            string templateCode = GetProperty(document, CustomDocumentProperties.TemplateCode);
 
             DataDialogForm form = new DataDialogForm(templateCode);
             form.WordDoc = document;
@@ -59,7 +57,7 @@ namespace Oblavel.BRIDATO.DataEditor
             form.IsCustomTemplate = false;
             form.DocumentTitle = document.Name;
             form.ActiveDocumentName = document.FullName;
-            form.ProjectData = FindProject(GetVariable(document, ProjectIDVariable));
+            form.ProjectData = FindProject(GetProperty(document, CustomDocumentProperties.ProjectID));
             form.ConstructPanels(DataEditorPanelTypes.GeneralProjectData(templateCode),
                                  DataEditorPanelTypes.ProjectPartyData(templateCode),
                                  DataEditorPanelTypes.DocumentSpecificData(templateCode),
@@ -106,7 +104,7 @@ namespace Oblavel.BRIDATO.DataEditor
             WordApp.ActiveDocument.Save();
             location = null;
             DomainInitializer.InitializeDD();
-            IProjectData project = FindProject(GetVariable(WordApp.ActiveDocument, ProjectIDVariable));
+            IProjectData project = FindProject(GetProperty(WordApp.ActiveDocument, CustomDocumentProperties.ProjectID));
             IDocumentProvider provider;
             if (!ProjectHelpers.GetProvider(project, out provider))
                 return null;
@@ -118,14 +116,10 @@ namespace Oblavel.BRIDATO.DataEditor
             return document == null ? null : document.Filename;
         }
 
-        private static string GetVariable(Word.Document document, string name)
+        private static string GetProperty(Word.Document document, string name)
         {
-            foreach (Word.Variable variable in document.Variables)
-            {
-                if (variable.Name == name)
-                    return variable.Value;
-            }
-            return null;
+            using (Microsoft.Office.Word.WordDocument draft = Microsoft.Office.Word.WordDocument.Create(document))
+                return draft.CustomProperties[name];
         }
 
         private static IProjectData FindProject(string projectID)
