@@ -46,6 +46,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
               case DocumentType.Draft:
               case DocumentType.CheckedDraft:
               case DocumentType.FinalDraft:
+              case DocumentType.ThreePageWordFormDraft:
                 e.Enabled = _updateCache.SelectedTab == SelectedTab.Documents;
                 break;
             }

@@ -19,11 +19,8 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         Excel,
         FACILITIESMANAGEMENTCONSULTING,
         FACILITIESMANAGEMENTPROTOCOL,
-        FinalDraft,
         FinalHardcopy,
         GENERALCONSTRUCTION,
-        GhostForm,
-        GhostFormVariance,
         OWNERARCHITECT,
         OWNERARCHITECTPROTOCOL,
         PRECONSTRUCTION,
@@ -35,13 +32,6 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         WorkingDraftIncludingSchedule,
         WorkingDraftWithInstructions,
         Other,
-        DORVIVIOLetter,
-        KALetter,
-        KAReport,
-        RecommendationLetter,
-        FinalABImpactReport,
-        FinalLetterOfRecommendation,
-        GeologistLetter,
         // the same documents under the names their callers give them: a draft is created as WordDraft and listed as
         // Draft, a checked draft is created as NormalDraft and listed as Checked
         Draft = WorkingDraft,
@@ -56,6 +46,20 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         WorkingFormFinal = WordFormFinal,
         WordFormFinalLandscape = WordFormLandscapeFinal,
         WorkingFormFinalLandscape = WordFormLandscapeFinal,
+        // the draft the main window finalizes besides a working and a checked draft: a form draft
+        FinalDraft = WordFormDraft,
+        // the form drafts the main window's final production takes besides a draft (as the process handler's: WordDraft,
+        // WordFormDraft, ThreePageWordFormDraft)
+        GhostForm = WordFormDraft,
+        GhostFormVariance = WordFormLandscapeDraft,
+        // the documents grid's drafts and finals (Type column): the formatter's draft and final kinds
+        DORVIVIOLetter = WorkingDraft,
+        KALetter = CheckedDraft,
+        KAReport = WordFormDraft,
+        RecommendationLetter = WordFormLandscapeDraft,
+        FinalABImpactReport = Final,
+        FinalLetterOfRecommendation = WordFormFinal,
+        GeologistLetter = WordFormLandscapeFinal,
         NA = None // Parse gives None for an unknown type; 035 tests it as NA (last, so that no name after it repeats a value)
 	}
 }

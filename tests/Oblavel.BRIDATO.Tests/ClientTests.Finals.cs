@@ -1,0 +1,204 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.Domain.DomainModel.Documents;
+using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
+using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.BRIDATO.WinformsClient.UILogic;
+using Oblavel.BRIDATO.WinformsClient.UserInterface;
+using Xunit;
+
+namespace Oblavel.BRIDATO.Tests
+{
+    /// <summary>
+    /// Generate Final and Variance Check Document on the drafts of a project of the user's own (Projects tab): they stop at
+    /// the licence check; behind it the process handler stops at the licence footer of the final or checked draft, and
+    /// behind that the document is saved into the project and listed, typed in the documents grid.
+    /// </summary>
+    public partial class ClientTests
+    {
+        /// <summary>A message box (Mono's MessageBoxForm) opened while the action that runs next goes on: its text, and closed.</summary>
+        private void WhenMessageShown(Action<string> user)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            _timers.Add(timer);
+            DateTime until = DateTime.Now.AddSeconds(60);
+            timer.Tick += delegate
+            {
+                Form box = null;
+                try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm"); }
+                catch (InvalidOperationException) { return; } // the list changed as a window opened or closed: look again
+                if (box != null)
+                {
+                    timer.Dispose();
+                    user(MessageText(box));
+                    box.Close();
+                }
+                else if (DateTime.Now > until)
+                    timer.Dispose();
+            };
+            timer.Start();
+        }
+
+        /// <summary>The action run on the selected document: the message it stops with.</summary>
+        private string ExecuteUntilMessage(MainFormNew form, string action)
+        {
+            string notice = null;
+            WhenMessageShown(text => notice = text);
+            Execute(form, action);
+            return notice;
+        }
+
+        /// <summary>
+        /// What MainFormNew.GenerateFinal and GenerateCheckedDraft make once their prerequisites pass: the process handler
+        /// of the selected project and folder.
+        /// </summary>
+        private ProcessHandler ProcessHandlerBehindTheLicenceCheck(MainFormNew form)
+        {
+            global::BRIDATO.UI.ProjectTreeViewWrapper view = Field<global::BRIDATO.UI.ProjectTreeViewWrapper>(form, "_documentsProjectTreeView");
+            Process.Context context = new Process.Context(form);
+            context.CurrentProject = view.SelectedProject.Project;
+            context.DocumentProvider = Domain.DomainModel.Projects.ProjectManager.Instance.DocumentProviders.Find(IO.Versions.CurrentVersion);
+            context.FolderProvider = view.SelectedFolder;
+            context.SaveFormat = Settings.OfficeSaveFormat.Docx;
+            return new ProcessHandler(context);
+        }
+
+        /// <summary>
+        /// What the process handler does behind the licence footer with the document made: saves it into the project
+        /// (<paramref name="save"/>: SaveFinal, SaveWorkingDraft).
+        /// </summary>
+        private static IDocument SaveBehindTheFooter(ProcessHandler handler, string save, params object[] args)
+        {
+            return (IDocument)typeof(ProcessHandler).GetMethod(save, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(handler, args);
+        }
+
+        /// <summary>And then raises CreateDocument, from which the window lists the document.</summary>
+        private static void CreateDocument(MainFormNew form, ProcessHandler handler, Process.CreateDocumentEventArgs created)
+        {
+            typeof(MainFormNew).GetMethod("ProcessHandler_CreateDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { handler, created });
+        }
+
+        [Fact]
+        public void GenerateFinalOnAnA102DraftStopsAtTheLicenceAndBehindItTheFinalIsSavedAndListedAsAFinal()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                NewDraftStopsAtTheLicenceFooter(form, "A102-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "A102-2017");
+                Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
+                Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
+
+                // behind the check: the final production runs to the licence footer of the final
+                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
+                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
+                string refused = null;
+                WhenMessageShown(text => refused = text);
+                handler.CreateFinal(draft, template, Utilities.VarianceCheckFormat.InAppendedReport, false);
+                Assert.Equal("Failed to obtain footer identifier", refused);
+
+                // behind the footer: the final printed to PDF, saved (SaveFinal) and listed (CreateDocument), as CreateFinal_Work goes on
+                string pdf = Path.Combine(_dir, "final.pdf");
+                using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
+                using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(draft.Filename, FileAccess.Read))
+                    new Word.WordAutomation(word, document).PrintToPdf(word, pdf, Word.PrintMode.Portrait);
+                IDocument final = SaveBehindTheFooter(handler, "SaveFinal", template, pdf, draft, DocumentType.Final);
+                CreateDocument(form, handler, new Process.CreateDocumentEventArgs(final, DocumentType.Final, template));
+
+                Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "A102-2017 - Final - (1).pdf"), final.Filename);
+                Assert.StartsWith("%PDF", File.ReadAllText(final.Filename));
+                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == final.Filename);
+                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
+                Assert.Equal(new[] { "Draft (1)", "Final (1)" }, GroupHeaders(documents));
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void VarianceCheckWithWordOutputOfAnEditedA101DraftStopsAtTheLicenceAndBehindItTheCheckedDraftIsSavedAndListed()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
+                // the user edits the draft in Word
+                Microsoft.Office.Interop.Word.Document edited = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename);
+                edited.Content.InsertAfter("The Contractor shall keep the library open on Saturdays.");
+                edited.Save();
+                Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
+                Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Variance Check Document"));
+
+                // behind the check: the variance check, in-line in a Word document (comparative), runs to the licence footer
+                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
+                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
+                string refused = null;
+                WhenMessageShown(text => refused = text);
+                handler.CreateCheckedDraft(draft, template, false, true);
+                Assert.Equal("Failed to obtain footer identifier", refused);
+
+                // behind the footer: the checked document saved as Word, then SaveWorkingDraft and CreateDocument, as CreateCheckedDraft_Work goes on
+                string output = Path.Combine(_dir, "checked.docx");
+                new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename).SaveAs(output);
+                IDocument checkedDraft = SaveBehindTheFooter(handler, "SaveWorkingDraft", template, output, draft);
+                try
+                {
+                    CreateDocument(form, handler, new Process.CreateCheckedDraftDocumentEventArgs(checkedDraft, DocumentType.NormalDraft, template, true));
+                }
+                catch (TargetInvocationException ex) when (ex.GetBaseException().StackTrace.Contains("DataDialogForm"))
+                {
+                    // the window lists the checked draft, then opens the Data Editor on it, which reads the template code from
+                    // a Word variable that the program's drafts do not carry (a document property): the program shows its error
+                }
+                foreach (Form editor in Application.OpenForms.Cast<Form>().Where(f => f is Oblavel.BRIDATO.DataEditor.Forms.DataDialogForm).ToList())
+                    editor.Close();
+
+                Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), Path.GetFileNameWithoutExtension(draft.Filename) + "(1).docx"), checkedDraft.Filename);
+                Assert.Contains("library open on Saturdays", WordText(checkedDraft.Filename));
+                Assert.Equal("A101-2017", checkedDraft.TemplateCode);
+                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == checkedDraft.Filename);
+                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
+                Assert.Equal(new[] { "Draft (2)" }, GroupHeaders(documents));
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void GenerateFinalOnAG702DraftIsEnabledAndStopsAtItsLicenceCheck()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G702_1992.UserInputForm>();
+                NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
+                SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
+                Assert.Equal("Word Form Landscape Draft", draft.Type);
+
+                // TestExcelFinalPrerequisites: the licence first; behind it the type check takes the G-form draft
+                Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
+                object[] args = { draft, null };
+                Assert.True((bool)typeof(MainFormNew).GetMethod("CheckDocumentType", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args));
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+    }
+}
