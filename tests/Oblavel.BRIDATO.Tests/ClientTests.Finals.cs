@@ -151,15 +151,8 @@ namespace Oblavel.BRIDATO.Tests
                 string output = Path.Combine(_dir, "checked.docx");
                 new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename).SaveAs(output);
                 IDocument checkedDraft = SaveBehindTheFooter(handler, "SaveWorkingDraft", template, output, draft);
-                try
-                {
-                    CreateDocument(form, handler, new Process.CreateCheckedDraftDocumentEventArgs(checkedDraft, DocumentType.NormalDraft, template, true));
-                }
-                catch (TargetInvocationException ex) when (ex.GetBaseException().StackTrace.Contains("DataDialogForm"))
-                {
-                    // the window lists the checked draft, then opens the Data Editor on it, which reads the template code from
-                    // a Word variable that the program's drafts do not carry (a document property): the program shows its error
-                }
+                // the window lists the checked draft and opens the Data Editor on it
+                CreateDocument(form, handler, new Process.CreateCheckedDraftDocumentEventArgs(checkedDraft, DocumentType.NormalDraft, template, true));
                 foreach (Form editor in Application.OpenForms.Cast<Form>().Where(f => f is Oblavel.BRIDATO.DataEditor.Forms.DataDialogForm).ToList())
                     editor.Close();
 
