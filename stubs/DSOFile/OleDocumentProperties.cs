@@ -3,7 +3,7 @@
 // property set streams (read and written with OpenMcdf); Office Open XML packages (.docx, .xlsx) in
 // docProps/core.xml (Comments = description) and docProps/custom.xml (read and written with System.IO.Packaging);
 // documents of the Word stand-in (stubs/Microsoft.Office.Interop.Word, its own XML file, root <wordDocument>) in its
-// <builtInProperty name="Comments"> and <customProperty> elements, as Word saved them (read and written with LINQ to XML).
+// built-in Comments and its custom document properties, as Word saved them (opened and saved through the Word stand-in).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,9 +11,8 @@ using System.IO.Packaging;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
-using System.Text.RegularExpressions;
-using System.Xml;
 using System.Xml.Linq;
+using Microsoft.Office.Core;
 
 namespace DSOFile
 {
@@ -43,7 +42,7 @@ namespace DSOFile
         private string _fileName;
         private bool _readOnly;
         private bool _compound;
-        private bool _wordDocument;
+        private Microsoft.Office.Interop.Word.Document _wordDocument;
         private dsoFileOpenOptions _options;
         private PropertySetStream _summary;
         private PropertySetStream _docSummary;
@@ -99,7 +98,6 @@ namespace DSOFile
 
             _summaryProperties = null;
             _customProperties = new CustomPropertiesClass(this);
-            _wordDocument = false;
             if (head.Take(8).SequenceEqual(CompoundSignature))
             {
                 _compound = true;
@@ -113,7 +111,6 @@ namespace DSOFile
             else if (Encoding.ASCII.GetString(head, 0, length).Contains("<wordDocument"))
             {
                 _compound = false;
-                _wordDocument = true;
                 OpenWordDocument(sfilename);
             }
             else
@@ -196,51 +193,10 @@ namespace DSOFile
 
         private void OpenWordDocument(string fileName)
         {
-            XElement root = XDocument.Load(fileName).Root;
-            XElement comments = root.Elements("builtInProperty").FirstOrDefault(p => (string)p.Attribute("name") == "Comments");
-            _summaryProperties = new SummaryPropertiesClass(this, comments == null ? null : WordUnescape((string)comments.Attribute("value")));
-            foreach (XElement property in root.Elements("customProperty"))
-                _customProperties.Load((string)property.Attribute("name"), FromWordValue((int)property.Attribute("type"), WordUnescape((string)property.Attribute("value"))));
-        }
-
-        /// <summary>A value as the Word stand-in reads it back by its MsoDocProperties type (1 number, 2 boolean, 3 date, 5 float, else text).</summary>
-        private static object FromWordValue(int type, string text)
-        {
-            System.Globalization.CultureInfo inv = System.Globalization.CultureInfo.InvariantCulture;
-            switch (type)
-            {
-                case 1: return int.Parse(text, inv);
-                case 2: return bool.Parse(text);
-                case 3: return DateTime.Parse(text, inv, System.Globalization.DateTimeStyles.RoundtripKind);
-                case 5: return double.Parse(text, inv);
-                default: return text;
-            }
-        }
-
-        /// <summary>A property element as the Word stand-in writes it: name, MsoDocProperties type and the value as escaped text.</summary>
-        private static XElement ToWordProperty(string element, string name, object value)
-        {
-            int type = value is bool ? 2 : value is int || value is short ? 1 : value is double || value is float || value is decimal ? 5 : value is DateTime ? 3 : 4;
-            string text = value is DateTime ? ((DateTime)value).ToString("o") : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
-            return new XElement(element, new XAttribute("name", name), new XAttribute("type", type), new XAttribute("value", WordEscape(text ?? "")));
-        }
-
-        /// <summary>The Word stand-in's escaping of text: control characters but tab as \uXXXX, a backslash as \\.</summary>
-        private static string WordEscape(string text)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in text)
-            {
-                if (c == '\\') sb.Append("\\\\");
-                else if (c < 0x20 && c != '\t') sb.Append("\\u").Append(((int)c).ToString("X4"));
-                else sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
-        private static string WordUnescape(string text)
-        {
-            return Regex.Replace(text ?? "", @"\\(\\|u([0-9A-F]{4}))", m => m.Groups[1].Value == "\\" ? "\\" : ((char)Convert.ToInt32(m.Groups[2].Value, 16)).ToString());
+            _wordDocument = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(fileName);
+            _summaryProperties = new SummaryPropertiesClass(this, (string)((DocumentProperties)_wordDocument.BuiltInDocumentProperties)["Comments"].Value);
+            foreach (DocumentProperty property in (DocumentProperties)_wordDocument.CustomDocumentProperties)
+                _customProperties.Load(property.Name, property.Value);
         }
 
         public void Close(bool SaveBeforeClose)
@@ -254,7 +210,7 @@ namespace DSOFile
                 {
                     if (_compound)
                         SaveCompound();
-                    else if (_wordDocument)
+                    else if (_wordDocument != null)
                         SaveWordDocument();
                     else
                         SavePackage();
@@ -264,6 +220,9 @@ namespace DSOFile
             {
                 _fileName = null;
                 _summary = _docSummary = null;
+                if (_wordDocument != null)
+                    _wordDocument.Close(false);
+                _wordDocument = null;
             }
         }
 
@@ -322,20 +281,22 @@ namespace DSOFile
 
         private void SaveWordDocument()
         {
-            XDocument xml = XDocument.Load(_fileName, LoadOptions.PreserveWhitespace);
             if (_summaryProperties.CommentsChanged)
-            {
-                xml.Root.Elements("builtInProperty").Where(p => (string)p.Attribute("name") == "Comments").Remove();
-                xml.Root.Add(ToWordProperty("builtInProperty", "Comments", _summaryProperties.Comments ?? ""));
-            }
+                ((DocumentProperties)_wordDocument.BuiltInDocumentProperties)["Comments"].Value = _summaryProperties.Comments ?? "";
             if (_customProperties.Changed)
             {
-                xml.Root.Elements("customProperty").Remove();
+                DocumentProperties custom = (DocumentProperties)_wordDocument.CustomDocumentProperties;
+                foreach (DocumentProperty property in custom)
+                    property.Delete();
                 foreach (CustomPropertyClass property in _customProperties.Items)
-                    xml.Root.Add(ToWordProperty("customProperty", property.Name, property.Value));
+                {
+                    object value = property.Value;
+                    custom.Add(property.Name, false, value is bool ? MsoDocProperties.msoPropertyTypeBoolean : value is int || value is short ? MsoDocProperties.msoPropertyTypeNumber
+                        : value is double || value is float || value is decimal ? MsoDocProperties.msoPropertyTypeFloat : value is DateTime ? MsoDocProperties.msoPropertyTypeDate
+                        : MsoDocProperties.msoPropertyTypeString, value);
+                }
             }
-            using (XmlWriter writer = XmlWriter.Create(_fileName, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
-                xml.Save(writer);
+            _wordDocument.Save();
         }
 
         private void SavePackage()
