@@ -57,6 +57,8 @@ namespace Oblavel.BRIDATO.Tests
             try
             {
                 // Import Document: the user types the PDF's path into the file dialog (Mono's: its form's owner) and opens it
+                // (Mono's dialog may open in the desktop folder, as its ~/.mono/mwf_config last had it: a user's machine has one)
+                Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory));
                 string mine = Path.Combine(_dir, "Site Photos.pdf");
                 File.WriteAllText(mine, "%PDF-1.4\n%%EOF\n");
                 NewProject(form, "Quarry Road");
