@@ -47,9 +47,7 @@ namespace Oblavel.BRIDATO.Tests
         {
             lock (LogLock)
             {
-                // the logger's static set-up makes its folder; it is removed again below if this test made it
-                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DORVIVIO", "Logs");
-                bool folderExisted = Directory.Exists(folder);
+                // the logger's static set-up makes its folder, which it goes on using: the test leaves it as it is
                 string programLogs = (string)typeof(BackgroundLogger).GetField("_logDirectory", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
                 SetLogDirectory(_dir);
                 try
@@ -82,8 +80,6 @@ namespace Oblavel.BRIDATO.Tests
                 {
                     Log.Shutdown();
                     SetLogDirectory(programLogs);
-                    if (!folderExisted && Directory.Exists(folder) && !Directory.EnumerateFileSystemEntries(folder).Any())
-                        Directory.Delete(folder);
                 }
             }
         }
