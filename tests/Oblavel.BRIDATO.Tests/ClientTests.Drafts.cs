@@ -341,5 +341,66 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindowForDrafts(form, configField, userConfig);
             }
         }
+
+        /// <summary>
+        /// Tools > Options "Load new documents on create" = "Ask each time": after New Draft the user is asked whether to open
+        /// the draft (frmConfirmOpenDocument, naming it), answered as <paramref name="user"/> does; whether the draft opened
+        /// (its Data Editor, as the window opens a new draft).
+        /// </summary>
+        private bool NewDraftAsksWhetherToOpenIt(MainFormNew form, Action<Settings.frmConfirmOpenDocument> user)
+        {
+            Settings.CustomUserSettings.Instance.LoadNewDocumentOnCreate = "Ask each time";
+            Settings.CustomUserSettings.Instance.DisplayImportantMessageForDrafts = false;
+            NewProjectWithTeam(form, "Riverside Library");
+            NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
+            string asked = null;
+            WhenShown<Settings.frmConfirmOpenDocument>(dialog => { asked = dialog.DocumentName; user(dialog); });
+            IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
+            Assert.Equal(Path.GetFileName(draft.Filename), asked);
+            List<DataEditor.Forms.DataDialogForm> editors = Application.OpenForms.OfType<DataEditor.Forms.DataDialogForm>().ToList();
+            editors.ForEach(editor => editor.Close());
+            return editors.Any(editor => editor.ActiveDocumentName == draft.Filename);
+        }
+
+        [Fact]
+        public void AskEachTimeAsksAfterANewDraftAndYesOpensIt()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                Assert.True(NewDraftAsksWhetherToOpenIt(form, dialog => dialog.AcceptButton.PerformClick()));
+                Assert.Equal("Ask each time", Settings.CustomUserSettings.Instance.LoadNewDocumentOnCreate);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void AskEachTimeAnsweredNoWithAlwaysDoThisLeavesTheDraftClosedAndToolsOptionsThenSaysNever()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                Assert.False(NewDraftAsksWhetherToOpenIt(form, dialog =>
+                {
+                    Control<CheckBox>(dialog, "chkRemember").Checked = true;
+                    dialog.CancelButton.PerformClick();
+                }));
+                // the answer is stored in the user's settings file, and Tools > Options reads it back
+                Settings.CustomUserSettings.Instance.Reload();
+                object setting = null;
+                WhenShown<Settings.Options>(options => { setting = Control<ComboBox>(options, "comboLoadNewDocumentsOnCreate").SelectedItem; options.Close(); });
+                Control<ToolStripMenuItem>(form, "mnuItemOptions").PerformClick();
+                Assert.Equal("Never", setting);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
     }
 }

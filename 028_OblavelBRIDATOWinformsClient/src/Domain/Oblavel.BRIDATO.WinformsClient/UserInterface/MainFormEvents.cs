@@ -770,7 +770,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
             if (CustomUserSettings.Instance.LoadNewDocumentOnCreate.Equals("Ask each time"))
             {
-                openNewDoc = CheckOpenNewDocument(document.Filename);
+                ConfirmOpenDocumentPrompt prompt = new ConfirmOpenDocumentPrompt { form = this, documentName = document.Filename };
+                Invoke(new MethodInvoker(prompt.Confirm));
+                openNewDoc = prompt.check;
             }
             else
             {
