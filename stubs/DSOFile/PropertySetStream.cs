@@ -50,9 +50,7 @@ namespace DSOFile
                     case VT_BOOL: return BitConverter.ToInt16(raw, 4) != 0;
                     case VT_FILETIME: return DateTime.FromFileTime(BitConverter.ToInt64(raw, 4));
                     case VT_LPSTR:
-                        int bytes = BitConverter.ToInt32(raw, 4);
-                        if (CodePage == CP_UNICODE) bytes *= 2;
-                        return Encoding.GetString(raw, 8, bytes).TrimEnd('\0');
+                        return Encoding.GetString(raw, 8, BitConverter.ToInt32(raw, 4)).TrimEnd('\0');
                     case VT_LPWSTR:
                         return Encoding.Unicode.GetString(raw, 8, BitConverter.ToInt32(raw, 4) * 2).TrimEnd('\0');
                     default:
@@ -68,7 +66,7 @@ namespace DSOFile
                 {
                     string text = (string)value + "\0";
                     writer.Write((uint)VT_LPSTR);
-                    writer.Write(CodePage == CP_UNICODE ? text.Length : Encoding.GetByteCount(text));
+                    writer.Write(Encoding.GetByteCount(text));
                     writer.Write(Encoding.GetBytes(text));
                 }
                 else if (value is bool)
