@@ -22,7 +22,7 @@ namespace Oblavel.BRIDATO.Tests
     public class AddinTests
     {
         /// <summary>What Office does at load: creates Connect and calls OnConnection with its application.</summary>
-        private static Excel.Application LoadAddin(Connect connect)
+        internal static Excel.Application LoadAddin(Connect connect)
         {
             Excel.Application excel = new Excel.ApplicationClass();
             Array custom = new object[0];
@@ -30,7 +30,7 @@ namespace Oblavel.BRIDATO.Tests
             return excel;
         }
 
-        private static CommandBarButton Button(Excel.Application excel, string caption)
+        internal static CommandBarButton Button(Excel.Application excel, string caption)
         {
             return (CommandBarButton)excel.CommandBars["BRIDATO"].Controls[caption];
         }
@@ -104,7 +104,7 @@ namespace Oblavel.BRIDATO.Tests
         /// that make one leave it loaded (no OnDisconnection): under Mono, once an AppDomain that ran Windows Forms is
         /// unloaded, the next one's first window hangs.
         /// </summary>
-        private static AppDomain WorkerDomain(Connect connect)
+        internal static AppDomain WorkerDomain(Connect connect)
         {
             object addin = typeof(Connect).GetField("_excelAddin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(connect);
             addin.GetType().GetMethod("CreateWorker", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(addin, null);
@@ -265,7 +265,8 @@ namespace Oblavel.BRIDATO.Tests
     /// <summary>
     /// Answers a dialog that an add-in opens in its own AppDomain (which this domain's timers and forms do not reach):
     /// made in that domain, it starts a timer there that waits (at most 20 s) for an open form of the type named, notes
-    /// its title (<see cref="Answered"/>), puts the text into its text boxes, clicks the buttons named, and closes it.
+    /// its title (<see cref="Answered"/>) and texts (<see cref="Texts"/>), puts the text into its text boxes, clicks the
+    /// buttons named, and closes it.
     /// The add-ins make their domains in the folder of the program's assembly, which the test runner shadow-copies
     /// alone: the domain is given the build folder, where the program's other assemblies lie beside it as installed.
     /// </summary>
@@ -285,6 +286,9 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         public string Answered { get; private set; }
+
+        /// <summary>The texts of the dialog's labels, in their order (a message box: its message).</summary>
+        public List<string> Texts { get; private set; }
 
         public override object InitializeLifetimeService()
         {
@@ -341,6 +345,10 @@ namespace Oblavel.BRIDATO.Tests
         private void Answer(Form form)
         {
             Answered = form.Text;
+            Texts = Controls<Label>(form).ConvertAll(label => label.Text);
+            FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (message != null)    // Mono's message box keeps its text there
+                Texts.Add((string)message.GetValue(form));
             if (_text != null)
                 foreach (TextBox box in Controls<TextBox>(form))
                     box.Text = _text;

@@ -49,8 +49,11 @@ namespace Oblavel.BRIDATO.Tests
             CloseMainWindow(form, configField, userConfig);
         }
 
-        /// <summary>New Contact, for each party of the team; New Project with the team added in its project data form.</summary>
-        private void NewProjectWithTeam(MainFormNew form, string name)
+        /// <summary>
+        /// New Contact, for each party of the team; New Project with the team added in its project data form (and the
+        /// construction contract date, where given).
+        /// </summary>
+        private void NewProjectWithTeam(MainFormNew form, string name, DateTime? contractDate = null)
         {
             foreach (KeyValuePair<string, PartyCategory> party in new Dictionary<string, PartyCategory> {
                 { "City of Springfield", PartyCategory.Owner }, { "Acme Builders Inc.", PartyCategory.Contractor },
@@ -71,6 +74,12 @@ namespace Oblavel.BRIDATO.Tests
                 Control<TextBox>(dialog, "txtProjectName").Text = name;
                 Control<TextBox>(dialog, "txtArchitecProjectNumber").Text = "A-17";
                 Control<TextBox>(dialog, "txtOwnerProjectNumber").Text = "O-3";
+                if (contractDate.HasValue)
+                {
+                    DateTimePicker picker = Control<DateTimePicker>(dialog, "datePickerConstructionContractDate");
+                    picker.Checked = true;
+                    picker.Value = contractDate.Value;
+                }
                 WhenShown<EditProjectDataTeamMemberForm>(team =>
                 {
                     CheckedListBox contacts = Control<CheckedListBox>(team, "lstContacts");
@@ -177,6 +186,25 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal(1, Enumerable.Range(0, grid.GroupCount).Sum(group => grid.RowCount(group)));
         }
 
+        /// <summary>
+        /// Match Project Data on the BRIDATO bar of the Excel add-in, loaded as Excel loads it (ExcelAddinExample), on the
+        /// draft open in Excel (<paramref name="user"/>'s edit of its sheet first): the add-in's worker, in its own AppDomain,
+        /// reads the project back from its file. The dialog that comes is answered (<see cref="DialogAnswer"/>).
+        /// </summary>
+        private DialogAnswer MatchProjectDataFromTheExcelAddin(string draft, Action<Microsoft.Office.Interop.Excel.Worksheet> user, string dialog, params string[] buttons)
+        {
+            BRIDATOManagedAddIn.Connect connect = new BRIDATOManagedAddIn.Connect();
+            Microsoft.Office.Interop.Excel.Application excel = AddinTests.LoadAddin(connect);
+            Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)excel.Workbooks.Open(draft).ActiveSheet;
+            if (user != null) user(sheet);
+            AppDomain worker = AddinTests.WorkerDomain(connect);
+            ProjectsFolder.In(worker, Path.Combine(_dir, "ActiveProjects"));
+            DialogAnswer answer = DialogAnswer.In(worker, dialog, null, buttons);
+            AddinTests.Button(excel, "Match Project Data").Execute();
+            excel.Quit();
+            return answer;
+        }
+
         private static string WordText(string file)
         {
             return new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(file).Content.Text;
@@ -281,6 +309,58 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("City of Springfield", sheet.Range["OwnerName"].Value2);
                 Assert.Equal("Acme Builders Inc.", sheet.Range["ContractorName"].Value2);
                 Assert.Equal("Lane & Ward Architects", sheet.Range["ArchitectName"].Value2);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void MatchProjectDataFromTheExcelAddinOnAG702DraftOfAProjectWithoutDatesFindsThemMatching()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G702_1992.UserInputForm>();
+                NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
+
+                DialogAnswer answer = MatchProjectDataFromTheExcelAddin(draft.Filename, null, "MessageBoxForm", "OK");
+
+                Assert.Equal("DORVIVIO Contract Documents", answer.Answered);
+                Assert.Contains("The Project and Document data match.", answer.Texts);
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void MatchProjectDataFromTheExcelAddinOnAG702DraftWithAnotherContractDateOffersThatField()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library", new DateTime(2025, 3, 14));
+                WhenInputFormShown<Plugins.G702_1992.UserInputForm>();
+                NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
+
+                DialogAnswer answer = MatchProjectDataFromTheExcelAddin(draft.Filename,
+                    sheet => sheet.Range["ContractDate"].Value = new DateTime(2025, 6, 2).ToShortDateString(), "SynchAllDialog", "Cancel");
+
+                // the headings, and one row: the field, the document's date, the project's
+                Assert.Equal("Synchronize Project Data", answer.Answered);
+                Assert.Equal(7, answer.Texts.Count);
+                Assert.DoesNotContain(",", answer.Texts[4]);
+                Assert.Contains("ContractDate", answer.Texts[4]);
+                Assert.Equal(new DateTime(2025, 6, 2).ToShortDateString(), answer.Texts[5]);
+                Assert.Equal(new DateTime(2025, 3, 14).ToShortDateString(), answer.Texts[6]);
             }
             finally
             {

@@ -94,7 +94,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
                 choice.Items.AddRange(new object[] { Choice.None, Choice.UseDoc, Choice.UseProject });
                 choice.SelectedItem = string.IsNullOrEmpty(projectValue) ? Choice.UseDoc : Choice.UseProject;
                 _choices[field] = choice;
-                AddRow(new Label { Text = field.ToString(), AutoSize = true }, new Label { Text = docValue, AutoSize = true },
+                AddRow(new Label { Text = Enum.GetName(typeof(ProjectDataFields), field), AutoSize = true }, new Label { Text = docValue, AutoSize = true },
                        new Label { Text = projectValue, AutoSize = true }, choice);
             }
 

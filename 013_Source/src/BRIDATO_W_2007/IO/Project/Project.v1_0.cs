@@ -160,8 +160,8 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
 				bridatoData.ProjectTeam.Add(bridatoTeamMember);
 			}
 			bridatoData.Location = SanitizeXmlString(xmlData.location);
-			bridatoData.ConstructionContractDate = xmlData.constructionContractdate;
-			bridatoData.AgreementDate = xmlData.agreementDate;
+			bridatoData.ConstructionContractDate = xmlData.__constructionContractdateSpecified ? xmlData.constructionContractdate : (DateTime?)null;
+			bridatoData.AgreementDate = xmlData.__agreementDateSpecified ? xmlData.agreementDate : (DateTime?)null;
 			bridatoData.ArchitectsProjectNumber = SanitizeXmlString(xmlData.architectsProjectNumber);
 			bridatoData.ContractorsProjectNumber = SanitizeXmlString(xmlData.contractorsProjectNumber);
 			bridatoData.OwnersProjectNumber = SanitizeXmlString(xmlData.ownersProjectNumber);
