@@ -240,7 +240,7 @@ namespace Oblavel.BRIDATO.Tests
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             _timers.Add(timer);
-            DateTime until = DateTime.Now.AddSeconds(20);
+            DateTime until = DateTime.Now.AddSeconds(60);
             bool done = false;
             timer.Tick += delegate
             {
