@@ -38,8 +38,9 @@ namespace Microsoft.Office.Core
 
         public int Count { get { return _items.Count; } }
 
-        /// <summary>By name or 1-based index; an unknown one throws ArgumentException as Office does.</summary>
-        public DocumentProperty this[object Index]
+        /// <summary>By name or 1-based index; an unknown one throws ArgumentException as Office does. (A name or a number is
+        /// IConvertible: typed callers find this one before the late-bound Item set below.)</summary>
+        public DocumentProperty this[IConvertible Index]
         {
             get
             {
@@ -55,6 +56,14 @@ namespace Microsoft.Office.Core
                     throw new ArgumentException("No document property named " + Index);
                 return property;
             }
+        }
+
+        /// <summary>Item(name) = value, as Word's automation takes it late-bound (InvokeMember "Item", SetProperty): sets the
+        /// property's Value. (It gets as the one above: Mono takes a set-only Item beside a get-only one for the same.)</summary>
+        public object this[object Index]
+        {
+            get { return this[(IConvertible)Index]; }
+            set { this[(IConvertible)Index].Value = value; }
         }
 
         public DocumentProperty Find(string name)

@@ -15,7 +15,8 @@ namespace Oblavel.BRIDATO.Tests
 
     /// <summary>
     /// A draft's template code and project id read back as they were written: custom document properties, written through
-    /// Word or through dsofile, read by the Data Editor and by the main window's documents grid.
+    /// Word or through dsofile, read by the Data Editor and by the main window's documents grid; its built-in Comments,
+    /// written through Word and read through dsofile.
     /// </summary>
     public partial class ClientTests
     {
@@ -59,6 +60,42 @@ namespace Oblavel.BRIDATO.Tests
                 {
                     editor.Close();
                 }
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
+        public void ADraftsBuiltInPropertiesSetBehindTheLicenceFooterAreSavedWithItAndItsCommentsReadThroughDsofile()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
+                // behind the footer the livery merge's SetDocumentVariables goes on (a Word draft): its Comments, then its Title,
+                // Subject and project (SetDocumentProperties), the built-in ones set late-bound as Word takes them; saved
+                var automation = new Oblavel.BRIDATO.Word.WordAutomationOld();
+                try
+                {
+                    Word.Document document = automation.OpenDocument(draft.Filename, FileAccess.ReadWrite);
+                    automation.SetActiveDocumentBuiltinProperty("Comments", "DORVIVIO Contract Documents - Working Draft");
+                    automation.SetDocumentProperties(Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode), draft.Project);
+                    document.Save();
+                    automation.CloseDocument();
+                }
+                finally
+                {
+                    automation.QuitWord();
+                }
+
+                string comments;
+                Assert.True(Utilities.DocumentDataMining.ReadDocumentSummaryComments(draft.Filename, out comments));
+                Assert.Equal("DORVIVIO Contract Documents - Working Draft", comments);
             }
             finally
             {

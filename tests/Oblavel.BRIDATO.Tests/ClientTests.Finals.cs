@@ -170,6 +170,119 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void GenerateFinalOnAG202DraftOfMixedOrientationStopsAtTheLicenceAndBehindItTheFinalIsSavedAndListedAsAFinal()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G202_2013.UserInputForm>(dialog => ((RadioButton)dialog.Controls.Find("rdbOmniClass", true)[0]).Checked = true);
+                NewDraftStopsAtTheLicenceFooter(form, "G202-2013");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G202-2013");
+                Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
+                Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
+
+                // behind the check: the final's variance check takes the final livery of assembly 7 and runs to the licence footer
+                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
+                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
+                string refused = null;
+                WhenMessageShown(text => refused = text);
+                handler.CreateFinal(draft, template, Utilities.VarianceCheckFormat.InAppendedReport, false);
+                Assert.Equal("Failed to obtain footer identifier", refused);
+
+                // behind the footer: the mixed-orientation final's sections fixed up (its variance check is in an appended
+                // report), printed to PDF in mixed orientation, saved and listed, as CreateFinal_Work goes on
+                string pdf = Path.Combine(_dir, "final.pdf");
+                using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
+                using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(draft.Filename, FileAccess.Read))
+                {
+                    using (document.TemporaryUnprotect())
+                    {
+                        document.FixupLandscapeVariances();
+                        document.FixupMixedOrientation();
+                        document.DeleteEmptyPortraitSections();
+                    }
+                    new Word.WordAutomation(word, document).PrintToPdf(word, pdf, Word.PrintMode.Mixed);
+                }
+                IDocument final = SaveBehindTheFooter(handler, "SaveFinal", template, pdf, draft, DocumentType.Final);
+                CreateDocument(form, handler, new Process.CreateDocumentEventArgs(final, DocumentType.Final, template));
+
+                Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "G202-2013 OmniClass - Final - (1).pdf"), final.Filename);
+                Assert.StartsWith("%PDF", File.ReadAllText(final.Filename));
+                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == final.Filename);
+                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
+                Assert.Equal(new[] { "Draft (1)", "Final (1)" }, GroupHeaders(documents));
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void VarianceCheckOfAnEditedG202DraftOfMixedOrientationStopsAtTheLicenceAndBehindItTheCheckedDraftIsSavedAndListed(bool isWordOutput)
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                WhenInputFormShown<Plugins.G202_2013.UserInputForm>(dialog => ((RadioButton)dialog.Controls.Find("rdbOmniClass", true)[0]).Checked = true);
+                NewDraftStopsAtTheLicenceFooter(form, "G202-2013");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G202-2013");
+                // the user edits the draft in Word
+                Microsoft.Office.Interop.Word.Document edited = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename);
+                edited.Content.InsertAfter("The Architect shall deliver the model to the Owner in IFC.");
+                edited.Save();
+                Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
+                Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Variance Check Document"));
+
+                // behind the check: the variance check (comparative) takes the checked-draft livery of assembly 7, for PDF or
+                // for Word output, and runs to the licence footer
+                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
+                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
+                string refused = null;
+                WhenMessageShown(text => refused = text);
+                handler.CreateCheckedDraft(draft, template, false, isWordOutput);
+                Assert.Equal("Failed to obtain footer identifier", refused);
+
+                // behind the footer: the checked document saved as Word (SaveWorkingDraft) or printed to PDF in mixed
+                // orientation (SaveCheckedDraft), then CreateDocument, as CreateCheckedDraft_Work goes on
+                string output = Path.Combine(_dir, isWordOutput ? "checked.docx" : "checked.pdf");
+                IDocument checkedDraft;
+                if (isWordOutput)
+                {
+                    new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename).SaveAs(output);
+                    checkedDraft = SaveBehindTheFooter(handler, "SaveWorkingDraft", template, output, draft);
+                }
+                else
+                {
+                    using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
+                    using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(draft.Filename, FileAccess.Read))
+                        new Word.WordAutomation(word, document).PrintToPdf(word, output, Word.PrintMode.Mixed);
+                    checkedDraft = SaveBehindTheFooter(handler, "SaveCheckedDraft", template, output, draft);
+                }
+                CreateDocument(form, handler, new Process.CreateCheckedDraftDocumentEventArgs(checkedDraft, DocumentType.NormalDraft, template, isWordOutput));
+                foreach (Form editor in Application.OpenForms.Cast<Form>().Where(f => f is Oblavel.BRIDATO.DataEditor.Forms.DataDialogForm).ToList())
+                    editor.Close();
+
+                Assert.Equal(Path.GetDirectoryName(draft.Filename), Path.GetDirectoryName(checkedDraft.Filename));
+                Assert.Equal(isWordOutput ? ".docx" : ".pdf", Path.GetExtension(checkedDraft.Filename));
+                Assert.Contains(isWordOutput ? "deliver the model to the Owner" : "%PDF", isWordOutput ? WordText(checkedDraft.Filename) : File.ReadAllText(checkedDraft.Filename));
+                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == checkedDraft.Filename);
+                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
+                Assert.Equal(new[] { "Draft (2)" }, GroupHeaders(documents));
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Fact]
         public void GenerateFinalOnAG702DraftIsEnabledAndStopsAtItsLicenceCheck()
         {
             FieldInfo configField; object userConfig;

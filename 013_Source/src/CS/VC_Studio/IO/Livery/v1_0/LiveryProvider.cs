@@ -66,6 +66,7 @@ namespace Oblavel.BRIDATO.IO.Livery.v1_0
                 case (int)Constants.AssemblyType.EmptyAssembly:
                     return string.Empty;
                 case (int)Constants.AssemblyType.ContractDocuments:
+                case (int)Constants.AssemblyType.MixedOrientation:
                     fileName = "Working Draft VC.rtf";
                     break;
                 case (int)Constants.AssemblyType.AgencyConstructionDocuments:
@@ -126,6 +127,7 @@ namespace Oblavel.BRIDATO.IO.Livery.v1_0
             switch ( assembly )
             {
                 case ( int )Constants.AssemblyType.ContractDocuments:
+                case ( int )Constants.AssemblyType.MixedOrientation:
                     fileName = isClean ? "Clean Draft.rtf" : "Comparative Draft.rtf";
                     break;
                 case ( int )Constants.AssemblyType.AgencyConstructionDocuments:
@@ -161,6 +163,7 @@ namespace Oblavel.BRIDATO.IO.Livery.v1_0
             switch ( assembly )
             {
                 case ( int )Constants.AssemblyType.ContractDocuments:
+                case ( int )Constants.AssemblyType.MixedOrientation:
                     fileName = isClean ? "Clean Final.rtf" : "Comparative Final.rtf";
                     break;
                 case ( int )Constants.AssemblyType.DetailPrint:
@@ -201,6 +204,7 @@ namespace Oblavel.BRIDATO.IO.Livery.v1_0
             switch ( assembly )
             {
                 case ( int )Constants.AssemblyType.ContractDocuments:
+                case ( int )Constants.AssemblyType.MixedOrientation:
                 case ( int )Constants.AssemblyType.AgencyConstructionDocuments:
                 case ( int )Constants.AssemblyType.ProgramAndLicensing:
                     break; //appendix abvailable for these document types
