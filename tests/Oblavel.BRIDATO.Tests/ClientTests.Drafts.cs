@@ -241,6 +241,117 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        /// <summary>
+        /// A new draft of the template made from the main window (an expired edition continued with, the parties the team
+        /// lacks left out) and saved behind the licence footer, with the user's options that open a new document when it is
+        /// made: the Data Editor the window opens beside it.
+        /// </summary>
+        private DataEditor.Forms.DataDialogForm DataEditorOnANewDraft(MainFormNew form, string templateCode, out IDocument draft)
+        {
+            Settings.CustomUserSettings.Instance.LoadNewDocumentOnCreate = "Always";
+            Settings.CustomUserSettings.Instance.DisplayImportantMessageForDrafts = false;
+            NewProjectWithTeam(form, "Riverside Library");
+            WhenShown<DocumentExpiryDialog>(dialog => Control<Button>(dialog, "btnContinue").PerformClick());
+            WhenShown<MultiPartySelectionForm>(dialog => dialog.AcceptButton.PerformClick());
+            NewDraftStopsAtTheLicenceFooter(form, templateCode);
+            draft = SaveDraftBehindTheFooter(form, templateCode);
+            return Application.OpenForms.OfType<DataEditor.Forms.DataDialogForm>().Single();
+        }
+
+        /// <summary>The Data Editor activated as the user comes to it: it reads the draft's bookmarks into its fields.</summary>
+        private static void Activate(DataEditor.Forms.DataDialogForm editor)
+        {
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { EventArgs.Empty });
+        }
+
+        [Theory]
+        [InlineData("A104-2017")]
+        [InlineData("A141-2004")]
+        [InlineData("A132-2009")]
+        [InlineData("A142-2004")]
+        [InlineData("B101-2017")]
+        [InlineData("B103-2007")]
+        [InlineData("B103-2017")]
+        [InlineData("B132SP-2009")]
+        [InlineData("B143-2014")]
+        [InlineData("B172-2013")]
+        [InlineData("C132SP-2009")]
+        [InlineData("C172-2014")]
+        public void TheDataEditorOpensOnANewDraftWithItsDocumentSpecificFields(string templateCode)
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                IDocument draft;
+                DataEditor.Forms.DataDialogForm editor = DataEditorOnANewDraft(form, templateCode, out draft);
+                try
+                {
+                    Activate(editor);
+                    Assert.Equal(draft.Filename, editor.ActiveDocumentName);
+                    var panel = (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                    Assert.NotEmpty(panel.Controls);
+                }
+                finally
+                {
+                    editor.Close();
+                }
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        [Theory]
+        [InlineData("B101-2017")]
+        [InlineData("A132-2009")]
+        public void AValueTypedInTheDataEditorIsWrittenToTheDraftAndReadBackWhenItIsOpenedAgain(string templateCode)
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                IDocument draft;
+                DataEditor.Forms.DataDialogForm editor = DataEditorOnANewDraft(form, templateCode, out draft);
+                Func<DataEditor.Forms.DataDialogForm, UIControlLibrary.DataEditorEditLabel> projectName = opened =>
+                    opened.PnlProjectData.Controls.OfType<UIControlLibrary.DataEditorEditLabel>().Single(field => field.Bookmark == "bm_ProjectName");
+                try
+                {
+                    Activate(editor);
+                    UIControlLibrary.DataEditorEditLabel name = projectName(editor);
+                    Assert.Equal("Riverside Library", name.TextBoxText);
+                    name.TextBoxText = "Riverside Library Annex";
+                    DataEditorFormTests.Fire(editor, "Control_Edited", name, EventArgs.Empty);
+                    DataEditorFormTests.Fire(editor, "TextBox_Leave", name, EventArgs.Empty);
+                    // the user saves the draft in Word and closes it with the Data Editor
+                    editor.WordDoc.Save();
+                    editor.WordDoc.Close();
+                }
+                finally
+                {
+                    editor.Close();
+                }
+
+                // the draft opened again as the window opens it: the Data Editor reads the value from it
+                WordInstanceCommunication.LaunchDataEditor(draft.Filename);
+                editor = Application.OpenForms.OfType<DataEditor.Forms.DataDialogForm>().Single();
+                try
+                {
+                    Activate(editor);
+                    Assert.Equal("Riverside Library Annex", projectName(editor).TextBoxText);
+                }
+                finally
+                {
+                    editor.Close();
+                }
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
         [Fact]
         public void G202DraftOfMixedOrientationGetsTheWorkingDraftLiveryAndIsSavedIntoTheProject()
         {

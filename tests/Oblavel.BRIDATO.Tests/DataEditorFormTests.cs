@@ -32,7 +32,7 @@ namespace Oblavel.BRIDATO.Tests
             return doc;
         }
 
-        private static void Fire(DataDialogForm form, string handler, params object[] args)
+        internal static void Fire(DataDialogForm form, string handler, params object[] args)
         {
             typeof(DataDialogForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic, null,
                 args.Select(a => a is EventArgs ? a.GetType() : typeof(object)).ToArray(), null).Invoke(form, args);
