@@ -81,6 +81,49 @@ namespace Oblavel.BRIDATO.Tests
             typeof(MainFormNew).GetMethod("ProcessHandler_CreateDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { handler, created });
         }
 
+        /// <summary>
+        /// Behind the licence check, the job (CreateFinal, CreateCheckedDraft) of the process handler on the draft, run to the
+        /// licence footer of the document it makes, where this machine refuses: the handler, to go on behind the footer.
+        /// </summary>
+        private ProcessHandler RunToTheLicenceFooter(MainFormNew form, IDocument draft, Action<ProcessHandler, ITemplate> job, out ITemplate template)
+        {
+            ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
+            template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
+            string refused = null;
+            WhenMessageShown(text => refused = text);
+            job(handler, template);
+            Assert.Equal("Failed to obtain footer identifier", refused);
+            return handler;
+        }
+
+        /// <summary>The user edits the document in Word: the text added at its end, saved.</summary>
+        private static void EditInWord(string file, string text)
+        {
+            Microsoft.Office.Interop.Word.Document edited = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(file);
+            edited.Content.InsertAfter(text);
+            edited.Save();
+        }
+
+        /// <summary>The document printed to PDF as the final and checked-draft production print it (after <paramref name="fixup"/>).</summary>
+        private static void PrintToPdf(string file, string pdf, Word.PrintMode mode, Action<Microsoft.Office.Word.WordDocument> fixup = null)
+        {
+            using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
+            using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(file, FileAccess.Read))
+            {
+                if (fixup != null)
+                    fixup(document);
+                new Word.WordAutomation(word, document).PrintToPdf(word, pdf, mode);
+            }
+        }
+
+        /// <summary>The document made is in the window's documents list, and the grid grouped by Type has these groups.</summary>
+        private static void AssertListedByType(MainFormNew form, Oblavel.Controls.GroupingGrid documents, IDocument made, params string[] groups)
+        {
+            Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == made.Filename);
+            Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
+            Assert.Equal(groups, GroupHeaders(documents));
+        }
+
         [Fact]
         public void GenerateFinalOnAnA102DraftStopsAtTheLicenceAndBehindItTheFinalIsSavedAndListedAsAFinal()
         {
@@ -95,26 +138,18 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
 
                 // behind the check: the final production runs to the licence footer of the final
-                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
-                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
-                string refused = null;
-                WhenMessageShown(text => refused = text);
-                handler.CreateFinal(draft, template, Utilities.VarianceCheckFormat.InAppendedReport, false);
-                Assert.Equal("Failed to obtain footer identifier", refused);
+                ITemplate template;
+                ProcessHandler handler = RunToTheLicenceFooter(form, draft, (job, of) => job.CreateFinal(draft, of, Utilities.VarianceCheckFormat.InAppendedReport, false), out template);
 
                 // behind the footer: the final printed to PDF, saved (SaveFinal) and listed (CreateDocument), as CreateFinal_Work goes on
                 string pdf = Path.Combine(_dir, "final.pdf");
-                using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
-                using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(draft.Filename, FileAccess.Read))
-                    new Word.WordAutomation(word, document).PrintToPdf(word, pdf, Word.PrintMode.Portrait);
+                PrintToPdf(draft.Filename, pdf, Word.PrintMode.Portrait);
                 IDocument final = SaveBehindTheFooter(handler, "SaveFinal", template, pdf, draft, DocumentType.Final);
                 CreateDocument(form, handler, new Process.CreateDocumentEventArgs(final, DocumentType.Final, template));
 
                 Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "A102-2017 - Final - (1).pdf"), final.Filename);
                 Assert.StartsWith("%PDF", File.ReadAllText(final.Filename));
-                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == final.Filename);
-                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
-                Assert.Equal(new[] { "Draft (1)", "Final (1)" }, GroupHeaders(documents));
+                AssertListedByType(form, documents, final, "Draft (1)", "Final (1)");
             }
             finally
             {
@@ -133,19 +168,13 @@ namespace Oblavel.BRIDATO.Tests
                 NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
                 IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
                 // the user edits the draft in Word
-                Microsoft.Office.Interop.Word.Document edited = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename);
-                edited.Content.InsertAfter("The Contractor shall keep the library open on Saturdays.");
-                edited.Save();
+                EditInWord(draft.Filename, "The Contractor shall keep the library open on Saturdays.");
                 Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
                 Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Variance Check Document"));
 
                 // behind the check: the variance check, in-line in a Word document (comparative), runs to the licence footer
-                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
-                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
-                string refused = null;
-                WhenMessageShown(text => refused = text);
-                handler.CreateCheckedDraft(draft, template, false, true);
-                Assert.Equal("Failed to obtain footer identifier", refused);
+                ITemplate template;
+                ProcessHandler handler = RunToTheLicenceFooter(form, draft, (job, of) => job.CreateCheckedDraft(draft, of, false, true), out template);
 
                 // behind the footer: the checked document saved as Word, then SaveWorkingDraft and CreateDocument, as CreateCheckedDraft_Work goes on
                 string output = Path.Combine(_dir, "checked.docx");
@@ -159,9 +188,7 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), Path.GetFileNameWithoutExtension(draft.Filename) + "(1).docx"), checkedDraft.Filename);
                 Assert.Contains("library open on Saturdays", WordText(checkedDraft.Filename));
                 Assert.Equal("A101-2017", checkedDraft.TemplateCode);
-                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == checkedDraft.Filename);
-                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
-                Assert.Equal(new[] { "Draft (2)" }, GroupHeaders(documents));
+                AssertListedByType(form, documents, checkedDraft, "Draft (2)");
             }
             finally
             {
@@ -184,18 +211,13 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
 
                 // behind the check: the final's variance check takes the final livery of assembly 7 and runs to the licence footer
-                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
-                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
-                string refused = null;
-                WhenMessageShown(text => refused = text);
-                handler.CreateFinal(draft, template, Utilities.VarianceCheckFormat.InAppendedReport, false);
-                Assert.Equal("Failed to obtain footer identifier", refused);
+                ITemplate template;
+                ProcessHandler handler = RunToTheLicenceFooter(form, draft, (job, of) => job.CreateFinal(draft, of, Utilities.VarianceCheckFormat.InAppendedReport, false), out template);
 
                 // behind the footer: the mixed-orientation final's sections fixed up (its variance check is in an appended
                 // report), printed to PDF in mixed orientation, saved and listed, as CreateFinal_Work goes on
                 string pdf = Path.Combine(_dir, "final.pdf");
-                using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
-                using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(draft.Filename, FileAccess.Read))
+                PrintToPdf(draft.Filename, pdf, Word.PrintMode.Mixed, document =>
                 {
                     using (document.TemporaryUnprotect())
                     {
@@ -203,16 +225,13 @@ namespace Oblavel.BRIDATO.Tests
                         document.FixupMixedOrientation();
                         document.DeleteEmptyPortraitSections();
                     }
-                    new Word.WordAutomation(word, document).PrintToPdf(word, pdf, Word.PrintMode.Mixed);
-                }
+                });
                 IDocument final = SaveBehindTheFooter(handler, "SaveFinal", template, pdf, draft, DocumentType.Final);
                 CreateDocument(form, handler, new Process.CreateDocumentEventArgs(final, DocumentType.Final, template));
 
                 Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "G202-2013 OmniClass - Final - (1).pdf"), final.Filename);
                 Assert.StartsWith("%PDF", File.ReadAllText(final.Filename));
-                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == final.Filename);
-                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
-                Assert.Equal(new[] { "Draft (1)", "Final (1)" }, GroupHeaders(documents));
+                AssertListedByType(form, documents, final, "Draft (1)", "Final (1)");
             }
             finally
             {
@@ -234,20 +253,14 @@ namespace Oblavel.BRIDATO.Tests
                 NewDraftStopsAtTheLicenceFooter(form, "G202-2013");
                 IDocument draft = SaveDraftBehindTheFooter(form, "G202-2013");
                 // the user edits the draft in Word
-                Microsoft.Office.Interop.Word.Document edited = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename);
-                edited.Content.InsertAfter("The Architect shall deliver the model to the Owner in IFC.");
-                edited.Save();
+                EditInWord(draft.Filename, "The Architect shall deliver the model to the Owner in IFC.");
                 Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
                 Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Variance Check Document"));
 
                 // behind the check: the variance check (comparative) takes the checked-draft livery of assembly 7, for PDF or
                 // for Word output, and runs to the licence footer
-                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
-                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
-                string refused = null;
-                WhenMessageShown(text => refused = text);
-                handler.CreateCheckedDraft(draft, template, false, isWordOutput);
-                Assert.Equal("Failed to obtain footer identifier", refused);
+                ITemplate template;
+                ProcessHandler handler = RunToTheLicenceFooter(form, draft, (job, of) => job.CreateCheckedDraft(draft, of, false, isWordOutput), out template);
 
                 // behind the footer: the checked document saved as Word (SaveWorkingDraft) or printed to PDF in mixed
                 // orientation (SaveCheckedDraft), then CreateDocument, as CreateCheckedDraft_Work goes on
@@ -260,9 +273,7 @@ namespace Oblavel.BRIDATO.Tests
                 }
                 else
                 {
-                    using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
-                    using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(draft.Filename, FileAccess.Read))
-                        new Word.WordAutomation(word, document).PrintToPdf(word, output, Word.PrintMode.Mixed);
+                    PrintToPdf(draft.Filename, output, Word.PrintMode.Mixed);
                     checkedDraft = SaveBehindTheFooter(handler, "SaveCheckedDraft", template, output, draft);
                 }
                 CreateDocument(form, handler, new Process.CreateCheckedDraftDocumentEventArgs(checkedDraft, DocumentType.NormalDraft, template, isWordOutput));
@@ -272,9 +283,7 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal(Path.GetDirectoryName(draft.Filename), Path.GetDirectoryName(checkedDraft.Filename));
                 Assert.Equal(isWordOutput ? ".docx" : ".pdf", Path.GetExtension(checkedDraft.Filename));
                 Assert.Contains(isWordOutput ? "deliver the model to the Owner" : "%PDF", isWordOutput ? WordText(checkedDraft.Filename) : File.ReadAllText(checkedDraft.Filename));
-                Assert.Contains(Field<System.Collections.Generic.List<IDocument>>(form, "documentsList"), listed => listed.Filename == checkedDraft.Filename);
-                Field<ComboBox>(form, "cmbDocumentGroupBy").SelectedItem = "Type";
-                Assert.Equal(new[] { "Draft (2)" }, GroupHeaders(documents));
+                AssertListedByType(form, documents, checkedDraft, "Draft (2)");
             }
             finally
             {
