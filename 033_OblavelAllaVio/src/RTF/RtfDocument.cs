@@ -53,6 +53,7 @@ namespace Oblavel.GhostFill.RTF
 		public RtfDocument() : base(null)
 		{
 			Create();
+			ColorTable.Add(-1, -1, -1);	// entry 0: the automatic colour, as a read \colortbl; holds it
 			Section1 = new RtfSection(Context);
 			RtfParagraph paragraph = new RtfParagraph(Context);
 			Section1.InsertChild(paragraph);
