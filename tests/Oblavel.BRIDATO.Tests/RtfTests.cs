@@ -1,6 +1,8 @@
+using System.Drawing;
 using Oblavel.GhostFill.RTF;
 using Oblavel.TextLayout;
 using Oblavel.TextLayout.IO;
+using Range = Oblavel.TextLayout.Range;
 using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
@@ -32,6 +34,30 @@ namespace Oblavel.BRIDATO.Tests
             CharacterFormatting plain = (CharacterFormatting)again.Body.Attributes.GetAttribute(10, "CharacterFormatting");
             Assert.True(outlined.Outline);
             Assert.True(plain == null || !plain.Outline);
+        }
+
+        [Fact]
+        public void ColoursGivenInTheEditorAreSavedAfterTheAutomaticColour()
+        {
+            IDocumentModel doc = new DocumentModel("Plain red blue\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+            {
+                // as the editor's FontColor action gives them, on a selection
+                rich.RootController.SetFontFormatting(new Range(6, 3), new FontFormattingProperties { FontColor = Color.Red });
+                rich.RootController.SetFontFormatting(new Range(10, 4), new FontFormattingProperties { FontColor = Color.Blue });
+            }
+            string rtf = RtfSerializer.Save(doc);
+
+            string table = @"{\colortbl;\red255\green0\blue0;\red0\green0\blue255;}";
+            Assert.Contains(table, rtf);
+            Assert.Contains(table, new RtfDocument(rtf).ToString());  // read and written again: no second automatic entry
+            IDocumentModel again = RtfSerializer.Load(rtf);
+            using (RichDocumentController rich = new RichDocumentController(again))
+            {
+                Assert.True(rich.RootController.GetFontFormatting(new Range(0, 5)).FontColor.IsEmpty);
+                Assert.Equal(Color.Red.ToArgb(), rich.RootController.GetFontFormatting(new Range(6, 3)).FontColor.ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), rich.RootController.GetFontFormatting(new Range(10, 4)).FontColor.ToArgb());
+            }
         }
 
         [Fact]
