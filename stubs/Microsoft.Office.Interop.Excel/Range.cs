@@ -246,7 +246,11 @@ namespace Microsoft.Office.Interop.Excel
             else if (value is bool)
                 cell.SetCellValue((bool)value);
             else if (value is DateTime)
+            {
                 cell.SetCellValue((DateTime)value);
+                if (cell.CellStyle.DataFormat == 0)     // a General cell takes Excel's date format (built-in 14, or 22 with a time)
+                    new Range(_sheet, row, column, row, column).NumberFormat = ((DateTime)value).TimeOfDay == TimeSpan.Zero ? "m/d/yy" : "m/d/yy h:mm";
+            }
             else if (value is IConvertible)
                 cell.SetCellValue(Convert.ToDouble(value, CultureInfo.InvariantCulture));
             else

@@ -51,9 +51,9 @@ namespace Oblavel.BRIDATO.Tests
 
         /// <summary>
         /// New Contact, for each party of the team; New Project with the team added in its project data form (and the
-        /// construction contract date, where given).
+        /// construction contract date and the contract sum, where given).
         /// </summary>
-        private void NewProjectWithTeam(MainFormNew form, string name, DateTime? contractDate = null)
+        private void NewProjectWithTeam(MainFormNew form, string name, DateTime? contractDate = null, string contractSum = null)
         {
             foreach (KeyValuePair<string, PartyCategory> party in new Dictionary<string, PartyCategory> {
                 { "City of Springfield", PartyCategory.Owner }, { "Acme Builders Inc.", PartyCategory.Contractor },
@@ -80,6 +80,8 @@ namespace Oblavel.BRIDATO.Tests
                     picker.Checked = true;
                     picker.Value = contractDate.Value;
                 }
+                if (contractSum != null)
+                    Control<TextBox>(dialog, "txtOriginalContractSum").Text = contractSum;
                 WhenShown<EditProjectDataTeamMemberForm>(team =>
                 {
                     CheckedListBox contacts = Control<CheckedListBox>(team, "lstContacts");
@@ -187,22 +189,24 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         /// <summary>
-        /// Match Project Data on the BRIDATO bar of the Excel add-in, loaded as Excel loads it (ExcelAddinExample), on the
-        /// draft open in Excel (<paramref name="user"/>'s edit of its sheet first): the add-in's worker, in its own AppDomain,
-        /// reads the project back from its file. The dialog that comes is answered (<see cref="DialogAnswer"/>).
+        /// The draft open in Excel with the add-in loaded as Excel loads it (ExcelAddinExample), given to <paramref name="user"/>
+        /// with Match Project Data on the add-in's BRIDATO bar: the add-in's worker, in its own AppDomain, reads the project back
+        /// from its file; the dialog that comes (of the form type named) is answered with the buttons named (<see cref="DialogAnswer"/>).
         /// </summary>
-        private DialogAnswer MatchProjectDataFromTheExcelAddin(string draft, Action<Microsoft.Office.Interop.Excel.Worksheet> user, string dialog, params string[] buttons)
+        private void InExcelWithTheAddin(string draft, Action<Microsoft.Office.Interop.Excel.Worksheet, Func<string, string[], DialogAnswer>> user)
         {
             BRIDATOManagedAddIn.Connect connect = new BRIDATOManagedAddIn.Connect();
             Microsoft.Office.Interop.Excel.Application excel = AddinTests.LoadAddin(connect);
             Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)excel.Workbooks.Open(draft).ActiveSheet;
-            if (user != null) user(sheet);
             AppDomain worker = AddinTests.WorkerDomain(connect);
             ProjectsFolder.In(worker, Path.Combine(_dir, "ActiveProjects"));
-            DialogAnswer answer = DialogAnswer.In(worker, dialog, null, buttons);
-            AddinTests.Button(excel, "Match Project Data").Execute();
+            user(sheet, (dialog, buttons) =>
+            {
+                DialogAnswer answer = DialogAnswer.In(worker, dialog, null, buttons);
+                AddinTests.Button(excel, "Match Project Data").Execute();
+                return answer;
+            });
             excel.Quit();
-            return answer;
         }
 
         private static string WordText(string file)
@@ -439,7 +443,8 @@ namespace Oblavel.BRIDATO.Tests
                 NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
                 IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
 
-                DialogAnswer answer = MatchProjectDataFromTheExcelAddin(draft.Filename, null, "MessageBoxForm", "OK");
+                DialogAnswer answer = null;
+                InExcelWithTheAddin(draft.Filename, (sheet, match) => answer = match("MessageBoxForm", new[] { "OK" }));
 
                 Assert.Equal("DORVIVIO Contract Documents", answer.Answered);
                 Assert.Contains("The Project and Document data match.", answer.Texts);
@@ -451,27 +456,41 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
-        public void MatchProjectDataFromTheExcelAddinOnAG702DraftWithAnotherContractDateOffersThatField()
+        public void MatchProjectDataFromTheExcelAddinOnAG702DraftWithAnotherContractDateOffersThatFieldAndMatchesOnceTheProjectsDateIsUsed()
         {
             FieldInfo configField; object userConfig;
             MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
             try
             {
-                NewProjectWithTeam(form, "Riverside Library", new DateTime(2025, 3, 14));
+                NewProjectWithTeam(form, "Riverside Library", new DateTime(2025, 3, 14), "1250000");
                 WhenInputFormShown<Plugins.G702_1992.UserInputForm>();
                 NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
                 IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
+                // the user opens the project's data again and OKs it as it stands: its sum is saved again, as 1250000.00
+                WhenShown<EditProjectDataForm>(dialog => Control<Button>(dialog, "btnOK").PerformClick());
+                Execute(form, "Edit Project");
 
-                DialogAnswer answer = MatchProjectDataFromTheExcelAddin(draft.Filename,
-                    sheet => sheet.Range["ContractDate"].Value = new DateTime(2025, 6, 2).ToShortDateString(), "SynchAllDialog", "Cancel");
+                DialogAnswer answer = null, again = null;
+                object shown = null;
+                InExcelWithTheAddin(draft.Filename, (sheet, match) =>
+                {
+                    sheet.Range["ContractDate"].Value = new DateTime(2025, 6, 2).ToShortDateString();
+                    answer = match("SynchAllDialog", new[] { "Use All Project", "OK" });
+                    again = match("MessageBoxForm", new[] { "OK" });
+                    shown = sheet.Range["ContractDate"].Text;
+                });
 
-                // the headings, and one row: the field, the document's date, the project's
+                // the headings, and one row (the sums, 1250000 in the draft and 1250000.00 in the project, are equal): the
+                // field, the document's date, the project's
                 Assert.Equal("Synchronize Project Data", answer.Answered);
                 Assert.Equal(7, answer.Texts.Count);
                 Assert.DoesNotContain(",", answer.Texts[4]);
                 Assert.Contains("ContractDate", answer.Texts[4]);
                 Assert.Equal(new DateTime(2025, 6, 2).ToShortDateString(), answer.Texts[5]);
                 Assert.Equal(new DateTime(2025, 3, 14).ToShortDateString(), answer.Texts[6]);
+                // the project's date written into the draft's cell is shown as a date and read back: all match
+                Assert.Equal(new DateTime(2025, 3, 14), DateTime.Parse((string)shown, System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Contains("The Project and Document data match.", again.Texts);
             }
             finally
             {

@@ -158,7 +158,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
                 case ProjectDataFields.ArchitectsProjectNo: return data.ArchitectsProjectNumber ?? string.Empty;
                 case ProjectDataFields.ContractorsProjectNo: return data.ContractorsProjectNumber ?? string.Empty;
                 case ProjectDataFields.OwnersProjectNo: return data.OwnersProjectNumber ?? string.Empty;
-                case ProjectDataFields.Cost: return data.Cost.HasValue ? data.Cost.Value.ToString(CultureInfo.CurrentCulture) : string.Empty;
+                case ProjectDataFields.Cost: return data.Cost.HasValue ? data.Cost.Value.ToString("G29", CultureInfo.CurrentCulture) : string.Empty;
                 case ProjectDataFields.ConstructionContractDate: return data.ConstructionContractDate.HasValue ? data.ConstructionContractDate.Value.ToShortDateString() : string.Empty;
                 case ProjectDataFields.AgreementDate: return data.AgreementDate.HasValue ? data.AgreementDate.Value.ToShortDateString() : string.Empty;
                 default: return string.Empty;
