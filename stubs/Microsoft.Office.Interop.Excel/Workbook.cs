@@ -166,10 +166,22 @@ namespace Microsoft.Office.Interop.Excel
         private void ConvertBook(bool toHssf)
         {
             IWorkbook target = toHssf ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            // the sheets and the names first: the formulas copied then may use them
+            foreach (Worksheet sheet in _sheets)
+                target.CreateSheet(sheet._sheet.SheetName);
+            for (int i = 0; i < _book.NumberOfNames; i++)
+            {
+                IName name = _book.GetNameAt(i);
+                IName newName = target.CreateName();
+                newName.NameName = name.NameName;
+                if (name.SheetIndex >= 0)
+                    newName.SheetIndex = name.SheetIndex;
+                newName.RefersToFormula = name.RefersToFormula;
+            }
             foreach (Worksheet sheet in _sheets)
             {
                 ISheet from = sheet._sheet;
-                ISheet to = target.CreateSheet(from.SheetName);
+                ISheet to = target.GetSheet(from.SheetName);
                 for (int r = from.FirstRowNum; r <= from.LastRowNum; r++)
                 {
                     IRow row = from.GetRow(r);
@@ -196,15 +208,6 @@ namespace Microsoft.Office.Interop.Excel
                 if (sheet._password != null)
                     to.ProtectSheet(sheet._password);
                 sheet._sheet = to;
-            }
-            for (int i = 0; i < _book.NumberOfNames; i++)
-            {
-                IName name = _book.GetNameAt(i);
-                IName newName = target.CreateName();
-                newName.NameName = name.NameName;
-                if (name.SheetIndex >= 0)
-                    newName.SheetIndex = name.SheetIndex;
-                newName.RefersToFormula = name.RefersToFormula;
             }
             _book = target;
         }

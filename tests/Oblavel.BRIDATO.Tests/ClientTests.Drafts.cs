@@ -150,7 +150,7 @@ namespace Oblavel.BRIDATO.Tests
                     new Excel.ExcelAutomation(workbook).SetCells(cells);
                     if (matrix != null)
                         plugin.SetMatrixCells(workbook, matrix);
-                    workbook.Save();
+                    workbook.SaveAs(draft, Microsoft.Office.Excel.ExcelWorkbook.SaveFormat.Xlsx);
                 }
             }
             else
@@ -403,15 +403,18 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
-        [Fact]
-        public void G702DraftStopsAtTheLicenceFooterAndIsSavedIntoTheProject()
+        /// <summary>Retainage at a fixed rate (the form's choice as it opens) is figured by a formula of the workbook's names.</summary>
+        [Theory]
+        [InlineData("rdbFixed", "=TotalCompleted+TotalStored")]
+        [InlineData("rdbVariable", "0.00")]
+        public void G702DraftStopsAtTheLicenceFooterAndIsSavedIntoTheProject(string retainage, string totalRetainage)
         {
             FieldInfo configField; object userConfig;
             MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
             try
             {
                 NewProjectWithTeam(form, "Riverside Library");
-                WhenInputFormShown<Plugins.G702_1992.UserInputForm>();
+                WhenInputFormShown<Plugins.G702_1992.UserInputForm>(dialog => ((RadioButton)dialog.Controls.Find(retainage, true)[0]).Checked = true);
                 NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
                 IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
                 AssertSavedAndListed(form, draft);
@@ -420,6 +423,7 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("City of Springfield", sheet.Range["OwnerName"].Value2);
                 Assert.Equal("Acme Builders Inc.", sheet.Range["ContractorName"].Value2);
                 Assert.Equal("Lane & Ward Architects", sheet.Range["ArchitectName"].Value2);
+                Assert.Equal(totalRetainage, sheet.Range["TotalRetainage"].Cells[1, 1].Formula);
             }
             finally
             {
