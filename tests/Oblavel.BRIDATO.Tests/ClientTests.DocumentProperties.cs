@@ -96,6 +96,8 @@ namespace Oblavel.BRIDATO.Tests
                 string comments;
                 Assert.True(Utilities.DocumentDataMining.ReadDocumentSummaryComments(draft.Filename, out comments));
                 Assert.Equal("DORVIVIO Contract Documents - Working Draft", comments);
+                // its type as the program reads it back, whichever of its value's names Mono's Enum.ToString would give
+                Assert.Equal(Utilities.Constants.DocumentType.WorkingDraft, Utilities.DocumentTypeFormatter.FromString(Utilities.DocumentDataMining.ReadDocumentSummaryProperty(draft.Filename, "DORVIVIO_DocType")));
             }
             finally
             {

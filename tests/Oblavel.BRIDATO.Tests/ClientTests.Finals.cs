@@ -292,7 +292,7 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
-        public void GenerateFinalOnAG702DraftIsEnabledAndStopsAtItsLicenceCheck()
+        public void GenerateFinalOnAG702DraftStopsAtTheLicenceAndBehindItTheFinalIsSavedAndListedAsAFinal()
         {
             FieldInfo configField; object userConfig;
             MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
@@ -302,13 +302,49 @@ namespace Oblavel.BRIDATO.Tests
                 WhenInputFormShown<Plugins.G702_1992.UserInputForm>();
                 NewDraftStopsAtTheLicenceFooter(form, "G702-1992");
                 IDocument draft = SaveDraftBehindTheFooter(form, "G702-1992");
-                SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
+                Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
                 Assert.Equal("Word Form Landscape Draft", draft.Type);
-
                 // TestExcelFinalPrerequisites: the licence first; behind it the type check takes the G-form draft
                 Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
-                object[] args = { draft, null };
-                Assert.True((bool)typeof(MainFormNew).GetMethod("CheckDocumentType", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args));
+                Assert.True((bool)typeof(MainFormNew).GetMethod("CheckDocumentType", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { draft, null }));
+
+                // behind the check: GenerateExcelFinal assembles the final from the draft's cells into the landscape Word form
+                // livery (G702-1992 is assembly 5) and runs to the licence footer
+                var liveries = new IO.Livery.v1_0.LiveryProvider();
+                File.Copy(liveries.WorkingDraftLivery(1), liveries.WorkingDraftLivery(5));
+                ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
+                ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
+                Exception refused = Assert.Throws<TargetInvocationException>(() => typeof(ProcessHandler).GetMethod("CreateExcelFinal", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(handler, new object[] { draft, template, false })).InnerException;
+                Assert.Equal("Failed to obtain footer identifier", refused.Message);
+
+                // behind the footer: the document's properties as FinalizeDraft sets them for the draft it finalizes and
+                // GenerateFinal for the final it writes, of the types it gives assembly 5, read back as such; the final printed
+                // to PDF with sidebars, saved and listed, as CreateExcelFinal_Work goes on
+                string finalized = Path.Combine(_dir, "finalized.doc");
+                Microsoft.Office.Interop.Word.Document assembled = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Add();
+                assembled.Content.Text = "APPLICATION AND CERTIFICATE FOR PAYMENT";
+                assembled.SaveAs(finalized);
+                using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
+                using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(finalized, FileAccess.ReadWrite))
+                {
+                    Word.WordAutomation w = new Word.WordAutomation(word, document);
+                    w.SetCustomProperties(draft.Project, template, DocumentType.OWNERARCHITECT);
+                    w.SetBuiltinProperties(template, DocumentType.OWNERARCHITECTPROTOCOL);
+                    document.Save();
+                }
+                string comments;
+                Assert.True(Utilities.DocumentDataMining.ReadDocumentSummaryComments(finalized, out comments));
+                Assert.Equal(DocumentType.WordFormLandscapeFinal, Utilities.DocumentTypeFormatter.Parse(comments));
+                Assert.Equal(DocumentType.WordFormLandscapeDraft, Utilities.DocumentTypeFormatter.FromString(Utilities.DocumentDataMining.ReadDocumentSummaryProperty(finalized, "DORVIVIO_DocType")));
+                string pdf = Path.Combine(_dir, "final.pdf");
+                PrintToPdf(finalized, pdf, Word.PrintMode.Sidebars);
+                IDocument final = SaveBehindTheFooter(handler, "SaveFinal", template, pdf, draft, DocumentType.WordFormFinal);
+                CreateDocument(form, handler, new Process.CreateDocumentEventArgs(final, DocumentType.Final, template));
+
+                Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "G702-1992 - Final - (1).pdf"), final.Filename);
+                Assert.StartsWith("%PDF", File.ReadAllText(final.Filename));
+                AssertListedByType(form, documents, final, "Draft (1)", "Final (1)");
             }
             finally
             {

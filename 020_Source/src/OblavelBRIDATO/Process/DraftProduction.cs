@@ -449,7 +449,7 @@ namespace Oblavel.BRIDATO.Process
 					wordAutomation.SetActiveDocumentCustomProperty("DORVIVIO_ProjectName", projectData.Name);
 					wordAutomation.SetActiveDocumentCustomProperty("DORVIVIO_DocNo", template.DORVIVIO_DocNo);
 					wordAutomation.SetActiveDocumentCustomProperty("DORVIVIO_TemplateCode", template.TemplateCode);
-					wordAutomation.SetActiveDocumentCustomProperty("DORVIVIO_DocType", docType.ToString());
+					wordAutomation.SetActiveDocumentCustomProperty("DORVIVIO_DocType", DocumentTypeFormatter.ToString(docType));
 					wordAutomation.SetActiveDocumentCustomProperty("DORVIVIO_CreationVersion", CustomDocumentProperties.CreationVersionCurrentValue);
 					if (wordAutomation.GetActiveDocumentCustomProperty("DORVIVIO_UserNotes") == "")
 					{

@@ -420,7 +420,7 @@ namespace Oblavel.BRIDATO.Word
                 wordDocInstance.CustomProperties["DORVIVIO_ProjectName"] = projectData.Name;
                 wordDocInstance.CustomProperties["DORVIVIO_DocNo"] = template.DORVIVIO_DocNo;
                 wordDocInstance.CustomProperties["DORVIVIO_TemplateCode"] = template.TemplateCode;
-                wordDocInstance.CustomProperties["DORVIVIO_DocType"] = Constants.DocumentType.WorkingDraft.ToString();
+                wordDocInstance.CustomProperties["DORVIVIO_DocType"] = DocumentTypeFormatter.ToString(Constants.DocumentType.WorkingDraft);
                 wordDocInstance.CustomProperties["DORVIVIO_CreationVersion"] = Constants.CustomDocumentProperties.CreationVersionCurrentValue;
                 if (wordDocInstance.CustomProperties["DORVIVIO_UserNotes"] == "")
                     wordDocInstance.CustomProperties["DORVIVIO_UserNotes"] = " ";

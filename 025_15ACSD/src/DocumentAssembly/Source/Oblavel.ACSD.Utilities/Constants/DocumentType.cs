@@ -17,13 +17,7 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         // named by callers in other parts
         BlankDocument,
         Excel,
-        FACILITIESMANAGEMENTCONSULTING,
-        FACILITIESMANAGEMENTPROTOCOL,
         FinalHardcopy,
-        GENERALCONSTRUCTION,
-        OWNERARCHITECT,
-        OWNERARCHITECTPROTOCOL,
-        PRECONSTRUCTION,
         PowerPoint,
         ScheduleOfValues,
         SchedulingData,
@@ -60,6 +54,14 @@ namespace Oblavel.BRIDATO.Utilities.Constants
         FinalABImpactReport = Final,
         FinalLetterOfRecommendation = WordFormFinal,
         GeologistLetter = WordFormLandscapeFinal,
+        // the Excel G-form final production's names (020 FinalProduction, by assembly code): the draft it finalizes, a
+        // contract document's (1), a Word form's (3) or a landscape Word form's (5), and the final it writes of each
+        PRECONSTRUCTION = WorkingDraft,
+        FACILITIESMANAGEMENTCONSULTING = WordFormDraft,
+        OWNERARCHITECT = WordFormLandscapeDraft,
+        GENERALCONSTRUCTION = Final,
+        FACILITIESMANAGEMENTPROTOCOL = WordFormFinal,
+        OWNERARCHITECTPROTOCOL = WordFormLandscapeFinal,
         NA = None // Parse gives None for an unknown type; 035 tests it as NA (last, so that no name after it repeats a value)
 	}
 }
