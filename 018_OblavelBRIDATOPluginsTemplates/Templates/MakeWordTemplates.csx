@@ -5,10 +5,15 @@
 // (ProjectName, ProjectLocation) and the keys of its dialog's fill list (tables go in at bm_Insert... bookmarks). A draft fills bm_<FillPoint> bookmarks (DocumentFiller.FillDocument); a form (AssemblyCode 3 or
 // 5, as 020 DraftProduction) fills only ff_<FillPoint> form fields (FillForm), so a form's fill points are form fields; a
 // "working assembly" (B161, B163, B611: FillDocument, then FillForm) has its parties as bookmarks and the rest as form fields.
-// A102-2017, B104-2017 and G202-2013 are written by hand and left as they are. Run from the repository root, after a build:
-//   mcs -r:build/bin/Debug/net48/Oblavel.BRIDATO.exe -out:/tmp/MakeWordTemplates.exe \
+// Last, a bookmark for each bookmark that the Data Editor's panels of its template bind (007 DataEditorPanelTypes: the
+// Project Data, Project Team and Document Specific panels, each field in panel order), after the field's caption, as the
+// field reads and writes it: a text, number or date field its bookmark (and its words' bookmark, a linked text its "_1"), a
+// day/month/year date its three, a check box its own, a radio group each button's, a table its jump button's.
+// A102-2017, B104-2017 and G202-2013 are written by hand: the script only writes their panels' bookmarks after the
+// hand-written lines (those up to the last that begins with \pard). Run from the repository root, after a build:
+//   mcs -r:build/bin/Debug/net48/Oblavel.BRIDATO.exe -r:System.Windows.Forms -out:/tmp/MakeWordTemplates.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/MakeWordTemplates.csx
-//   MONO_PATH=build/bin/Debug/net48 mono /tmp/MakeWordTemplates.exe build/bin/Debug/net48/Oblavel.BRIDATO.exe \
+//   MONO_PATH=build/bin/Debug/net48 xvfb-run -a mono /tmp/MakeWordTemplates.exe build/bin/Debug/net48/Oblavel.BRIDATO.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates
 using System;
 using System.Collections.Generic;
@@ -17,7 +22,10 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Oblavel.BRIDATO.DataEditor;
 using Oblavel.BRIDATO.Domain.Plugins;
+using Oblavel.BRIDATO.UIControlLibrary;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates;
 
 public static class MakeWordTemplates
@@ -53,9 +61,18 @@ public static class MakeWordTemplates
             if (type.IsAbstract || !typeof(IWAPlugin).IsAssignableFrom(type) || typeof(IExcelPlugin).IsAssignableFrom(type) || type.GetConstructor(Type.EmptyTypes) == null)
                 continue;
             IPlugin plugin = (IPlugin)Activator.CreateInstance(type);
-            if (HandWritten.Contains(plugin.PluginId))
-                continue;
             ITemplate template = plugin.Template;
+            string file = Path.Combine(folder, plugin.PluginId.Replace("-", "_") + ".rtf");
+            if (HandWritten.Contains(plugin.PluginId))
+            {
+                Match last = Regex.Match(File.ReadAllText(file), @"^\\pard.*\n", RegexOptions.Multiline | RegexOptions.RightToLeft);
+                string handWritten = File.ReadAllText(file).Substring(0, last.Index + last.Length);
+                StringBuilder doc = new StringBuilder(handWritten);
+                AppendDataEditorFields(doc, template.TemplateCode, handWritten);
+                File.WriteAllText(file, doc.Append("}").ToString(), Encoding.ASCII);
+                count++;
+                continue;
+            }
             bool isForm = template.AssemblyCode == 3 || template.AssemblyCode == 5;
             bool isHybrid = !isForm && Regex.IsMatch(template.TemplateCode, "^(B161|B163|B611)");
 
@@ -80,21 +97,78 @@ public static class MakeWordTemplates
             if (DialogKeys.TryGetValue(plugin.PluginId, out keys))
                 foreach (string key in keys)
                     rtf.Append(key.StartsWith("?") ? CheckBox(key.Substring(1)) : FillPoint(key, isForm)).Append(@"\par").Append("\r\n");
+            AppendDataEditorFields(rtf, template.TemplateCode, rtf.ToString());
             rtf.Append("}");
 
-            string file = Path.Combine(folder, plugin.PluginId.Replace("-", "_") + ".rtf");
             File.WriteAllText(file, rtf.ToString(), Encoding.ASCII);
             count++;
         }
         Console.WriteLine(count + " template documents written to " + folder);
     }
 
+    /// <summary>
+    /// Writes a line for each field of the Data Editor's panels of the template that binds a bookmark the document lacks
+    /// (<paramref name="written"/>: its bookmarks and form fields so far): the field's caption and its bookmarks.
+    /// </summary>
+    private static void AppendDataEditorFields(StringBuilder rtf, string templateCode, string written)
+    {
+        HashSet<string> names = new HashSet<string>(Regex.Matches(written, @"\\(?:bkmkstart|ffname) (\w+)").Cast<Match>().Select(m => m.Groups[1].Value));
+        foreach (Type panelType in new[] { DataEditorPanelTypes.GeneralProjectData(templateCode), DataEditorPanelTypes.ProjectPartyData(templateCode), DataEditorPanelTypes.DocumentSpecificData(templateCode) })
+        {
+            if (panelType == null)
+                continue;
+            using (UserControl panel = (UserControl)Activator.CreateInstance(panelType))
+                foreach (Control field in panel.Controls.Cast<Control>().Reverse().OrderBy(c => c.Top))
+                {
+                    // a radio group: its caption (and its own bookmark), then each button's text and bookmark
+                    DataEditorRadioGroup group = field as DataEditorRadioGroup;
+                    string line = Line(names, Caption(field), field as IDataEditorControl);
+                    string buttons = group == null ? "" : string.Concat(group.Controls.OfType<Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton>()
+                        .Select(button => Line(names, button.Text, button)));
+                    rtf.Append(line ?? (buttons.Length > 0 ? Text(Caption(field).Trim()) + @"\par" + "\r\n" : "")).Append(buttons);
+                }
+        }
+    }
+
+    /// <summary>The caption of a field as its control shows it.</summary>
+    private static string Caption(Control field)
+    {
+        if (field is DataEditorEditLabel) return ((DataEditorEditLabel)field).LabelText;
+        if (field is DataEditorCheckBoxLabel) return ((DataEditorCheckBoxLabel)field).CheckBoxLabel;
+        if (field is DataEditorRadioGroup) return ((DataEditorRadioGroup)field).GroupText;
+        if (field is DataEditorDateLabel) return ((DataEditorDateLabel)field).HeadingText;
+        if (field is DataEditorFullDateLabel) return ((DataEditorFullDateLabel)field).HeadingText;
+        if (field is DataEditorJumpToButton) return ((DataEditorJumpToButton)field).ButtonText;
+        if (field is DataEditorLabel) return ((DataEditorLabel)field).HeadingText;
+        return field is DataEditorPartyLabel ? ((DataEditorPartyLabel)field).HeadingText : "";
+    }
+
+    /// <summary>The field's caption and the bookmarks it reads and writes that the document lacks, as a line (null if none).</summary>
+    private static string Line(HashSet<string> names, string caption, IDataEditorControl field)
+    {
+        if (field == null)
+            return null;
+        DataEditorEditLabel edit = field as DataEditorEditLabel;
+        List<string> bookmarks = new[] { field.Bookmark }.Concat(field is DataEditorRadioGroup ? new string[0] : field.Bookmarks)
+            .Concat(edit != null && edit.FieldFormat == FieldFormat.StringLinked ? new[] { edit.Bookmark + "_1" } : new string[0])
+            .Where(b => !string.IsNullOrWhiteSpace(b) && names.Add(b)).ToList();
+        if (bookmarks.Count == 0)
+            return null;
+        caption = (caption ?? "").Trim();
+        return Text(caption) + (caption.Length > 0 ? " " : "") + string.Join(" ", bookmarks.Select(Bookmark)) + @"\par" + "\r\n";
+    }
+
     /// <summary>A bm_ bookmark, or for a form an ff_ text form field.</summary>
     private static string FillPoint(string name, bool formField)
     {
         if (!formField)
-            return @"{\*\bkmkstart bm_" + name + @"}  {\*\bkmkend bm_" + name + "}";
+            return Bookmark("bm_" + name);
         return @"{\field{\*\fldinst FORMTEXT{\*\formfield{{\*\ffname ff_" + name + @"}}}}{\fldrslt   }}";
+    }
+
+    private static string Bookmark(string name)
+    {
+        return @"{\*\bkmkstart " + name + @"}  {\*\bkmkend " + name + "}";
     }
 
     private static string CheckBox(string name)

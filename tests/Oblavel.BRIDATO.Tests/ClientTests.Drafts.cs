@@ -319,6 +319,8 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.Equal(draft.Filename, editor.ActiveDocumentName);
                     var panel = (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
                     Assert.NotEmpty(panel.Controls);
+                    // the draft has the bookmark of each field that names one: none that applies (Active) is greyed
+                    Assert.All(panel.Controls.OfType<UIControlLibrary.IDataEditorControl>().Where(f => f.Active && !string.IsNullOrWhiteSpace(f.Bookmark)), f => Assert.True(f.Enabled, f.Bookmark));
                 }
                 finally
                 {
@@ -331,10 +333,17 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        /// <summary>
+        /// On the Document Specific tab of a new draft's Data Editor the user chooses a radio button, types a text, a date
+        /// and a number (once a wrong one first, which the field marks) and ticks a check box (A132-2009 has none; its
+        /// button is the one that applies the date, chosen when the date's bookmark has text); the draft is saved and opened
+        /// again from the window: the Data Editor shows each value again and the draft has it at the field's bookmark.
+        /// </summary>
         [Theory]
-        [InlineData("B101-2017")]
-        [InlineData("A132-2009")]
-        public void AValueTypedInTheDataEditorIsWrittenToTheDraftAndReadBackWhenItIsOpenedAgain(string templateCode)
+        [InlineData("A101-2017", "bm_OtherProvisions", "bm_E204Date", "bm_DaysToPayContractor", "bm_OtherExhibitsE204", "bm_LitigationMethod")]
+        [InlineData("B101-2017", "bm_OwnersProgram", "bm_E204Date", "bm_SiteVisits", "bm_OtherExhibitsE204", "bm_LitigationMethod")]
+        [InlineData("A132-2009", "bm_OwnersTimeRequirement", "bm_SubstantialCompletionDate", "bm_DaysToPayContractor", null, "bm_SubstantialCompletionDate")]
+        public void AValueTypedInTheDataEditorIsWrittenToTheDraftAndReadBackWhenItIsOpenedAgain(string templateCode, string text, string date, string number, string checkBox, string radio)
         {
             FieldInfo configField; object userConfig;
             MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
@@ -342,16 +351,34 @@ namespace Oblavel.BRIDATO.Tests
             {
                 IDocument draft;
                 DataEditor.Forms.DataDialogForm editor = DataEditorOnANewDraft(form, templateCode, out draft);
-                Func<DataEditor.Forms.DataDialogForm, UIControlLibrary.DataEditorEditLabel> projectName = opened =>
-                    opened.PnlProjectData.Controls.OfType<UIControlLibrary.DataEditorEditLabel>().Single(field => field.Bookmark == "bm_ProjectName");
+                // the tab's field of the bookmark, and the radio button
+                Func<DataEditor.Forms.DataDialogForm, UserControl> panel = opened =>
+                    (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(opened);
+                Func<DataEditor.Forms.DataDialogForm, string, Control> field = (opened, bookmark) =>
+                    panel(opened).Controls.OfType<UIControlLibrary.DataEditorControl>().Single(c => c.Bookmark == bookmark);
+                Func<DataEditor.Forms.DataDialogForm, RadioButton> button = opened => panel(opened).Controls.OfType<UIControlLibrary.DataEditorRadioGroup>()
+                    .SelectMany(group => group.Controls.OfType<UIControlLibrary.DataEditor.RadioButton>()).Single(b => b.Bookmark == radio);
                 try
                 {
                     Activate(editor);
-                    UIControlLibrary.DataEditorEditLabel name = projectName(editor);
-                    Assert.Equal("Riverside Library", name.TextBoxText);
-                    name.TextBoxText = "Riverside Library Annex";
-                    DataEditorFormTests.Fire(editor, "Control_Edited", name, EventArgs.Empty);
-                    DataEditorFormTests.Fire(editor, "TextBox_Leave", name, EventArgs.Empty);
+                    button(editor).Checked = true;
+                    var textField = (UIControlLibrary.DataEditorEditLabel)field(editor, text);
+                    var dateField = (UIControlLibrary.DataEditorFullDateLabel)field(editor, date);
+                    var numberField = (UIControlLibrary.DataEditorEditLabel)field(editor, number);
+                    textField.TextBoxText = "Owner's program dated May 2027";
+                    dateField.TextDate = "03/15/2027";
+                    numberField.TextBoxText = "fourteen";
+                    typeof(UIControlLibrary.DataEditorEditLabel).GetMethod("richTextBox_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(numberField, new object[] { null, new System.ComponentModel.CancelEventArgs() });
+                    var numberError = (ErrorProvider)typeof(UIControlLibrary.DataEditorEditLabel).GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(numberField);
+                    Assert.Equal("Expected a numeric value", numberError.GetError(numberError.ContainerControl.Controls.OfType<RichTextBox>().Single()));
+                    numberField.TextBoxText = "14";
+                    foreach (Control typed in new Control[] { textField, dateField, numberField })
+                    {
+                        DataEditorFormTests.Fire(editor, "Control_Edited", typed, EventArgs.Empty);
+                        DataEditorFormTests.Fire(editor, "TextBox_Leave", typed, EventArgs.Empty);
+                    }
+                    if (checkBox != null)
+                        ((UIControlLibrary.DataEditorCheckBoxLabel)field(editor, checkBox)).CheckBox.Checked = true;
                     // the user saves the draft in Word and closes it with the Data Editor
                     editor.WordDoc.Save();
                     editor.WordDoc.Close();
@@ -361,13 +388,23 @@ namespace Oblavel.BRIDATO.Tests
                     editor.Close();
                 }
 
-                // the draft opened again as the window opens it: the Data Editor reads the value from it
+                // the draft opened again as the window opens it: the Data Editor reads the values from it
                 WordInstanceCommunication.LaunchDataEditor(draft.Filename);
                 editor = Application.OpenForms.OfType<DataEditor.Forms.DataDialogForm>().Single();
                 try
                 {
                     Activate(editor);
-                    Assert.Equal("Riverside Library Annex", projectName(editor).TextBoxText);
+                    Assert.Equal("Owner's program dated May 2027", ((UIControlLibrary.DataEditorEditLabel)field(editor, text)).TextBoxText);
+                    Assert.Equal("03/15/2027", ((UIControlLibrary.DataEditorFullDateLabel)field(editor, date)).TextDate);
+                    Assert.Equal("14", ((UIControlLibrary.DataEditorEditLabel)field(editor, number)).TextBoxText);
+                    Assert.True(checkBox == null || ((UIControlLibrary.DataEditorCheckBoxLabel)field(editor, checkBox)).CheckBox.Checked);
+                    Assert.True(button(editor).Checked);
+                    Func<string, string> inDraft = bookmark => editor.WordDoc.Bookmarks[bookmark].Range.Text;
+                    Assert.Equal("\u00abOwner's program dated May 2027\u00bb", inDraft(text));
+                    Assert.Contains("March 15, 2027", inDraft(date));
+                    Assert.Equal("\u00ab14\u00bb", inDraft(number));
+                    Assert.True(checkBox == null || inDraft(checkBox) == "\u00abX\u00bb");
+                    Assert.Contains(radio == date ? "March 15, 2027" : "\u00abX\u00bb", inDraft(radio));
                 }
                 finally
                 {

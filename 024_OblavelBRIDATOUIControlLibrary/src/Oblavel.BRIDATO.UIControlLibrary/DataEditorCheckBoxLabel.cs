@@ -14,6 +14,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
         private readonly CheckBox checkBox = new CheckBox();
         private readonly Button btnHelp = new Button();
         private bool _internalUpdate;
+        private bool _wasDeleted;
 
         public DataEditorCheckBoxLabel()
         {
@@ -74,9 +75,23 @@ namespace Oblavel.BRIDATO.UIControlLibrary
 
         public override void UpdateValueFromDocument(IWordDocProvider iWordDocProvider)
         {
-            if (string.IsNullOrEmpty(Bookmark) || !iWordDocProvider.BookmarkExists(Bookmark))
+            if (string.IsNullOrEmpty(Bookmark))
             {
                 return;
+            }
+
+            // No fill point exists in the document: the box is greyed, as DataEditorEditLabel's field
+            if (!iWordDocProvider.BookmarkExists(Bookmark))
+            {
+                Enabled = false;
+                _wasDeleted = true;
+                return;
+            }
+
+            if (_wasDeleted)
+            {
+                Enabled = true;
+                _wasDeleted = false;
             }
 
             BookmarkValue value = iWordDocProvider.GetBookmarkValue(Bookmark);
