@@ -340,13 +340,13 @@ namespace Oblavel.BRIDATO.Tests
         /// <summary>
         /// On the Document Specific tab of a new draft's Data Editor the user chooses a radio button, types a text, a date
         /// and a number (once a wrong one first, which the field marks) and ticks a check box (A132-2009 has none; its
-        /// button is the one that applies the date, chosen when the date's bookmark has text); the draft is saved and opened
+        /// button is "commencement date stated below", chosen when the date's bookmark holds a date); the draft is saved and opened
         /// again from the window: the Data Editor shows each value again and the draft has it at the field's bookmark.
         /// </summary>
         [Theory]
         [InlineData("A101-2017", "bm_OtherProvisions", "bm_E204Date", "bm_DaysToPayContractor", "bm_OtherExhibitsE204", "bm_LitigationMethod")]
         [InlineData("B101-2017", "bm_OwnersProgram", "bm_E204Date", "bm_SiteVisits", "bm_OtherExhibitsE204", "bm_LitigationMethod")]
-        [InlineData("A132-2009", "bm_OwnersTimeRequirement", "bm_SubstantialCompletionDate", "bm_DaysToPayContractor", null, "bm_SubstantialCompletionDate")]
+        [InlineData("A132-2009", "bm_OwnersTimeRequirement", "bm_DateOfCommencement", "bm_DaysToPayContractor", null, "commencement date stated below")]
         public void AValueTypedInTheDataEditorIsWrittenToTheDraftAndReadBackWhenItIsOpenedAgain(string templateCode, string text, string date, string number, string checkBox, string radio)
         {
             FieldInfo configField; object userConfig;
@@ -360,8 +360,8 @@ namespace Oblavel.BRIDATO.Tests
                     (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(opened);
                 Func<DataEditor.Forms.DataDialogForm, string, Control> field = (opened, bookmark) =>
                     panel(opened).Controls.OfType<UIControlLibrary.DataEditorControl>().Single(c => c.Bookmark == bookmark);
-                Func<DataEditor.Forms.DataDialogForm, RadioButton> button = opened => panel(opened).Controls.OfType<UIControlLibrary.DataEditorRadioGroup>()
-                    .SelectMany(group => group.Controls.OfType<UIControlLibrary.DataEditor.RadioButton>()).Single(b => b.Bookmark == radio);
+                Func<DataEditor.Forms.DataDialogForm, UIControlLibrary.DataEditor.RadioButton> button = opened => panel(opened).Controls.OfType<UIControlLibrary.DataEditorRadioGroup>()
+                    .SelectMany(group => group.Controls.OfType<UIControlLibrary.DataEditor.RadioButton>()).Single(b => b.Bookmark == radio || b.Text == radio);
                 try
                 {
                     Activate(editor);
@@ -403,12 +403,13 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.Equal("14", ((UIControlLibrary.DataEditorEditLabel)field(editor, number)).TextBoxText);
                     Assert.True(checkBox == null || ((UIControlLibrary.DataEditorCheckBoxLabel)field(editor, checkBox)).CheckBox.Checked);
                     Assert.True(button(editor).Checked);
+                    Assert.True(field(editor, date).Enabled);
                     Func<string, string> inDraft = bookmark => editor.WordDoc.Bookmarks[bookmark].Range.Text;
                     Assert.Equal("\u00abOwner's program dated May 2027\u00bb", inDraft(text));
                     Assert.Contains("March 15, 2027", inDraft(date));
                     Assert.Equal("\u00ab14\u00bb", inDraft(number));
                     Assert.True(checkBox == null || inDraft(checkBox) == "\u00abX\u00bb");
-                    Assert.Contains(radio == date ? "March 15, 2027" : "\u00abX\u00bb", inDraft(radio));
+                    Assert.Contains(button(editor).Bookmark == date ? "March 15, 2027" : "\u00abX\u00bb", inDraft(button(editor).Bookmark));
                 }
                 finally
                 {

@@ -128,6 +128,11 @@ namespace Oblavel.BRIDATO.UIControlLibrary
             {
                 radioButton.UpdateValueFromDocument(iWordDocProvider);
             }
+
+            foreach (DataEditor.RadioButton radioButton in _radioButtons.FindAll(b => b.ExpectedBookmarkValue == DataEditor.RadioButton.NothingSelected))
+            {
+                radioButton.SetChecked(!_radioButtons.Exists(b => b != radioButton && b.Checked));
+            }
         }
 
         protected override void OnEnabledChanged(EventArgs e)
