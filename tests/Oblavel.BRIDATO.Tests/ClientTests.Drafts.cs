@@ -309,6 +309,7 @@ namespace Oblavel.BRIDATO.Tests
         [InlineData("B172-2013")]
         [InlineData("C132SP-2009")]
         [InlineData("C172-2014")]
+        [InlineData("C101-1993")]
         public void TheDataEditorOpensOnANewDraftWithItsDocumentSpecificFields(string templateCode)
         {
             FieldInfo configField; object userConfig;
@@ -325,6 +326,9 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.NotEmpty(panel.Controls);
                     // the draft has the bookmark of each field that names one: none that applies (Active) is greyed
                     Assert.All(panel.Controls.OfType<UIControlLibrary.IDataEditorControl>().Where(f => f.Active && !string.IsNullOrWhiteSpace(f.Bookmark)), f => Assert.True(f.Enabled, f.Bookmark));
+                    // its bookmarks hold no text yet: each radio button that reads "!Empty" or "!NothingSelected" is chosen
+                    Assert.All(panel.Controls.OfType<UIControlLibrary.DataEditorRadioGroup>().SelectMany(g => g.Controls.OfType<UIControlLibrary.DataEditor.RadioButton>())
+                        .Where(b => b.ExpectedBookmarkValue == "!Empty" || b.ExpectedBookmarkValue == "!NothingSelected"), b => Assert.True(b.Checked, b.Text));
                 }
                 finally
                 {
