@@ -325,6 +325,9 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.NotEmpty(panel.Controls);
                     // the draft has the bookmark of each field that names one: none that applies (Active) is greyed
                     Assert.All(panel.Controls.OfType<UIControlLibrary.IDataEditorControl>().Where(f => f.Active && !string.IsNullOrWhiteSpace(f.Bookmark)), f => Assert.True(f.Enabled, f.Bookmark));
+                    // the fields stand one under the other: none overlaps another (a radio group with its buttons, a multi-line box)
+                    var fields = panel.Controls.Cast<Control>().ToList();
+                    Assert.Empty(fields.SelectMany(f => fields.Where(g => g != f && g.Bounds.IntersectsWith(f.Bounds)).Select(g => f.Name + " " + f.Bounds + " " + g.Name + " " + g.Bounds)));
                 }
                 finally
                 {
