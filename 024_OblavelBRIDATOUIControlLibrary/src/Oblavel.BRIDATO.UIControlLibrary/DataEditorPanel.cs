@@ -27,14 +27,15 @@ namespace Oblavel.BRIDATO.UIControlLibrary
         }
 
         /// <summary>
-        /// Stacks the fields from the top in the designer's order (by Location), each as high as it has made itself (a heading
-        /// by its text, a radio group by its buttons, a multi-line text box), so that none overlaps the one below it.
+        /// Stacks the fields from the top in the designer's order (by Location; the designer adds them last first), each as high
+        /// as it has made itself (a heading by its text, a radio group by its buttons, a multi-line text box), so that none
+        /// overlaps the one below it.
         /// </summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
             int top = 0;
-            foreach (Control control in Controls.Cast<Control>().OrderBy(c => c.Top).ToList())
+            foreach (Control control in Controls.Cast<Control>().Reverse().OrderBy(c => c.Top).ToList())
             {
                 control.Top = top;
                 top = control.Bottom;
