@@ -329,6 +329,9 @@ namespace Oblavel.BRIDATO.Tests
                     // its bookmarks hold no text yet: each radio button that reads "!Empty" or "!NothingSelected" is chosen
                     Assert.All(panel.Controls.OfType<UIControlLibrary.DataEditorRadioGroup>().SelectMany(g => g.Controls.OfType<UIControlLibrary.DataEditor.RadioButton>())
                         .Where(b => b.ExpectedBookmarkValue == "!Empty" || b.ExpectedBookmarkValue == "!NothingSelected"), b => Assert.True(b.Checked, b.Text));
+                    // the fields stand one under the other: none overlaps another (a radio group with its buttons, a multi-line box)
+                    var fields = panel.Controls.Cast<Control>().ToList();
+                    Assert.Empty(fields.SelectMany(f => fields.Where(g => g != f && g.Bounds.IntersectsWith(f.Bounds)).Select(g => f.Name + " " + f.Bounds + " " + g.Name + " " + g.Bounds)));
                 }
                 finally
                 {
