@@ -310,6 +310,7 @@ namespace Oblavel.BRIDATO.Tests
         [InlineData("C132SP-2009")]
         [InlineData("C172-2014")]
         [InlineData("C101-1993")]
+        [InlineData("A105-1993")]
         public void TheDataEditorOpensOnANewDraftWithItsDocumentSpecificFields(string templateCode)
         {
             FieldInfo configField; object userConfig;
@@ -332,6 +333,13 @@ namespace Oblavel.BRIDATO.Tests
                     // the fields stand one under the other: none overlaps another (a radio group with its buttons, a multi-line box)
                     var fields = panel.Controls.Cast<Control>().ToList();
                     Assert.Empty(fields.SelectMany(f => fields.Where(g => g != f && g.Bounds.IntersectsWith(f.Bounds)).Select(g => f.Name + " " + f.Bounds + " " + g.Name + " " + g.Bounds)));
+                    // each field left empty and written to the draft (as leaving it, or choosing the radio button it depends on, writes it,
+                    // with its prefix and suffix: A105-1993's " days") shows no text when the editor reads the draft again
+                    var texts = panel.Controls.OfType<UIControlLibrary.DataEditorEditLabel>().Where(f => f.Active).ToList();
+                    texts.ForEach(f => DataEditorFormTests.Fire(editor, "Control_Edited", f, EventArgs.Empty));
+                    DataEditorFormTests.Fire(editor, "TextBox_Leave", texts[0], EventArgs.Empty);
+                    Activate(editor);
+                    Assert.All(texts, f => Assert.True(f.TextBoxText == "", f.Bookmark + ": " + f.TextBoxText));
                 }
                 finally
                 {

@@ -83,7 +83,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
             set
             {
                 _prefixedText = value ?? string.Empty;
-                _escapedPrefixedText = Regex.Escape(_prefixedText);
+                _escapedPrefixedText = Regex.Escape(_prefixedText.Trim());
             }
         }
 
@@ -96,7 +96,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
             set
             {
                 _suffixedText = value ?? string.Empty;
-                _escapedSuffixedText = Regex.Escape(_suffixedText);
+                _escapedSuffixedText = Regex.Escape(_suffixedText.Trim());
             }
         }
 
