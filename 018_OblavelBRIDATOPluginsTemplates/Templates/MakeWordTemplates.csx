@@ -65,8 +65,9 @@ public static class MakeWordTemplates
             string file = Path.Combine(folder, plugin.PluginId.Replace("-", "_") + ".rtf");
             if (HandWritten.Contains(plugin.PluginId))
             {
-                Match last = Regex.Match(File.ReadAllText(file), @"^\\pard.*\n", RegexOptions.Multiline | RegexOptions.RightToLeft);
-                string handWritten = File.ReadAllText(file).Substring(0, last.Index + last.Length);
+                string written = File.ReadAllText(file);
+                Match last = Regex.Match(written, @"^\\pard.*\n", RegexOptions.Multiline | RegexOptions.RightToLeft);
+                string handWritten = written.Substring(0, last.Index + last.Length);
                 StringBuilder doc = new StringBuilder(handWritten);
                 AppendDataEditorFields(doc, template.TemplateCode, handWritten);
                 File.WriteAllText(file, doc.Append("}").ToString(), Encoding.ASCII);

@@ -323,7 +323,7 @@ namespace Oblavel.BRIDATO.Tests
                 {
                     Activate(editor);
                     Assert.Equal(draft.Filename, editor.ActiveDocumentName);
-                    var panel = (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                    var panel = DataEditorFormTests.DocumentPanel(editor);
                     Assert.NotEmpty(panel.Controls);
                     // the draft has the bookmark of each field that names one: none that applies (Active) is greyed
                     Assert.All(panel.Controls.OfType<UIControlLibrary.IDataEditorControl>().Where(f => f.Active && !string.IsNullOrWhiteSpace(f.Bookmark)), f => Assert.True(f.Enabled, f.Bookmark));
@@ -371,8 +371,7 @@ namespace Oblavel.BRIDATO.Tests
                 IDocument draft;
                 DataEditor.Forms.DataDialogForm editor = DataEditorOnANewDraft(form, templateCode, out draft);
                 // the tab's field of the bookmark, and the radio button
-                Func<DataEditor.Forms.DataDialogForm, UserControl> panel = opened =>
-                    (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(opened);
+                Func<DataEditor.Forms.DataDialogForm, UserControl> panel = DataEditorFormTests.DocumentPanel;
                 Func<DataEditor.Forms.DataDialogForm, string, Control> field = (opened, bookmark) =>
                     panel(opened).Controls.OfType<UIControlLibrary.DataEditorControl>().Single(c => c.Bookmark == bookmark);
                 Func<DataEditor.Forms.DataDialogForm, UIControlLibrary.DataEditor.RadioButton> button = opened => panel(opened).Controls.OfType<UIControlLibrary.DataEditorRadioGroup>()

@@ -38,6 +38,12 @@ namespace Oblavel.BRIDATO.Tests
                 args.Select(a => a is EventArgs ? a.GetType() : typeof(object)).ToArray(), null).Invoke(form, args);
         }
 
+        /// <summary>The form's Document Specific panel (the template's DocumentSpecificData).</summary>
+        internal static UserControl DocumentPanel(DataDialogForm form)
+        {
+            return (UserControl)typeof(DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
         [Fact]
         public void AFieldEditedIsWrittenToTheDraftsBookmarkAndReadBack()
         {
@@ -116,7 +122,7 @@ namespace Oblavel.BRIDATO.Tests
             DataDialogForm form = Application.OpenForms.OfType<DataDialogForm>().Single();
             try
             {
-                var panel = (UserControl)typeof(DataDialogForm).GetField("_pnlDocumentData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var panel = DocumentPanel(form);
                 Assert.True(panel.Controls.Count > 100);
                 var disabled = (System.Collections.IList)typeof(DataDialogForm).GetField("_disabledTabs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Assert.Empty(disabled);
