@@ -537,11 +537,10 @@ namespace Oblavel.BRIDATO.Tests
                 });
 
                 // the headings, and one row (the sums, 1250000 in the draft and 1250000.00 in the project, are equal): the
-                // field, the document's date, the project's
+                // field in words, the document's date, the project's
                 Assert.Equal("Synchronize Project Data", answer.Answered);
                 Assert.Equal(7, answer.Texts.Count);
-                Assert.DoesNotContain(",", answer.Texts[4]);
-                Assert.Contains("ContractDate", answer.Texts[4]);
+                Assert.Equal("Construction Contract / IPD Date", answer.Texts[4]);
                 Assert.Equal(new DateTime(2025, 6, 2).ToShortDateString(), answer.Texts[5]);
                 Assert.Equal(new DateTime(2025, 3, 14).ToShortDateString(), answer.Texts[6]);
                 // the project's date written into the draft's cell is shown as a date and read back: all match

@@ -179,6 +179,11 @@ namespace Oblavel.BRIDATO.Tests
 
                 Assert.Equal("Gate to stay shut", File.ReadAllText(Path.Combine(_dir, "ActiveProjects", "Slate Barn", "Documents", "Site Notes.txt")));
                 Assert.True(File.Exists(source));
+                // pasted again: a second copy beside the first, listed
+                Execute(form, "Paste From Clipboard");
+                string second = Path.Combine(_dir, "ActiveProjects", "Slate Barn", "Documents", "Site Notes (1).txt");
+                Assert.Equal("Gate to stay shut", File.ReadAllText(second));
+                Assert.Contains(documents.DataSource.Cast<Domain.DomainModel.Documents.IDocument>(), d => d.Filename == second);
             }
             finally
             {

@@ -163,7 +163,8 @@ namespace Oblavel.BRIDATO.Win32
         #region Copy, Move, Delete
 
         /// <summary>
-        /// Copies each source to the destination of the same index.
+        /// Copies each source to the destination of the same index. Off Windows a file whose destination is taken goes to a
+        /// free name ("name (1).ext"), unless NoConfirmation replaces it; the name used is left in <paramref name="destinations"/>.
         /// </summary>
         public static bool Copy(string[] sources, string[] destinations, Flags flags)
         {
@@ -174,7 +175,11 @@ namespace Oblavel.BRIDATO.Win32
                 if (Directory.Exists(sources[i]))
                     CopyDirectory(sources[i], destinations[i]);
                 else
+                {
+                    if ((flags & Flags.NoConfirmation) == 0)
+                        destinations[i] = FileName.GetUniqueName(destinations[i], FileName.Type.FileName);
                     WithStreams(sources[i], destinations[i], delegate(string source, string destination) { File.Copy(source, destination, (flags & Flags.NoConfirmation) != 0); });
+                }
             });
         }
 

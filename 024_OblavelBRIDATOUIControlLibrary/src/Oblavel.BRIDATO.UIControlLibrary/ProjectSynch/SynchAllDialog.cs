@@ -94,7 +94,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
                 choice.Items.AddRange(new object[] { Choice.None, Choice.UseDoc, Choice.UseProject });
                 choice.SelectedItem = string.IsNullOrEmpty(projectValue) ? Choice.UseDoc : Choice.UseProject;
                 _choices[field] = choice;
-                AddRow(new Label { Text = Enum.GetName(typeof(ProjectDataFields), field), AutoSize = true }, new Label { Text = docValue, AutoSize = true },
+                AddRow(new Label { Text = Caption(field), AutoSize = true, MaximumSize = new Size(260, 0) }, new Label { Text = docValue, AutoSize = true },
                        new Label { Text = projectValue, AutoSize = true }, choice);
             }
 
@@ -143,6 +143,24 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
             }
 
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>The field in words, as the Data Editor's captions (the project numbers: Edit Project's) name it.</summary>
+        private static string Caption(ProjectDataFields field)
+        {
+            switch (field)
+            {
+                case ProjectDataFields.Name: return "Project Name";
+                case ProjectDataFields.Location: return "Project Location";
+                case ProjectDataFields.Description: return "Detailed Description of Project";
+                case ProjectDataFields.ArchitectsProjectNo: return "Architect's Project Number";
+                case ProjectDataFields.ContractorsProjectNo: return "Contractor's Project Number";
+                case ProjectDataFields.OwnersProjectNo: return "Owner's Project Number";
+                case ProjectDataFields.Cost: return "Original Contract Sum in dollars";
+                case ProjectDataFields.ConstructionContractDate: return "Construction Contract / IPD Date";
+                case ProjectDataFields.AgreementDate: return "Owner-Architect or International Client-Consultant, Agreement Date";
+                default: return Enum.GetName(typeof(ProjectDataFields), field);
+            }
         }
 
         private static string GetValue(IProjectData data, ProjectDataFields field)
