@@ -240,11 +240,11 @@ namespace BRIDATOVarianceChecker
             return sb.ToString();
         }
 
-        /// <summary>Words with their following blanks, and "\n" for each paragraph end.</summary>
+        /// <summary>Words and the blanks between them apart, and "\n" for each paragraph end.</summary>
         private static List<string> Tokens(string text)
         {
             var tokens = new List<string>();
-            foreach (Match m in Regex.Matches(text, @"\n|[^\s]+[ \t\f\v]*|[ \t\f\v]+"))
+            foreach (Match m in Regex.Matches(text, @"\n|[^\s]+|[ \t\f\v]+"))
                 tokens.Add(m.Value);
             return tokens;
         }

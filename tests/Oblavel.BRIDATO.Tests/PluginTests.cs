@@ -14,15 +14,18 @@ namespace Oblavel.BRIDATO.Tests
         [Fact]
         public void VarianceCheckOfAChangedDraftListsTheChange()
         {
-            string template = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within thirty days.\par\pard Second article.\par}";
-            string draft = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within sixty days.\par\pard Second article.\par}";
+            string template = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within thirty days.\par\pard Second article.\par\pard Representative's Name:\par}";
+            string draft = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within sixty days.\par\pard Second article.\par\pard Representative's Name: Mayor Quimby\par}";
 
+            // white space compared, as the program's variance checks do (they leave OmitWhiteSpaceVariances unset)
             string output;
-            Assert.True(Oblavel.BRIDATO.VarianceChecker.Utilities.VarianceCheck(template, draft, SidebarIndicator.Changebar, true, out output));
+            Assert.True(Oblavel.BRIDATO.VarianceChecker.Utilities.VarianceCheck(template, draft, SidebarIndicator.Changebar, false, out output));
 
             Assert.StartsWith(@"{\rtf1", output);
-            Assert.Contains(@"{\ul sixty }", output);
-            Assert.Contains(@"{\strike thirty }", output);
+            Assert.Contains(@"{\ul sixty}", output);
+            Assert.Contains(@"{\strike thirty}", output);
+            // the filled-in value is marked, the word before it, which only gained a blank, is not
+            Assert.Contains(@"Representative's Name:{\ul  }{\ul Mayor}{\ul  }{\ul Quimby}", output);
             // only the changed paragraph carries the change bar
             Assert.Contains(@"\brdrbar\brdrs\brdrw15\brsp100 The Contractor", output);
             Assert.DoesNotContain(@"\brsp100 Second", output);
