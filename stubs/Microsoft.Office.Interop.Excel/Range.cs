@@ -1,8 +1,8 @@
 // Stand-in for the Excel primary interop assembly (Microsoft.Office.Interop.Excel): Range, Interior, Font and
 // Characters. A range is a rectangle of one NPOI sheet (1-based rows and columns, as in Excel). Values are read and
-// written in the NPOI cells (a string starting with "=" is stored as a formula, as Excel does; formulas are kept as
-// text and never computed: a formula cell reads as its cached result). The COM indexed properties are served by
-// small indexer types: Cells[r, c], Rows[r], Range[...] and Offset[r, c].
+// written in the NPOI cells (a string starting with "=" is stored as a formula, as Excel does; a formula cell reads as
+// its result from the current inputs, calculated by NPOI's formula evaluator, as Excel's automatic calculation has it).
+// The COM indexed properties are served by small indexer types: Cells[r, c], Rows[r], Range[...] and Offset[r, c].
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -187,7 +187,8 @@ namespace Microsoft.Office.Interop.Excel
         {
             if (cell == null)
                 return null;
-            CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+            CellType type = cell.CellType == CellType.Formula
+                ? cell.Sheet.Workbook.GetCreationHelper().CreateFormulaEvaluator().EvaluateFormulaCell(cell) : cell.CellType;
             switch (type)
             {
                 case CellType.Numeric:

@@ -1,8 +1,8 @@
 // Stand-in for the Excel primary interop assembly (Microsoft.Office.Interop.Excel): Workbook (with _Workbook and the
 // coclass WorkbookClass), Sheets and Names. A workbook is an NPOI workbook: Workbooks.Open reads .xls (HSSF) or .xlsx
-// (XSSF) with NPOI, SaveAs writes the format asked for (copying cells, formulas, names and merges into a new NPOI
-// workbook when the format changes). Custom and built-in document properties are kept in Office DocumentProperties
-// and written to the file's property streams on save.
+// (XSSF) with NPOI, SaveAs writes the format asked for (copying cells, formulas, names, merges and unlocked cells into
+// a new NPOI workbook when the format changes) with the formulas' results from the current inputs. Custom and built-in
+// document properties are kept in Office DocumentProperties and written to the file's property streams on save.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -141,6 +141,7 @@ namespace Microsoft.Office.Interop.Excel
                 if (ProtectWindows) xssf.LockWindows(); else xssf.UnlockWindows();
             }
             _book.SetActiveSheet(_sheets.IndexOf(_activeSheet));
+            _book.GetCreationHelper().CreateFormulaEvaluator().EvaluateAll();     // saved with the results of the current inputs
             using (MemoryStream buffer = new MemoryStream())
             {
                 _book.Write(buffer, true);
@@ -178,6 +179,8 @@ namespace Microsoft.Office.Interop.Excel
                     newName.SheetIndex = name.SheetIndex;
                 newName.RefersToFormula = name.RefersToFormula;
             }
+            ICellStyle unlocked = target.CreateCellStyle();
+            unlocked.IsLocked = false;
             foreach (Worksheet sheet in _sheets)
             {
                 ISheet from = sheet._sheet;
@@ -198,6 +201,8 @@ namespace Microsoft.Office.Interop.Excel
                             case CellType.Boolean: c.SetCellValue(cell.BooleanCellValue); break;
                             case CellType.Formula: c.SetCellFormula(cell.CellFormula); break;
                         }
+                        if (!cell.CellStyle.IsLocked)   // a cell left open to the user stays open (no other format is kept)
+                            c.CellStyle = unlocked;
                     }
                 }
                 foreach (CellRangeAddress region in from.MergedRegions)

@@ -63,7 +63,9 @@ namespace Oblavel.BRIDATO.Tests
 
         /// <summary>
         /// Add Row from the BRIDATO bar on a G703 draft as the program makes it (a copy of its draft workbook in Templates/,
-        /// which carries the template code that the add-in tells a draft by): a line is added to the continuation table.
+        /// which carries the template code that the add-in tells a draft by): a line is added to the continuation table, and on
+        /// the sheet the add-in protected again an amount can be typed into it, its formulas giving the line's and the
+        /// totals' sums of it, while a caption cannot be changed.
         /// </summary>
         [Fact]
         public void AddRow_G703DraftFromItsWorkbook_TheTableGrowsByALine()
@@ -88,6 +90,10 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal(end + 1, book.Names["TableEnd"].RefersToRange.Row);
             Assert.Equal(100.0, sheet.Range["C" + (end - 2)].Value2);
             Assert.Equal("=D" + (end - 1) + "+E" + (end - 1) + "+F" + (end - 1), sheet.Range["G" + (end - 1)].Formula);
+            sheet.Range["E" + (end - 1)].Value = 250;
+            Assert.Equal(250.0, sheet.Range["G" + (end - 1)].Value2);
+            Assert.Equal(250.0, sheet.Range["G" + (end + 1)].Value2);
+            Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["A1"].Value = "Application No.");
             excel.Quit();
             File.Delete(draft);
         }

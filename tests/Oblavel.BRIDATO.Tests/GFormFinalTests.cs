@@ -67,6 +67,13 @@ namespace Oblavel.BRIDATO.Tests
                 new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook).SetCells(((IExcelPlugin)plugin).GetSheetFillList(team));
                 workbook.Save();
             }
+            // the user types the retainage of the work completed and of the materials stored (lines 5a and 5b) in Excel
+            var excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Workbook typed = excel.Workbooks.Open(draft);
+            ((Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet).Range["TotalCompleted"].Value = 30000;
+            ((Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet).Range["TotalStored"].Value = 5250;
+            typed.Save();
+            excel.Quit();
 
             // GenerateExcelFinal: the plug-in reads the workbook's named cells through the ExcelProvider and its draft
             // assembler builds the model and assembles the template
@@ -106,6 +113,7 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("CONTRACTOR'S APPLICATION FOR PAYMENT\rThe undersigned Contractor certifies", text);
             Assert.Contains("1. ORIGINAL CONTRACT SUM\t480,000.00\r", text);
             Assert.Contains("Total changes approved in previous months by Owner\t0.00\t0.00\r", text);
+            Assert.Contains("Total Retainage (Lines 5a + 5b)\t35,250.00\r", text);
             Assert.DoesNotContain("«", text);
         }
 

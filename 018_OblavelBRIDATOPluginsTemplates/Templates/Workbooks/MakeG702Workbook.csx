@@ -2,7 +2,9 @@
 // column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler, the
 // Excel add-in and the footer read or write; the certificate texts in their cells; below them the table the Excel add-in
 // adds lines to and deletes them from (TableStart, a second heading row, three lines and the totals row, TableEnd, above
-// which lines are added: ExcelAddin.G7_3AddRow, G7_3DeleteRow). Run with the Excel stand-in
+// which lines are added: ExcelAddin.G7_3AddRow, G7_3DeleteRow). The cells a user fills in, the form's values (not the
+// certificates and the footer, which the program writes) and the table's lines, are unlocked: the Excel add-in protects
+// the sheet after each change. Run with the Excel stand-in
 // (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG702Workbook.exe \
@@ -55,6 +57,8 @@ public static class MakeG702Workbook
             book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row + (wide ? ":$C$" + row : ""));
             if (wide)
                 sheet.Range["B" + row + ":C" + row].Merge();
+            if (i < System.Array.IndexOf(Names, "ContractorCertificate"))
+                sheet.Range[Names[i]].Locked = false;
         }
         sheet.Range["ContractorCertificate"].Value = ContractorCertificate;
         sheet.Range["ArchitectCertificate"].Value = ArchitectCertificate;
@@ -63,6 +67,7 @@ public static class MakeG702Workbook
         book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + start);
         sheet.Range["A" + totals].Value = "TableEnd";
         book.Names.Add("TableEnd", "=" + sheet.Name + "!$B$" + totals);
+        sheet.Range["A" + (start + 2) + ":B" + (totals - 1)].Locked = false;
         // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)
         ((Microsoft.Office.Core.DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false,
             Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, System.IO.Path.GetFileNameWithoutExtension(args[0]));

@@ -4,7 +4,9 @@
 // at their first cell), three item rows (columns A to J: item, description of work, scheduled value, from previous
 // application, this period, materials presently stored, total completed and stored, %, balance to finish, retainage)
 // and the totals row (Totals at its first cell, TableEnd at its last), where the plug-in adds the rows it fills.
-// Run with the Excel stand-in (from the repository root, after a build):
+// The cells a user fills in, the values (not the footer, which the program writes) and the item rows' columns but the
+// formulas' (G, H, I, which the Excel add-in writes into a line it adds), are unlocked: the add-in protects the sheet
+// after each change. Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG703Workbook.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG703Workbook.csx
@@ -41,6 +43,8 @@ public static class MakeG703Workbook
             int row = i + 1;
             sheet.Range["A" + row].Value = Names[i];
             book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
+            if (i < System.Array.IndexOf(Names, "FooterTarget"))
+                sheet.Range[Names[i]].Locked = false;
         }
         int header = Names.Length + 2, items = header + 3, totals = items + 3;
         sheet.Range["A" + header].Value = "CONTINUATION SHEET";
@@ -51,6 +55,8 @@ public static class MakeG703Workbook
             sheet.Cells[header + 1, c + 1].Value = ((char)('A' + c)).ToString();
             sheet.Cells[header + 2, c + 1].Value = Columns[c];
         }
+        sheet.Range["A" + items + ":F" + (totals - 1)].Locked = false;
+        sheet.Range["J" + items + ":J" + (totals - 1)].Locked = false;
         sheet.Range["B" + totals].Value = "GRAND TOTALS";
         book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
         book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);

@@ -3,7 +3,9 @@
 // the footer read or write; below them the continuation table: Header (a caption), TableStart (the column headings),
 // the column letters, three item rows and the totals row (Totals, TableEnd), where the plug-in writes the rows of an
 // imported G743 (SetMatrixCells, from Header's row + 3, rows added before TableEnd) and the draft assembler reads
-// TableStart:TableEnd. Run with the Excel stand-in (from the repository root, after a build):
+// TableStart:TableEnd. The cells a user fills in, the values (not the footer, which the program writes) and the item
+// rows' columns but the formulas' (G, H, I, which the Excel add-in writes into a line it adds), are unlocked: the add-in
+// protects the sheet after each change. Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG743Workbook.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG743Workbook.csx
@@ -40,6 +42,8 @@ public static class MakeG743Workbook
             int row = i + 1;
             sheet.Range["A" + row].Value = Names[i];
             book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
+            if (i < System.Array.IndexOf(Names, "FooterTarget"))
+                sheet.Range[Names[i]].Locked = false;
         }
 
         int header = Names.Length + 2;
@@ -53,6 +57,8 @@ public static class MakeG743Workbook
         }
         book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
         int totals = header + 6;
+        sheet.Range["A" + (header + 3) + ":F" + (totals - 1)].Locked = false;
+        sheet.Range["J" + (header + 3) + ":J" + (totals - 1)].Locked = false;
         sheet.Range["B" + totals].Value = "GRAND TOTAL";
         book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
         book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);

@@ -14,6 +14,9 @@
 // (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J); where the code reads
 // TableStart and TableEnd alone (the Excel add-in's Add Row and Delete Row, 004 ExcelAddin.cs), the same table without
 // Header and Totals.
+// The cells a user fills in are unlocked (the Excel add-in protects the sheet after each change): the values (not the
+// footer's and the certificates' cells, which the program writes) and the item rows' columns but those the add-in writes
+// a formula into in a line it adds (the ...ZeroRow its Add Row calls for the form).
 // Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeGFormWorkbook.exe \
@@ -45,6 +48,8 @@ public static class MakeGFormWorkbook
         var names = new List<string>();
         var merged = new HashSet<string>();
         var texts = new Dictionary<string, string>();
+        var locked = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        var formulas = new List<string>();
         bool table = false, certificates = false;
         int columns = 10;
         // Excel names are case-insensitive: SubContractorName and SubcontractorName are one cell
@@ -60,6 +65,7 @@ public static class MakeGFormWorkbook
                 foreach (Match m in Regex.Matches(ranges, @"=\s*""(\w+)"""))
                 {
                     add(m.Groups[1].Value);
+                    locked.Add(m.Groups[1].Value);
                     if (!Regex.IsMatch(m.Groups[1].Value, "(USER|RTF|2)$"))
                         plain.Add(m.Groups[1].Value);
                 }
@@ -73,8 +79,19 @@ public static class MakeGFormWorkbook
             if (Path.GetFileName(args[a]) == "ExcelAutomation.cs")
             {
                 foreach (Match m in Regex.Matches(code, @"GetRange\(""(\w+)""\)"))
+                {
                     add(m.Groups[1].Value);
+                    locked.Add(m.Groups[1].Value);
+                }
                 continue;
+            }
+            if (Path.GetFileName(args[a]) == "ExcelAddin.cs")
+            {
+                string form = Regex.Match(Path.GetFileName(args[0]), @"^G7\d\d(CMa)?").Value;
+                string zeroRow = Regex.Match(code, @"case DocType\." + form + @":(?:(?!break)[^}])*?(\w+ZeroRow)\(").Groups[1].Value;
+                string body = Regex.Match(code, "void " + zeroRow + @"\([^{]*\{([^}]*)\}").Groups[1].Value;
+                foreach (Match m in Regex.Matches(body, @"Cells\[row, ""(\w+)""\]\]\.Value = ""="))
+                    formulas.Add(m.Groups[1].Value);
             }
             foreach (Match m in Regex.Matches(code, @"(\w+)\[""([\w:]+)""\](\s*=(?!=))?"))
             {
@@ -126,6 +143,8 @@ public static class MakeGFormWorkbook
             book.Names.Add(names[i], "=" + sheet.Name + "!$B$" + row + (wide ? ":$C$" + row : ""));
             if (wide)
                 sheet.Range["B" + row + ":C" + row].Merge();
+            if (!locked.Contains(names[i]))
+                sheet.Range[names[i]].Locked = false;
         }
         foreach (KeyValuePair<string, string> text in texts)
         {
@@ -146,7 +165,12 @@ public static class MakeGFormWorkbook
                 book.Names.Add("Header", "=" + sheet.Name + "!$A$" + header);
             }
             for (int column = 0; column < columns; column++)
-                sheet.Range[((char)('A' + column)).ToString() + (header + 1)].Value = ((char)('A' + column)).ToString();
+            {
+                string letter = ((char)('A' + column)).ToString();
+                sheet.Range[letter + (header + 1)].Value = letter;
+                if (!formulas.Contains(letter))
+                    sheet.Range[letter + (header + 3) + ":" + letter + (totals - 1)].Locked = false;
+            }
             book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
             sheet.Range["B" + totals].Value = "TOTALS";
             if (continuation)
