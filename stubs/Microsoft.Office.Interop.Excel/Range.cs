@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Text.RegularExpressions;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
+using NPOI.SS.Formula;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
@@ -504,7 +505,7 @@ namespace Microsoft.Office.Interop.Excel
                 ICell to = destination._sheet.GetCell(destination._r1 + entry.Key[0], destination._c1 + entry.Key[1], true);
                 switch (from.CellType)
                 {
-                    case CellType.Formula: to.SetCellFormula(from.CellFormula); break;
+                    case CellType.Formula: to.SetCellFormula(Moved(from, to)); break;
                     case CellType.Numeric: to.SetCellValue(from.NumericCellValue); break;
                     case CellType.String: to.SetCellValue(from.StringCellValue); break;
                     case CellType.Boolean: to.SetCellValue(from.BooleanCellValue); break;
@@ -520,6 +521,17 @@ namespace Microsoft.Office.Interop.Excel
                     if (from != null)
                         (destination._sheet._sheet.GetRow(destination._r1 + r - _r1 - 1) ?? destination._sheet._sheet.CreateRow(destination._r1 + r - _r1 - 1)).Height = from.Height;
                 }
+        }
+
+        /// <summary>A formula copied to another row, as Excel pastes it: its relative row references move with it.</summary>
+        private static string Moved(ICell from, ICell to)
+        {
+            IWorkbook book = to.Sheet.Workbook;
+            int sheet = book.GetSheetIndex(to.Sheet);
+            IFormulaParsingWorkbook parsing = book is HSSFWorkbook ? (IFormulaParsingWorkbook)HSSFEvaluationWorkbook.Create((HSSFWorkbook)book) : XSSFEvaluationWorkbook.Create((XSSFWorkbook)book);
+            NPOI.SS.Formula.PTG.Ptg[] ptgs = FormulaParser.Parse(from.CellFormula, parsing, FormulaType.Cell, sheet);
+            FormulaShifter.CreateForRowCopy(sheet, to.Sheet.SheetName, from.RowIndex, from.RowIndex, to.RowIndex - from.RowIndex, book.SpreadsheetVersion).AdjustFormula(ptgs, sheet);
+            return FormulaRenderer.ToFormulaString((IFormulaRenderingWorkbook)parsing, ptgs);
         }
 
         public object Select()

@@ -65,7 +65,7 @@ namespace Oblavel.BRIDATO.Tests
         /// Add Row from the BRIDATO bar on a G703 draft as the program makes it (a copy of its draft workbook in Templates/,
         /// which carries the template code that the add-in tells a draft by): a line is added to the continuation table, and on
         /// the sheet the add-in protected again an amount can be typed into it, its formulas giving the line's and the
-        /// totals' sums of it, while a caption cannot be changed.
+        /// totals' sums of it, as an amount typed into an original line does; a caption cannot be changed.
         /// </summary>
         [Fact]
         public void AddRow_G703DraftFromItsWorkbook_TheTableGrowsByALine()
@@ -93,6 +93,10 @@ namespace Oblavel.BRIDATO.Tests
             sheet.Range["E" + (end - 1)].Value = 250;
             Assert.Equal(250.0, sheet.Range["G" + (end - 1)].Value2);
             Assert.Equal(250.0, sheet.Range["G" + (end + 1)].Value2);
+            sheet.Range["E" + (end - 2)].Value = 40;
+            Assert.Equal(40.0, sheet.Range["G" + (end - 2)].Value2);
+            Assert.Equal(60.0, sheet.Range["I" + (end - 2)].Value2);
+            Assert.Equal(290.0, sheet.Range["G" + (end + 1)].Value2);
             Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["A1"].Value = "Application No.");
             excel.Quit();
             File.Delete(draft);

@@ -117,7 +117,8 @@ namespace Oblavel.BRIDATO.Tests
             Assert.DoesNotContain("«", text);
         }
 
-        /// <summary>G703-1992's final (the continuation sheet): its draft workbook's table, imported rows and all, read through
+        /// <summary>G703-1992's final (the continuation sheet): its draft workbook's table, imported rows and all (a row added as
+        /// a copy of the last, whose formulas follow it: each line's completed and stored, %), read through
         /// the draft assembler (TableStart:TableEnd) and assembled by its template, whose list repeats the item row's
         /// segment for each row of the workbook.</summary>
         [Fact]
@@ -173,7 +174,8 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("Application Number:\t004\r", text);
             Assert.Contains("Architect Project Number:\tA-17\r", text);
             for (int i = 1; i <= 4; i++)
-                Assert.Contains("\r" + i + "\tWork " + i + "\t" + (i * 1000m).ToString("N2", CultureInfo.InvariantCulture) + "\t" + (i * 110m).ToString("N2", CultureInfo.InvariantCulture) + "\t", text);
+                Assert.Contains("\r" + i + "\tWork " + i + "\t" + (i * 1000m).ToString("N2", CultureInfo.InvariantCulture) + "\t" + (i * 110m).ToString("N2", CultureInfo.InvariantCulture) + "\t  \t" + i + ".00\t"
+                    + (i * 111m).ToString("N2", CultureInfo.InvariantCulture) + "\t11.10 %\t", text);
             Assert.DoesNotContain("«", text);
         }
     }

@@ -5,8 +5,8 @@
 // application, this period, materials presently stored, total completed and stored, %, balance to finish, retainage)
 // and the totals row (Totals at its first cell, TableEnd at its last), where the plug-in adds the rows it fills.
 // The cells a user fills in, the values (not the footer, which the program writes) and the item rows' columns but the
-// formulas' (G, H, I, which the Excel add-in writes into a line it adds), are unlocked: the add-in protects the sheet
-// after each change. Run with the Excel stand-in (from the repository root, after a build):
+// formulas' (G, H, I, which the Excel add-in writes into a line it adds: the item rows hold them, as the form), are
+// unlocked: the add-in protects the sheet after each change. Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG703Workbook.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG703Workbook.csx
@@ -57,6 +57,12 @@ public static class MakeG703Workbook
         }
         sheet.Range["A" + items + ":F" + (totals - 1)].Locked = false;
         sheet.Range["J" + items + ":J" + (totals - 1)].Locked = false;
+        for (int row = items; row < totals; row++)
+        {
+            sheet.Range["G" + row].Value = "=D" + row + "+E" + row + "+F" + row;
+            sheet.Range["H" + row].Value = "=IF(C" + row + " = 0,0,(G" + row + "/C" + row + "))";
+            sheet.Range["I" + row].Value = "=C" + row + "-G" + row;
+        }
         sheet.Range["B" + totals].Value = "GRAND TOTALS";
         book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
         book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);

@@ -4,8 +4,8 @@
 // the column letters, three item rows and the totals row (Totals, TableEnd), where the plug-in writes the rows of an
 // imported G743 (SetMatrixCells, from Header's row + 3, rows added before TableEnd) and the draft assembler reads
 // TableStart:TableEnd. The cells a user fills in, the values (not the footer, which the program writes) and the item
-// rows' columns but the formulas' (G, H, I, which the Excel add-in writes into a line it adds), are unlocked: the add-in
-// protects the sheet after each change. Run with the Excel stand-in (from the repository root, after a build):
+// rows' columns but the formulas' (G, H, I, which the Excel add-in writes into a line it adds: the item rows hold them,
+// as the form), are unlocked: the add-in protects the sheet after each change. Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG743Workbook.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG743Workbook.csx
@@ -59,6 +59,12 @@ public static class MakeG743Workbook
         int totals = header + 6;
         sheet.Range["A" + (header + 3) + ":F" + (totals - 1)].Locked = false;
         sheet.Range["J" + (header + 3) + ":J" + (totals - 1)].Locked = false;
+        for (int row = header + 3; row < totals; row++)
+        {
+            sheet.Range["G" + row].Value = "=D" + row + "+E" + row + "+F" + row;
+            sheet.Range["H" + row].Value = "=IF(C" + row + " = 0,0,(G" + row + "/C" + row + "))";
+            sheet.Range["I" + row].Value = "=C" + row + "-G" + row;
+        }
         sheet.Range["B" + totals].Value = "GRAND TOTAL";
         book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
         book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);

@@ -16,7 +16,7 @@
 // Header and Totals.
 // The cells a user fills in are unlocked (the Excel add-in protects the sheet after each change): the values (not the
 // footer's and the certificates' cells, which the program writes) and the item rows' columns but those the add-in writes
-// a formula into in a line it adds (the ...ZeroRow its Add Row calls for the form).
+// a formula into in a line it adds (the ...ZeroRow its Add Row calls for the form): these hold its formulas, as the form.
 // Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeGFormWorkbook.exe \
@@ -49,7 +49,7 @@ public static class MakeGFormWorkbook
         var merged = new HashSet<string>();
         var texts = new Dictionary<string, string>();
         var locked = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-        var formulas = new List<string>();
+        var formulas = new Dictionary<string, string>();
         bool table = false, certificates = false;
         int columns = 10;
         // Excel names are case-insensitive: SubContractorName and SubcontractorName are one cell
@@ -90,8 +90,8 @@ public static class MakeGFormWorkbook
                 string form = Regex.Match(Path.GetFileName(args[0]), @"^G7\d\d(CMa)?").Value;
                 string zeroRow = Regex.Match(code, @"case DocType\." + form + @":(?:(?!break)[^}])*?(\w+ZeroRow)\(").Groups[1].Value;
                 string body = Regex.Match(code, "void " + zeroRow + @"\([^{]*\{([^}]*)\}").Groups[1].Value;
-                foreach (Match m in Regex.Matches(body, @"Cells\[row, ""(\w+)""\]\]\.Value = ""="))
-                    formulas.Add(m.Groups[1].Value);
+                foreach (Match m in Regex.Matches(body, @"Cells\[row, ""(\w+)""\]\]\.Value = ""(=[^;]*?)""?;"))
+                    formulas[m.Groups[1].Value] = Regex.Replace(m.Groups[2].Value, @""" \+ row( \+ "")?", "{0}");
             }
             foreach (Match m in Regex.Matches(code, @"(\w+)\[""([\w:]+)""\](\s*=(?!=))?"))
             {
@@ -168,8 +168,11 @@ public static class MakeGFormWorkbook
             {
                 string letter = ((char)('A' + column)).ToString();
                 sheet.Range[letter + (header + 1)].Value = letter;
-                if (!formulas.Contains(letter))
+                if (!formulas.ContainsKey(letter))
                     sheet.Range[letter + (header + 3) + ":" + letter + (totals - 1)].Locked = false;
+                else
+                    for (int row = header + 3; row < totals; row++)
+                        sheet.Range[letter + row].Value = string.Format(formulas[letter], row);
             }
             book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
             sheet.Range["B" + totals].Value = "TOTALS";
