@@ -6,11 +6,13 @@
 // 5, as 020 DraftProduction) fills only ff_<FillPoint> form fields (FillForm), so a form's fill points are form fields; a
 // "working assembly" (B161, B163, B611: FillDocument, then FillForm) has its parties as bookmarks and the rest as form fields.
 // Last, a bookmark for each bookmark that the Data Editor's panels of its template bind (007 DataEditorPanelTypes: the
-// Project Data, Project Team and Document Specific panels, each field in panel order), after the field's caption, as the
-// field reads and writes it: a text, number or date field its bookmark (and its words' bookmark, a linked text its "_1"), a
-// day/month/year date its three, a check box its own, a radio group each button's, a table its jump button's.
+// Project Data, Project Team and Document Specific panels, each field in panel order), after the field's caption (led by
+// the heading or party the panel shows above it), as the field reads and writes it: a text, number or date field its
+// bookmark (and its words' bookmark, a linked text its "_1"), a day/month/year date its three, a check box its own, a radio
+// group each button's, a table its jump button's (captioned by the heading right above the button, or not at all).
 // A102-2017, B104-2017 and G202-2013 are written by hand: the script only writes their panels' bookmarks after the
-// hand-written lines (those up to the last that begins with \pard). Run from the repository root, after a build:
+// hand-written lines (those up to the last that begins with \pard), under "Data Editor fields:". Run from the repository
+// root, after a build:
 //   mcs -r:build/bin/Debug/net48/Oblavel.BRIDATO.exe -r:System.Windows.Forms -out:/tmp/MakeWordTemplates.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/MakeWordTemplates.csx
 //   MONO_PATH=build/bin/Debug/net48 xvfb-run -a mono /tmp/MakeWordTemplates.exe build/bin/Debug/net48/Oblavel.BRIDATO.exe \
@@ -68,7 +70,8 @@ public static class MakeWordTemplates
                 string written = File.ReadAllText(file);
                 Match last = Regex.Match(written, @"^\\pard.*\n", RegexOptions.Multiline | RegexOptions.RightToLeft);
                 string handWritten = written.Substring(0, last.Index + last.Length);
-                StringBuilder doc = new StringBuilder(handWritten);
+                // the appended lines come after the hand-written text, not under its last heading
+                StringBuilder doc = new StringBuilder(handWritten).Append(@"Data Editor fields:\par").Append("\r\n");
                 AppendDataEditorFields(doc, template.TemplateCode, handWritten);
                 File.WriteAllText(file, doc.Append("}").ToString(), Encoding.ASCII);
                 count++;
@@ -119,15 +122,25 @@ public static class MakeWordTemplates
             if (panelType == null)
                 continue;
             using (UserControl panel = (UserControl)Activator.CreateInstance(panelType))
+            {
+                // the heading (a label, a party's name) the panel shows above the field names it; a table's jump button is
+                // captioned by the heading right above it, or not at all
+                string heading = "";
+                Control above = null;
                 foreach (Control field in panel.Controls.Cast<Control>().Reverse().OrderBy(c => c.Top))
                 {
+                    if ((field is DataEditorLabel || field is DataEditorPartyLabel) && Caption(field).Trim().Length > 0)
+                        heading = Caption(field).Trim();
+                    string caption = field is DataEditorJumpToButton && !(above is DataEditorLabel) ? "" : (heading + " " + Caption(field).Trim()).Trim();
+                    above = field;
                     // a radio group: its caption (and its own bookmark), then each button's text and bookmark
                     DataEditorRadioGroup group = field as DataEditorRadioGroup;
-                    string line = Line(names, Caption(field), field as IDataEditorControl);
+                    string line = Line(names, caption, field as IDataEditorControl);
                     string buttons = group == null ? "" : string.Concat(group.Controls.OfType<Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton>()
                         .Select(button => Line(names, button.Text, button)));
-                    rtf.Append(line ?? (buttons.Length > 0 ? Text(Caption(field).Trim()) + @"\par" + "\r\n" : "")).Append(buttons);
+                    rtf.Append(line ?? (buttons.Length > 0 ? Text(caption) + @"\par" + "\r\n" : "")).Append(buttons);
                 }
+            }
         }
     }
 
@@ -139,7 +152,6 @@ public static class MakeWordTemplates
         if (field is DataEditorRadioGroup) return ((DataEditorRadioGroup)field).GroupText;
         if (field is DataEditorDateLabel) return ((DataEditorDateLabel)field).HeadingText;
         if (field is DataEditorFullDateLabel) return ((DataEditorFullDateLabel)field).HeadingText;
-        if (field is DataEditorJumpToButton) return ((DataEditorJumpToButton)field).ButtonText;
         if (field is DataEditorLabel) return ((DataEditorLabel)field).HeadingText;
         return field is DataEditorPartyLabel ? ((DataEditorPartyLabel)field).HeadingText : "";
     }

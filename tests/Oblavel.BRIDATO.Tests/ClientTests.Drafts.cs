@@ -325,6 +325,11 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.Equal(draft.Filename, editor.ActiveDocumentName);
                     var panel = DataEditorFormTests.DocumentPanel(editor);
                     Assert.NotEmpty(panel.Controls);
+                    // no field is shown that has neither a bookmark nor a caption (a table's jump button has none of its own), here or on the Project Team tab
+                    var team = (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlProjectParties", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                    Assert.All(panel.Controls.OfType<UIControlLibrary.DataEditorControl>().Concat(team.Controls.OfType<UIControlLibrary.DataEditorControl>()), f => Assert.True(
+                        f.Bookmarks.Concat(new[] { f.Bookmark }).Any(b => !string.IsNullOrWhiteSpace(b))
+                        || new[] { "LabelText", "CheckBoxLabel", "GroupText", "HeadingText" }.Select(f.GetType().GetProperty).Any(p => p != null && !string.IsNullOrWhiteSpace((string)p.GetValue(f))), f.Name));
                     // the draft has the bookmark of each field that names one: none that applies (Active) is greyed
                     Assert.All(panel.Controls.OfType<UIControlLibrary.IDataEditorControl>().Where(f => f.Active && !string.IsNullOrWhiteSpace(f.Bookmark)), f => Assert.True(f.Enabled, f.Bookmark));
                     // its bookmarks hold no text yet: each radio button that reads "!Empty" or "!NothingSelected" is chosen

@@ -123,7 +123,7 @@ namespace Oblavel.BRIDATO.Tests
             try
             {
                 var panel = DocumentPanel(form);
-                Assert.True(panel.Controls.Count > 100);
+                Assert.True(panel.Controls.Count > 70);
                 var disabled = (System.Collections.IList)typeof(DataDialogForm).GetField("_disabledTabs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Assert.Empty(disabled);
 

@@ -11,7 +11,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 123-128, 136-141, 149-155, 163-183, 191-218: those of the fields in the same place of
         /// B1032017ProjectPartyData, items 137-148, 149-155, 163-183, 191-218;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -2837,13 +2838,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item193);
             this.Controls.Add(this.Item192);
             this.Controls.Add(this.Item191);
-            this.Controls.Add(this.Item190);
-            this.Controls.Add(this.Item189);
-            this.Controls.Add(this.Item188);
-            this.Controls.Add(this.Item187);
-            this.Controls.Add(this.Item186);
-            this.Controls.Add(this.Item185);
-            this.Controls.Add(this.Item184);
             this.Controls.Add(this.Item183);
             this.Controls.Add(this.Item182);
             this.Controls.Add(this.Item181);
@@ -2865,13 +2859,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item165);
             this.Controls.Add(this.Item164);
             this.Controls.Add(this.Item163);
-            this.Controls.Add(this.Item162);
-            this.Controls.Add(this.Item161);
-            this.Controls.Add(this.Item160);
-            this.Controls.Add(this.Item159);
-            this.Controls.Add(this.Item158);
-            this.Controls.Add(this.Item157);
-            this.Controls.Add(this.Item156);
             this.Controls.Add(this.Item155);
             this.Controls.Add(this.Item154);
             this.Controls.Add(this.Item153);
@@ -2879,26 +2866,12 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item151);
             this.Controls.Add(this.Item150);
             this.Controls.Add(this.Item149);
-            this.Controls.Add(this.Item148);
-            this.Controls.Add(this.Item147);
-            this.Controls.Add(this.Item146);
-            this.Controls.Add(this.Item145);
-            this.Controls.Add(this.Item144);
-            this.Controls.Add(this.Item143);
-            this.Controls.Add(this.Item142);
             this.Controls.Add(this.Item141);
             this.Controls.Add(this.Item140);
             this.Controls.Add(this.Item139);
             this.Controls.Add(this.Item138);
             this.Controls.Add(this.Item137);
             this.Controls.Add(this.Item136);
-            this.Controls.Add(this.Item135);
-            this.Controls.Add(this.Item134);
-            this.Controls.Add(this.Item133);
-            this.Controls.Add(this.Item132);
-            this.Controls.Add(this.Item131);
-            this.Controls.Add(this.Item130);
-            this.Controls.Add(this.Item129);
             this.Controls.Add(this.Item128);
             this.Controls.Add(this.Item127);
             this.Controls.Add(this.Item126);

@@ -33,7 +33,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - but the bookmark of items 120: the one the radio button choosing the field writes (PopulateRadioGroups);
         /// - items 134, 141, 157: bound to the bookmark the radio button choosing the field writes (PopulateRadioGroups),
         /// without caption;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -3020,29 +3021,13 @@ namespace Oblavel.BRIDATO.DataEditor
             this.AutoSize = true;
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.Controls.Add(this.Item200);
-            this.Controls.Add(this.Item199);
-            this.Controls.Add(this.Item158);
             this.Controls.Add(this.Item157);
-            this.Controls.Add(this.Item156);
             this.Controls.Add(this.Item153);
-            this.Controls.Add(this.Item152);
             this.Controls.Add(this.Item149);
-            this.Controls.Add(this.Item148);
-            this.Controls.Add(this.Item147);
-            this.Controls.Add(this.Item146);
-            this.Controls.Add(this.Item145);
-            this.Controls.Add(this.Item144);
-            this.Controls.Add(this.Item143);
-            this.Controls.Add(this.Item142);
             this.Controls.Add(this.Item141);
             this.Controls.Add(this.Item138);
-            this.Controls.Add(this.Item137);
-            this.Controls.Add(this.Item136);
-            this.Controls.Add(this.Item135);
             this.Controls.Add(this.Item134);
             this.Controls.Add(this.Item131);
-            this.Controls.Add(this.Item130);
             this.Controls.Add(this.Item129);
             this.Controls.Add(this.Item128);
             this.Controls.Add(this.Item127);
@@ -3053,15 +3038,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item120);
             this.Controls.Add(this.Item117);
             this.Controls.Add(this.Item116);
-            this.Controls.Add(this.Item115);
             this.Controls.Add(this.Item112);
-            this.Controls.Add(this.Item111);
-            this.Controls.Add(this.Item110);
-            this.Controls.Add(this.Item109);
-            this.Controls.Add(this.Item108);
-            this.Controls.Add(this.Item107);
-            this.Controls.Add(this.Item106);
-            this.Controls.Add(this.Item105);
             this.Controls.Add(this.Item104);
             this.Controls.Add(this.Item103);
             this.Controls.Add(this.Item102);
@@ -3069,32 +3046,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item100);
             this.Controls.Add(this.Item96);
             this.Controls.Add(this.Item95);
-            this.Controls.Add(this.Item94);
-            this.Controls.Add(this.Item93);
-            this.Controls.Add(this.Item92);
-            this.Controls.Add(this.Item91);
-            this.Controls.Add(this.Item90);
-            this.Controls.Add(this.Item89);
-            this.Controls.Add(this.Item88);
-            this.Controls.Add(this.Item87);
-            this.Controls.Add(this.Item86);
-            this.Controls.Add(this.Item85);
-            this.Controls.Add(this.Item84);
-            this.Controls.Add(this.Item83);
-            this.Controls.Add(this.Item82);
-            this.Controls.Add(this.Item81);
-            this.Controls.Add(this.Item80);
-            this.Controls.Add(this.Item79);
-            this.Controls.Add(this.Item78);
-            this.Controls.Add(this.Item77);
-            this.Controls.Add(this.Item76);
-            this.Controls.Add(this.Item75);
-            this.Controls.Add(this.Item74);
-            this.Controls.Add(this.Item73);
-            this.Controls.Add(this.Item72);
-            this.Controls.Add(this.Item71);
-            this.Controls.Add(this.Item70);
-            this.Controls.Add(this.Item69);
             this.Controls.Add(this.Item68);
             this.Controls.Add(this.Item65);
             this.Controls.Add(this.Item64);
@@ -3116,13 +3067,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item48);
             this.Controls.Add(this.Item47);
             this.Controls.Add(this.Item46);
-            this.Controls.Add(this.Item45);
-            this.Controls.Add(this.Item44);
-            this.Controls.Add(this.Item43);
-            this.Controls.Add(this.Item42);
-            this.Controls.Add(this.Item41);
-            this.Controls.Add(this.Item40);
-            this.Controls.Add(this.Item39);
             this.Controls.Add(this.Item38);
             this.Controls.Add(this.Item37);
             this.Controls.Add(this.Item36);
@@ -3135,7 +3079,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item29);
             this.Controls.Add(this.Item28);
             this.Controls.Add(this.Item27);
-            this.Controls.Add(this.Item26);
             this.Controls.Add(this.Item22);
             this.Controls.Add(this.Item21);
             this.Controls.Add(this.Item20);
@@ -3145,8 +3088,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item16);
             this.Controls.Add(this.Item13);
             this.Controls.Add(this.Item12);
-            this.Controls.Add(this.Item11);
-            this.Controls.Add(this.Item10);
             this.Controls.Add(this.Item9);
             this.Controls.Add(this.Item5);
             this.Controls.Add(this.Item4);

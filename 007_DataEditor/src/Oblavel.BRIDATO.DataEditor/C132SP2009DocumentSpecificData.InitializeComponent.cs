@@ -12,7 +12,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 1-35, 48-58, 67-71, 75, 76-86, 89-92, 95-105, 108-112, 115-117, 120-122: those of the fields in the
         /// same place of C1322009DocumentSpecificData, items 1-35, 44-59, 63, 64-74, 77-80, 83-93, 96-100, 103-105,
         /// 108-110;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -2757,14 +2758,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item69);
             this.Controls.Add(this.Item68);
             this.Controls.Add(this.Item67);
-            this.Controls.Add(this.Item66);
-            this.Controls.Add(this.Item65);
-            this.Controls.Add(this.Item64);
-            this.Controls.Add(this.Item63);
-            this.Controls.Add(this.Item62);
-            this.Controls.Add(this.Item61);
-            this.Controls.Add(this.Item60);
-            this.Controls.Add(this.Item59);
             this.Controls.Add(this.Item58);
             this.Controls.Add(this.Item57);
             this.Controls.Add(this.Item56);
@@ -2776,18 +2769,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item50);
             this.Controls.Add(this.Item49);
             this.Controls.Add(this.Item48);
-            this.Controls.Add(this.Item47);
-            this.Controls.Add(this.Item46);
-            this.Controls.Add(this.Item45);
-            this.Controls.Add(this.Item44);
-            this.Controls.Add(this.Item43);
-            this.Controls.Add(this.Item42);
-            this.Controls.Add(this.Item41);
-            this.Controls.Add(this.Item40);
-            this.Controls.Add(this.Item39);
-            this.Controls.Add(this.Item38);
-            this.Controls.Add(this.Item37);
-            this.Controls.Add(this.Item36);
             this.Controls.Add(this.Item35);
             this.Controls.Add(this.Item34);
             this.Controls.Add(this.Item33);

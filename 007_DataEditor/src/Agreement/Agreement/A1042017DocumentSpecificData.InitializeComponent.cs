@@ -14,7 +14,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 17-19, 23-49, 52-58, 61-66, 69-73, 77-78, 81-85, 88-92, 95-100: those of the fields in the same place
         /// of A1072007DocumentSpecificData, items 17-19, 23-49, 50-56, 59-64, 67-71, 75-76, 77-81, 84-88, 91-96;
         /// - items 115-136: those of the fields in the same place of A101ExhibitA2017DocumentSpecificData, items 31-52;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -2902,15 +2903,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.AutoSize = true;
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.Controls.Add(this.Item145);
-            this.Controls.Add(this.Item144);
-            this.Controls.Add(this.Item143);
-            this.Controls.Add(this.Item142);
-            this.Controls.Add(this.Item141);
-            this.Controls.Add(this.Item140);
-            this.Controls.Add(this.Item139);
-            this.Controls.Add(this.Item138);
-            this.Controls.Add(this.Item137);
             this.Controls.Add(this.Item136);
             this.Controls.Add(this.Item135);
             this.Controls.Add(this.Item134);
@@ -2933,9 +2925,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item117);
             this.Controls.Add(this.Item116);
             this.Controls.Add(this.Item115);
-            this.Controls.Add(this.Item114);
-            this.Controls.Add(this.Item113);
-            this.Controls.Add(this.Item112);
             this.Controls.Add(this.Item111);
             this.Controls.Add(this.Item110);
             this.Controls.Add(this.Item109);
@@ -2944,7 +2933,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item106);
             this.Controls.Add(this.Item105);
             this.Controls.Add(this.Item104);
-            this.Controls.Add(this.Item103);
             this.Controls.Add(this.Item102);
             this.Controls.Add(this.Item101);
             this.Controls.Add(this.Item100);
@@ -2985,8 +2973,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item54);
             this.Controls.Add(this.Item53);
             this.Controls.Add(this.Item52);
-            this.Controls.Add(this.Item51);
-            this.Controls.Add(this.Item50);
             this.Controls.Add(this.Item49);
             this.Controls.Add(this.Item48);
             this.Controls.Add(this.Item47);

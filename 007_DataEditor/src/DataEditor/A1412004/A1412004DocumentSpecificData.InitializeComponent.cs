@@ -11,7 +11,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 165, 166: bound to the bookmark the radio button choosing the field writes (PopulateRadioGroups),
         /// without caption;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -194,11 +195,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Controls.Add(this.Item166);
             this.Controls.Add(this.Item165);
-            this.Controls.Add(this.Item162);
-            this.Controls.Add(this.Item158);
-            this.Controls.Add(this.Item154);
-            this.Controls.Add(this.Item153);
-            this.Controls.Add(this.Item152);
             this.Name = "A1412004DocumentSpecificData";
             this.Size = new System.Drawing.Size(463, 263);
             this.ResumeLayout(false);

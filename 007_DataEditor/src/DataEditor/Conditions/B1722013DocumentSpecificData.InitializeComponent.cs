@@ -12,7 +12,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 1-13, 48-59, 64-66, 70-79, 82-83, 92-93, 96-110, 113-117, 120-122: those of the fields in the same
         /// place of B1712013DocumentSpecificData, items 1-13, 40-54, 58, 62-70, 73-76, 79-93, 96-100, 103-105;
         /// - items 84-91: those of the fields in the same place of B1332014DocumentSpecificData, items 82-89;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -2735,10 +2736,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item66);
             this.Controls.Add(this.Item65);
             this.Controls.Add(this.Item64);
-            this.Controls.Add(this.Item63);
-            this.Controls.Add(this.Item62);
-            this.Controls.Add(this.Item61);
-            this.Controls.Add(this.Item60);
             this.Controls.Add(this.Item59);
             this.Controls.Add(this.Item58);
             this.Controls.Add(this.Item57);
@@ -2751,40 +2748,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item50);
             this.Controls.Add(this.Item49);
             this.Controls.Add(this.Item48);
-            this.Controls.Add(this.Item47);
-            this.Controls.Add(this.Item46);
-            this.Controls.Add(this.Item45);
-            this.Controls.Add(this.Item44);
-            this.Controls.Add(this.Item43);
-            this.Controls.Add(this.Item42);
-            this.Controls.Add(this.Item41);
-            this.Controls.Add(this.Item40);
-            this.Controls.Add(this.Item39);
-            this.Controls.Add(this.Item38);
-            this.Controls.Add(this.Item37);
-            this.Controls.Add(this.Item36);
-            this.Controls.Add(this.Item35);
-            this.Controls.Add(this.Item34);
-            this.Controls.Add(this.Item33);
-            this.Controls.Add(this.Item32);
-            this.Controls.Add(this.Item31);
-            this.Controls.Add(this.Item30);
-            this.Controls.Add(this.Item29);
-            this.Controls.Add(this.Item28);
-            this.Controls.Add(this.Item27);
-            this.Controls.Add(this.Item26);
-            this.Controls.Add(this.Item25);
-            this.Controls.Add(this.Item24);
-            this.Controls.Add(this.Item23);
-            this.Controls.Add(this.Item22);
-            this.Controls.Add(this.Item21);
-            this.Controls.Add(this.Item20);
-            this.Controls.Add(this.Item19);
-            this.Controls.Add(this.Item18);
-            this.Controls.Add(this.Item17);
-            this.Controls.Add(this.Item16);
-            this.Controls.Add(this.Item15);
-            this.Controls.Add(this.Item14);
             this.Controls.Add(this.Item13);
             this.Controls.Add(this.Item12);
             this.Controls.Add(this.Item11);

@@ -32,7 +32,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 20, 24-39: those of the fields in the same place of A1072007DocumentSpecificData, items 19, 23-38;
         /// - items 141-142, 145: those of the fields in the same place of A1332009DocumentSpecificData, items 68-69, 72;
         /// - but the bookmark of items 7, 123: the one the radio button choosing the field writes (PopulateRadioGroups);
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -2948,22 +2949,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item94);
             this.Controls.Add(this.Item93);
             this.Controls.Add(this.Item92);
-            this.Controls.Add(this.Item91);
-            this.Controls.Add(this.Item90);
-            this.Controls.Add(this.Item89);
-            this.Controls.Add(this.Item88);
-            this.Controls.Add(this.Item87);
-            this.Controls.Add(this.Item86);
-            this.Controls.Add(this.Item85);
-            this.Controls.Add(this.Item84);
-            this.Controls.Add(this.Item83);
-            this.Controls.Add(this.Item82);
-            this.Controls.Add(this.Item81);
-            this.Controls.Add(this.Item80);
-            this.Controls.Add(this.Item79);
-            this.Controls.Add(this.Item78);
-            this.Controls.Add(this.Item77);
-            this.Controls.Add(this.Item76);
             this.Controls.Add(this.Item75);
             this.Controls.Add(this.Item72);
             this.Controls.Add(this.Item71);
@@ -2972,32 +2957,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item68);
             this.Controls.Add(this.Item67);
             this.Controls.Add(this.Item66);
-            this.Controls.Add(this.Item65);
-            this.Controls.Add(this.Item64);
-            this.Controls.Add(this.Item63);
-            this.Controls.Add(this.Item62);
-            this.Controls.Add(this.Item61);
-            this.Controls.Add(this.Item60);
-            this.Controls.Add(this.Item59);
-            this.Controls.Add(this.Item58);
-            this.Controls.Add(this.Item57);
-            this.Controls.Add(this.Item56);
-            this.Controls.Add(this.Item55);
-            this.Controls.Add(this.Item54);
-            this.Controls.Add(this.Item53);
-            this.Controls.Add(this.Item52);
-            this.Controls.Add(this.Item51);
-            this.Controls.Add(this.Item50);
-            this.Controls.Add(this.Item49);
-            this.Controls.Add(this.Item48);
-            this.Controls.Add(this.Item47);
-            this.Controls.Add(this.Item46);
-            this.Controls.Add(this.Item45);
-            this.Controls.Add(this.Item44);
-            this.Controls.Add(this.Item43);
-            this.Controls.Add(this.Item42);
-            this.Controls.Add(this.Item41);
-            this.Controls.Add(this.Item40);
             this.Controls.Add(this.Item39);
             this.Controls.Add(this.Item38);
             this.Controls.Add(this.Item37);
@@ -3015,7 +2974,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item25);
             this.Controls.Add(this.Item24);
             this.Controls.Add(this.Item20);
-            this.Controls.Add(this.Item19);
             this.Controls.Add(this.Item18);
             this.Controls.Add(this.Item17);
             this.Controls.Add(this.Item16);

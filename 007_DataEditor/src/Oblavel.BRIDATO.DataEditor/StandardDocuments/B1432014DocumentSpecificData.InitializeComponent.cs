@@ -14,7 +14,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 46-57, 59-70, 95-97, 101-110, 113-124, 127-133, 140-147, 150-154, 157-159: those of the fields in the
         /// same place of B1332014DocumentSpecificData, items 34-45, 48-59, 62-64, 68-77, 80-91, 94-108, 111-115, 118-120;
         /// - but the bookmark of items 127: the one the radio button choosing the field writes (PopulateRadioGroups);
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -3609,12 +3610,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item142);
             this.Controls.Add(this.Item141);
             this.Controls.Add(this.Item140);
-            this.Controls.Add(this.Item139);
-            this.Controls.Add(this.Item138);
-            this.Controls.Add(this.Item137);
-            this.Controls.Add(this.Item136);
-            this.Controls.Add(this.Item135);
-            this.Controls.Add(this.Item134);
             this.Controls.Add(this.Item133);
             this.Controls.Add(this.Item132);
             this.Controls.Add(this.Item131);
@@ -3647,30 +3642,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item97);
             this.Controls.Add(this.Item96);
             this.Controls.Add(this.Item95);
-            this.Controls.Add(this.Item94);
-            this.Controls.Add(this.Item93);
-            this.Controls.Add(this.Item92);
-            this.Controls.Add(this.Item91);
-            this.Controls.Add(this.Item90);
-            this.Controls.Add(this.Item89);
-            this.Controls.Add(this.Item88);
-            this.Controls.Add(this.Item87);
-            this.Controls.Add(this.Item86);
-            this.Controls.Add(this.Item85);
-            this.Controls.Add(this.Item84);
-            this.Controls.Add(this.Item83);
-            this.Controls.Add(this.Item82);
-            this.Controls.Add(this.Item81);
-            this.Controls.Add(this.Item80);
-            this.Controls.Add(this.Item79);
-            this.Controls.Add(this.Item78);
-            this.Controls.Add(this.Item77);
-            this.Controls.Add(this.Item76);
-            this.Controls.Add(this.Item75);
-            this.Controls.Add(this.Item74);
-            this.Controls.Add(this.Item73);
-            this.Controls.Add(this.Item72);
-            this.Controls.Add(this.Item71);
             this.Controls.Add(this.Item70);
             this.Controls.Add(this.Item69);
             this.Controls.Add(this.Item68);
@@ -3683,7 +3654,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item61);
             this.Controls.Add(this.Item60);
             this.Controls.Add(this.Item59);
-            this.Controls.Add(this.Item58);
             this.Controls.Add(this.Item57);
             this.Controls.Add(this.Item56);
             this.Controls.Add(this.Item55);
@@ -3696,29 +3666,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item48);
             this.Controls.Add(this.Item47);
             this.Controls.Add(this.Item46);
-            this.Controls.Add(this.Item45);
-            this.Controls.Add(this.Item44);
-            this.Controls.Add(this.Item43);
-            this.Controls.Add(this.Item42);
-            this.Controls.Add(this.Item41);
-            this.Controls.Add(this.Item40);
-            this.Controls.Add(this.Item39);
-            this.Controls.Add(this.Item38);
-            this.Controls.Add(this.Item37);
-            this.Controls.Add(this.Item36);
-            this.Controls.Add(this.Item35);
-            this.Controls.Add(this.Item34);
-            this.Controls.Add(this.Item33);
-            this.Controls.Add(this.Item32);
-            this.Controls.Add(this.Item31);
-            this.Controls.Add(this.Item30);
-            this.Controls.Add(this.Item29);
-            this.Controls.Add(this.Item28);
-            this.Controls.Add(this.Item27);
-            this.Controls.Add(this.Item26);
-            this.Controls.Add(this.Item25);
-            this.Controls.Add(this.Item24);
-            this.Controls.Add(this.Item23);
             this.Controls.Add(this.Item22);
             this.Controls.Add(this.Item21);
             this.Controls.Add(this.Item20);

@@ -17,7 +17,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 68-85, 88-89, 99-100, 103-105, 124-125, 130-132: those of the fields in the same place of
         /// B1042017DocumentSpecificData, items 27-44, 47-48, 56-57, 60-62, 77-81;
         /// - items 126-128: those of the fields in the same place of A1032017DocumentSpecificData, items 95-97;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -2955,7 +2956,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item132);
             this.Controls.Add(this.Item131);
             this.Controls.Add(this.Item130);
-            this.Controls.Add(this.Item129);
             this.Controls.Add(this.Item128);
             this.Controls.Add(this.Item127);
             this.Controls.Add(this.Item126);
@@ -2971,10 +2971,6 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item114);
             this.Controls.Add(this.Item113);
             this.Controls.Add(this.Item112);
-            this.Controls.Add(this.Item111);
-            this.Controls.Add(this.Item110);
-            this.Controls.Add(this.Item109);
-            this.Controls.Add(this.Item108);
             this.Controls.Add(this.Item107);
             this.Controls.Add(this.Item106);
             this.Controls.Add(this.Item105);
@@ -3026,23 +3022,18 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item52);
             this.Controls.Add(this.Item51);
             this.Controls.Add(this.Item50);
-            this.Controls.Add(this.Item49);
             this.Controls.Add(this.Item48);
             this.Controls.Add(this.Item47);
             this.Controls.Add(this.Item46);
             this.Controls.Add(this.Item45);
             this.Controls.Add(this.Item44);
             this.Controls.Add(this.Item43);
-            this.Controls.Add(this.Item42);
             this.Controls.Add(this.Item41);
             this.Controls.Add(this.Item40);
-            this.Controls.Add(this.Item39);
-            this.Controls.Add(this.Item38);
             this.Controls.Add(this.Item37);
             this.Controls.Add(this.Item36);
             this.Controls.Add(this.Item35);
             this.Controls.Add(this.Item34);
-            this.Controls.Add(this.Item33);
             this.Controls.Add(this.Item32);
             this.Controls.Add(this.Item31);
             this.Controls.Add(this.Item30);

@@ -11,7 +11,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-2, 80-82, 86-92, 94, 97-99, 105, 108-121, 124-128, 131-133: those of the fields in the same place of
         /// B1712013DocumentSpecificData, items 1, 3, 52-54, 58-64, 76, 79-81, 70, 73-74, 82-93, 96-100, 103-105;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption.
+        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
         {
@@ -2831,16 +2832,10 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item109);
             this.Controls.Add(this.Item108);
             this.Controls.Add(this.Item105);
-            this.Controls.Add(this.Item104);
-            this.Controls.Add(this.Item103);
-            this.Controls.Add(this.Item102);
-            this.Controls.Add(this.Item101);
-            this.Controls.Add(this.Item100);
             this.Controls.Add(this.Item99);
             this.Controls.Add(this.Item98);
             this.Controls.Add(this.Item97);
             this.Controls.Add(this.Item94);
-            this.Controls.Add(this.Item93);
             this.Controls.Add(this.Item92);
             this.Controls.Add(this.Item91);
             this.Controls.Add(this.Item90);
@@ -2851,80 +2846,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item82);
             this.Controls.Add(this.Item81);
             this.Controls.Add(this.Item80);
-            this.Controls.Add(this.Item79);
-            this.Controls.Add(this.Item78);
-            this.Controls.Add(this.Item77);
-            this.Controls.Add(this.Item76);
-            this.Controls.Add(this.Item75);
-            this.Controls.Add(this.Item74);
-            this.Controls.Add(this.Item73);
-            this.Controls.Add(this.Item72);
-            this.Controls.Add(this.Item71);
-            this.Controls.Add(this.Item70);
-            this.Controls.Add(this.Item69);
-            this.Controls.Add(this.Item68);
-            this.Controls.Add(this.Item67);
-            this.Controls.Add(this.Item66);
-            this.Controls.Add(this.Item65);
-            this.Controls.Add(this.Item64);
-            this.Controls.Add(this.Item63);
-            this.Controls.Add(this.Item62);
-            this.Controls.Add(this.Item61);
-            this.Controls.Add(this.Item60);
-            this.Controls.Add(this.Item58);
             this.Controls.Add(this.Item55);
-            this.Controls.Add(this.Item54);
-            this.Controls.Add(this.Item53);
-            this.Controls.Add(this.Item52);
-            this.Controls.Add(this.Item51);
-            this.Controls.Add(this.Item50);
-            this.Controls.Add(this.Item49);
-            this.Controls.Add(this.Item48);
-            this.Controls.Add(this.Item47);
-            this.Controls.Add(this.Item46);
-            this.Controls.Add(this.Item45);
-            this.Controls.Add(this.Item44);
-            this.Controls.Add(this.Item43);
-            this.Controls.Add(this.Item42);
-            this.Controls.Add(this.Item41);
-            this.Controls.Add(this.Item40);
-            this.Controls.Add(this.Item39);
-            this.Controls.Add(this.Item38);
-            this.Controls.Add(this.Item37);
-            this.Controls.Add(this.Item36);
-            this.Controls.Add(this.Item35);
-            this.Controls.Add(this.Item34);
-            this.Controls.Add(this.Item33);
-            this.Controls.Add(this.Item32);
-            this.Controls.Add(this.Item31);
-            this.Controls.Add(this.Item30);
-            this.Controls.Add(this.Item29);
-            this.Controls.Add(this.Item28);
-            this.Controls.Add(this.Item27);
-            this.Controls.Add(this.Item26);
-            this.Controls.Add(this.Item25);
-            this.Controls.Add(this.Item24);
-            this.Controls.Add(this.Item23);
-            this.Controls.Add(this.Item22);
-            this.Controls.Add(this.Item21);
-            this.Controls.Add(this.Item20);
-            this.Controls.Add(this.Item19);
-            this.Controls.Add(this.Item18);
-            this.Controls.Add(this.Item17);
-            this.Controls.Add(this.Item16);
-            this.Controls.Add(this.Item15);
-            this.Controls.Add(this.Item14);
-            this.Controls.Add(this.Item13);
-            this.Controls.Add(this.Item12);
-            this.Controls.Add(this.Item11);
-            this.Controls.Add(this.Item10);
-            this.Controls.Add(this.Item9);
-            this.Controls.Add(this.Item8);
-            this.Controls.Add(this.Item7);
-            this.Controls.Add(this.Item6);
-            this.Controls.Add(this.Item5);
-            this.Controls.Add(this.Item4);
-            this.Controls.Add(this.Item3);
             this.Controls.Add(this.Item2);
             this.Controls.Add(this.Item1);
             this.Name = "C1722014DocumentSpecificData";
