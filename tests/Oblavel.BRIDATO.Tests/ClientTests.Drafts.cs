@@ -330,6 +330,8 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.All(panel.Controls.OfType<UIControlLibrary.DataEditorControl>().Concat(team.Controls.OfType<UIControlLibrary.DataEditorControl>()), f => Assert.True(
                         f.Bookmarks.Concat(new[] { f.Bookmark }).Any(b => !string.IsNullOrWhiteSpace(b))
                         || new[] { "LabelText", "CheckBoxLabel", "GroupText", "HeadingText" }.Select(f.GetType().GetProperty).Any(p => p != null && !string.IsNullOrWhiteSpace((string)p.GetValue(f))), f.Name));
+                    // each radio group shown has its buttons
+                    Assert.All(panel.Controls.OfType<UIControlLibrary.DataEditorRadioGroup>(), g => Assert.NotEmpty(g.Controls.OfType<UIControlLibrary.DataEditor.RadioButton>()));
                     // the draft has the bookmark of each field that names one: none that applies (Active) is greyed
                     Assert.All(panel.Controls.OfType<UIControlLibrary.IDataEditorControl>().Where(f => f.Active && !string.IsNullOrWhiteSpace(f.Bookmark)), f => Assert.True(f.Enabled, f.Bookmark));
                     // its bookmarks hold no text yet: each radio button that reads "!Empty" or "!NothingSelected" is chosen
@@ -342,7 +344,7 @@ namespace Oblavel.BRIDATO.Tests
                     // with its prefix and suffix: A105-1993's " days") shows no text when the editor reads the draft again
                     var texts = panel.Controls.OfType<UIControlLibrary.DataEditorEditLabel>().Where(f => f.Active).ToList();
                     texts.ForEach(f => DataEditorFormTests.Fire(editor, "Control_Edited", f, EventArgs.Empty));
-                    DataEditorFormTests.Fire(editor, "TextBox_Leave", texts[0], EventArgs.Empty);
+                    if (texts.Count > 0) DataEditorFormTests.Fire(editor, "TextBox_Leave", texts[0], EventArgs.Empty);
                     Activate(editor);
                     Assert.All(texts, f => Assert.True(f.TextBoxText == "", f.Bookmark + ": " + f.TextBoxText));
                 }

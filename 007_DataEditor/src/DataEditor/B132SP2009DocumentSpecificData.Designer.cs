@@ -5,6 +5,9 @@ namespace Oblavel.BRIDATO.DataEditor {
         private Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item149;
         private Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup Item146;
 
+        protected override void PopulateRadioGroups() {
+            LinkRadioGroup146();
+        }
         private void LinkRadioGroup146() {
             Item147 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("DORVIVIO Document E202™–2008, Building Information Modeling Protocol Exhibit", "bm_BuildingInfoModelingExhibit");
             Item147.BookmarkReplacementText = "";

@@ -11,6 +11,7 @@ namespace Oblavel.BRIDATO.DataEditor
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 165, 166: bound to the bookmark the radio button choosing the field writes (PopulateRadioGroups),
         /// without caption;
+        /// - items 158, 162: bound to the bookmarks of their radio buttons (PopulateRadioGroups), without caption;
         /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
@@ -195,6 +196,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Controls.Add(this.Item166);
             this.Controls.Add(this.Item165);
+            this.Controls.Add(this.Item162);
+            this.Controls.Add(this.Item158);
             this.Name = "A1412004DocumentSpecificData";
             this.Size = new System.Drawing.Size(463, 263);
             this.ResumeLayout(false);

@@ -82,6 +82,12 @@ namespace Oblavel.BRIDATO.DataEditor
 		}
 		#endregion		
 		#region - Nested Radio Groups -
+		protected override void PopulateRadioGroups()
+		{
+			LinkRadioGroup158();
+			LinkRadioGroup162();
+		}
+
 		private void LinkRadioGroup158()
 		{			
 			Item159 = DataEditorRadioGroup.CreateRadioButton("applicable", "bm_ExCInsuranceAndBonds");
