@@ -373,7 +373,8 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         }
         
         /// <summary>
-        /// Fills the form fields (ff_/ff1_ names) from the fill point properties, then from the fill list.
+        /// Fills the form fields (ff_/ff1_ names) from the fill point properties, then from the fill list (an RTF value, as
+        /// G701-2017's Note, as its text: a form field holds text).
         /// </summary>
         private void FillForm()
         {
@@ -392,7 +393,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 if (property != null && (fillPointValue = property.GetValue(this, null) as string) != null)
                     InsertFillPointValue(fillPointValue, formField, fmName);
                 if (_fillList != null && _fillList.TryGetValue(key, out fillPointValue) && fillPointValue != null)
-                    InsertFillPointValue(fillPointValue, formField, fmName);
+                    InsertFillPointValue(fillPointValue.StartsWith(@"{\rtf") ? RTF.Rtf.ToPlainText(fillPointValue).TrimEnd() : fillPointValue, formField, fmName);
             }
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the novaPDF SDK's COM class novapiLib.NovaPdfOptionsClass (Interop.novapiLib) and the novaPDF printer
 // driver behind it. Profiles hold the options that BRIDATO sets; the printer takes the jobs of the spool stand-in
 // (PrintSpool) and writes each as a PDF (PDFsharp 6.2.4) to the active profile's "Save Folder"/"Save File", with its
-// page size, orientation and document information. It does not check the SDK licence key it is given.
+// page size, orientation and document information, underlined and struck-through text underlined and struck through and a
+// bar beside a changed paragraph. It does not check the SDK licence key it is given.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -180,9 +181,12 @@ namespace novapiLib
             return profile.TryGetValue(option, out value) && value is int ? (int)value : defaultValue;
         }
 
-        /// <summary>Writes the job's text as PDF pages where the profile says.</summary>
-        private static void SavePdf(string text, Dictionary<string, object> profile)
+        /// <summary>Writes the job's text as PDF pages where the profile says; after a NUL the job has each character's marks
+        /// ('0' + 1 underline, 2 strike-through, 4 the bar beside a changed paragraph).</summary>
+        private static void SavePdf(string job, Dictionary<string, object> profile)
         {
+            string text = job.Split('\0')[0].Replace('\n', '\r');
+            string marks = job.Contains("\0") ? job.Split('\0')[1] : new string('0', text.Length);
             string folder = GetString(profile, "Save Folder", Environment.GetFolderPath(Environment.SpecialFolder.Personal));
             string name = GetString(profile, "Save File", "novaPDF.pdf");
             string path = Path.Combine(folder, name);
@@ -220,9 +224,12 @@ namespace novapiLib
 
                 XFont font = new XFont("Segoe WP", 10);
                 double margin = 72, lineHeight = 13;
+                int offset = 0;
                 foreach (string pageText in text.Split('\f'))
                 {
-                    List<string> lines = Wrap(pageText, font, width - 2 * margin);
+                    List<int[]> lines = Wrap(pageText, font, width - 2 * margin);
+                    string pageMarks = marks.Substring(offset, pageText.Length);
+                    offset += pageText.Length + 1;
                     int index = 0;
                     do
                     {
@@ -232,7 +239,7 @@ namespace novapiLib
                         using (XGraphics graphics = XGraphics.FromPdfPage(page))
                         {
                             for (double y = margin; index < lines.Count && y + lineHeight <= height - margin; y += lineHeight)
-                                graphics.DrawString(lines[index++], font, XBrushes.Black, new XPoint(margin, y + 10));
+                                DrawLine(graphics, pageText, pageMarks, lines[index++], font, margin, y + 10);
                         }
                     }
                     while (index < lines.Count);
@@ -241,25 +248,44 @@ namespace novapiLib
             }
         }
 
-        private static List<string> Wrap(string text, XFont font, double width)
+        /// <summary>Draws a line of the page (its start and length) at the baseline y: each run of equally marked text, a line
+        /// under the underlined runs and through the struck-through ones, and a bar left of a line of a changed paragraph.</summary>
+        private static void DrawLine(XGraphics graphics, string page, string marks, int[] line, XFont font, double x, double y)
         {
-            List<string> lines = new List<string>();
-            XGraphics measure = null;
-            foreach (string paragraph in text.Replace("\r\n", "\r").Replace('\n', '\r').Split('\r'))
+            for (int start = line[0], end; start < line[0] + line[1]; start = end)
             {
-                string line = string.Empty;
-                foreach (string word in paragraph.Split(' '))
+                for (end = start + 1; end < line[0] + line[1] && marks[end] == marks[start]; end++) { }
+                double x0 = x + graphics.MeasureString(page.Substring(line[0], start - line[0]), font).Width;
+                double x1 = x + graphics.MeasureString(page.Substring(line[0], end - line[0]), font).Width;
+                graphics.DrawString(page.Substring(start, end - start), font, XBrushes.Black, new XPoint(x0, y));
+                if ((marks[start] & 1) != 0) graphics.DrawLine(XPens.Black, x0, y + 2, x1, y + 2);
+                if ((marks[start] & 2) != 0) graphics.DrawLine(XPens.Black, x0, y - 3, x1, y - 3);
+            }
+            if (line[0] + line[1] < marks.Length && (marks[line[0] + line[1]] & 4) != 0)
+                graphics.DrawLine(XPens.Black, x - 12, y - 10, x - 12, y + 3);
+        }
+
+        /// <summary>The lines of the page's text that fit the width: the start and length of each.</summary>
+        private static List<int[]> Wrap(string text, XFont font, double width)
+        {
+            List<int[]> lines = new List<int[]>();
+            XGraphics measure = null;
+            int paragraph = 0;
+            foreach (string paragraphText in text.Split('\r'))
+            {
+                int start = paragraph, end = paragraph, at = paragraph;
+                foreach (string word in paragraphText.Split(' '))
                 {
-                    string candidate = line.Length == 0 ? word : line + " " + word;
-                    if (line.Length > 0 && MeasureWidth(ref measure, candidate, font) > width)
+                    if (end > start && MeasureWidth(ref measure, text.Substring(start, at + word.Length - start), font) > width)
                     {
-                        lines.Add(line);
-                        line = word;
+                        lines.Add(new[] { start, end - start });
+                        start = at;
                     }
-                    else
-                        line = candidate;
+                    end = at + word.Length;
+                    at = end + 1;
                 }
-                lines.Add(line);
+                lines.Add(new[] { start, end - start });
+                paragraph += paragraphText.Length + 1;
             }
             return lines;
         }

@@ -1,6 +1,7 @@
 // Stand-in for the Windows print spooler between Word and the novaPDF printer driver (part of the Interop.novapiLib stand-in).
 // A print job is a file "*.job" in the spool folder (written as *.tmp, then renamed): the printed document's text in
-// UTF-8, a form feed (\f) where a new page starts. The application that prints (the Word stand-in's Document.PrintOutOld) writes it to the default
+// UTF-8, a form feed (\f) where a new page starts, then a NUL and each character's marks (underline, strike-through, a
+// changed paragraph's bar: NovaPdfOptionsClass.SavePdf). The application that prints (the Word stand-in's Document.PrintOutOld) writes it to the default
 // printer; the printer that SetDefaultPrinter made the default takes it (NovaPdfOptionsClass.WaitForNovaEvent).
 using System;
 using System.IO;

@@ -11,6 +11,8 @@ using Microsoft.Office.Core;
 namespace Microsoft.Office.Interop.Word
 {
     internal class BookmarkData : Span { internal string Name; }
+    /// <summary>Formatting the variance checker's RTF gives: 1 underline, 2 strike-through, 4 the bar beside a changed paragraph.</summary>
+    internal class MarkData : Span { internal int Flag; }
     internal class FieldData : Span { internal string Code; internal WdFieldType Type; internal bool Locked; }
     internal class FormFieldData : Span
     {

@@ -1,11 +1,13 @@
 // Stand-in for the Word primary interop assembly (Microsoft.Office.Interop.Word): Document (with _Document and the
 // coclass DocumentClass). A document holds its stories, sections, bookmarks, fields, form fields, variables,
-// document properties, compatibility options, protection and tracked insertions in memory.
+// document properties, compatibility options, protection, tracked insertions and the marks of a variance check
+// (underline, strike-through, a changed paragraph's bar) in memory.
 // File format: Save/SaveAs in the .doc/.docx/.xml formats writes an own XML file ("BRIDATO Word stand-in document":
 // root <wordDocument>, the main text, sections with headers/footers and page setup, bookmarks, fields, form fields, frames,
-// variables, built-in and custom properties, compatibility options, protection with a SHA-256 of the password);
+// variables, built-in and custom properties, compatibility options, protection with a SHA-256 of the password, marks);
 // wdFormatRTF writes RTF (text with \par, \sect, bookmarks as {\*\bkmkstart}/{\*\bkmkend}, form fields as {\field FORMTEXT..});
-// wdFormatText plain text. Documents.Open reads the own XML, RTF (text, bookmarks and form fields), .docx through NPOI (paragraph text) or plain text.
+// wdFormatText plain text. Documents.Open reads the own XML, RTF (text, bookmarks, form fields with a bookmark of their name,
+// \ul, \strike and \brdrbar), .docx through NPOI (paragraph text) or plain text.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,6 +29,7 @@ namespace Microsoft.Office.Interop.Word
         internal readonly List<FormFieldData> _formFields = new List<FormFieldData>();
         internal readonly List<RevisionData> _revisions = new List<RevisionData>();
         internal readonly List<FrameData> _frames = new List<FrameData>();
+        internal readonly List<MarkData> _marks = new List<MarkData>();
         internal readonly List<string[]> _variables = new List<string[]>();
         internal readonly Dictionary<int, bool> _compatibility = new Dictionary<int, bool>();
         private DocumentProperties _custom = new DocumentProperties(false);
@@ -406,7 +409,8 @@ namespace Microsoft.Office.Interop.Word
             SaveFormat = (int)WdSaveFormat.wdFormatDocumentDefault;
         }
 
-        /// <summary>Printing: with PrintToFile and an OutputFileName the text is written there; else the text goes to the default printer of the print-spool stand-in.</summary>
+        /// <summary>Printing: with PrintToFile and an OutputFileName the text is written there; else the text, a NUL and each
+        /// character's marks ('0' + MarkData flags) go to the default printer of the print-spool stand-in.</summary>
         public void PrintOutOld(ref object Background, ref object Append, ref object Range, ref object OutputFileName,
             ref object From, ref object To, ref object Item, ref object Copies, ref object Pages, ref object PageType,
             ref object PrintToFile, ref object Collate, ref object FileName, ref object ActivePrinterMacGX)
@@ -421,7 +425,11 @@ namespace Microsoft.Office.Interop.Word
                 if (File.Exists(System.IO.Path.Combine(spool, "default-printer")))
                 {
                     string job = System.IO.Path.Combine(spool, DateTime.UtcNow.Ticks.ToString("D19") + "-" + Guid.NewGuid().ToString("N"));
-                    File.WriteAllText(job + ".tmp", _main.Text.ToString());
+                    char[] marks = new string('0', _main.Length).ToCharArray();
+                    foreach (MarkData mark in _marks)
+                        for (int i = mark.Start; i < mark.End; i++)
+                            marks[i] = (char)(marks[i] | mark.Flag);
+                    File.WriteAllText(job + ".tmp", _main.Text.ToString() + "\0" + new string(marks));
                     File.Move(job + ".tmp", job + ".job");
                 }
             }
@@ -604,6 +612,8 @@ namespace Microsoft.Office.Interop.Word
                     w.WriteAttributeString("textType", ((int)f.TextType).ToString());
                     w.WriteEndElement();
                 }
+                foreach (MarkData m in _marks)
+                    WriteSpan(w, "mark", m, "flag", m.Flag.ToString());
                 foreach (FrameData f in _frames)
                 {
                     w.WriteStartElement("frame");
@@ -739,6 +749,8 @@ namespace Microsoft.Office.Interop.Word
                 }, e);
             foreach (XmlElement e in root.SelectNodes("frame"))
                 AddAnchor(_frames, new FrameData(), e);
+            foreach (XmlElement e in root.SelectNodes("mark"))
+                AddAnchor(_marks, new MarkData { Flag = int.Parse(e.GetAttribute("flag")) }, e);
             foreach (XmlElement e in root.SelectNodes("variable"))
                 _variables.Add(new[] { e.GetAttribute("name"), Unescape(e.GetAttribute("value")) });
             foreach (XmlElement e in root.SelectNodes("builtInProperty"))
@@ -775,6 +787,11 @@ namespace Microsoft.Office.Interop.Word
             span.Story = StoryById(e.GetAttribute("story"));
             span.Start = Math.Min(int.Parse(e.GetAttribute("start")), span.Story.Length);
             span.End = Math.Min(int.Parse(e.GetAttribute("end")), span.Story.Length);
+            AddAnchor(list, span);
+        }
+
+        private static void AddAnchor<T>(List<T> list, T span) where T : Span
+        {
             span.Story.Anchors.Add(span);
             list.Add(span);
         }
@@ -819,22 +836,25 @@ namespace Microsoft.Office.Interop.Word
             return sb.Append('}').ToString();
         }
 
-        /// <summary>Plain RTF reading: text, paragraph/section/line breaks, bookmarks and form fields; groups of destinations are skipped.</summary>
+        /// <summary>Plain RTF reading: text, paragraph/section/line breaks, bookmarks, form fields and the marks of a variance
+        /// check (\ul, \strike, \brdrbar); groups of destinations are skipped.</summary>
         private void LoadRtf(string rtf)
         {
             StringBuilder text = new StringBuilder();
             Dictionary<string, int> starts = new Dictionary<string, int>();
             List<BookmarkData> bookmarks = new List<BookmarkData>();
             List<KeyValuePair<int, FormFieldData>> formFields = new List<KeyValuePair<int, FormFieldData>>();
-            Stack<bool> skip = new Stack<bool>();
+            Stack<int> skip = new Stack<int>(); // of each open group, what it was in: skipping (1) and the marks (<< 1)
+            List<int> marks = new List<int>(); // of each character: MarkData flags
             bool skipping = false;
-            int uc = 1, pendingSkip = 0;
+            int uc = 1, pendingSkip = 0, mark = 0;
             for (int i = 0; i < rtf.Length; i++)
             {
+                while (marks.Count < text.Length) marks.Add(mark);
                 char c = rtf[i];
                 if (c == '{')
                 {
-                    skip.Push(skipping);
+                    skip.Push((skipping ? 1 : 0) | mark << 1);
                     Match bk = Regex.Match(rtf.Substring(i, Math.Min(200, rtf.Length - i)), @"^\{\\\*\\bkmk(start|end) ([^}]*)\}");
                     if (bk.Success)
                     {
@@ -849,7 +869,7 @@ namespace Microsoft.Office.Interop.Word
                     if (formField != null)
                     {
                         // {\field{\*\fldinst FORMTEXT {\*\formfield{..\ffname N}}}{\fldrslt result}}: the result is the field's text
-                        skip.Push(false);
+                        skip.Push(mark << 1);
                         formField.Start = text.Length;
                         formFields.Add(new KeyValuePair<int, FormFieldData>(skip.Count, formField));
                         continue;
@@ -862,7 +882,9 @@ namespace Microsoft.Office.Interop.Word
                     KeyValuePair<int, FormFieldData> open = formFields.FindLast(f => f.Value.End < 0);
                     if (open.Value != null && open.Key == skip.Count)
                         open.Value.End = text.Length;
-                    skipping = skip.Count > 0 && skip.Pop();
+                    int outer = skip.Count > 0 ? skip.Pop() : 0;
+                    skipping = (outer & 1) != 0;
+                    mark = outer >> 1;
                     continue;
                 }
                 if (c == '\r' || c == '\n') continue;
@@ -878,6 +900,11 @@ namespace Microsoft.Office.Interop.Word
                     else if (word == "sect") text.Append('\f');
                     else if (word == "line") text.Append('\v');
                     else if (word == "tab") text.Append('\t');
+                    else if (word == "ul" || word == "strike") mark = m.Groups[2].Value == "0" ? mark & ~(word == "ul" ? 1 : 2) : mark | (word == "ul" ? 1 : 2);
+                    else if (word == "ulnone") mark &= ~1;
+                    else if (word == "plain") mark &= 4;
+                    else if (word == "pard") mark &= 3;
+                    else if (word == "brdrbar") mark |= 4;
                     else if (word == "uc") uc = int.Parse(m.Groups[2].Value);
                     else if (word == "u") { text.Append((char)(short)int.Parse(m.Groups[2].Value)); pendingSkip = uc; }
                     else if (word == "fonttbl" || word == "colortbl" || word == "stylesheet" || word == "info") skipping = true;
@@ -888,7 +915,15 @@ namespace Microsoft.Office.Interop.Word
                 text.Append(c);
             }
             if (text.Length == 0 || text[text.Length - 1] != '\r') text.Append('\r');
+            while (marks.Count < text.Length) marks.Add(mark);
             SetMainText(text.ToString());
+            for (int start = 0, end; start < marks.Count; start = end)
+            {
+                for (end = start + 1; end < marks.Count && marks[end] == marks[start]; end++) { }
+                for (int flag = 1; flag <= 4; flag <<= 1)
+                    if ((marks[start] & flag) != 0)
+                        AddAnchor(_marks, new MarkData { Story = _main, Start = start, End = end, Flag = flag });
+            }
             foreach (BookmarkData b in bookmarks)
             {
                 b.Story = _main;
@@ -901,6 +936,9 @@ namespace Microsoft.Office.Interop.Word
                 f.Value.End = Math.Max(f.Value.Start, f.Value.End);
                 _main.Anchors.Add(f.Value);
                 _formFields.Add(f.Value);
+                // as in Word, a form field has a bookmark of its name
+                if (f.Value.Name.Length > 0 && FindBookmark(f.Value.Name) == null)
+                    AddAnchor(_bookmarks, new BookmarkData { Name = f.Value.Name, Story = _main, Start = f.Value.Start, End = f.Value.End });
             }
         }
 

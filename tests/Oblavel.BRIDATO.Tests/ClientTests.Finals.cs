@@ -96,11 +96,13 @@ namespace Oblavel.BRIDATO.Tests
             return handler;
         }
 
-        /// <summary>The user edits the document in Word: the text added at its end, saved.</summary>
-        private static void EditInWord(string file, string text)
+        /// <summary>The user edits the document in Word: the text added at its end (and the words deleted), saved.</summary>
+        private static void EditInWord(string file, string text, string deleted = null)
         {
             Microsoft.Office.Interop.Word.Document edited = new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(file);
             edited.Content.InsertAfter(text);
+            if (deleted != null)
+                Assert.True(edited.Content.Find.Execute(deleted, ReplaceWith: "", Replace: Microsoft.Office.Interop.Word.WdReplace.wdReplaceOne));
             edited.Save();
         }
 
@@ -114,6 +116,68 @@ namespace Oblavel.BRIDATO.Tests
                     fixup(document);
                 new Word.WordAutomation(word, document).PrintToPdf(word, pdf, mode);
             }
+        }
+
+        /// <summary>
+        /// What CreateCheckedDraft_Work makes before it stops at the licence footer: the draft saved as Word XML and checked
+        /// against the plug-in's template; the variance checker's RTF.
+        /// </summary>
+        private string CheckedDraftBeforeTheFooter(ProcessHandler handler, IDocument draft, ITemplate template, bool isWordOutput)
+        {
+            string variant = Path.Combine(_dir, "variant.xml"), checkedRtf = Path.Combine(_dir, "checked.rtf");
+            using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
+            using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(draft.Filename, FileAccess.Read))
+                document.SaveAs(variant, Microsoft.Office.Word.WordDocument.SaveFormat.Format2003DocXml);
+            MethodInfo rtf = typeof(ProcessHandler).GetMethod("GetRTFFromPlugin", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null);
+            using (Utilities.TemporaryFile original = (Utilities.TemporaryFile)rtf.Invoke(handler, new object[] { template.TemplateCode }))
+                Assert.True((bool)typeof(ProcessHandler).GetMethod("DoCheckedDraftVarianceCheck", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(handler, new object[] { original.Name, variant, template, false, checkedRtf, isWordOutput, true, true }));
+            return checkedRtf;
+        }
+
+        /// <summary>
+        /// The lines a PDF's pages show as the novaPDF stand-in draws them: its runs of text, "_run_" with a line drawn under
+        /// it, "-run-" with a line drawn through it, and "| " before a line with a bar drawn beside it.
+        /// </summary>
+        private static System.Collections.Generic.List<string> MarkedLines(string pdf)
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(pdf);
+            for (int page = 1; page <= reader.NumberOfPages; page++)
+            {
+                iTextSharp.text.pdf.PrTokeniser tokens = new iTextSharp.text.pdf.PrTokeniser(reader.GetPageContent(page));
+                var operands = new System.Collections.Generic.List<float>();
+                float y = 0, baseline = float.NaN, from = 0;
+                string run = "";
+                while (tokens.NextToken())
+                {
+                    if (tokens.TokenType == iTextSharp.text.pdf.PrTokeniser.TK_NUMBER)
+                        operands.Add(float.Parse(tokens.StringValue, System.Globalization.CultureInfo.InvariantCulture));
+                    else if (tokens.TokenType == iTextSharp.text.pdf.PrTokeniser.TK_STRING)
+                    {
+                        if (y != baseline)
+                            lines.Add("");
+                        baseline = y;
+                        lines[lines.Count - 1] += run = tokens.StringValue;
+                    }
+                    else if (tokens.TokenType == iTextSharp.text.pdf.PrTokeniser.TK_OTHER)
+                    {
+                        string op = tokens.StringValue, line = lines.Count == 0 ? "" : lines[lines.Count - 1];
+                        if (op == "BT") y = 0;
+                        else if (op == "Td") y += operands[1];
+                        else if (op == "m") from = operands[0];
+                        else if (op == "l" && operands[0] == from) lines[lines.Count - 1] = "| " + line;
+                        else if (op == "l")
+                        {
+                            string mark = operands[1] < baseline ? "_" : "-";
+                            lines[lines.Count - 1] = line.Substring(0, line.Length - run.Length) + mark + run + mark;
+                        }
+                        operands.Clear();
+                    }
+                }
+            }
+            reader.Close();
+            return lines;
         }
 
         /// <summary>The document made is in the window's documents list, and the grid grouped by Type has these groups.</summary>
@@ -168,7 +232,7 @@ namespace Oblavel.BRIDATO.Tests
                 NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
                 IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
                 // the user edits the draft in Word
-                EditInWord(draft.Filename, "The Contractor shall keep the library open on Saturdays.");
+                EditInWord(draft.Filename, "The Contractor shall keep the library open on Saturdays.", "Stipulated ");
                 Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
                 Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Variance Check Document"));
 
@@ -178,7 +242,7 @@ namespace Oblavel.BRIDATO.Tests
 
                 // behind the footer: the checked document saved as Word, then SaveWorkingDraft and CreateDocument, as CreateCheckedDraft_Work goes on
                 string output = Path.Combine(_dir, "checked.docx");
-                new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename).SaveAs(output);
+                new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(CheckedDraftBeforeTheFooter(handler, draft, template, true)).SaveAs(output);
                 IDocument checkedDraft = SaveBehindTheFooter(handler, "SaveWorkingDraft", template, output, draft);
                 // the window lists the checked draft and opens the Data Editor on it
                 CreateDocument(form, handler, new Process.CreateCheckedDraftDocumentEventArgs(checkedDraft, DocumentType.NormalDraft, template, true));
@@ -189,6 +253,53 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Contains("library open on Saturdays", WordText(checkedDraft.Filename));
                 Assert.Equal("A101-2017", checkedDraft.TemplateCode);
                 AssertListedByType(form, documents, checkedDraft, "Draft (2)");
+                // opened again and printed, it shows the edits marked: the sentence added underlined, the word deleted struck
+                // through, their paragraphs with the bar beside them
+                string pdf = Path.Combine(_dir, "reopened.pdf");
+                PrintToPdf(checkedDraft.Filename, pdf, Word.PrintMode.Portrait);
+                System.Collections.Generic.List<string> lines = MarkedLines(pdf);
+                Assert.Contains(lines, line => line.StartsWith("| ") && line.EndsWith("Saturdays._"));
+                Assert.Contains(lines, line => line.StartsWith("| ") && line.Contains("-Stipulated"));
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
+        /// <summary>
+        /// G701-2017's Note (its input form's, 345 characters) is longer than a form field takes (255): DocumentFiller puts a
+        /// GUID into the field, types the Note at the start of the bookmark of the field's name and removes the GUID.
+        /// </summary>
+        [Fact]
+        public void AG701DraftAndItsFinalShowTheWholeNoteLongerThanAFormFieldTakes()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                NewProjectWithTeam(form, "Riverside Library");
+                // the working-draft livery of a Word form (G701-2017 is assembly 3)
+                var liveries = new IO.Livery.v1_0.LiveryProvider();
+                File.Copy(liveries.WorkingDraftLivery(1), liveries.WorkingDraftLivery(3));
+                string note = null;
+                WhenInputFormShown<Plugins.G701_2017.UserInputForm>(dialog => note = Control<RichTextBox>(dialog, "rtbNote").Text);
+                WhenShown<MultiPartySelectionForm>(dialog => dialog.AcceptButton.PerformClick());
+                NewDraftStopsAtTheLicenceFooter(form, "G701-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G701-2017");
+                Assert.True(note.Length > 255);
+                Assert.Contains(note, WordText(draft.Filename));
+                Assert.DoesNotMatch("[0-9a-f]{8}-[0-9a-f]{4}-", WordText(draft.Filename));
+
+                // the final, behind the licence check and its footer, printed to PDF
+                SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
+                Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
+                ITemplate template;
+                ProcessHandler handler = RunToTheLicenceFooter(form, draft, (job, of) => job.CreateFinal(draft, of, Utilities.VarianceCheckFormat.InAppendedReport, false), out template);
+                string pdf = Path.Combine(_dir, "final.pdf");
+                PrintToPdf(draft.Filename, pdf, Word.PrintMode.Portrait);
+                IDocument final = SaveBehindTheFooter(handler, "SaveFinal", template, pdf, draft, DocumentType.Final);
+                Assert.Contains(note, string.Join(" ", MarkedLines(final.Filename)));
             }
             finally
             {
@@ -265,15 +376,16 @@ namespace Oblavel.BRIDATO.Tests
                 // behind the footer: the checked document saved as Word (SaveWorkingDraft) or printed to PDF in mixed
                 // orientation (SaveCheckedDraft), then CreateDocument, as CreateCheckedDraft_Work goes on
                 string output = Path.Combine(_dir, isWordOutput ? "checked.docx" : "checked.pdf");
+                string checkedRtf = CheckedDraftBeforeTheFooter(handler, draft, template, isWordOutput);
                 IDocument checkedDraft;
                 if (isWordOutput)
                 {
-                    new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(draft.Filename).SaveAs(output);
+                    new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(checkedRtf).SaveAs(output);
                     checkedDraft = SaveBehindTheFooter(handler, "SaveWorkingDraft", template, output, draft);
                 }
                 else
                 {
-                    PrintToPdf(draft.Filename, output, Word.PrintMode.Mixed);
+                    PrintToPdf(checkedRtf, output, Word.PrintMode.Mixed);
                     checkedDraft = SaveBehindTheFooter(handler, "SaveCheckedDraft", template, output, draft);
                 }
                 CreateDocument(form, handler, new Process.CreateCheckedDraftDocumentEventArgs(checkedDraft, DocumentType.NormalDraft, template, isWordOutput));
@@ -284,6 +396,11 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal(isWordOutput ? ".docx" : ".pdf", Path.GetExtension(checkedDraft.Filename));
                 Assert.Contains(isWordOutput ? "deliver the model to the Owner" : "%PDF", isWordOutput ? WordText(checkedDraft.Filename) : File.ReadAllText(checkedDraft.Filename));
                 AssertListedByType(form, documents, checkedDraft, "Draft (2)");
+                // the PDF, or the Word document opened again and printed, shows the sentence added underlined, with the bar
+                string pdf = checkedDraft.Filename;
+                if (isWordOutput)
+                    PrintToPdf(checkedDraft.Filename, pdf = Path.Combine(_dir, "reopened.pdf"), Word.PrintMode.Mixed);
+                Assert.Contains(MarkedLines(pdf), line => line.StartsWith("| ") && line.EndsWith("IFC._"));
             }
             finally
             {
