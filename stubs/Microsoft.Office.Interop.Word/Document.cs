@@ -927,15 +927,13 @@ namespace Microsoft.Office.Interop.Word
             foreach (BookmarkData b in bookmarks)
             {
                 b.Story = _main;
-                _main.Anchors.Add(b);
-                _bookmarks.Add(b);
+                AddAnchor(_bookmarks, b);
             }
             foreach (KeyValuePair<int, FormFieldData> f in formFields)
             {
                 f.Value.Story = _main;
                 f.Value.End = Math.Max(f.Value.Start, f.Value.End);
-                _main.Anchors.Add(f.Value);
-                _formFields.Add(f.Value);
+                AddAnchor(_formFields, f.Value);
                 // as in Word, a form field has a bookmark of its name
                 if (f.Value.Name.Length > 0 && FindBookmark(f.Value.Name) == null)
                     AddAnchor(_bookmarks, new BookmarkData { Name = f.Value.Name, Story = _main, Start = f.Value.Start, End = f.Value.End });
