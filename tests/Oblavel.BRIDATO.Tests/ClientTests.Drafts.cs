@@ -325,11 +325,11 @@ namespace Oblavel.BRIDATO.Tests
                     Assert.Equal(draft.Filename, editor.ActiveDocumentName);
                     var panel = DataEditorFormTests.DocumentPanel(editor);
                     Assert.NotEmpty(panel.Controls);
-                    // no field is shown that has neither a bookmark nor a caption (a table's jump button has none of its own), here or on the Project Team tab
+                    // each field shown, here or on the Project Team tab, has a caption: its own or, a table's jump button (whose button text is none), the heading right above it
                     var team = (UserControl)typeof(DataEditor.Forms.DataDialogForm).GetField("_pnlProjectParties", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
-                    Assert.All(panel.Controls.OfType<UIControlLibrary.DataEditorControl>().Concat(team.Controls.OfType<UIControlLibrary.DataEditorControl>()), f => Assert.True(
-                        f.Bookmarks.Concat(new[] { f.Bookmark }).Any(b => !string.IsNullOrWhiteSpace(b))
-                        || new[] { "LabelText", "CheckBoxLabel", "GroupText", "HeadingText" }.Select(f.GetType().GetProperty).Any(p => p != null && !string.IsNullOrWhiteSpace((string)p.GetValue(f))), f.Name));
+                    var shown = panel.Controls.OfType<UIControlLibrary.DataEditorControl>().Concat(team.Controls.OfType<UIControlLibrary.DataEditorControl>()).ToList();
+                    Func<Control, bool> captioned = f => new[] { "LabelText", "CheckBoxLabel", "GroupText", "HeadingText" }.Select(f.GetType().GetProperty).Any(p => p != null && !string.IsNullOrWhiteSpace((string)p.GetValue(f)));
+                    Assert.All(shown, f => Assert.True(captioned(f) || f is UIControlLibrary.DataEditorJumpToButton && shown.Any(h => h.Parent == f.Parent && h.Bottom == f.Top && captioned(h)), f.Name));
                     // each radio group shown has its buttons
                     Assert.All(panel.Controls.OfType<UIControlLibrary.DataEditorRadioGroup>(), g => Assert.NotEmpty(g.Controls.OfType<UIControlLibrary.DataEditor.RadioButton>()));
                     // the draft has the bookmark of each field that names one: none that applies (Active) is greyed

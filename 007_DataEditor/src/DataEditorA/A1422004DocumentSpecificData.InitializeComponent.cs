@@ -32,7 +32,9 @@ namespace Oblavel.BRIDATO.DataEditor
         /// 75-81, 84-88, 91-93;
         /// - but the bookmark of items 120: the one the radio button choosing the field writes (PopulateRadioGroups);
         /// - items 134, 141, 157: bound to the bookmark the radio button choosing the field writes (PopulateRadioGroups),
-        /// without caption;
+        /// and items 112, 131, 138, 149, 153 (their groups): captioned as the same bookmark in the other panels ("Basis for
+        /// interest:", "Other documents:", "Other provisions:"), or the exhibit named (A142-ExhibitC-2004 Contractor's Scope
+        /// of Work, A142-ExhibitE-2004 Insurance and Bonds), an exhibit's title as those of the Specifications and Drawings;
         /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
@@ -2309,7 +2311,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item112.Bookmark = "".Trim();
             this.Item112.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item112.HelpText = "";
-            this.Item112.GroupText = "";
+            this.Item112.GroupText = "Basis for interest:";
             this.Item112.Location = new System.Drawing.Point(0, 3154);
             this.Item112.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item112.Name = "this.Item112";
@@ -2572,7 +2574,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item131.Bookmark = "".Trim();
             this.Item131.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item131.HelpText = "";
-            this.Item131.GroupText = "";
+            this.Item131.GroupText = "Other documents:";
             this.Item131.Location = new System.Drawing.Point(0, 3550);
             this.Item131.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item131.Name = "this.Item131";
@@ -2591,7 +2593,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item134.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item134.Bookmark = "bm_OtherDocumentsExhibit";
             this.Item134.BookmarkWords = "";
-            this.Item134.LabelText = "";
+            this.Item134.LabelText = "Title of other documents exhibit:";
             this.Item134.HelpText = "";
             this.Item134.Location = new System.Drawing.Point(0, 3588);
             this.Item134.Margin = new System.Windows.Forms.Padding(0);
@@ -2670,7 +2672,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item138.Bookmark = "".Trim();
             this.Item138.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item138.HelpText = "";
-            this.Item138.GroupText = "";
+            this.Item138.GroupText = "Contractor\'s Scope of Work:";
             this.Item138.Location = new System.Drawing.Point(0, 3709);
             this.Item138.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item138.Name = "this.Item138";
@@ -2689,7 +2691,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item141.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item141.Bookmark = "bm_ScopeOfWorkExhibit";
             this.Item141.BookmarkWords = "";
-            this.Item141.LabelText = "";
+            this.Item141.LabelText = "Title of Contractor\'s Scope of Work exhibit:";
             this.Item141.HelpText = "";
             this.Item141.Location = new System.Drawing.Point(0, 3747);
             this.Item141.Margin = new System.Windows.Forms.Padding(0);
@@ -2860,7 +2862,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item149.Bookmark = "".Trim();
             this.Item149.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item149.HelpText = "";
-            this.Item149.GroupText = "";
+            this.Item149.GroupText = "Insurance and Bonds:";
             this.Item149.Location = new System.Drawing.Point(0, 3994);
             this.Item149.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item149.Name = "this.Item149";
@@ -2895,7 +2897,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item153.Bookmark = "".Trim();
             this.Item153.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item153.HelpText = "";
-            this.Item153.GroupText = "";
+            this.Item153.GroupText = "Other provisions:";
             this.Item153.Location = new System.Drawing.Point(0, 4052);
             this.Item153.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item153.Name = "this.Item153";
@@ -2930,7 +2932,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item157.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item157.Bookmark = "bm_OtherProvisions";
             this.Item157.BookmarkWords = "";
-            this.Item157.LabelText = "";
+            this.Item157.LabelText = "Other provisions:";
             this.Item157.HelpText = "";
             this.Item157.Location = new System.Drawing.Point(0, 4110);
             this.Item157.Margin = new System.Windows.Forms.Padding(0);

@@ -10,8 +10,10 @@ namespace Oblavel.BRIDATO.DataEditor
         /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 165, 166: bound to the bookmark the radio button choosing the field writes (PopulateRadioGroups),
-        /// without caption;
-        /// - items 158, 162: bound to the bookmarks of their radio buttons (PopulateRadioGroups), without caption;
+        /// captioned as the exhibit titles of A142-2004's Specifications and Drawings, and as A1412014DocumentSpecificData's
+        /// field of the same bookmark (bm_OtherDocuments);
+        /// - items 158, 162: bound to the bookmarks of their radio buttons (PopulateRadioGroups), captioned as the document
+        /// A141-ExhibitC-2004 (bm_ExCInsuranceAndBonds) and as the other panels' "Other documents:";
         /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
@@ -97,7 +99,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item158.Bookmark = "".Trim();
             this.Item158.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item158.HelpText = "";
-            this.Item158.GroupText = "";
+            this.Item158.GroupText = "Exhibit C, Insurance and Bonds:";
             this.Item158.Location = new System.Drawing.Point(0, 101);
             this.Item158.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item158.Name = "this.Item158";
@@ -116,7 +118,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item162.Bookmark = "".Trim();
             this.Item162.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item162.HelpText = "";
-            this.Item162.GroupText = "";
+            this.Item162.GroupText = "Other documents:";
             this.Item162.Location = new System.Drawing.Point(0, 139);
             this.Item162.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item162.Name = "this.Item162";
@@ -135,7 +137,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item165.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item165.Bookmark = "bm_OtherDocumentsExhibit";
             this.Item165.BookmarkWords = "";
-            this.Item165.LabelText = "";
+            this.Item165.LabelText = "Title of other documents exhibit:";
             this.Item165.HelpText = "";
             this.Item165.Location = new System.Drawing.Point(0, 177);
             this.Item165.Margin = new System.Windows.Forms.Padding(0);
@@ -165,7 +167,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item166.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item166.Bookmark = "bm_OtherDocuments";
             this.Item166.BookmarkWords = "";
-            this.Item166.LabelText = "";
+            this.Item166.LabelText = "Other documents comprising this Agreement:";
             this.Item166.HelpText = "";
             this.Item166.Location = new System.Drawing.Point(0, 220);
             this.Item166.Margin = new System.Windows.Forms.Padding(0);

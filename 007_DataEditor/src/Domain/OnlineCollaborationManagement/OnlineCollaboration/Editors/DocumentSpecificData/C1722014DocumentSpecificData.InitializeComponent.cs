@@ -11,6 +11,7 @@ namespace Oblavel.BRIDATO.DataEditor
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-2, 80-82, 86-92, 94, 97-99, 105, 108-121, 124-128, 131-133: those of the fields in the same place of
         /// B1712013DocumentSpecificData, items 1, 3, 52-54, 58-64, 76, 79-81, 70, 73-74, 82-93, 96-100, 103-105;
+        /// - item 55: captioned as its radio buttons name the system ("Other Information Management System", PopulateRadioGroups);
         /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
@@ -1384,7 +1385,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item55.Bookmark = "".Trim();
             this.Item55.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.None;
             this.Item55.HelpText = "";
-            this.Item55.GroupText = "";
+            this.Item55.GroupText = "Information Management System:";
             this.Item55.Location = new System.Drawing.Point(0, 1832);
             this.Item55.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item55.Name = "this.Item55";
