@@ -8,6 +8,7 @@ using Microsoft.Office.Interop.Word;
 using Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects;
 using Oblavel.BRIDATO.Utilities;
 using Oblavel.BRIDATO.Utilities.Constants;
+using Oblavel.GhostFill.RTF;
 using Oblavel.Utilities;
 
 namespace Oblavel.BRIDATO.Plugins.PluginBase
@@ -374,7 +375,8 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         
         /// <summary>
         /// Fills the form fields (ff_/ff1_ names) from the fill point properties, then from the fill list (an RTF value, as
-        /// G701-2017's Note, as its text: a form field holds text).
+        /// G701-2017's Note, as its text: a form field holds text; of an edited Note, the variance check of the offered text
+        /// against the typed one, the typed text: the struck-through words it removed are left out).
         /// </summary>
         private void FillForm()
         {
@@ -393,8 +395,22 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 if (property != null && (fillPointValue = property.GetValue(this, null) as string) != null)
                     InsertFillPointValue(fillPointValue, formField, fmName);
                 if (_fillList != null && _fillList.TryGetValue(key, out fillPointValue) && fillPointValue != null)
-                    InsertFillPointValue(fillPointValue.StartsWith(@"{\rtf") ? RTF.Rtf.ToPlainText(fillPointValue).TrimEnd() : fillPointValue, formField, fmName);
+                    InsertFillPointValue(fillPointValue.StartsWith(@"{\rtf") ? TextLeavingOutStruck(fillPointValue).TrimEnd() : fillPointValue, formField, fmName);
             }
+        }
+
+        private static string TextLeavingOutStruck(string rtf)
+        {
+            var document = new RtfDocument(rtf);
+            for (RtfObject paragraph = document.Section1 == null ? null : document.Section1.Child; paragraph != null; paragraph = paragraph.Next)
+                for (RtfObject text = paragraph.Child; text != null; text = text.Next)
+                {
+                    var run = text as RtfCharText;
+                    int strike;
+                    if (run != null && run.Formatting != null && run.Formatting.LookupValue(RtfControlID.strike, out strike) >= 0 && strike != 0)
+                        run.PlainText = "";
+                }
+            return document.ToString(true);
         }
 
         /// <summary>

@@ -287,8 +287,11 @@ namespace Oblavel.BRIDATO.Tests
 
         public string Answered { get; private set; }
 
-        /// <summary>The texts of the dialog's labels, in their order (a message box: its message).</summary>
+        /// <summary>The texts of the dialog's labels and combo boxes, in their order (a message box: its message).</summary>
         public List<string> Texts { get; private set; }
+
+        /// <summary>Whether each control shows whole across its parent's width.</summary>
+        public bool Fits { get; private set; }
 
         public override object InitializeLifetimeService()
         {
@@ -345,7 +348,8 @@ namespace Oblavel.BRIDATO.Tests
         private void Answer(Form form)
         {
             Answered = form.Text;
-            Texts = Controls<Label>(form).ConvertAll(label => label.Text);
+            Texts = Controls<Control>(form).FindAll(control => control is Label || control is ComboBox).ConvertAll(control => control.Text);
+            Fits = Controls<Control>(form).TrueForAll(control => control.Right <= control.Parent.ClientSize.Width);
             FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             if (message != null)    // Mono's message box keeps its text there
                 Texts.Add((string)message.GetValue(form));

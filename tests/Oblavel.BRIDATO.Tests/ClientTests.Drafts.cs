@@ -538,18 +538,21 @@ namespace Oblavel.BRIDATO.Tests
                 InExcelWithTheAddin(draft.Filename, (sheet, match) =>
                 {
                     sheet.Range["ContractDate"].Value = new DateTime(2025, 6, 2).ToShortDateString();
+                    sheet.Range["ProjectName"].Value = "Riverside Public Library and Reading Rooms";
                     answer = match("SynchAllDialog", new[] { "Use All Project", "OK" });
                     again = match("MessageBoxForm", new[] { "OK" });
                     shown = sheet.Range["ContractDate"].Text;
                 });
 
-                // the headings, and one row (the sums, 1250000 in the draft and 1250000.00 in the project, are equal): the
-                // field in words, the document's date, the project's
+                // the headings, the name's row and the date's (the sums, 1250000 in the draft and 1250000.00 in the project, are
+                // equal): the field in words, the document's date, the project's, the choice in words; every column shows
                 Assert.Equal("Synchronize Project Data", answer.Answered);
-                Assert.Equal(7, answer.Texts.Count);
-                Assert.Equal("Construction Contract / IPD Date", answer.Texts[4]);
-                Assert.Equal(new DateTime(2025, 6, 2).ToShortDateString(), answer.Texts[5]);
-                Assert.Equal(new DateTime(2025, 3, 14).ToShortDateString(), answer.Texts[6]);
+                Assert.Equal(12, answer.Texts.Count);
+                Assert.Equal("Construction Contract / IPD Date", answer.Texts[8]);
+                Assert.Equal(new DateTime(2025, 6, 2).ToShortDateString(), answer.Texts[9]);
+                Assert.Equal(new DateTime(2025, 3, 14).ToShortDateString(), answer.Texts[10]);
+                Assert.Equal("Use Project", answer.Texts[11]);
+                Assert.True(answer.Fits);
                 // the project's date written into the draft's cell is shown as a date and read back: all match
                 Assert.Equal(new DateTime(2025, 3, 14), DateTime.Parse((string)shown, System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Contains("The Project and Document data match.", again.Texts);

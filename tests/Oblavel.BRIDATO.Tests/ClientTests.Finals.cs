@@ -286,8 +286,19 @@ namespace Oblavel.BRIDATO.Tests
                 WhenInputFormShown<Plugins.G701_2017.UserInputForm>(dialog => note = Control<RichTextBox>(dialog, "rtbNote").Text);
                 WhenShown<MultiPartySelectionForm>(dialog => dialog.AcceptButton.PerformClick());
                 NewDraftStopsAtTheLicenceFooter(form, "G701-2017");
-                IDocument draft = SaveDraftBehindTheFooter(form, "G701-2017");
+                IDocument offered = SaveDraftBehindTheFooter(form, "G701-2017");
                 Assert.True(note.Length > 255);
+                Assert.Contains(note, WordText(offered.Filename));
+                // the Note edited: a word typed in, one taken out, one typed over; the draft holds it as typed
+                WhenInputFormShown<Plugins.G701_2017.UserInputForm>(dialog =>
+                {
+                    Control<CheckBox>(dialog, "cbEditNotes").Checked = true;
+                    RichTextBox box = Control<RichTextBox>(dialog, "rtbNote");
+                    note = box.Text = box.Text.Replace("does not include", "does not yet include").Replace("by both the", "by the").Replace("agreed", "settled");
+                });
+                WhenShown<MultiPartySelectionForm>(dialog => dialog.AcceptButton.PerformClick());
+                NewDraftStopsAtTheLicenceFooter(form, "G701-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "G701-2017");
                 Assert.Contains(note, WordText(draft.Filename));
                 Assert.DoesNotMatch("[0-9a-f]{8}-[0-9a-f]{4}-", WordText(draft.Filename));
 

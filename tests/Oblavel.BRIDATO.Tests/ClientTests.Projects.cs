@@ -184,6 +184,16 @@ namespace Oblavel.BRIDATO.Tests
                 string second = Path.Combine(_dir, "ActiveProjects", "Slate Barn", "Documents", "Site Notes (1).txt");
                 Assert.Equal("Gate to stay shut", File.ReadAllText(second));
                 Assert.Contains(documents.DataSource.Cast<Domain.DomainModel.Documents.IDocument>(), d => d.Filename == second);
+                // cut onto the taken name: moved beside the copies, listed
+                SelectDocument(form, "Quarry Road", d => d.Filename == source);
+                Execute(form, "Cut To Clipboard");
+                tree.SelectedNode = ProjectNode(form, "Slate Barn");
+                Refresh(form);
+                Execute(form, "Paste From Clipboard");
+                string moved = Path.Combine(_dir, "ActiveProjects", "Slate Barn", "Documents", "Site Notes (2).txt");
+                Assert.Equal("Gate to stay shut", File.ReadAllText(moved));
+                Assert.False(File.Exists(source));
+                Assert.Contains(documents.DataSource.Cast<Domain.DomainModel.Documents.IDocument>(), d => d.Filename == moved);
             }
             finally
             {

@@ -184,7 +184,7 @@ namespace Oblavel.BRIDATO.Win32
         }
 
         /// <summary>
-        /// Moves each source to the destination of the same index.
+        /// Moves each source to the destination of the same index; off Windows to a free name as <see cref="Copy"/> does.
         /// </summary>
         public static bool Move(string[] sources, string[] destinations, Flags flags)
         {
@@ -195,7 +195,11 @@ namespace Oblavel.BRIDATO.Win32
                 if (Directory.Exists(sources[i]))
                     Directory.Move(sources[i], destinations[i]);
                 else
+                {
+                    if ((flags & Flags.NoConfirmation) == 0)
+                        destinations[i] = FileName.GetUniqueName(destinations[i], FileName.Type.FileName);
                     WithStreams(sources[i], destinations[i], File.Move);
+                }
             });
         }
 

@@ -90,12 +90,13 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
                 if (docValue == projectValue)
                     continue;
 
-                var choice = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
-                choice.Items.AddRange(new object[] { Choice.None, Choice.UseDoc, Choice.UseProject });
-                choice.SelectedItem = string.IsNullOrEmpty(projectValue) ? Choice.UseDoc : Choice.UseProject;
+                var choice = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 120 };
+                choice.Items.AddRange(new object[] { "Leave Both", "Use Document", "Use Project" });   // in the order of Choice
+                choice.SelectedIndex = (int)(string.IsNullOrEmpty(projectValue) ? Choice.UseDoc : Choice.UseProject);
                 _choices[field] = choice;
-                AddRow(new Label { Text = Caption(field), AutoSize = true, MaximumSize = new Size(260, 0) }, new Label { Text = docValue, AutoSize = true },
-                       new Label { Text = projectValue, AutoSize = true }, choice);
+                // the values wrap, as the field does, so that the four columns fit the dialog's width
+                AddRow(new Label { Text = Caption(field), AutoSize = true, MaximumSize = new Size(200, 0) }, new Label { Text = docValue, AutoSize = true, MaximumSize = new Size(130, 0) },
+                       new Label { Text = projectValue, AutoSize = true, MaximumSize = new Size(130, 0) }, choice);
             }
 
             _btnAllDoc.Visible = _btnAllProject.Visible = AlwaysShowCopyAllButtons || _choices.Count > 1;
@@ -105,7 +106,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
         private void SelectAll(Choice choice)
         {
             foreach (ComboBox selector in _choices.Values)
-                selector.SelectedItem = choice;
+                selector.SelectedIndex = (int)choice;
         }
 
         private void AddRow(params Control[] controls)
@@ -128,7 +129,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary.ProjectSynch
         {
             foreach (KeyValuePair<ProjectDataFields, ComboBox> pair in _choices)
             {
-                var choice = (Choice)pair.Value.SelectedItem;
+                var choice = (Choice)pair.Value.SelectedIndex;
 
                 if (choice == Choice.UseDoc && ProjectValue != null)
                 {

@@ -145,8 +145,10 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
 
 			if(dpd.Type == DraftType.CutFile)
 			{
-				if (!FileOperation.Move(new[] { source }, new[] { destination }, BRIDATO.Win32.FileOperation.Flags.AllowUndo))
+				var newFile = new string[] { destination };
+				if (!FileOperation.Move(new[] { source }, newFile, BRIDATO.Win32.FileOperation.Flags.AllowUndo))
 					return null;
+				destination = newFile[0];
 			}
 			else if(dpd.Type == DraftType.CopyFile)	// create a copy; no move
 			{
