@@ -198,7 +198,7 @@ namespace Microsoft.Office.Interop.Excel
                     return cell.NumericCellValue;
                 case CellType.String: return cell.StringCellValue;
                 case CellType.Boolean: return cell.BooleanCellValue;
-                case CellType.Error: return (int)cell.ErrorCellValue;
+                case CellType.Error: return -2146826288 + cell.ErrorCellValue;    // Excel's CVErr code: xlErrNull's + NPOI's (#VALUE! 15: -2146826273)
                 default: return null;
             }
         }
@@ -230,6 +230,8 @@ namespace Microsoft.Office.Interop.Excel
                 return;
             }
             ICell cell = _sheet.GetCell(row, column, true);
+            if (cell.CellType == CellType.Formula)
+                cell.SetBlank();    // a value set replaces the formula, as in Excel (NPOI would keep it, taking the value as its result)
             string text = value as string;
             if (text != null && text.Length > 1 && text[0] == '=')
             {
@@ -342,6 +344,7 @@ namespace Microsoft.Office.Interop.Excel
                 if (cell.CellType == CellType.Formula)
                 {
                     object cached = CellValue(cell, false);
+                    if (cell.CachedFormulaResultType == CellType.Error) return FormulaError.ForInt(cell.ErrorCellValue).String;
                     return cached == null ? "" : Convert.ToString(cached, CultureInfo.CurrentCulture);
                 }
                 return new DataFormatter(CultureInfo.CurrentCulture).FormatCellValue(cell);

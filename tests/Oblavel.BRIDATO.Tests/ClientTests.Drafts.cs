@@ -487,6 +487,13 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Acme Builders Inc.", sheet.Range["ContractorName"].Value2);
                 Assert.Equal("Lane & Ward Architects", sheet.Range["ArchitectName"].Value2);
                 Assert.Equal(totalRetainage, sheet.Range["TotalRetainage"].Cells[1, 1].Formula);
+                // in Excel (the sheet is not protected): an amount typed as text makes a Fixed retainage, which sums it, read as
+                // Excel's error; a number typed into the retainage replaces its formula (or value)
+                sheet.Range["TotalCompleted"].Value = "ten thousand";
+                Assert.Equal(retainage == "rdbFixed" ? "#VALUE!" : "0.00", sheet.Range["TotalRetainage"].Cells[1, 1].Text);
+                sheet.Range["TotalRetainage"].Cells[1, 1].Value = 12345.67;
+                sheet.Parent.Save();
+                Assert.Equal(12345.67, Sheet(draft.Filename).Range["TotalRetainage"].Cells[1, 1].Value2);
             }
             finally
             {
