@@ -65,7 +65,8 @@ namespace Oblavel.BRIDATO.Tests
         /// Add Row from the BRIDATO bar on a G703 draft as the program makes it (a copy of its draft workbook in Templates/,
         /// which carries the template code that the add-in tells a draft by): a line is added to the continuation table, and on
         /// the sheet the add-in protected again an amount can be typed into it, its formulas giving the line's and the
-        /// totals' sums of it, as an amount typed into an original line does; a caption cannot be changed.
+        /// totals' sums of it, as an amount typed into an original line does; a caption cannot be changed, in the fresh draft
+        /// as after Add Row.
         /// </summary>
         [Fact]
         public void AddRow_G703DraftFromItsWorkbook_TheTableGrowsByALine()
@@ -79,6 +80,7 @@ namespace Oblavel.BRIDATO.Tests
             Excel.Workbook book = excel.Workbooks.Open(draft);
             Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
             int end = book.Names["TableEnd"].RefersToRange.Row;
+            Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["A1"].Value = "Application No.");
             sheet.Range["C" + (end - 2)].Value = 100;
             sheet.Range["C" + (end - 2)].Select();
 

@@ -67,11 +67,16 @@ namespace Oblavel.BRIDATO.Tests
                 new Oblavel.BRIDATO.Excel.ExcelAutomation(workbook).SetCells(((IExcelPlugin)plugin).GetSheetFillList(team));
                 workbook.Save();
             }
-            // the user types the retainage of the work completed and of the materials stored (lines 5a and 5b) in Excel
+            // the user types the form's inputs in Excel (the change orders, line 4, the work completed and the materials
+            // stored with their retainage rates, line 7); the lines computed from them are the workbook's, and refused
             var excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             Microsoft.Office.Interop.Excel.Workbook typed = excel.Workbooks.Open(draft);
-            ((Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet).Range["TotalCompleted"].Value = 30000;
-            ((Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet).Range["TotalStored"].Value = 5250;
+            var sheet = (Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet;
+            foreach (var input in new Dictionary<string, double> { { "PreviousAdditions", 12000 }, { "PreviousDeductions", 2000 }, { "Additions", 25000 },
+                { "Deductions", 5000 }, { "TotalCS", 350000 }, { "Completed", 300000 }, { "WorkCompletedPercentage", 10 }, { "Stored", 50000 },
+                { "StoredMaterialPercentage", 10.5 }, { "LessPrevious", 200000 } })
+                sheet.Range[input.Key].Value = input.Value;
+            Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["ContractSumToDate"].Value = 510000);
             typed.Save();
             excel.Quit();
 
@@ -112,15 +117,24 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("ARCHITECT'S PROJECT NO:\tA-17\r", text);
             Assert.Contains("CONTRACTOR'S APPLICATION FOR PAYMENT\rThe undersigned Contractor certifies", text);
             Assert.Contains("1. ORIGINAL CONTRACT SUM\t480,000.00\r", text);
-            Assert.Contains("Total changes approved in previous months by Owner\t0.00\t0.00\r", text);
+            // 30,000 net change (12,000 + 25,000 added, 2,000 + 5,000 deducted); retainage 10 % of 300,000 completed and
+            // 10.5 % of 50,000 stored; earned 350,000 less 35,250; due 314,750 less 200,000; balance 510,000 less 314,750
+            Assert.Contains("Total changes approved in previous months by Owner\t12,000.00\t2,000.00\r", text);
+            Assert.Contains("TOTALS\t37,000.00\t7,000.00\r", text);
+            Assert.Contains("NET CHANGES by Change Order\t30,000.00", text);
+            Assert.Contains("3. CONTRACT SUM TO DATE (Line 1 +/- 2)\t510,000.00\r", text);
             Assert.Contains("Total Retainage (Lines 5a + 5b)\t35,250.00\r", text);
+            Assert.Contains("6. TOTAL EARNED LESS RETAINAGE (Line 4 less Line 5 Total)\t314,750.00\r", text);
+            Assert.Contains("8. CURRENT PAYMENT DUE\t114,750.00\r", text);
+            Assert.Contains("9. BALANCE TO FINISH, INCLUDING RETAINAGE (Line 3 less Line 6)\t195,250.00\r", text);
             Assert.DoesNotContain("«", text);
         }
 
         /// <summary>G703-1992's final (the continuation sheet): its draft workbook's table, imported rows and all (a row added as
         /// a copy of the last, whose formulas follow it: each line's completed and stored, %), read through
         /// the draft assembler (TableStart:TableEnd) and assembled by its template, whose list repeats the item row's
-        /// segment for each row of the workbook.</summary>
+        /// segment for each row of the workbook. A fresh draft's (its three lines, typed in Excel): each line's and the grand
+        /// totals computed by the workbook.</summary>
         [Fact]
         public void G703FinalRepeatsTheItemRowForEachRowOfItsDraftWorkbook_AndStopsAtTheLicenceFooter()
         {
@@ -149,7 +163,40 @@ namespace Oblavel.BRIDATO.Tests
                 workbook.Save();
             }
 
-            // GenerateExcelFinal
+            string text = G703FinalText(plugin, draft);
+            Assert.Contains("CONTINUATION SHEET", text);
+            Assert.Contains("Application Number:\t004\r", text);
+            Assert.Contains("Architect Project Number:\tA-17\r", text);
+            for (int i = 1; i <= 4; i++)
+                Assert.Contains("\r" + i + "\tWork " + i + "\t" + (i * 1000m).ToString("N2", CultureInfo.InvariantCulture) + "\t" + (i * 110m).ToString("N2", CultureInfo.InvariantCulture) + "\t  \t" + i + ".00\t"
+                    + (i * 111m).ToString("N2", CultureInfo.InvariantCulture) + "\t11.10 %\t", text);
+            Assert.DoesNotContain("«", text);
+            Assert.DoesNotContain("Total Retainage", text); // no retainage on its lines: not at a variable rate
+
+            // a fresh draft: the user types the three lines' C to F, and their retainage (at a variable rate)
+            string fresh = Path.Combine(_folder, "G703-1992 - Working Draft - 005.xls");
+            File.Copy(Path.Combine(templates, "G703-1992.xls"), fresh);
+            var application = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Workbook typed = application.Workbooks.Open(fresh);
+            var sheet = (Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet;
+            int line = typed.Names["Totals"].RefersToRange.Row - 3;
+            sheet.Range["A" + line + ":F" + (line + 2)].Value = new object[,] { { "1", "Sitework", 20000, 5000, 3000, 0 }, { "2", "Concrete", 50000, 10000, 15000, 5000 }, { "3", "Roofing", 30000, 0, 2000, 4000 } };
+            sheet.Range["J" + line + ":J" + (line + 2)].Value = new object[,] { { 800 }, { 3000 }, { 600 } };
+            typed.Save();
+            application.Quit();
+            text = G703FinalText(plugin, fresh);
+            // line 2: G 10,000 + 15,000 + 5,000, H 30,000 / 50,000, I 50,000 - 30,000; the totals: C 20,000 + 50,000 + 30,000,
+            // D 5,000 + 10,000, E 3,000 + 15,000 + 2,000, F 5,000 + 4,000, G 8,000 + 30,000 + 6,000, H 44,000 / 100,000,
+            // I 12,000 + 20,000 + 24,000, J 800 + 3,000 + 600
+            Assert.Contains("\r2\tConcrete\t50,000.00\t10,000.00\t15,000.00\t5,000.00\t30,000.00\t60.00 %\t20,000.00\t3,000.00\t\r", text);
+            Assert.Contains("\rTotal Scheduled Value:\t100,000.00\rTotal Completed From Previous Applications:\t15,000.00\rTotal Completed This Period:\t20,000.00"
+                + "\rTotal Materials Presently Stored:\t9,000.00\rTotal Completed And Stored To Date:\t44,000.00\rOverall Percentage Complete:\t44.00 %"
+                + "\rTotal Balance To Finish:\t56,000.00\rTotal Retainage:\t4,400.00", text);
+        }
+
+        /// <summary>GenerateExcelFinal of a G703 draft, and FinalizeDraft as far as the licence footer: the final's text.</summary>
+        private string G703FinalText(Oblavel.BRIDATO.Plugins.G703_1992.G703_1992 plugin, string draft)
+        {
             ((IExcelPlugin)plugin).ExcelProvider = new Oblavel.BRIDATO.Excel.ExcelProvider(draft);
             DocumentPackage package = ((IExcelPlugin)plugin).AssembleDraft();
             Assert.False(package.DraftAssemblyCancelled);
@@ -159,24 +206,16 @@ namespace Oblavel.BRIDATO.Tests
 
             string document = Path.Combine(_folder, "final.doc");
             File.WriteAllText(document, @"{\rtf1\ansi DORVIVIO Contract Documents\par}");
-            string text;
             using (WordApplication word = new WordApplication(WordApplication.StartupKind.Invisible))
             using (WordDocument wordDocument = word.OpenDocument(document, FileAccess.ReadWrite))
             {
                 var w = new Oblavel.BRIDATO.Word.WordAutomation(word, wordDocument);
                 w.AppendFile(rtfFile);
-                text = wordDocument.Content.Text;
+                string text = wordDocument.Content.Text;
                 Exception refused = Assert.ThrowsAny<Exception>(() => w.SetHeadersAndFooters(plugin.Template));
                 Assert.Contains("FooterID", refused.StackTrace);
+                return text;
             }
-
-            Assert.Contains("CONTINUATION SHEET", text);
-            Assert.Contains("Application Number:\t004\r", text);
-            Assert.Contains("Architect Project Number:\tA-17\r", text);
-            for (int i = 1; i <= 4; i++)
-                Assert.Contains("\r" + i + "\tWork " + i + "\t" + (i * 1000m).ToString("N2", CultureInfo.InvariantCulture) + "\t" + (i * 110m).ToString("N2", CultureInfo.InvariantCulture) + "\t  \t" + i + ".00\t"
-                    + (i * 111m).ToString("N2", CultureInfo.InvariantCulture) + "\t11.10 %\t", text);
-            Assert.DoesNotContain("«", text);
         }
     }
 }

@@ -2,9 +2,11 @@
 // column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler, the
 // Excel add-in and the footer read or write; the certificate texts in their cells; below them the table the Excel add-in
 // adds lines to and deletes them from (TableStart, a second heading row, three lines and the totals row, TableEnd, above
-// which lines are added: ExcelAddin.G7_3AddRow, G7_3DeleteRow). The cells a user fills in, the form's values (not the
-// certificates and the footer, which the program writes) and the table's lines, are unlocked: the Excel add-in protects
-// the sheet after each change. Run with the Excel stand-in
+// which lines are added: ExcelAddin.G7_3AddRow, G7_3DeleteRow). The values the form computes from its inputs (Formulas)
+// hold their formulas of the named inputs. The cells a user fills in, the form's other values (not the certificates and
+// the footer, which the program writes) and the table's lines, are unlocked; the sheet is protected with the document
+// password (SecurityUtilities.DocPassword(), empty as shipped), which the program and the Excel add-in unprotect with
+// for each change they make. Run with the Excel stand-in
 // (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG702Workbook.exe \
@@ -42,6 +44,19 @@ public static class MakeG702Workbook
         "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes",
     };
 
+    // the lines the form's captions compute (G702-1992.xml): the change orders' TOTALS and NET CHANGES, 3 CONTRACT SUM TO
+    // DATE (Line 1 +/- 2), 5a/5b % of Completed Work / of Stored Material, 6 TOTAL EARNED LESS RETAINAGE (Line 4 less Line
+    // 5 Total), 8 CURRENT PAYMENT DUE (6 less 7), 9 BALANCE TO FINISH, INCLUDING RETAINAGE (Line 3 less Line 6); Total
+    // Retainage (5a + 5b) is the plug-in's: its formula with a fixed rate, the amount with a variable one
+    private static readonly System.Collections.Generic.Dictionary<string, string> Formulas = new System.Collections.Generic.Dictionary<string, string>
+    {
+        { "TotalAdditions", "PreviousAdditions+Additions" }, { "TotalDeductions", "PreviousDeductions+Deductions" },
+        { "NetChange", "TotalAdditions-TotalDeductions" }, { "ContractSumToDate", "OriginalContractSum+NetChange" },
+        { "TotalCompleted", "Completed*WorkCompletedPercentage/100" }, { "TotalStored", "Stored*StoredMaterialPercentage/100" },
+        { "TotalEarned", "TotalCS-TotalRetainage" }, { "CurrentPaymentDue", "TotalEarned-LessPrevious" },
+        { "BalanceToFinish", "ContractSumToDate-TotalEarned" },
+    };
+
     public static void Main(string[] args)
     {
         Excel.Application excel = new Excel.ApplicationClass();
@@ -57,9 +72,11 @@ public static class MakeG702Workbook
             book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row + (wide ? ":$C$" + row : ""));
             if (wide)
                 sheet.Range["B" + row + ":C" + row].Merge();
-            if (i < System.Array.IndexOf(Names, "ContractorCertificate"))
+            if (i < System.Array.IndexOf(Names, "ContractorCertificate") && !Formulas.ContainsKey(Names[i]))
                 sheet.Range[Names[i]].Locked = false;
         }
+        foreach (var formula in Formulas)
+            sheet.Range[formula.Key].Value = "=" + formula.Value;
         sheet.Range["ContractorCertificate"].Value = ContractorCertificate;
         sheet.Range["ArchitectCertificate"].Value = ArchitectCertificate;
         int start = Names.Length + 2, totals = start + 5;
@@ -71,6 +88,7 @@ public static class MakeG702Workbook
         // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)
         ((Microsoft.Office.Core.DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false,
             Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, System.IO.Path.GetFileNameWithoutExtension(args[0]));
+        sheet.Protect("");
         book.SaveAs(args[0]);
         excel.Quit();
     }

@@ -5,7 +5,9 @@
 // imported G743 (SetMatrixCells, from Header's row + 3, rows added before TableEnd) and the draft assembler reads
 // TableStart:TableEnd. The cells a user fills in, the values (not the footer, which the program writes) and the item
 // rows' columns but the formulas' (G, H, I, which the Excel add-in writes into a line it adds: the item rows hold them,
-// as the form), are unlocked: the add-in protects the sheet after each change. Run with the Excel stand-in (from the repository root, after a build):
+// as the form), are unlocked; the totals row holds the sums the add-in writes (UpdateG703Sums). The sheet is protected
+// with the document password (SecurityUtilities.DocPassword(), empty as shipped), which the program and the add-in
+// unprotect with for each change they make. Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG743Workbook.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeG743Workbook.csx
@@ -66,11 +68,16 @@ public static class MakeG743Workbook
             sheet.Range["I" + row].Value = "=C" + row + "-G" + row;
         }
         sheet.Range["B" + totals].Value = "GRAND TOTAL";
+        // the totals' sums, as the add-in's UpdateG703Sums writes them after a line is added or deleted
+        sheet.Range["C" + totals + ":G" + totals].FormulaR1C1 = "=Sum(R[-3]C:R[-1]C)";
+        sheet.Range["I" + totals + ":J" + totals].FormulaR1C1 = "=Sum(R[-3]C:R[-1]C)";
+        sheet.Range["H" + totals].Formula = "=IF(C" + totals + "=0,0,G" + totals + "/C" + totals + ")";
         book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
         book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);
         // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)
         ((Microsoft.Office.Core.DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false,
             Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, System.IO.Path.GetFileNameWithoutExtension(args[0]));
+        sheet.Protect("");
         book.SaveAs(args[0]);
         excel.Quit();
     }

@@ -14,9 +14,14 @@
 // (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J); where the code reads
 // TableStart and TableEnd alone (the Excel add-in's Add Row and Delete Row, 004 ExcelAddin.cs), the same table without
 // Header and Totals.
-// The cells a user fills in are unlocked (the Excel add-in protects the sheet after each change): the values (not the
-// footer's and the certificates' cells, which the program writes) and the item rows' columns but those the add-in writes
-// a formula into in a line it adds (the ...ZeroRow its Add Row calls for the form): these hold its formulas, as the form.
+// The values an application for payment computes from its inputs (Totals, where the workbook names them and their
+// inputs: G702's lines as its captions say, see MakeG702Workbook.csx) hold their formulas, and the totals row the sums
+// the add-in writes after a line is added or deleted (the Update...Sums its Add Row calls for the form).
+// The cells a user fills in are unlocked: the values (not the computed ones, nor the footer's and the certificates'
+// cells, which the program writes) and the item rows' columns but those the add-in writes a formula into in a line it
+// adds (the ...ZeroRow its Add Row calls for the form): these hold its formulas, as the form. The sheet is protected with
+// the document password (SecurityUtilities.DocPassword(), empty as shipped), which the program and the add-in unprotect
+// with for each change they make.
 // Run with the Excel stand-in (from the repository root, after a build):
 //   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
 //       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeGFormWorkbook.exe \
@@ -28,12 +33,23 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Excel = Microsoft.Office.Interop.Excel;
 
 public static class MakeGFormWorkbook
 {
     private static readonly string[] TableNames = { "Header", "Totals", "TableStart", "TableEnd" };
+
+    // as MakeG702Workbook.csx's (Total Retainage is the plug-ins': their formula at a fixed rate, the amount at a variable one)
+    private static readonly Dictionary<string, string> Totals = new Dictionary<string, string>
+    {
+        { "TotalAdditions", "PreviousAdditions+Additions" }, { "TotalDeductions", "PreviousDeductions+Deductions" },
+        { "NetChange", "TotalAdditions-TotalDeductions" }, { "ContractSumToDate", "OriginalContractSum+NetChange" },
+        { "TotalCompleted", "Completed*WorkCompletedPercentage/100" }, { "TotalStored", "Stored*StoredMaterialPercentage/100" },
+        { "TotalEarned", "TotalCS-TotalRetainage" }, { "CurrentPaymentDue", "TotalEarned-LessPrevious" },
+        { "BalanceToFinish", "ContractSumToDate-TotalEarned" },
+    };
 
     private static string Rtf(string text)
     {
@@ -50,6 +66,7 @@ public static class MakeGFormWorkbook
         var texts = new Dictionary<string, string>();
         var locked = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         var formulas = new Dictionary<string, string>();
+        string sums = "";
         bool table = false, certificates = false;
         int columns = 10;
         // Excel names are case-insensitive: SubContractorName and SubcontractorName are one cell
@@ -92,6 +109,8 @@ public static class MakeGFormWorkbook
                 string body = Regex.Match(code, "void " + zeroRow + @"\([^{]*\{([^}]*)\}").Groups[1].Value;
                 foreach (Match m in Regex.Matches(body, @"Cells\[row, ""(\w+)""\]\]\.Value = ""(=[^;]*?)""?;"))
                     formulas[m.Groups[1].Value] = Regex.Replace(m.Groups[2].Value, @""" \+ row( \+ "")?", "{0}");
+                string update = Regex.Match(code, @"case DocType\." + form + @":(?:(?!break)[^}])*?(Update\w+Sums)\(").Groups[1].Value;
+                sums = Regex.Match(code, "void " + update + @"\([^)]*\)\s*\{((?:[^{}]|\{\d\})*)\}").Groups[1].Value;
             }
             foreach (Match m in Regex.Matches(code, @"(\w+)\[""([\w:]+)""\](\s*=(?!=))?"))
             {
@@ -132,6 +151,15 @@ public static class MakeGFormWorkbook
         if (table)
             names.RemoveAll(name => Array.IndexOf(TableNames, name) >= 0);
 
+        // the computed values this workbook names with all their inputs
+        var computed = new Dictionary<string, string>();
+        foreach (KeyValuePair<string, string> total in Totals)
+            if (names.Contains(total.Key) && Regex.Matches(total.Value, @"[A-Za-z]\w*").Cast<Match>().All(input => names.Contains(input.Value)))
+            {
+                computed[total.Key] = total.Value;
+                locked.Add(total.Key);
+            }
+
         Excel.Application excel = new Excel.ApplicationClass();
         Excel.Workbook book = excel.Workbooks.Add();
         Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
@@ -146,6 +174,8 @@ public static class MakeGFormWorkbook
             if (!locked.Contains(names[i]))
                 sheet.Range[names[i]].Locked = false;
         }
+        foreach (KeyValuePair<string, string> total in computed)
+            sheet.Range[total.Key].Value = "=" + total.Value;
         foreach (KeyValuePair<string, string> text in texts)
         {
             sheet.Range[text.Key].Value = text.Value;
@@ -176,6 +206,12 @@ public static class MakeGFormWorkbook
             }
             book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
             sheet.Range["B" + totals].Value = "TOTALS";
+            // the add-in's sums over the lines (R[-lines]C:R[-1]C) and its other formulas of the totals row ({0} the
+            // totals' row, {1} and {2} the first and the last line's)
+            foreach (Match m in Regex.Matches(sums, @"Cells\[sumRow, ""(\w+)""\], activeSheet\.Cells\[sumRow, ""(\w+)""\]\]\.FormulaR1C1 =\s*""([^""]*)"" \+ -linesCount \+ ""([^""]*)"""))
+                sheet.Range[m.Groups[1].Value + totals + ":" + m.Groups[2].Value + totals].FormulaR1C1 = m.Groups[3].Value + (header + 3 - totals) + m.Groups[4].Value;
+            foreach (Match m in Regex.Matches(sums, @"SetCellFormula\(activeSheet, ""(\w+)"", ""([^""]*)"""))
+                sheet.Range[m.Groups[1].Value + totals].Formula = string.Format(m.Groups[2].Value, totals, header + 3, totals - 1);
             if (continuation)
                 book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
             book.Names.Add("TableEnd", "=" + sheet.Name + "!$" + last + "$" + totals);
@@ -183,6 +219,7 @@ public static class MakeGFormWorkbook
         // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)
         ((Microsoft.Office.Core.DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false,
             Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, System.IO.Path.GetFileNameWithoutExtension(args[0]));
+        sheet.Protect("");
         book.SaveAs(args[0]);
         excel.Quit();
     }

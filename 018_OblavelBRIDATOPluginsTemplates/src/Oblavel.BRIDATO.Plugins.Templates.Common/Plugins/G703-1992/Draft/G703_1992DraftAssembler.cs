@@ -40,8 +40,9 @@ namespace Oblavel.BRIDATO.Plugins.G703_1992.Draft
 
             // A item, B description, C scheduled value, D from previous application, E this period, F materials
             // presently stored, G completed and stored to date, G/C %, H balance to finish, I retainage (variable rate)
+            // retainage at a variable rate is typed on the lines (the totals row sums it, a nil total when none is)
             int totalsRow = table.Count - 1;
-            bool variableRetainage = table[totalsRow][9].Trim() != "";
+            bool variableRetainage = table.GetRange(2, totalsRow - 2).Exists(cells => cells[9].Trim() != "");
             List<IContinuationSheetItemsItem> items = new List<IContinuationSheetItemsItem>();
             for (int row = 2; row < totalsRow; row++)
             {
