@@ -87,6 +87,40 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void GroupingGridRegroupedWhereItShowsNoWholeRowKeepsTheViewsRowsToItsOwn()
+        {
+            List<Person> people = new List<Person>();
+            for (int i = 0; i < 32; i++)
+                people.Add(new Person { Name = "P" + i.ToString("00"), Team = "Red" });
+            int reads = 0;
+
+            using (Form form = new Form { Width = 400, Height = 300 })
+            {
+                GroupingGrid grid = new GroupingGrid { Dock = DockStyle.Fill, GroupMode = GroupMode.GroupAndSortIndependently, GroupByIndex = 2 };
+                form.Controls.Add(grid);
+                form.Show();
+                // grouped by a cell that reads anew each time, as the documents grid's icon (a new image at each read): a group a row
+                grid.Populate(people,
+                    new GroupingGridColumn<string, Person>("Name", p => p.Name),
+                    new GroupingGridColumn<string, Person>("Team", p => p.Team),
+                    new GroupingGridColumn<int, Person>("Read", p => ++reads));
+                IGroupingData data = grid;
+                Assert.Equal(32, data.GroupCount);
+
+                // the current row low in the grid, which then shows no whole row (as on a hidden tab), regrouped into one group
+                grid.GroupByIndex = 0;
+                grid.ExpandGroups();
+                grid.SelectedRow = people[20];
+                grid.Dock = DockStyle.None;
+                grid.Height = 30;
+                grid.GroupByIndex = 1;
+                Assert.Equal(1 + 32, ((DataGridView)grid.Controls[0]).RowCount);
+                grid.SelectedRow = people[31];
+                Assert.Same(people[31], grid.SelectedRow);
+            }
+        }
+
         class Document : IWordDocProvider
         {
             public readonly Dictionary<string, string> Bookmarks = new Dictionary<string, string>();

@@ -658,7 +658,7 @@ namespace Oblavel.Controls
         {
             string tip = String.Empty;
 
-            if (rowIndex >= 0 && rowIndex >= 0)
+            if (rowIndex >= 0 && colIndex >= 0)
             {
                 tip = GetCell(rowIndex, colIndex).ToolTip;
             }
@@ -2648,6 +2648,8 @@ namespace Oblavel.Controls
 
                     if (rowCount != RowCount)
                     {
+                        // Mono moves the current cell up as each row goes, scrolling to it, which fails in a grid that shows no whole row (one on a hidden tab)
+                        CurrentCell = null;
                         RowCount = 0;
                     }
 

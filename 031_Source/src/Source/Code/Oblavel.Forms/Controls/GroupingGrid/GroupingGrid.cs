@@ -368,7 +368,8 @@ namespace Oblavel.Controls
 				List<Group> ordered = new List<Group>(groups);
 				groups.Sort(delegate(Group left, Group right)
 				{
-					int result = direction * groupColumn.CompareGroup(left.FirstRow, right.FirstRow);
+					// on the keys read once: a cell read again may differ (the documents' icon, a new image at each read) and the sort fail
+					int result = direction * GroupingGridColumnBase.CompareObjects(left.Key, right.Key);
 					return result != 0 ? result : ordered.IndexOf(left) - ordered.IndexOf(right);
 				});
 			}
