@@ -487,13 +487,14 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Acme Builders Inc.", sheet.Range["ContractorName"].Value2);
                 Assert.Equal("Lane & Ward Architects", sheet.Range["ArchitectName"].Value2);
                 Assert.Equal(totalRetainage, sheet.Range["TotalRetainage"].Cells[1, 1].Formula);
-                // in Excel (the sheet is not protected): an amount typed as text makes a Fixed retainage, which sums it, read as
-                // Excel's error; a number typed into the retainage replaces its formula (or value)
-                sheet.Range["TotalCompleted"].Value = "ten thousand";
-                Assert.Equal(retainage == "rdbFixed" ? "#VALUE!" : "0.00", sheet.Range["TotalRetainage"].Cells[1, 1].Text);
-                sheet.Range["TotalRetainage"].Cells[1, 1].Value = 12345.67;
+                // in Excel: an amount typed as text makes the line that sums it read as Excel's error; in the unprotected
+                // sheet (as the add-in unprotects it) a number typed into that line replaces its formula
+                sheet.Range["OriginalContractSum"].Value = "ten thousand";
+                Assert.Equal("#VALUE!", sheet.Range["ContractSumToDate"].Cells[1, 1].Text);
+                sheet.Unprotect();
+                sheet.Range["ContractSumToDate"].Cells[1, 1].Value = 12345.67;
                 sheet.Parent.Save();
-                Assert.Equal(12345.67, Sheet(draft.Filename).Range["TotalRetainage"].Cells[1, 1].Value2);
+                Assert.Equal(12345.67, Sheet(draft.Filename).Range["ContractSumToDate"].Cells[1, 1].Value2);
             }
             finally
             {
