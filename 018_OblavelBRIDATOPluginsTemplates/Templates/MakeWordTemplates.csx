@@ -9,10 +9,13 @@
 // Project Data, Project Team and Document Specific panels, each field in panel order), after the field's caption (led by
 // the heading or party the panel shows above it), as the field reads and writes it: a text, number or date field its
 // bookmark (and its words' bookmark, a linked text its "_1"), a day/month/year date its three, a check box its own, a radio
-// group each button's, a table its jump button's (captioned by the heading right above the button, or not at all).
+// group each button's, a table its jump button's (captioned by the heading right above the button, which heads no field
+// after it, or not at all). A caption says once a word its heading ends with and leaves out the label its value carries
+// (PrefixedText, "Telephone Number: 555-0100"); a legal entity or representative's title (", a municipal corporation")
+// follows the name above it, on that name's line.
 // A102-2017, B104-2017 and G202-2013 are written by hand: the script only writes their panels' bookmarks after the
-// hand-written lines (those up to the last that begins with \pard), under "Data Editor fields:". Run from the repository
-// root, after a build:
+// hand-written lines (those up to the last that begins with \pard), under "Data Editor fields:" (a legal entity or title
+// after its name, there too). Run from the repository root, after a build:
 //   mcs -r:build/bin/Debug/net48/Oblavel.BRIDATO.exe -r:System.Windows.Forms -out:/tmp/MakeWordTemplates.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/MakeWordTemplates.csx
 //   MONO_PATH=build/bin/Debug/net48 xvfb-run -a mono /tmp/MakeWordTemplates.exe build/bin/Debug/net48/Oblavel.BRIDATO.exe \
@@ -131,11 +134,23 @@ public static class MakeWordTemplates
                 {
                     if ((field is DataEditorLabel || field is DataEditorPartyLabel) && Caption(field).Trim().Length > 0)
                         heading = Caption(field).Trim();
-                    string caption = field is DataEditorJumpToButton && !(above is DataEditorLabel) ? "" : (heading + " " + Caption(field).Trim()).Trim();
+                    // a word the heading ends with and the caption begins with is read once ("Owner's Representative's Name:")
+                    string caption = field is DataEditorJumpToButton && !(above is DataEditorLabel) ? "" : Regex.Replace((heading + " " + Caption(field).Trim()).Trim(), @"\b(\w+) \1\b", "$1");
+                    // the label right above a table's jump button captions the table, not the fields after it
+                    if (field is DataEditorJumpToButton && above is DataEditorLabel)
+                        heading = "";
+                    // a legal entity or representative's title (DocumentFiller fills ", a municipal corporation") follows the name above it
+                    string name = field is DataEditorEditLabel && above is IDataEditorControl && Regex.IsMatch(((DataEditorEditLabel)field).Bookmark ?? "", "LegalEntity|RepTitle(?!_NoComma)") ? @"{\*\bkmkend " + ((IDataEditorControl)above).Bookmark + "}" : null;
+                    int at = name == null ? -1 : rtf.ToString().IndexOf(name);
                     above = field;
                     // a radio group: its caption (and its own bookmark), then each button's text and bookmark
                     DataEditorRadioGroup group = field as DataEditorRadioGroup;
-                    string line = Line(names, caption, field as IDataEditorControl);
+                    string line = Line(names, at < 0 ? caption : "", field as IDataEditorControl);
+                    if (at >= 0 && line != null)
+                    {
+                        rtf.Insert(at + name.Length, line.Replace(@"\par" + "\r\n", ""));
+                        continue;
+                    }
                     string buttons = group == null ? "" : string.Concat(group.Controls.OfType<Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton>()
                         .Select(button => Line(names, button.Text, button)));
                     rtf.Append(line ?? (buttons.Length > 0 ? Text(caption) + @"\par" + "\r\n" : "")).Append(buttons);
@@ -168,6 +183,10 @@ public static class MakeWordTemplates
         if (bookmarks.Count == 0)
             return null;
         caption = (caption ?? "").Trim();
+        // the value carries the field's PrefixedText ("Telephone Number: 555-0100", as DocumentFiller fills it): said once
+        string label = field is DataEditorControl ? ((DataEditorControl)field).PrefixedText.Trim() : "";
+        if (label.Length > 0 && caption.EndsWith(label, StringComparison.OrdinalIgnoreCase))
+            caption = caption.Substring(0, caption.Length - label.Length).Trim();
         return Text(caption) + (caption.Length > 0 ? " " : "") + string.Join(" ", bookmarks.Select(Bookmark)) + @"\par" + "\r\n";
     }
 

@@ -2,8 +2,9 @@
 // main story plus one story per section header/footer; each story is a string with Word's control characters
 // ("\r" paragraph end, "\f" section break, "\v" line break). Bookmarks, fields, form fields and the Range objects
 // handed out are spans of a story that follow every edit as Word's do (text replaced inside a span stays in it;
-// a span that exactly covers the replaced text covers the new text). Range, Find (with Word wildcards), Font,
-// Characters, Paragraphs, Frames and Tables (always empty here: the model has no tables) live here.
+// a span that exactly covers the replaced text covers the new text; text put in where a span ends stays out of it).
+// Range, Find (with Word wildcards), Font, Characters, Paragraphs, Frames and Tables (always empty here: the model has
+// no tables) live here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -98,7 +99,7 @@ namespace Microsoft.Office.Interop.Word
 
         private static int Map(int pos, int start, int end, int delta, bool isStart)
         {
-            if (pos < start || (pos == start && start < end && isStart)) return pos;
+            if (pos < start || (pos == start && (start < end || !isStart))) return pos;
             if (pos >= end) return pos + delta;
             return isStart ? start : end + delta;
         }

@@ -65,6 +65,8 @@ namespace Oblavel.BRIDATO.Tests
                     category.SelectedItem = category.Items.Cast<object>().First(item => party.Value.Equals(item.GetType().GetProperty("Category").GetValue(item, null)));
                     Control<TextBox>(dialog, "txtFirmName").Text = party.Key;
                     Control<TextBox>(dialog, "txtAddress").Text = "1 " + party.Value + " Street";
+                    Control<TextBox>(dialog, "txtTelephone").Text = "555-0100";
+                    Control<ComboBox>(dialog, "cmbLegalEntity").SelectedIndex = (int)LegalEntityType.GeneralCorporation;
                     Control<Button>(dialog, "btnOK").PerformClick();
                 });
                 Control<ToolStripMenuItem>(form, "mnuItemNewContact").PerformClick();
@@ -234,6 +236,9 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Contains("City of Springfield", text);
                 Assert.Contains("Acme Builders Inc.", text);
                 Assert.Contains("Lane & Ward Architects", text);
+                // each label once: the legal entity read after the party's name, "Telephone Number:" (which the value carries) not twice
+                Assert.Contains("The Owner: City of Springfield, General Corporation\v", text);
+                Assert.Contains("\rOwner Telephone Number: 555-0100\r", text);
             }
             finally
             {
@@ -340,6 +345,12 @@ namespace Oblavel.BRIDATO.Tests
                     // the fields stand one under the other: none overlaps another (a radio group with its buttons, a multi-line box)
                     var fields = panel.Controls.Cast<Control>().ToList();
                     Assert.Empty(fields.SelectMany(f => fields.Where(g => g != f && g.Bounds.IntersectsWith(f.Bounds)).Select(g => f.Name + " " + f.Bounds + " " + g.Name + " " + g.Bounds)));
+                    // a table's caption (the label right above its jump button) heads no field after it: in the draft no line is that
+                    // caption alone (over a radio group's buttons) or it before another caption, only before the table
+                    string text = WordText(draft.Filename);
+                    var ordered = fields.OrderBy(f => f.Top).ToList();
+                    Assert.All(ordered.Where((l, i) => i + 1 < ordered.Count && ordered[i + 1] is UIControlLibrary.DataEditorJumpToButton).OfType<UIControlLibrary.DataEditorLabel>()
+                        .Select(l => l.HeadingText.Trim()).Where(h => h.Length > 0), h => Assert.DoesNotMatch("\r" + System.Text.RegularExpressions.Regex.Escape(h) + "(\r| ?[^ \r])", text));
                     // each field left empty and written to the draft (as leaving it, or choosing the radio button it depends on, writes it,
                     // with its prefix and suffix: A105-1993's " days") shows no text when the editor reads the draft again
                     var texts = panel.Controls.OfType<UIControlLibrary.DataEditorEditLabel>().Where(f => f.Active).ToList();
