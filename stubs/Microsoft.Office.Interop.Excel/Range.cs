@@ -233,6 +233,7 @@ namespace Microsoft.Office.Interop.Excel
             if (cell.CellType == CellType.Formula)
                 cell.SetBlank();    // a value set replaces the formula, as in Excel (NPOI would keep it, taking the value as its result)
             string text = value as string;
+            double number;
             if (text != null && text.Length > 1 && text[0] == '=')
             {
                 try
@@ -245,6 +246,9 @@ namespace Microsoft.Office.Interop.Excel
                     cell.SetCellValue(text);
                 }
             }
+            else if (text != null && cell.CellStyle.GetDataFormatString() != "@" && double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands,
+                CultureInfo.CurrentCulture, out number) && !double.IsNaN(number) && !double.IsInfinity(number))
+                cell.SetCellValue(number);      // a number set as text is stored as the number, as Excel takes it, but in a Text ("@") cell
             else if (text != null)
                 cell.SetCellValue(text);
             else if (value is bool)

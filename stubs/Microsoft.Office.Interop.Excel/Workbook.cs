@@ -1,8 +1,8 @@
 // Stand-in for the Excel primary interop assembly (Microsoft.Office.Interop.Excel): Workbook (with _Workbook and the
 // coclass WorkbookClass), Sheets and Names. A workbook is an NPOI workbook: Workbooks.Open reads .xls (HSSF) or .xlsx
-// (XSSF) with NPOI, SaveAs writes the format asked for (copying cells, formulas, names, merges and unlocked cells into
-// a new NPOI workbook when the format changes) with the formulas' results from the current inputs. Custom and built-in
-// document properties are kept in Office DocumentProperties and written to the file's property streams on save.
+// (XSSF) with NPOI, SaveAs writes the format asked for (copying cells, formulas, names, merges, unlocked cells and number
+// formats into a new NPOI workbook when the format changes) with the formulas' results from the current inputs. Custom
+// and built-in document properties are kept in Office DocumentProperties and written to the file's property streams on save.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -179,8 +179,7 @@ namespace Microsoft.Office.Interop.Excel
                     newName.SheetIndex = name.SheetIndex;
                 newName.RefersToFormula = name.RefersToFormula;
             }
-            ICellStyle unlocked = target.CreateCellStyle();
-            unlocked.IsLocked = false;
+            Dictionary<string, ICellStyle> styles = new Dictionary<string, ICellStyle>();
             foreach (Worksheet sheet in _sheets)
             {
                 ISheet from = sheet._sheet;
@@ -201,8 +200,16 @@ namespace Microsoft.Office.Interop.Excel
                             case CellType.Boolean: c.SetCellValue(cell.BooleanCellValue); break;
                             case CellType.Formula: c.SetCellFormula(cell.CellFormula); break;
                         }
-                        if (!cell.CellStyle.IsLocked)   // a cell left open to the user stays open (no other format is kept)
-                            c.CellStyle = unlocked;
+                        // a cell left open to the user stays open, and keeps its number format (no other format is kept)
+                        string key = cell.CellStyle.IsLocked + cell.CellStyle.GetDataFormatString();
+                        if (key != "TrueGeneral" && !styles.ContainsKey(key))
+                        {
+                            styles[key] = target.CreateCellStyle();
+                            styles[key].IsLocked = cell.CellStyle.IsLocked;
+                            styles[key].DataFormat = target.CreateDataFormat().GetFormat(cell.CellStyle.GetDataFormatString());
+                        }
+                        if (key != "TrueGeneral")
+                            c.CellStyle = styles[key];
                     }
                 }
                 foreach (CellRangeAddress region in from.MergedRegions)

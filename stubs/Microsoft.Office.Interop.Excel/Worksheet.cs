@@ -217,11 +217,12 @@ namespace Microsoft.Office.Interop.Excel
             Activate();
         }
 
-        public void Protect(object Password = null, object DrawingObjects = null, object Contents = null, object Scenarios = null,
-            object UserInterfaceOnly = null, object AllowFormattingCells = null, object AllowFormattingColumns = null,
-            object AllowFormattingRows = null, object AllowInsertingColumns = null, object AllowInsertingRows = null,
-            object AllowInsertingHyperlinks = null, object AllowDeletingColumns = null, object AllowDeletingRows = null,
-            object AllowSorting = null, object AllowFiltering = null, object AllowUsingPivotTables = null)
+        /// <summary>
+        /// Excel's Password, DrawingObjects, Contents, Scenarios, UserInterfaceOnly and the eleven Allow... arguments, the
+        /// fifteen after Password taken as one array: Mono's cross-AppDomain call (the Excel add-in's worker) of a method with
+        /// more than 14 object parameters is invalid IL ("wrapper xdomain-dispatch").
+        /// </summary>
+        public void Protect(object Password = null, params object[] Others)
         {
             if (_sheet.Protect)
                 return;

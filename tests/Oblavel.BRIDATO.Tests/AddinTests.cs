@@ -171,6 +171,7 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("A-17", sheet.Range["ArchitectProjectNumber"].Value2);
                 Assert.Equal(1250000m, Convert.ToDecimal(sheet.Range["OriginalContractSum"].Value2));
                 Assert.Equal("General Construction", sheet.Range["ContractFor"].Value2);
+                Assert.True(sheet.ProtectContents);
                 excel.Quit();
             }
         }

@@ -477,10 +477,11 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
-        /// <summary>Retainage at a fixed rate (the form's choice as it opens) is figured by a formula of the workbook's names.</summary>
+        /// <summary>Retainage at a fixed rate (the form's choice as it opens) is figured by a formula of the workbook's names; at a
+        /// variable rate it is the plug-in's amount, "0.00", which Excel keeps as the number.</summary>
         [Theory]
         [InlineData("rdbFixed", "=TotalCompleted+TotalStored")]
-        [InlineData("rdbVariable", "0.00")]
+        [InlineData("rdbVariable", "0")]
         public void G702DraftStopsAtTheLicenceFooterAndIsSavedIntoTheProject(string retainage, string totalRetainage)
         {
             FieldInfo configField; object userConfig;

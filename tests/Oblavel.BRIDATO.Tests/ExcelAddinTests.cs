@@ -107,7 +107,8 @@ namespace Oblavel.BRIDATO.Tests
         /// <summary>
         /// Delete Row and Add Row from the BRIDATO bar on a G702 draft as the program makes it (020's ProduceExcelDraft: the
         /// plug-in's fill list into a copy of its draft workbook in Templates/): the table loses its last line and gets a
-        /// line again above the totals' row, which moves up and down with it.
+        /// line again above the totals' row, which moves up and down with it. Edit Certificates then writes the certificates
+        /// typed, and leaves the sheet protected again (a caption is refused).
         /// </summary>
         [Fact]
         public void DeleteRowAndAddRow_G702DraftFromItsWorkbook_TheTableShrinksAndGrowsByALine()
@@ -133,9 +134,8 @@ namespace Oblavel.BRIDATO.Tests
                     new TeamMember(PartyCategory.Architect, new Contact { Name = "Lane & Ward Architects", Address = "4 Elm Row" }),
                 }));
 
-            Excel.Application excel = new Excel.ApplicationClass();
-            Array custom = new object[0];
-            new Connect().OnConnection(excel, ext_ConnectMode.ext_cm_AfterStartup, null, ref custom);
+            Connect connect = new Connect();
+            Excel.Application excel = AddinTests.LoadAddin(connect);
             Excel.Workbook book = excel.Workbooks.Open(draft);
             Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
             Assert.Equal("Riverside Library", sheet.Range["ProjectName"].Value2);
@@ -155,6 +155,12 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal(end, book.Names["TableEnd"].RefersToRange.Row);
             Assert.Equal("Change Order 1", sheet.Range["A" + (end - 2)].Value2);
             Assert.Null(sheet.Range["A" + (end - 1)].Value2);
+
+            DialogAnswer answer = DialogAnswer.In(AddinTests.WorkerDomain(connect), "G702EditNoteForm", "Certified for the May draw.", "OK");
+            ((CommandBarButton)excel.CommandBars["BRIDATO"].Controls["Edit Certificates"]).Execute();
+            Assert.Equal("Edit Certificates", answer.Answered);
+            Assert.Equal("Certified for the May draw.", sheet.Range["ContractorCertificateUSER"].Value2);
+            Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["A1"].Value = "Application No.");
             excel.Quit();
             File.Delete(draft);
         }

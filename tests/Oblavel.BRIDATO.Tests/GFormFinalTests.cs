@@ -170,6 +170,11 @@ namespace Oblavel.BRIDATO.Tests
             for (int i = 1; i <= 4; i++)
                 Assert.Contains("\r" + i + "\tWork " + i + "\t" + (i * 1000m).ToString("N2", CultureInfo.InvariantCulture) + "\t" + (i * 110m).ToString("N2", CultureInfo.InvariantCulture) + "\t  \t" + i + ".00\t"
                     + (i * 111m).ToString("N2", CultureInfo.InvariantCulture) + "\t11.10 %\t", text);
+            // the grand totals of the imported lines (their amounts written as text, numbers in Excel): C 1,000 + 2,000 + 3,000
+            // + 4,000, D 110 + 220 + 330 + 440, E none, F 1 + 2 + 3 + 4, G 111 + 222 + 333 + 444, H 1,110 / 10,000, I 10,000 - 1,110
+            Assert.Contains("\rTotal Scheduled Value:\t10,000.00\rTotal Completed From Previous Applications:\t1,100.00\rTotal Completed This Period:\t0.00"
+                + "\rTotal Materials Presently Stored:\t10.00\rTotal Completed And Stored To Date:\t1,110.00\rOverall Percentage Complete:\t11.10 %"
+                + "\rTotal Balance To Finish:\t8,890.00", text);
             Assert.DoesNotContain("«", text);
             Assert.DoesNotContain("Total Retainage", text); // no retainage on its lines: not at a variable rate
 

@@ -74,6 +74,8 @@ public static class MakeG702Workbook
                 sheet.Range["B" + row + ":C" + row].Merge();
             if (i < System.Array.IndexOf(Names, "ContractorCertificate") && !Formulas.ContainsKey(Names[i]))
                 sheet.Range[Names[i]].Locked = false;
+            if (Names[i].EndsWith("Number"))     // shown as typed ("004"): a Text cell, where Excel keeps a number typed as text
+                sheet.Range[Names[i]].NumberFormat = "@";
         }
         foreach (var formula in Formulas)
             sheet.Range[formula.Key].Value = "=" + formula.Value;

@@ -47,6 +47,8 @@ public static class MakeG703Workbook
             book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
             if (i < System.Array.IndexOf(Names, "FooterTarget"))
                 sheet.Range[Names[i]].Locked = false;
+            if (Names[i].EndsWith("Number"))     // shown as typed ("004"): a Text cell, where Excel keeps a number typed as text
+                sheet.Range[Names[i]].NumberFormat = "@";
         }
         int header = Names.Length + 2, items = header + 3, totals = items + 3;
         sheet.Range["A" + header].Value = "CONTINUATION SHEET";
@@ -59,6 +61,7 @@ public static class MakeG703Workbook
         }
         sheet.Range["A" + items + ":F" + (totals - 1)].Locked = false;
         sheet.Range["J" + items + ":J" + (totals - 1)].Locked = false;
+        sheet.Range["A" + items + ":A" + (totals - 1)].NumberFormat = "@";     // the item numbers, shown as typed
         for (int row = items; row < totals; row++)
         {
             sheet.Range["G" + row].Value = "=D" + row + "+E" + row + "+F" + row;

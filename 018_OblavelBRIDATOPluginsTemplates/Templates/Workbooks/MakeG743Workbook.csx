@@ -46,6 +46,8 @@ public static class MakeG743Workbook
             book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
             if (i < System.Array.IndexOf(Names, "FooterTarget"))
                 sheet.Range[Names[i]].Locked = false;
+            if (Names[i].EndsWith("Number"))     // shown as typed ("004"): a Text cell, where Excel keeps a number typed as text
+                sheet.Range[Names[i]].NumberFormat = "@";
         }
 
         int header = Names.Length + 2;
@@ -61,6 +63,7 @@ public static class MakeG743Workbook
         int totals = header + 6;
         sheet.Range["A" + (header + 3) + ":F" + (totals - 1)].Locked = false;
         sheet.Range["J" + (header + 3) + ":J" + (totals - 1)].Locked = false;
+        sheet.Range["A" + (header + 3) + ":A" + (totals - 1)].NumberFormat = "@";     // the item numbers, shown as typed
         for (int row = header + 3; row < totals; row++)
         {
             sheet.Range["G" + row].Value = "=D" + row + "+E" + row + "+F" + row;

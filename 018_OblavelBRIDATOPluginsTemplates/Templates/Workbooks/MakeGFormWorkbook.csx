@@ -173,6 +173,8 @@ public static class MakeGFormWorkbook
                 sheet.Range["B" + row + ":C" + row].Merge();
             if (!locked.Contains(names[i]))
                 sheet.Range[names[i]].Locked = false;
+            if (names[i].EndsWith("Number"))     // shown as typed ("004"): a Text cell, where Excel keeps a number typed as text
+                sheet.Range[names[i]].NumberFormat = "@";
         }
         foreach (KeyValuePair<string, string> total in computed)
             sheet.Range[total.Key].Value = "=" + total.Value;
@@ -205,6 +207,7 @@ public static class MakeGFormWorkbook
                         sheet.Range[letter + row].Value = string.Format(formulas[letter], row);
             }
             book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
+            sheet.Range["A" + (header + 3) + ":A" + (totals - 1)].NumberFormat = "@";     // the item numbers (a line's text), shown as typed
             sheet.Range["B" + totals].Value = "TOTALS";
             // the add-in's sums over the lines (R[-lines]C:R[-1]C) and its other formulas of the totals row ({0} the
             // totals' row, {1} and {2} the first and the last line's)
