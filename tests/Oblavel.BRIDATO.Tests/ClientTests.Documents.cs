@@ -152,6 +152,14 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Gate to stay shut", File.ReadAllText(pasted));
                 Assert.False(File.Exists(source));
                 Assert.Equal("Agreed on site", Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments").DataSource.Cast<IDocument>().Single(d => d.Filename == pasted).Comments);
+                // cut and pasted back into the project it is in: it stays as it was, listed once under its name
+                SelectDocument(form, "Slate Barn", d => d.Filename == pasted);
+                Execute(form, "Cut To Clipboard");
+                Execute(form, "Paste From Clipboard");
+                Assert.Equal(new[] { pasted }, Directory.GetFiles(Path.GetDirectoryName(pasted), "*.txt"));
+                IDocument listed = Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments").DataSource.Cast<IDocument>().Single();
+                Assert.Equal(pasted, listed.Filename);
+                Assert.Equal("Agreed on site", listed.Comments);
             }
             finally
             {

@@ -184,7 +184,8 @@ namespace Oblavel.BRIDATO.Win32
         }
 
         /// <summary>
-        /// Moves each source to the destination of the same index; off Windows to a free name as <see cref="Copy"/> does.
+        /// Moves each source to the destination of the same index; off Windows to a free name as <see cref="Copy"/> does (a file
+        /// moved onto itself keeps its name).
         /// </summary>
         public static bool Move(string[] sources, string[] destinations, Flags flags)
         {
@@ -196,7 +197,7 @@ namespace Oblavel.BRIDATO.Win32
                     Directory.Move(sources[i], destinations[i]);
                 else
                 {
-                    if ((flags & Flags.NoConfirmation) == 0)
+                    if ((flags & Flags.NoConfirmation) == 0 && Path.GetFullPath(destinations[i]) != Path.GetFullPath(sources[i]))
                         destinations[i] = FileName.GetUniqueName(destinations[i], FileName.Type.FileName);
                     WithStreams(sources[i], destinations[i], File.Move);
                 }
