@@ -454,6 +454,54 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        /// <summary>
+        /// On A142-2004's Document Specific tab the user chooses "attached as exhibit", then "listed as follows:", for Other documents
+        /// and for the Contractor's Scope of Work; the draft is saved and opened again from the window: the Data Editor shows both
+        /// choices again.
+        /// </summary>
+        [Fact]
+        public void A142ListedAsFollowsIsReadBackWhenTheDraftIsOpenedAgain()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
+            try
+            {
+                IDocument draft;
+                DataEditor.Forms.DataDialogForm editor = DataEditorOnANewDraft(form, "A142-2004", out draft);
+                Func<DataEditor.Forms.DataDialogForm, string, RadioButton> button = (opened, item) =>
+                    (RadioButton)DataEditorFormTests.DocumentPanel(opened).GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(DataEditorFormTests.DocumentPanel(opened));
+                try
+                {
+                    Activate(editor);
+                    foreach (string item in new[] { "Item132", "Item133", "Item139", "Item140" })    // attached as exhibit, then listed
+                        button(editor, item).Checked = true;
+                    editor.WordDoc.Save();
+                    editor.WordDoc.Close();
+                }
+                finally
+                {
+                    editor.Close();
+                }
+
+                WordInstanceCommunication.LaunchDataEditor(draft.Filename);
+                editor = Application.OpenForms.OfType<DataEditor.Forms.DataDialogForm>().Single();
+                try
+                {
+                    Activate(editor);
+                    Assert.True(button(editor, "Item133").Checked);
+                    Assert.True(button(editor, "Item140").Checked);
+                }
+                finally
+                {
+                    editor.Close();
+                }
+            }
+            finally
+            {
+                CloseMainWindowForDrafts(form, configField, userConfig);
+            }
+        }
+
         [Fact]
         public void G202DraftOfMixedOrientationGetsTheWorkingDraftLiveryAndIsSavedIntoTheProject()
         {

@@ -1209,9 +1209,9 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item132 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_OtherDocumentsExhibit");
             this.Item132.BookmarkReplacementText = "";
             this.Item132.ExpectedBookmarkValue = "!NotEmpty";
-            this.Item133 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_OtherDocuments");
+            this.Item133 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_OtherDocumentsExhibit");
             this.Item133.BookmarkReplacementText = "";
-            this.Item133.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item133.ExpectedBookmarkValue = "!Empty";
             this.Item132.CheckedChanged += new System.EventHandler(this.Item132_CheckedChanged);
             this.Item133.CheckedChanged += new System.EventHandler(this.Item133_CheckedChanged);
             this.Item131.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
@@ -1253,7 +1253,7 @@ namespace Oblavel.BRIDATO.DataEditor {
                 }
                 if ((this.Item133.InternalUpdate == false))
                 {
-                    this.FireSelectBookmark(this.Item133.Bookmark);
+                    this.FireSelectBookmark("bm_OtherDocuments");
                 }
                 if ((this.Item133.InternalUpdate == false))
                 {
@@ -1267,9 +1267,9 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item139 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_ScopeOfWorkExhibit");
             this.Item139.BookmarkReplacementText = "";
             this.Item139.ExpectedBookmarkValue = "!NotEmpty";
-            this.Item140 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_ScopeOfWork");
+            this.Item140 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_ScopeOfWorkExhibit");
             this.Item140.BookmarkReplacementText = "";
-            this.Item140.ExpectedBookmarkValue = "!NotEmpty";
+            this.Item140.ExpectedBookmarkValue = "!Empty";
             this.Item139.CheckedChanged += new System.EventHandler(this.Item139_CheckedChanged);
             this.Item140.CheckedChanged += new System.EventHandler(this.Item140_CheckedChanged);
             this.Item138.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
@@ -1311,7 +1311,7 @@ namespace Oblavel.BRIDATO.DataEditor {
                 }
                 if ((this.Item140.InternalUpdate == false))
                 {
-                    this.FireSelectBookmark(this.Item140.Bookmark);
+                    this.FireSelectBookmark("bm_ScopeOfWork");
                 }
                 if ((this.Item140.InternalUpdate == false))
                 {
