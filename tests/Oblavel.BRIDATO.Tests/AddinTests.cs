@@ -266,8 +266,8 @@ namespace Oblavel.BRIDATO.Tests
     /// <summary>
     /// Answers a dialog that an add-in opens in its own AppDomain (which this domain's timers and forms do not reach):
     /// made in that domain, it starts a timer there that waits (at most 20 s) for an open form of the type named, notes
-    /// its title (<see cref="Answered"/>) and texts (<see cref="Texts"/>), puts the text into its text boxes, clicks the
-    /// buttons named, and closes it.
+    /// its title (<see cref="Answered"/>) and texts (<see cref="Texts"/>, <see cref="Boxes"/>), puts the text into its text
+    /// boxes, clicks the buttons named, and closes it.
     /// The add-ins make their domains in the folder of the program's assembly, which the test runner shadow-copies
     /// alone: the domain is given the build folder, where the program's other assemblies lie beside it as installed.
     /// </summary>
@@ -290,6 +290,9 @@ namespace Oblavel.BRIDATO.Tests
 
         /// <summary>The texts of the dialog's labels and combo boxes, in their order (a message box: its message).</summary>
         public List<string> Texts { get; private set; }
+
+        /// <summary>The texts its text boxes opened with, in their order.</summary>
+        public List<string> Boxes { get; private set; }
 
         /// <summary>Whether each control shows whole across its parent's width.</summary>
         public bool Fits { get; private set; }
@@ -350,6 +353,7 @@ namespace Oblavel.BRIDATO.Tests
         {
             Answered = form.Text;
             Texts = Controls<Control>(form).FindAll(control => control is Label || control is ComboBox).ConvertAll(control => control.Text);
+            Boxes = Controls<TextBox>(form).ConvertAll(box => box.Text);
             Fits = Controls<Control>(form).TrueForAll(control => control.Right <= control.Parent.ClientSize.Width);
             FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             if (message != null)    // Mono's message box keeps its text there

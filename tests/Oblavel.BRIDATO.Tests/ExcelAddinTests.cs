@@ -107,8 +107,9 @@ namespace Oblavel.BRIDATO.Tests
         /// <summary>
         /// Delete Row and Add Row from the BRIDATO bar on a G702 draft as the program makes it (020's ProduceExcelDraft: the
         /// plug-in's fill list into a copy of its draft workbook in Templates/): the table loses its last line and gets a
-        /// line again above the totals' row, which moves up and down with it. Edit Certificates then writes the certificates
-        /// typed, and leaves the sheet protected again (a caption is refused).
+        /// line again above the totals' row, which moves up and down with it. Edit Certificates opens with the certificates
+        /// shown, leaves them unmarked on OK, then writes the certificates typed, and leaves the sheet protected again (a
+        /// caption is refused).
         /// </summary>
         [Fact]
         public void DeleteRowAndAddRow_G702DraftFromItsWorkbook_TheTableShrinksAndGrowsByALine()
@@ -155,6 +156,13 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal(end, book.Names["TableEnd"].RefersToRange.Row);
             Assert.Equal("Change Order 1", sheet.Range["A" + (end - 2)].Value2);
             Assert.Null(sheet.Range["A" + (end - 1)].Value2);
+
+            // the boxes open with the certificates the sheet shows; OK with no change leaves them unmarked
+            var shown = new List<string> { (string)sheet.Range["ContractorCertificate"].Value2, (string)sheet.Range["ArchitectCertificate"].Value2 };
+            DialogAnswer opened = DialogAnswer.In(AddinTests.WorkerDomain(connect), "G702EditNoteForm", null, "OK");
+            ((CommandBarButton)excel.CommandBars["BRIDATO"].Controls["Edit Certificates"]).Execute();
+            Assert.Equal(shown, opened.Boxes);
+            Assert.DoesNotMatch(@"\\(strike|ul)", (string)sheet.Range["ContractorCertificateRTF"].Value2 + sheet.Range["ArchitectCertificateRTF"].Value2);
 
             DialogAnswer answer = DialogAnswer.In(AddinTests.WorkerDomain(connect), "G702EditNoteForm", "Certified for the May draw.", "OK");
             ((CommandBarButton)excel.CommandBars["BRIDATO"].Controls["Edit Certificates"]).Execute();

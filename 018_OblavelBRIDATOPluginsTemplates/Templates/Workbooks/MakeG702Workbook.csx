@@ -1,8 +1,10 @@
 // Makes G702-1992.xls, the G702-1992 plug-in's draft workbook in its plainest working form: one sheet, a caption in
 // column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler, the
-// Excel add-in and the footer read or write; the certificate texts in their cells; below them the table the Excel add-in
-// adds lines to and deletes them from (TableStart, a second heading row, three lines and the totals row, TableEnd, above
-// which lines are added: ExcelAddin.G7_3AddRow, G7_3DeleteRow). The values the form computes from its inputs (Formulas)
+// Excel add-in and the footer read or write; the certificate texts in their cells, their "2" cells (the text the draft
+// assembler takes where the add-in's Edit Certificates wrote no RTF) and their USER cells (the text Edit Certificates
+// opens with and marks the changes from); below them the table the Excel add-in adds lines to and deletes them from
+// (TableStart, a second heading row, three lines and the totals row, TableEnd, above which lines are added:
+// ExcelAddin.G7_3AddRow, G7_3DeleteRow). The values the form computes from its inputs (Formulas)
 // hold their formulas of the named inputs. The cells a user fills in, the form's other values (not the certificates and
 // the footer, which the program writes) and the table's lines, are unlocked; the sheet is protected with the document
 // password (SecurityUtilities.DocPassword(), empty as shipped), which the program and the Excel add-in unprotect with
@@ -81,6 +83,8 @@ public static class MakeG702Workbook
             sheet.Range[formula.Key].Value = "=" + formula.Value;
         sheet.Range["ContractorCertificate"].Value = ContractorCertificate;
         sheet.Range["ArchitectCertificate"].Value = ArchitectCertificate;
+        sheet.Range["ContractorCertificate2"].Value = sheet.Range["ContractorCertificateUSER"].Value = ContractorCertificate;
+        sheet.Range["ArchitectCertificate2"].Value = sheet.Range["ArchitectCertificateUSER"].Value = ArchitectCertificate;
         int start = Names.Length + 2, totals = start + 5;
         sheet.Range["A" + start].Value = "TableStart";
         book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + start);

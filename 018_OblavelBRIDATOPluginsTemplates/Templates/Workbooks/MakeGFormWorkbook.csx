@@ -8,7 +8,8 @@
 //  - 010's ExcelAutomation.cs writes (the licence footer: FooterTarget, DORVIVIO_*),
 //  - a GForms.Shared class (Shared/G7xx.cs) holds (the certificate cells the Excel add-in and the draft assembler use;
 //    the first such file given also gives the certificate texts, in order, to its plain certificate cells, their
-//    "...2" cells and, as RTF, their "...RTF" cells);
+//    "...2" cells, their "...USER" cells (the text the add-in's Edit Certificates opens with and marks the changes
+//    from) and, as RTF, their "...RTF" cells; given as G7xx.cs:Name,Name, only the texts so named);
 // and, where the code reads TableStart:TableEnd or the rows below Header (SetMatrixCells), the continuation table:
 // Header (a caption), TableStart (the column letters) and a second heading row, three item rows and the totals row
 // (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J); where the code reads
@@ -28,7 +29,7 @@
 //       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/MakeGFormWorkbook.csx
 //   MONO_PATH=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48 mono /tmp/MakeGFormWorkbook.exe \
 //       018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks/<DocNo>-<Year>.xls <plug-in .cs> <draft assembler .cs> \
-//       010_ExcelAutomation/src/ExcelAutomation/ExcelAutomation.cs [018_OblavelBRIDATOPluginsTemplates/src/Shared/G7xx.cs ...]
+//       010_ExcelAutomation/src/ExcelAutomation/ExcelAutomation.cs [018_OblavelBRIDATOPluginsTemplates/src/Shared/G7xx.cs[:Name,...] ...]
 // Workbooks/make-workbooks.sh runs it for each workbook made this way.
 using System;
 using System.Collections.Generic;
@@ -74,7 +75,8 @@ public static class MakeGFormWorkbook
 
         for (int a = 1; a < args.Length; a++)
         {
-            string code = File.ReadAllText(args[a]);
+            string[] texts_named = args[a].Split(':');
+            string code = File.ReadAllText(texts_named[0]);
             if (args[a].Replace('\\', '/').Contains("/Shared/"))
             {
                 var plain = new List<string>();
@@ -87,9 +89,10 @@ public static class MakeGFormWorkbook
                         plain.Add(m.Groups[1].Value);
                 }
                 string texts_ = Regex.Match(code, @"class Certificates\s*\{([^}]*)\}").Groups[1].Value;
-                MatchCollection original = Regex.Matches(texts_, @"=\s*""((?:[^""\\]|\\.)*)""");
+                List<Match> original = Regex.Matches(texts_, @"(\w+)\s*=\s*""((?:[^""\\]|\\.)*)""").Cast<Match>()
+                    .Where(m => texts_named.Length == 1 || texts_named[1].Split(',').Contains(m.Groups[1].Value)).ToList();
                 for (int i = 0; !certificates && i < plain.Count && i < original.Count; i++)
-                    texts[plain[i]] = Regex.Unescape(original[i].Groups[1].Value);
+                    texts[plain[i]] = Regex.Unescape(original[i].Groups[2].Value);
                 certificates = true;
                 continue;
             }
@@ -183,6 +186,8 @@ public static class MakeGFormWorkbook
             sheet.Range[text.Key].Value = text.Value;
             if (names.Contains(text.Key + "2"))
                 sheet.Range[text.Key + "2"].Value = text.Value;
+            if (names.Contains(text.Key + "USER"))
+                sheet.Range[text.Key + "USER"].Value = text.Value;
             // the certificate as the draft assembler takes it (new RichText(cell), G722/G736 with no other way)
             if (names.Contains(text.Key + "RTF"))
                 sheet.Range[text.Key + "RTF"].Value = Rtf(text.Value);

@@ -1,8 +1,9 @@
 #!/bin/sh
 # Makes the G-form draft workbooks that MakeGFormWorkbook.csx makes (see its head), each from the code that fills and
 # reads it: the plug-in, its draft assembler, 010's footer, the GForms.Shared certificate cells and, for the forms whose
-# table the Excel add-in adds rows to (G702, G703, G723CMa, G737, G742, G743), the add-in's ExcelAddin.cs. Run from the
-# repository root after a build.
+# table the Excel add-in adds rows to (G702, G703, G723CMa, G737, G742, G743), the add-in's ExcelAddin.cs. Of G702.cs's
+# certificate texts, each G702 edition takes those the add-in's Edit Certificates (003 ExcelAddinWorker) marks the
+# changes from for the form. Run from the repository root after a build.
 set -e
 W=018_OblavelBRIDATOPluginsTemplates/Templates/Workbooks
 S=018_OblavelBRIDATOPluginsTemplates/src
@@ -10,9 +11,9 @@ X=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48
 A=004_BRIDATOOfficeManagedAddIn/src/ExcelDraft/ExcelDraft/BRIDATOManagedAddIn/Excel/ExcelAddin.cs
 mcs -r:$X/Microsoft.Office.Interop.Excel.dll -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeGFormWorkbook.exe $W/MakeGFormWorkbook.csx
 make() { out=$1; shift; MONO_PATH=$X mono /tmp/MakeGFormWorkbook.exe $W/$out "$@" 010_ExcelAutomation/src/ExcelAutomation/ExcelAutomation.cs; }
-make G702S-1992.xls   $S/BRIDATOPlugins.Master/Oblavel.BRIDATO.Plugins.G702S_1992/G702S_1992.cs $S/Plugins/G702S_1992/Plugins.G702S_1992/G702S_1992.Draft/G702S_1992DraftAssembler.cs $S/Shared/G702.cs $A
-make G702S-2017.xls   $S/SeedSpaces_/G702S-2017.cs $S/Oblavel.BRIDATO.Plugins.Templates.Common/Plugins/G702-S_2017/Draft/G702S_2017DraftAssembler.cs $S/Shared/G702.cs $A
-make G702CMa-1992.xls $S/G702/G702CMa_1992/Plugin/G702CMa_1992.cs $S/G702/G702CMa_1992/Plugin/Draft/Assembler/G702CMa_1992DraftAssembler.cs $S/Shared/G702.cs $A
+make G702S-1992.xls   $S/BRIDATOPlugins.Master/Oblavel.BRIDATO.Plugins.G702S_1992/G702S_1992.cs $S/Plugins/G702S_1992/Plugins.G702S_1992/G702S_1992.Draft/G702S_1992DraftAssembler.cs $S/Shared/G702.cs:ContractorCertificateOriginal,CMaCertificateOriginal $A
+make G702S-2017.xls   $S/SeedSpaces_/G702S-2017.cs $S/Oblavel.BRIDATO.Plugins.Templates.Common/Plugins/G702-S_2017/Draft/G702S_2017DraftAssembler.cs $S/Shared/G702.cs:SubcontractorCertificateOriginal,CMaCertificateOriginal $A
+make G702CMa-1992.xls $S/G702/G702CMa_1992/Plugin/G702CMa_1992.cs $S/G702/G702CMa_1992/Plugin/Draft/Assembler/G702CMa_1992DraftAssembler.cs $S/Shared/G702.cs:ContractorCertificateOriginal,CMaCertificateOriginal $A
 make G703S-2017.xls   $S/Oblavel.BRIDATO.Plugins.Templates/G703S-2017/G703S_2017.cs $S/G703S-2017/Draft/G703S2017DraftAssembler.cs $A
 make G722CMa-1992.xls $S/PluginTemplates/G_Series/G722CMa-1992/G722CMa-1992.cs $S/Application/Templates/Gatc/G723CMa_1992.Gatc/Draft/G722CMa_1992DraftAssembler.cs $S/Shared/G722.cs
 make G723CMa-1992.xls $S/Application/Templates/Gatc/G723CMa_1992.Gatc/G723CMa_1992.cs $S/Application/Templates/Gatc/G723CMa_1992.Gatc/Draft/G723CMa_1992DraftAssembler.cs $A
