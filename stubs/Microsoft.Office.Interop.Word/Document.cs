@@ -836,8 +836,8 @@ namespace Microsoft.Office.Interop.Word
             return sb.Append('}').ToString();
         }
 
-        /// <summary>Plain RTF reading: text, paragraph/section/line breaks, bookmarks, form fields and the marks of a variance
-        /// check (\ul, \strike, \brdrbar); groups of destinations are skipped.</summary>
+        /// <summary>Plain RTF reading: text, paragraph/section/line breaks, table cells and rows, bookmarks, form fields and the
+        /// marks of a variance check (\ul, \strike, \brdrbar); groups of destinations are skipped.</summary>
         private void LoadRtf(string rtf)
         {
             StringBuilder text = new StringBuilder();
@@ -900,6 +900,7 @@ namespace Microsoft.Office.Interop.Word
                     else if (word == "sect") text.Append('\f');
                     else if (word == "line") text.Append('\v');
                     else if (word == "tab") text.Append('\t');
+                    else if (word == "cell" || word == "row") text.Append('\r'); // Word's end-of-cell and end-of-row marks "\r\a", less the \a
                     else if (word == "ul" || word == "strike") mark = m.Groups[2].Value == "0" ? mark & ~(word == "ul" ? 1 : 2) : mark | (word == "ul" ? 1 : 2);
                     else if (word == "ulnone") mark &= ~1;
                     else if (word == "plain") mark &= 4;

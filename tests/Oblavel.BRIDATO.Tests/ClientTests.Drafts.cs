@@ -469,7 +469,8 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.StartsWith("G202-2013 OmniClass", Path.GetFileName(draft.Filename));
                 string text = WordText(draft.Filename);
                 Assert.Contains("Riverside Library", text);
-                Assert.Contains("OmniClass Model Element Table", text);
+                // the table's cells and its row read apart, as in Word's text of a table (each cell's and the row's end mark a "\r\a")
+                Assert.Contains("Model Elements utilizing OmniClass\rLOD\rMEA\rNote Number (See 3.3)\r\rOmniClass Model Element Table", text);
             }
             finally
             {

@@ -353,6 +353,7 @@ namespace Oblavel.BRIDATO.Tests
 
                 Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "G202-2013 OmniClass - Final - (1).pdf"), final.Filename);
                 Assert.StartsWith("%PDF", File.ReadAllText(final.Filename));
+                Assert.Contains("MEA", MarkedLines(final.Filename)); // the table's cells a line each
                 AssertListedByType(form, documents, final, "Draft (1)", "Final (1)");
             }
             finally
