@@ -311,7 +311,7 @@ namespace Microsoft.Office.Interop.Word
             return count;
         }
 
-        /// <summary>Inserts another document's main text at the selection (its bookmarks come along), then moves after it.</summary>
+        /// <summary>Inserts another document's main text at the selection (its bookmarks and marks come along), then moves after it.</summary>
         public void InsertFile(string FileName, ref object Range, ref object ConfirmConversions, ref object Link, ref object Attachment)
         {
             if (!File.Exists(FileName))
@@ -329,6 +329,9 @@ namespace Microsoft.Office.Interop.Word
                     object range = new Range(_doc._main, at + b.Start, at + b.End);
                     _doc.Bookmarks.Add(b.Name, ref range);
                 }
+            foreach (MarkData m in source._marks)
+                if (m.Story == source._main && m.Start < text.Length)
+                    _Document.AddAnchor(_doc._marks, new MarkData { Story = _doc._main, Start = at + m.Start, End = at + Math.Min(m.End, text.Length), Flag = m.Flag });
             foreach (string[] v in source._variables)
                 if (_doc.VariableIndex(v[0]) < 0)
                     _doc._variables.Add(new[] { v[0], v[1] });

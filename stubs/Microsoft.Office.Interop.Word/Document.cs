@@ -5,8 +5,8 @@
 // File format: Save/SaveAs in the .doc/.docx/.xml formats writes an own XML file ("BRIDATO Word stand-in document":
 // root <wordDocument>, the main text, sections with headers/footers and page setup, bookmarks, fields, form fields, frames,
 // variables, built-in and custom properties, compatibility options, protection with a SHA-256 of the password, marks);
-// wdFormatRTF writes RTF (text with \par, \sect, bookmarks as {\*\bkmkstart}/{\*\bkmkend}, form fields as {\field FORMTEXT..});
-// wdFormatText plain text. Documents.Open reads the own XML, RTF (text, bookmarks, form fields with a bookmark of their name,
+// wdFormatRTF writes RTF (text with \par, \sect, bookmarks as {\*\bkmkstart}/{\*\bkmkend}, form fields as {\field FORMTEXT..},
+// marks as \ul, \strike and \brdrbar); wdFormatText plain text. Documents.Open reads the own XML, RTF (text, bookmarks, form fields with a bookmark of their name,
 // \ul, \strike and \brdrbar), .docx through NPOI (paragraph text) or plain text.
 using System;
 using System.Collections.Generic;
@@ -790,7 +790,7 @@ namespace Microsoft.Office.Interop.Word
             AddAnchor(list, span);
         }
 
-        private static void AddAnchor<T>(List<T> list, T span) where T : Span
+        internal static void AddAnchor<T>(List<T> list, T span) where T : Span
         {
             span.Story.Anchors.Add(span);
             list.Add(span);
@@ -816,6 +816,13 @@ namespace Microsoft.Office.Interop.Word
                     marks.Add(new KeyValuePair<int, string>(f.Start * 4 + 3, "{\\field{\\*\\fldinst FORM" + kind + " {\\*\\formfield{\\fftype" + type
                         + (f.Checked ? "\\ffres1" : "") + "\\ffname " + f.Name + "}}}{\\fldrslt "));
                     marks.Add(new KeyValuePair<int, string>(f.End * 4, "}}"));
+                }
+            // the marks of a variance check as LoadRtf reads them: underline, strike-through, a changed paragraph's bar
+            foreach (MarkData m in _marks)
+                if (m.Story == _main)
+                {
+                    marks.Add(new KeyValuePair<int, string>(m.Start * 4 + 2, m.Flag == 1 ? "\\ul " : m.Flag == 2 ? "\\strike " : "\\brdrbar "));
+                    marks.Add(new KeyValuePair<int, string>(m.End * 4 + 1, m.Flag == 1 ? "\\ulnone " : m.Flag == 2 ? "\\strike0 " : "\\pard "));
                 }
             marks.Sort((a, b) => a.Key.CompareTo(b.Key));
             int next = 0;

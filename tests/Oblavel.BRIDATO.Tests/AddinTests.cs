@@ -266,8 +266,8 @@ namespace Oblavel.BRIDATO.Tests
     /// <summary>
     /// Answers a dialog that an add-in opens in its own AppDomain (which this domain's timers and forms do not reach):
     /// made in that domain, it starts a timer there that waits (at most 20 s) for an open form of the type named, notes
-    /// its title (<see cref="Answered"/>) and texts (<see cref="Texts"/>), puts the text into its text boxes, clicks the
-    /// buttons named, and closes it.
+    /// its title (<see cref="Answered"/>) and texts (<see cref="Texts"/>), puts the text into its text boxes (a line each, the
+    /// last line into the rest), clicks the buttons named, and closes it.
     /// The add-ins make their domains in the folder of the program's assembly, which the test runner shadow-copies
     /// alone: the domain is given the build folder, where the program's other assemblies lie beside it as installed.
     /// </summary>
@@ -355,8 +355,12 @@ namespace Oblavel.BRIDATO.Tests
             if (message != null)    // Mono's message box keeps its text there
                 Texts.Add((string)message.GetValue(form));
             if (_text != null)
-                foreach (TextBox box in Controls<TextBox>(form))
-                    box.Text = _text;
+            {
+                List<TextBox> boxes = Controls<TextBox>(form);
+                string[] lines = _text.Split('\n');
+                for (int i = 0; i < boxes.Count; i++)
+                    boxes[i].Text = lines[Math.Min(i, lines.Length - 1)];
+            }
             foreach (string caption in _buttons)
                 foreach (Button button in Controls<Button>(form))
                     if (button.Text == caption)

@@ -107,7 +107,7 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         /// <summary>The document printed to PDF as the final and checked-draft production print it (after <paramref name="fixup"/>).</summary>
-        private static void PrintToPdf(string file, string pdf, Word.PrintMode mode, Action<Microsoft.Office.Word.WordDocument> fixup = null)
+        internal static void PrintToPdf(string file, string pdf, Word.PrintMode mode, Action<Microsoft.Office.Word.WordDocument> fixup = null)
         {
             using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
             using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(file, FileAccess.Read))
@@ -139,7 +139,7 @@ namespace Oblavel.BRIDATO.Tests
         /// The lines a PDF's pages show as the novaPDF stand-in draws them: its runs of text, "_run_" with a line drawn under
         /// it, "-run-" with a line drawn through it, and "| " before a line with a bar drawn beside it.
         /// </summary>
-        private static System.Collections.Generic.List<string> MarkedLines(string pdf)
+        internal static System.Collections.Generic.List<string> MarkedLines(string pdf)
         {
             var lines = new System.Collections.Generic.List<string>();
             iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(pdf);

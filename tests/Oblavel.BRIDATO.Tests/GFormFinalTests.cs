@@ -69,7 +69,8 @@ namespace Oblavel.BRIDATO.Tests
             }
             // the user types the form's inputs in Excel (the change orders, line 4, the work completed and the materials
             // stored with their retainage rates, line 7); the lines computed from them are the workbook's, and refused
-            var excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            var connect = new BRIDATOManagedAddIn.Connect();
+            Microsoft.Office.Interop.Excel.Application excel = AddinTests.LoadAddin(connect);
             Microsoft.Office.Interop.Excel.Workbook typed = excel.Workbooks.Open(draft);
             var sheet = (Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet;
             foreach (var input in new Dictionary<string, double> { { "PreviousAdditions", 12000 }, { "PreviousDeductions", 2000 }, { "Additions", 25000 },
@@ -77,6 +78,10 @@ namespace Oblavel.BRIDATO.Tests
                 { "StoredMaterialPercentage", 10.5 }, { "LessPrevious", 200000 } })
                 sheet.Range[input.Key].Value = input.Value;
             Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["ContractSumToDate"].Value = 510000);
+            // Edit Certificates: the Contractor's certificate kept, "on-site observations" in the Architect's typed over
+            DialogAnswer.In(AddinTests.WorkerDomain(connect), "G702EditNoteForm", sheet.Range["ContractorCertificate"].Value2 + "\n"
+                + ((string)sheet.Range["ArchitectCertificate"].Value2).Replace("on-site observations", "monthly site visits"), "OK");
+            AddinTests.Button(excel, "Edit Certificates").Execute();
             typed.Save();
             excel.Quit();
 
@@ -104,7 +109,14 @@ namespace Oblavel.BRIDATO.Tests
                 text = wordDocument.Content.Text;
                 Exception refused = Assert.ThrowsAny<Exception>(() => w.SetHeadersAndFooters(plugin.Template));
                 Assert.Contains("FooterID", refused.StackTrace);
+                wordDocument.Save();
             }
+            // behind the footer, the final printed: the Contractor's certificate as it was, the Architect's with the words taken
+            // out struck through and those typed in underlined
+            string pdf = Path.Combine(_folder, "final.pdf");
+            ClientTests.PrintToPdf(document, pdf, Oblavel.BRIDATO.Word.PrintMode.Sidebars);
+            Assert.Matches("PAYMENT The undersigned Contractor certifies that .*based on -on-site- ?_monthly_ ?-observations- ?_site_ ?_visits _and the data",
+                string.Join(" ", ClientTests.MarkedLines(pdf)));
 
             Assert.Contains("APPLICATION AND CERTIFICATE FOR PAYMENT", text);
             Assert.Contains("TO OWNER:\tCity of Springfield\r", text);
