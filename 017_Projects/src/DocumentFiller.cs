@@ -418,7 +418,8 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         /// </summary>
         private void InsertItem(Bookmark bookmark, string value)
         {
-            if (value == null)
+            // a blank value leaves the bookmark as the template has it ("Fax Number: "), as InsertFillPointValue a form field
+            if (value == null || value.Trim() == "")
                 return;
             string name = bookmark.Name;
             Range range = bookmark.Range;

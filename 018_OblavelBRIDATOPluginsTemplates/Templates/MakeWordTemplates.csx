@@ -10,9 +10,9 @@
 // the heading or party the panel shows above it), as the field reads and writes it: a text, number or date field its
 // bookmark (and its words' bookmark, a linked text its "_1"), a day/month/year date its three, a check box its own, a radio
 // group each button's, a table its jump button's (captioned by the heading right above the button, which heads no field
-// after it, or not at all). A caption says once a word its heading ends with and leaves out the label its value carries
-// (PrefixedText, "Telephone Number: 555-0100"); a legal entity or representative's title (", a municipal corporation")
-// follows the name above it, on that name's line.
+// after it, or not at all). A caption says once the words its heading ends with and leaves the label its value carries
+// (PrefixedText, "Telephone Number: 555-0100") to the field's bookmark, which holds it while empty; a legal entity or
+// representative's title (", a municipal corporation") follows the name above it, on that name's line.
 // A102-2017, B104-2017 and G202-2013 are written by hand: the script only writes their panels' bookmarks after the
 // hand-written lines (those up to the last that begins with \pard), under "Data Editor fields:" (a legal entity or title
 // after its name, there too). Run from the repository root, after a build:
@@ -134,8 +134,8 @@ public static class MakeWordTemplates
                 {
                     if ((field is DataEditorLabel || field is DataEditorPartyLabel) && Caption(field).Trim().Length > 0)
                         heading = Caption(field).Trim();
-                    // a word the heading ends with and the caption begins with is read once ("Owner's Representative's Name:")
-                    string caption = field is DataEditorJumpToButton && !(above is DataEditorLabel) ? "" : Regex.Replace((heading + " " + Caption(field).Trim()).Trim(), @"\b(\w+) \1\b", "$1");
+                    // words the heading ends with and the caption begins with are read once ("Owner's Representative's Name:", "Other Exhibits:")
+                    string caption = field is DataEditorJumpToButton && !(above is DataEditorLabel) ? "" : Regex.Replace((heading + " " + Caption(field).Trim()).Trim(), @"\b(\w[\w' ]*?:?) \1(?!\w)", "$1");
                     // the label right above a table's jump button captions the table, not the fields after it
                     if (field is DataEditorJumpToButton && above is DataEditorLabel)
                         heading = "";
@@ -183,11 +183,14 @@ public static class MakeWordTemplates
         if (bookmarks.Count == 0)
             return null;
         caption = (caption ?? "").Trim();
-        // the value carries the field's PrefixedText ("Telephone Number: 555-0100", as DocumentFiller fills it): said once
-        string label = field is DataEditorControl ? ((DataEditorControl)field).PrefixedText.Trim() : "";
-        if (label.Length > 0 && caption.EndsWith(label, StringComparison.OrdinalIgnoreCase))
-            caption = caption.Substring(0, caption.Length - label.Length).Trim();
-        return Text(caption) + (caption.Length > 0 ? " " : "") + string.Join(" ", bookmarks.Select(Bookmark)) + @"\par" + "\r\n";
+        // the value carries the field's PrefixedText ("Telephone Number: 555-0100", as DocumentFiller fills it): said once, in
+        // the bookmark, where an empty value (which DocumentFiller leaves as the template has it) keeps it
+        string label = field is DataEditorControl ? ((DataEditorControl)field).PrefixedText : "";
+        if (label.Trim().Length > 0 && caption.EndsWith(label.Trim(), StringComparison.OrdinalIgnoreCase))
+            caption = caption.Substring(0, caption.Length - label.Trim().Length).Trim();
+        else
+            label = "";
+        return Text(caption) + (caption.Length > 0 ? " " : "") + string.Join(" ", bookmarks.Select((b, i) => Bookmark(b, i == 0 ? label : ""))) + @"\par" + "\r\n";
     }
 
     /// <summary>A bm_ bookmark, or for a form an ff_ text form field.</summary>
@@ -198,9 +201,9 @@ public static class MakeWordTemplates
         return @"{\field{\*\fldinst FORMTEXT{\*\formfield{{\*\ffname ff_" + name + @"}}}}{\fldrslt   }}";
     }
 
-    private static string Bookmark(string name)
+    private static string Bookmark(string name, string label = "")
     {
-        return @"{\*\bkmkstart " + name + @"}  {\*\bkmkend " + name + "}";
+        return @"{\*\bkmkstart " + name + "}" + Text(label) + @"  {\*\bkmkend " + name + "}";
     }
 
     private static string CheckBox(string name)

@@ -239,6 +239,9 @@ namespace Oblavel.BRIDATO.Tests
                 // each label once: the legal entity read after the party's name, "Telephone Number:" (which the value carries) not twice
                 Assert.Contains("The Owner: City of Springfield, General Corporation\v", text);
                 Assert.Contains("\rOwner Telephone Number: 555-0100\r", text);
+                // an empty value keeps its label (the Owner's fax, which DocumentFiller fills, and the Initial Decision Maker's, which it does not)
+                Assert.Contains("\rOwner Fax Number:   \r", text);
+                Assert.Contains("A201-2017: Fax Number:   \r", text);
             }
             finally
             {
@@ -348,6 +351,8 @@ namespace Oblavel.BRIDATO.Tests
                     // a table's caption (the label right above its jump button) heads no field after it: in the draft no line is that
                     // caption alone (over a radio group's buttons) or it before another caption, only before the table
                     string text = WordText(draft.Filename);
+                    // no label stands twice in a line ("Other Exhibits: Other Exhibits:")
+                    Assert.DoesNotMatch(@"\b(\w[\w' ]*:) \1", text);
                     var ordered = fields.OrderBy(f => f.Top).ToList();
                     Assert.All(ordered.Where((l, i) => i + 1 < ordered.Count && ordered[i + 1] is UIControlLibrary.DataEditorJumpToButton).OfType<UIControlLibrary.DataEditorLabel>()
                         .Select(l => l.HeadingText.Trim()).Where(h => h.Length > 0), h => Assert.DoesNotMatch("\r" + System.Text.RegularExpressions.Regex.Escape(h) + "(\r| ?[^ \r])", text));
