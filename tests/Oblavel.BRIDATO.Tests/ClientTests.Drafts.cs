@@ -480,6 +480,8 @@ namespace Oblavel.BRIDATO.Tests
                     Activate(editor);
                     foreach (string item in new[] { "Item132", "Item133", "Item139", "Item140" })    // attached as exhibit, then listed
                         button(editor, item).Checked = true;
+                    // the lists that "listed as follows:" selects stand in the draft
+                    Assert.True(editor.WordDoc.Bookmarks.Exists("bm_OtherDocuments") && editor.WordDoc.Bookmarks.Exists("bm_ScopeOfWork"));
                     editor.WordDoc.Save();
                     editor.WordDoc.Close();
                 }

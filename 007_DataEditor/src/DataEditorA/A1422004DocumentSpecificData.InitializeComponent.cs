@@ -35,6 +35,8 @@ namespace Oblavel.BRIDATO.DataEditor
         /// and items 112, 131, 138, 149, 153 (their groups): captioned as the same bookmark in the other panels ("Basis for
         /// interest:", "Other documents:", "Other provisions:"), or the exhibit named (A142-ExhibitC-2004 Contractor's Scope
         /// of Work, A142-ExhibitE-2004 Insurance and Bonds), an exhibit's title as those of the Specifications and Drawings;
+        /// - items 136, 143: jump buttons to the list that the "listed as follows:" choice selects (bm_OtherDocuments,
+        /// bm_ScopeOfWork);
         /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
@@ -2635,7 +2637,7 @@ namespace Oblavel.BRIDATO.DataEditor
             // 
             this.Item136.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.Item136.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.Item136.Bookmark = "".Trim();
+            this.Item136.Bookmark = "bm_OtherDocuments";
             this.Item136.ButtonText = "Click here to edit this table directly in the document";
             this.Item136.HelpText = "";
             this.Item136.Location = new System.Drawing.Point(0, 3651);
@@ -2733,7 +2735,7 @@ namespace Oblavel.BRIDATO.DataEditor
             // 
             this.Item143.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.Item143.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.Item143.Bookmark = "".Trim();
+            this.Item143.Bookmark = "bm_ScopeOfWork";
             this.Item143.ButtonText = "Click here to edit this table directly in the document";
             this.Item143.HelpText = "";
             this.Item143.Location = new System.Drawing.Point(0, 3810);
@@ -3026,8 +3028,10 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Controls.Add(this.Item157);
             this.Controls.Add(this.Item153);
             this.Controls.Add(this.Item149);
+            this.Controls.Add(this.Item143);
             this.Controls.Add(this.Item141);
             this.Controls.Add(this.Item138);
+            this.Controls.Add(this.Item136);
             this.Controls.Add(this.Item134);
             this.Controls.Add(this.Item131);
             this.Controls.Add(this.Item129);
