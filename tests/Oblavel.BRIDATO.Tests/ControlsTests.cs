@@ -121,6 +121,39 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void GroupingGridWhoseRowsFillItExactlyPaintsAndReturns()
+        {
+            List<Person> people = new List<Person>();
+            for (int i = 0; i < 15; i++)
+                people.Add(new Person { Name = "P" + i.ToString("00"), Team = i < 2 ? "Draft" : "Other" });
+
+            using (Form form = new Form { Width = 400, Height = 600 })
+            {
+                GroupingGrid grid = new GroupingGrid { GroupMode = GroupMode.GroupAndSortIndependently, GroupByIndex = 1, Width = 302 };
+                form.Controls.Add(grid);
+                // three Fill columns of one weight: Mono rounds each to 101 pixels, one more than the grid's 302 (95 each beside the vertical bar)
+                GroupingGridColumnWidth fill = new GroupingGridColumnWidth(20, 10f);
+                grid.Populate(people, new GroupingGridColumn<string, Person>("Name", fill, p => p.Name),
+                    new GroupingGridColumn<string, Person>("Team", fill, p => p.Team), new GroupingGridColumn<int, Person>("Age", fill, p => p.Age));
+                grid.ExpandGroups();
+                form.Show();
+                Application.DoEvents();
+
+                // the header and the 2 + 15 rows end at the grid's bottom edge
+                DataGridView view = (DataGridView)grid.Controls[0];
+                int height = grid.Height - view.Height + view.ColumnHeadersHeight;
+                foreach (DataGridViewRow row in view.Rows)
+                    height += row.Height;
+                grid.Height = height;
+                int paints = 0;
+                view.Paint += delegate { if (++paints == 100) view.Visible = false; }; // stops a grid that paints for ever
+                for (DateTime end = DateTime.Now.AddSeconds(2); DateTime.Now < end; )
+                    Application.DoEvents();
+                Assert.InRange(paints, 1, 10);
+            }
+        }
+
         class Document : IWordDocProvider
         {
             public readonly Dictionary<string, string> Bookmarks = new Dictionary<string, string>();

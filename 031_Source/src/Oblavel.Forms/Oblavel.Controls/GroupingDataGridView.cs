@@ -1583,6 +1583,27 @@ namespace Oblavel.Controls
             }
         }
 
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+
+            // Mono rounds each Fill column on its own (here on, as a scroll bar shows or hides): together they may pass the width by a pixel,
+            // which shows the horizontal bar, then the vertical one over rows ending near the bottom, whose width narrows the columns and hides
+            // both again, painting for ever. The last Fill column gives back what the rounding added.
+            int width = ClientSize.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0);
+            DataGridViewColumn last = null;
+            foreach (DataGridViewColumn column in Columns)
+            {
+                width -= column.Visible ? column.Width : 0;
+                last = column.Visible && column.InheritedAutoSizeMode == DataGridViewAutoSizeColumnMode.Fill ? column : last;
+            }
+
+            if (last != null)
+            {
+                last.Width = Math.Max(last.MinimumWidth, last.Width + Math.Min(width, 0));
+            }
+        }
+
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
             base.OnColumnWidthChanged(e);
