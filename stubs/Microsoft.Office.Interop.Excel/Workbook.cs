@@ -202,14 +202,16 @@ namespace Microsoft.Office.Interop.Excel
                         }
                         // a cell left open to the user stays open, and keeps its number format (no other format is kept)
                         string key = cell.CellStyle.IsLocked + cell.CellStyle.GetDataFormatString();
-                        if (key != "TrueGeneral" && !styles.ContainsKey(key))
-                        {
-                            styles[key] = target.CreateCellStyle();
-                            styles[key].IsLocked = cell.CellStyle.IsLocked;
-                            styles[key].DataFormat = target.CreateDataFormat().GetFormat(cell.CellStyle.GetDataFormatString());
-                        }
                         if (key != "TrueGeneral")
+                        {
+                            if (!styles.ContainsKey(key))
+                            {
+                                styles[key] = target.CreateCellStyle();
+                                styles[key].IsLocked = cell.CellStyle.IsLocked;
+                                styles[key].DataFormat = target.CreateDataFormat().GetFormat(cell.CellStyle.GetDataFormatString());
+                            }
                             c.CellStyle = styles[key];
+                        }
                     }
                 }
                 foreach (CellRangeAddress region in from.MergedRegions)
