@@ -248,7 +248,7 @@ namespace Microsoft.Office.Interop.Excel
             }
             else if (text != null && cell.CellStyle.GetDataFormatString() != "@" && double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands,
                 CultureInfo.CurrentCulture, out number) && !double.IsNaN(number) && !double.IsInfinity(number))
-                cell.SetCellValue(number);      // a number set as text is stored as the number, as Excel takes it, but not in a Text ("@") cell
+                cell.SetCellValue(number);      // a plain number set as text is stored as the number, but not in a Text ("@") cell; "$1,250", "12%" stay text
             else if (text != null)
                 cell.SetCellValue(text);
             else if (value is bool)

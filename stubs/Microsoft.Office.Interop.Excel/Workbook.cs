@@ -1,7 +1,7 @@
 // Stand-in for the Excel primary interop assembly (Microsoft.Office.Interop.Excel): Workbook (with _Workbook and the
 // coclass WorkbookClass), Sheets and Names. A workbook is an NPOI workbook: Workbooks.Open reads .xls (HSSF) or .xlsx
-// (XSSF) with NPOI, SaveAs writes the format asked for (copying cells, formulas, names, merges, unlocked cells and number
-// formats into a new NPOI workbook when the format changes) with the formulas' results from the current inputs. Custom
+// (XSSF) with NPOI, SaveAs writes the format asked for (copying cells, formulas, names, merges, unlocked cells and cells' number
+// formats, not column or row styles, into a new NPOI workbook when the format changes) with the formulas' results from the current inputs. Custom
 // and built-in document properties are kept in Office DocumentProperties and written to the file's property streams on save.
 using System;
 using System.Collections;
