@@ -174,6 +174,31 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         /// <summary>
+        /// Edit Certificates on a draft of each G702 edition (a copy of its shipped workbook) names each box for the certificate
+        /// it opens with: the first box the Contractor's or, in G702S-2017, the Subcontractor's; the second the Architect's, or
+        /// in G702S the Construction Manager's and Architect's.
+        /// </summary>
+        [Theory]
+        [InlineData("G702-1992", "Contractor's Certificate", "Architect's Certificate for Payment")]
+        [InlineData("G702S-1992", "Contractor's Certificate", "Construction Manager's and Architect's Certificate for Payment")]
+        [InlineData("G702S-2017", "Subcontractor's Certificate", "Construction Manager's and Architect's Certificate for Payment")]
+        public void EditCertificates_G702Editions_NameEachBoxForItsCertificate(string form, string first, string second)
+        {
+            string draft = Path.Combine(Path.GetTempPath(), form + " " + Guid.NewGuid() + ".xls");
+            File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ExcelAddinTests).Assembly.CodeBase).LocalPath), "Templates", form + ".xls"), draft);
+            Connect connect = new Connect();
+            Excel.Application excel = AddinTests.LoadAddin(connect);
+            excel.Workbooks.Open(draft);
+            DialogAnswer opened = DialogAnswer.In(AddinTests.WorkerDomain(connect), "G702EditNoteForm", null, "Cancel");
+            AddinTests.Button(excel, "Edit Certificates").Execute();
+            Assert.Equal(new List<string> { first, second }, opened.Texts);
+            Assert.StartsWith("The undersigned " + first.Split('\'')[0], opened.Boxes[0]);
+            Assert.Contains(second.StartsWith("Architect") ? "the Architect certifies" : "the Construction Manager and Architect certify", opened.Boxes[1]);
+            excel.Quit();
+            File.Delete(draft);
+        }
+
+        /// <summary>
         /// Each shipped draft workbook of a form whose table the add-in adds rows to and deletes them from (G702, G703,
         /// G723CMa, G737, G742, G743, with their editions) names the ranges the add-in reads on its sheet, TableStart and
         /// TableEnd, around a table of a heading row and at least one line (ExcelAddin.G7_3AddRow, G7_3DeleteRow).

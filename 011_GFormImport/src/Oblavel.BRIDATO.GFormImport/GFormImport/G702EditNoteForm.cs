@@ -8,11 +8,11 @@ namespace Oblavel.BRIDATO.GFormImport
         private readonly TextBox _contractorCertificate;
         private readonly TextBox _architectCertificate;
 
-        public G702EditNoteForm(string contractorCertificate, string architectCertificate, GType gtype)
+        public G702EditNoteForm(string contractorCertificate, string architectCertificate, GType gtype, bool subcontractorCertificate)
             : base("Edit Certificates")
         {
-            _contractorCertificate = AddNote(gtype == GType.G702S ? "Subcontractor's Certificate" : "Contractor's Certificate", contractorCertificate);
-            _architectCertificate = AddNote(gtype == GType.G702 || gtype == GType.G702S ? "Architect's Certificate for Payment"
+            _contractorCertificate = AddNote(subcontractorCertificate ? "Subcontractor's Certificate" : "Contractor's Certificate", contractorCertificate);
+            _architectCertificate = AddNote(gtype == GType.G702 ? "Architect's Certificate for Payment"
                 : "Construction Manager's and Architect's Certificate for Payment", architectCertificate);
         }
 

@@ -231,7 +231,7 @@ namespace Oblavel.BRIDATO.GFormImport
         }
         //G702S has G702 Text Fields
         //G742CMa has G722CMa text fields
-        public bool EditNotes(GType gtype)
+        public bool EditNotes(GType gtype, bool subcontractorCertificate = false)
         {
             switch (gtype)
             {
@@ -239,7 +239,7 @@ namespace Oblavel.BRIDATO.GFormImport
                 case GType.G702S:
                 case GType.G702CMa:
                 case GType.G732:
-                    G702EditNoteForm g702_enf = new G702EditNoteForm(_contractorCertificate, _architectCertificate, gtype);
+                    G702EditNoteForm g702_enf = new G702EditNoteForm(_contractorCertificate, _architectCertificate, gtype, subcontractorCertificate);
                     if (g702_enf.ShowDialog() == DialogResult.OK)
                     {
                         //Assign values

@@ -219,13 +219,13 @@ namespace BRIDATOAppMethods
                         else if (docNo == "G702CMa")
                             gformType = GType.G702CMa;
 
-                        if (import.EditNotes(gformType))
-                        {
-                            bool isS702 = false;
-                            var templateCodeCell = GetDocProperty(_excel.ActiveWorkbook, "DORVIVIO_TemplateCode");
-                            if (templateCodeCell == "G702S-2017")
-                                isS702 = true;
+                        bool isS702 = false;
+                        var templateCodeCell = GetDocProperty(_excel.ActiveWorkbook, "DORVIVIO_TemplateCode");
+                        if (templateCodeCell == "G702S-2017")
+                            isS702 = true;
 
+                        if (import.EditNotes(gformType, isS702))
+                        {
                             SetValue(name[0], import.ContractorCertificate);
                             SetValue(name[1], import.ArchitectCertificate);
 
