@@ -160,6 +160,16 @@ namespace Oblavel.BRIDATO.Tests
                 IDocument listed = Field<Oblavel.Controls.GroupingGrid>(form, "grdDocuments").DataSource.Cast<IDocument>().Single();
                 Assert.Equal(pasted, listed.Filename);
                 Assert.Equal("Agreed on site", listed.Comments);
+                // cut twice (the second Cut replaces the first) and pasted into the other project: moved, and the
+                // cuts followed each second end without a fault
+                Execute(form, "Cut To Clipboard");
+                Execute(form, "Cut To Clipboard");
+                Field<TreeView>(form, "DocumentProjects").SelectedNode = ProjectNode(form, "Quarry Road");
+                Refresh(form);
+                Execute(form, "Paste From Clipboard");
+                PumpUntil(() => false, 2);
+                Assert.Equal("Gate to stay shut", File.ReadAllText(source));
+                Assert.False(File.Exists(pasted));
             }
             finally
             {

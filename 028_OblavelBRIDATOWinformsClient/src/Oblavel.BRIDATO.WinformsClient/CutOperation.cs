@@ -6,7 +6,8 @@ namespace Oblavel.BRIDATO.WinformsClient
 {
     /// <summary>
     /// Follows documents cut to the DORVIVIO clipboard: Begin when registered; Commit once the cut files have
-    /// been moved away (pasted elsewhere); Rollback when the clipboard no longer holds the cut data.
+    /// been moved away (pasted elsewhere); Rollback when the clipboard no longer holds the cut data (a new Cut or
+    /// a Copy replaced it).
     /// </summary>
     internal class CutOperation
     {
@@ -18,6 +19,7 @@ namespace Oblavel.BRIDATO.WinformsClient
         }
 
         private const string ClipboardFormat = "DORVIVIO Contract Documents Clipboard Format";
+        private static CutOperation _held; // the cut last put on the clipboard: a new Cut replaces it
         private MainFormClipboardData _data;
         private Timer _timer;
 
@@ -27,6 +29,13 @@ namespace Oblavel.BRIDATO.WinformsClient
         public void RegisterCutOperation(MainFormClipboardData data)
         {
             if (data == null) throw new ArgumentNullException("data");
+            if (_held != null && _held != this && _held._data != null)
+            {
+                MainFormClipboardData earlier = _held._data;
+                _held.Stop();
+                _held.Raise(Event.Rollback, earlier);
+            }
+            _held = this;
             Stop();
             _data = data;
             Raise(Event.Begin);
@@ -51,16 +60,16 @@ namespace Oblavel.BRIDATO.WinformsClient
                 Raise(Event.Commit, data);
                 return;
             }
-            bool held;
+            MainFormClipboardData held;
             try
             {
-                held = System.Windows.Forms.Clipboard.ContainsData(ClipboardFormat);
+                held = System.Windows.Forms.Clipboard.GetData(ClipboardFormat) as MainFormClipboardData;
             }
             catch (System.Runtime.InteropServices.ExternalException)
             {
                 return; // clipboard busy: look again at the next tick
             }
-            if (!held)
+            if (held == null || !held.Cutting || string.Join("\n", held.Data) != string.Join("\n", data.Data))
             {
                 Stop();
                 Raise(Event.Rollback, data);
