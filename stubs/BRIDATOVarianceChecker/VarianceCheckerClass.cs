@@ -3,6 +3,9 @@
 // (RTF, the Word stand-in's XML, or plain text), compares them word by word (Myers' diff) and returns the draft
 // as RTF: inserted words underlined, deleted words struck through (InlineChanges) or left out (clean), each as
 // UnderlineReplacement/StrikethroughReplacement say, and every changed paragraph marked by the sidebar indicator.
+// The words the check leaves alone keep the draft's own marks (underline, strike-through, a paragraph's bar, as the Word
+// stand-in reads and writes them: \ul, \strike, \brdrbar) and its line breaks (\line); a table's \cell and \row each end a
+// paragraph, as Word's end-of-cell and end-of-row marks.
 // It does not copy the livery's page layout: the output is a plain RTF document.
 using System;
 using System.Collections.Generic;
@@ -21,6 +24,10 @@ namespace BRIDATOVarianceChecker
 
         private enum Op { Same, Inserted, Deleted }
 
+        /// <summary>A word, a blank, a line break ("\v") or a paragraph end ("\n"), and its marks in the document: 1 underline,
+        /// 2 strike-through, 4 the bar beside its paragraph.</summary>
+        private class Token { public string Text; public int Marks; }
+
         public string Execute(string settings)
         {
             Dictionary<string, string> nvp = ParseSettings(settings);
@@ -28,9 +35,9 @@ namespace BRIDATOVarianceChecker
             if (string.IsNullOrEmpty(document) || !File.Exists(document))
                 throw new FileNotFoundException("Variance check: no document", document);
 
-            List<string> variant = Tokens(ReadText(document));
+            List<Token> variant = Tokens(document);
             string originalFile = Get(nvp, "Original");
-            List<string> original = !string.IsNullOrEmpty(originalFile) && File.Exists(originalFile) ? Tokens(ReadText(originalFile)) : new List<string>(variant);
+            List<Token> original = !string.IsNullOrEmpty(originalFile) && File.Exists(originalFile) ? Tokens(originalFile) : new List<Token>(variant);
 
             bool omitWhiteSpace = Flag(nvp, "OmitWhiteSpaceVariances");
             bool inline = Flag(nvp, "InlineChanges");
@@ -39,19 +46,20 @@ namespace BRIDATOVarianceChecker
             int underline = Number(nvp, "UnderlineReplacement", KeepFormatting);
             int strike = Number(nvp, "StrikethroughReplacement", KeepFormatting);
 
-            List<KeyValuePair<Op, string>> diff = Diff(original, variant, omitWhiteSpace);
+            List<KeyValuePair<Op, Token>> diff = Diff(original, variant, omitWhiteSpace);
 
             var rtf = new StringBuilder(@"{\rtf1\ansi\ansicpg1252\deff0{\fonttbl{\f0\froman Times New Roman;}}\pard\plain ");
             var paragraph = new StringBuilder();
             bool changed = false;
-            foreach (KeyValuePair<Op, string> item in diff)
+            foreach (KeyValuePair<Op, Token> item in diff)
             {
-                if (item.Value == "\n")
+                string text = item.Value.Text;
+                if (text == "\n")
                 {
                     if (item.Key == Op.Deleted && !(inline && !ignore))
                         continue;
                     if (item.Key != Op.Same) changed = true;
-                    AppendParagraph(rtf, paragraph.ToString(), changed && !ignore, indicator);
+                    AppendParagraph(rtf, paragraph.ToString(), changed && !ignore, indicator, (item.Value.Marks & 4) != 0);
                     paragraph.Length = 0;
                     changed = false;
                     continue;
@@ -59,23 +67,25 @@ namespace BRIDATOVarianceChecker
                 if (item.Key == Op.Same || ignore)
                 {
                     if (item.Key != Op.Deleted)
-                        paragraph.Append(Escape(item.Value));
+                        paragraph.Append((item.Value.Marks & 3) == 0 ? Escape(text)
+                            : "{" + ((item.Value.Marks & 1) != 0 ? @"\ul" : "") + ((item.Value.Marks & 2) != 0 ? @"\strike" : "") + " " + Escape(text) + "}");
                     continue;
                 }
-                if (!omitWhiteSpace || item.Value.Trim().Length > 0)
+                if (!omitWhiteSpace || text.Trim().Length > 0)
                     changed = true;
                 if (item.Key == Op.Inserted)
-                    paragraph.Append(Format(item.Value, @"\ul", underline));
+                    paragraph.Append(Format(text, @"\ul", underline));
                 else if (inline)
-                    paragraph.Append(Format(item.Value, @"\strike", strike));
+                    paragraph.Append(Format(text, @"\strike", strike));
             }
             if (paragraph.Length > 0 || changed)
-                AppendParagraph(rtf, paragraph.ToString(), changed && !ignore, indicator);
+                AppendParagraph(rtf, paragraph.ToString(), changed && !ignore, indicator, false);
             rtf.Append("}");
             return rtf.ToString();
         }
 
-        private static void AppendParagraph(StringBuilder rtf, string text, bool changed, int indicator)
+        /// <summary>A paragraph, marked by the indicator where it <paramref name="changed"/>, with the bar where the check or the document (<paramref name="bar"/>) puts it.</summary>
+        private static void AppendParagraph(StringBuilder rtf, string text, bool changed, int indicator, bool bar)
         {
             if (changed)
             {
@@ -86,9 +96,11 @@ namespace BRIDATOVarianceChecker
                     case OOXML: text = @"\zwnj " + text; break;
                     case Paren: text = "(" + text + ")"; break;
                     case BarTab:
-                    case Changebar: rtf.Append(@"\brdrbar\brdrs\brdrw15\brsp100 "); break;
+                    case Changebar: bar = true; break;
                 }
             }
+            if (bar)
+                rtf.Append(@"\brdrbar\brdrs\brdrw15\brsp100 ");
             rtf.Append(text).Append(@"\par\pard\plain ").Append("\r\n");
         }
 
@@ -110,6 +122,7 @@ namespace BRIDATOVarianceChecker
             {
                 if (c == '\\' || c == '{' || c == '}') sb.Append('\\').Append(c);
                 else if (c == '\t') sb.Append(@"\tab ");
+                else if (c == '\v') sb.Append(@"\line ");
                 else if (c > 127) sb.Append(@"\u").Append((int)(short)c).Append('?');
                 else sb.Append(c);
             }
@@ -168,11 +181,11 @@ namespace BRIDATOVarianceChecker
 
         #region text
 
-        internal static string ReadText(string file)
+        internal static string ReadText(string file, List<int> marks)
         {
             string content = File.ReadAllText(file, Encoding.Default);
             if (content.StartsWith(@"{\rtf", StringComparison.Ordinal))
-                return RtfToText(content);
+                return RtfToText(content, marks);
             if (content.TrimStart().StartsWith("<", StringComparison.Ordinal))
             {
                 try
@@ -186,18 +199,20 @@ namespace BRIDATOVarianceChecker
             return content.Replace("\r\n", "\n").Replace('\r', '\n');
         }
 
-        /// <summary>The text of an RTF document: paragraphs end in \n; destinations (font table, info, fields' instructions, pictures) are skipped.</summary>
-        internal static string RtfToText(string rtf)
+        /// <summary>The text of an RTF document: paragraphs (and table cells and rows) end in \n, line breaks are \v; destinations
+        /// (font table, info, fields' instructions, pictures) are skipped. Each character's marks go into <paramref name="marks"/>.</summary>
+        internal static string RtfToText(string rtf, List<int> marks)
         {
             var sb = new StringBuilder();
-            var skip = new Stack<bool>();
+            var skip = new Stack<int>(); // of each open group, what it was in: skipping (1) and the marks (<< 1)
             bool skipping = false;
-            int uc = 1, pendingSkip = 0;
+            int uc = 1, pendingSkip = 0, mark = 0;
             for (int i = 0; i < rtf.Length; i++)
             {
+                while (marks.Count < sb.Length) marks.Add(mark);
                 char c = rtf[i];
-                if (c == '{') { skip.Push(skipping); continue; }
-                if (c == '}') { skipping = skip.Count > 0 && skip.Pop(); continue; }
+                if (c == '{') { skip.Push((skipping ? 1 : 0) | mark << 1); continue; }
+                if (c == '}') { int outer = skip.Count > 0 ? skip.Pop() : 0; skipping = (outer & 1) != 0; mark = outer >> 1; continue; }
                 if (c == '\r' || c == '\n') continue;
                 if (c != '\\')
                 {
@@ -226,9 +241,14 @@ namespace BRIDATOVarianceChecker
                 int arg = m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0;
                 switch (word)
                 {
-                    case "par": case "sect": case "row": case "page": if (!skipping) sb.Append('\n'); break;
-                    case "line": case "cell": if (!skipping) sb.Append(' '); break;
+                    case "par": case "sect": case "row": case "cell": case "page": if (!skipping) sb.Append('\n'); break;
+                    case "line": if (!skipping) sb.Append('\v'); break;
                     case "tab": if (!skipping) sb.Append('\t'); break;
+                    case "ul": case "strike": int flag = word == "ul" ? 1 : 2; mark = m.Groups[2].Success && arg == 0 ? mark & ~flag : mark | flag; break;
+                    case "ulnone": mark &= ~1; break;
+                    case "plain": mark &= 4; break;
+                    case "pard": mark &= 3; break;
+                    case "brdrbar": mark |= 4; break;
                     case "uc": uc = arg; break;
                     case "u": if (!skipping) sb.Append((char)(arg < 0 ? arg + 65536 : arg)); pendingSkip = uc; break;
                     case "fonttbl": case "colortbl": case "stylesheet": case "info": case "pict": case "fldinst":
@@ -240,12 +260,20 @@ namespace BRIDATOVarianceChecker
             return sb.ToString();
         }
 
-        /// <summary>Words and the blanks between them apart, and "\n" for each paragraph end.</summary>
-        private static List<string> Tokens(string text)
+        /// <summary>The file's words and the blanks between them apart (and apart where their marks change), "\v" for each line
+        /// break and "\n" for each paragraph end.</summary>
+        private static List<Token> Tokens(string file)
         {
-            var tokens = new List<string>();
-            foreach (Match m in Regex.Matches(text, @"\n|[^\s]+|[ \t\f\v]+"))
-                tokens.Add(m.Value);
+            var marks = new List<int>();
+            string text = ReadText(file, marks);
+            while (marks.Count < text.Length) marks.Add(0);
+            var tokens = new List<Token>();
+            foreach (Match m in Regex.Matches(text, @"\n|\v|[^\s]+|[ \t\f]+"))
+                for (int start = m.Index, end; start < m.Index + m.Length; start = end)
+                {
+                    for (end = start + 1; end < m.Index + m.Length && marks[end] == marks[start]; end++) { }
+                    tokens.Add(new Token { Text = text.Substring(start, end - start), Marks = marks[start] });
+                }
             return tokens;
         }
 
@@ -253,10 +281,10 @@ namespace BRIDATOVarianceChecker
 
         #region diff (Myers)
 
-        private static List<KeyValuePair<Op, string>> Diff(List<string> a, List<string> b, bool omitWhiteSpace)
+        private static List<KeyValuePair<Op, Token>> Diff(List<Token> a, List<Token> b, bool omitWhiteSpace)
         {
             Func<string, string> key = omitWhiteSpace ? (Func<string, string>)(s => s == "\n" ? s : Regex.Replace(s, @"\s+", "")) : (s => s);
-            string[] x = a.ConvertAll(s => key(s)).ToArray(), y = b.ConvertAll(s => key(s)).ToArray();
+            string[] x = a.ConvertAll(t => key(t.Text)).ToArray(), y = b.ConvertAll(t => key(t.Text)).ToArray();
             int n = x.Length, m = y.Length, max = n + m, offset = max + 1;
             var v = new int[2 * max + 3];
             var trace = new List<int[]>();
@@ -276,20 +304,20 @@ namespace BRIDATOVarianceChecker
             throw new InvalidOperationException("diff failed");
         }
 
-        private static List<KeyValuePair<Op, string>> Backtrack(List<int[]> trace, List<string> a, List<string> b, int offset, int i, int j, int dEnd)
+        private static List<KeyValuePair<Op, Token>> Backtrack(List<int[]> trace, List<Token> a, List<Token> b, int offset, int i, int j, int dEnd)
         {
-            var result = new List<KeyValuePair<Op, string>>();
+            var result = new List<KeyValuePair<Op, Token>>();
             for (int d = dEnd; d > 0; d--)
             {
                 int[] v = trace[d];
                 int k = i - j;
                 int prevK = (k == -d || (k != d && v[offset + k - 1] < v[offset + k + 1])) ? k + 1 : k - 1;
                 int prevI = v[offset + prevK], prevJ = prevI - prevK;
-                while (i > prevI && j > prevJ) { result.Add(new KeyValuePair<Op, string>(Op.Same, b[--j])); i--; }
-                if (i == prevI) result.Add(new KeyValuePair<Op, string>(Op.Inserted, b[--j]));
-                else result.Add(new KeyValuePair<Op, string>(Op.Deleted, a[--i]));
+                while (i > prevI && j > prevJ) { result.Add(new KeyValuePair<Op, Token>(Op.Same, b[--j])); i--; }
+                if (i == prevI) result.Add(new KeyValuePair<Op, Token>(Op.Inserted, b[--j]));
+                else result.Add(new KeyValuePair<Op, Token>(Op.Deleted, a[--i]));
             }
-            while (i > 0 && j > 0) { result.Add(new KeyValuePair<Op, string>(Op.Same, b[--j])); i--; }
+            while (i > 0 && j > 0) { result.Add(new KeyValuePair<Op, Token>(Op.Same, b[--j])); i--; }
             result.Reverse();
             return result;
         }

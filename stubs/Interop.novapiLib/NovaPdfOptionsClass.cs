@@ -2,7 +2,7 @@
 // driver behind it. Profiles hold the options that BRIDATO sets; the printer takes the jobs of the spool stand-in
 // (PrintSpool) and writes each as a PDF (PDFsharp 6.2.4) to the active profile's "Save Folder"/"Save File", with its
 // page size, orientation and document information, underlined and struck-through text underlined and struck through and a
-// bar beside a changed paragraph. It does not check the SDK licence key it is given.
+// bar beside a changed paragraph; a line break (\v) ends a line as a paragraph does. It does not check the SDK licence key it is given.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -265,13 +265,13 @@ namespace novapiLib
                 graphics.DrawLine(XPens.Black, x - 12, y - 10, x - 12, y + 3);
         }
 
-        /// <summary>The lines of the page's text that fit the width: the start and length of each.</summary>
+        /// <summary>The lines of the page's text that fit the width, a paragraph or line break (\v) ending one: the start and length of each.</summary>
         private static List<int[]> Wrap(string text, XFont font, double width)
         {
             List<int[]> lines = new List<int[]>();
             XGraphics measure = null;
             int paragraph = 0;
-            foreach (string paragraphText in text.Split('\r'))
+            foreach (string paragraphText in text.Split('\r', '\v'))
             {
                 int start = paragraph, end = paragraph, at = paragraph;
                 foreach (string word in paragraphText.Split(' '))

@@ -119,10 +119,10 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         /// <summary>
-        /// What CreateCheckedDraft_Work makes before it stops at the licence footer: the draft saved as Word XML and checked
-        /// against the plug-in's template; the variance checker's RTF.
+        /// What CreateCheckedDraft_Work (CreateFinal_Work, given the <paramref name="final"/>'s format) makes before it stops at
+        /// the licence footer: the draft saved as Word XML and checked against the plug-in's template; the variance checker's RTF.
         /// </summary>
-        private string CheckedDraftBeforeTheFooter(ProcessHandler handler, IDocument draft, ITemplate template, bool isWordOutput)
+        private string CheckedDraftBeforeTheFooter(ProcessHandler handler, IDocument draft, ITemplate template, bool isWordOutput, Utilities.VarianceCheckFormat? final = null)
         {
             string variant = Path.Combine(_dir, "variant.xml"), checkedRtf = Path.Combine(_dir, "checked.rtf");
             using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
@@ -130,8 +130,9 @@ namespace Oblavel.BRIDATO.Tests
                 document.SaveAs(variant, Microsoft.Office.Word.WordDocument.SaveFormat.Format2003DocXml);
             MethodInfo rtf = typeof(ProcessHandler).GetMethod("GetRTFFromPlugin", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null);
             using (Utilities.TemporaryFile original = (Utilities.TemporaryFile)rtf.Invoke(handler, new object[] { template.TemplateCode }))
-                Assert.True((bool)typeof(ProcessHandler).GetMethod("DoCheckedDraftVarianceCheck", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(handler, new object[] { original.Name, variant, template, false, checkedRtf, isWordOutput, true, true }));
+                Assert.True((bool)typeof(ProcessHandler).GetMethod(final.HasValue ? "DoVarianceCheck" : "DoCheckedDraftVarianceCheck", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(handler, final.HasValue ? new object[] { original.Name, variant, template, final.Value, checkedRtf }
+                        : new object[] { original.Name, variant, template, false, checkedRtf, isWordOutput, true, true }));
             return checkedRtf;
         }
 
@@ -189,15 +190,15 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
-        public void GenerateFinalOnAnA102DraftStopsAtTheLicenceAndBehindItTheFinalIsSavedAndListedAsAFinal()
+        public void GenerateFinalOnAnA101DraftStopsAtTheLicenceAndBehindItTheFinalIsSavedAndListedAsAFinal()
         {
             FieldInfo configField; object userConfig;
             MainFormNew form = OpenMainWindowForDrafts(out configField, out userConfig);
             try
             {
                 NewProjectWithTeam(form, "Riverside Library");
-                NewDraftStopsAtTheLicenceFooter(form, "A102-2017");
-                IDocument draft = SaveDraftBehindTheFooter(form, "A102-2017");
+                NewDraftStopsAtTheLicenceFooter(form, "A101-2017");
+                IDocument draft = SaveDraftBehindTheFooter(form, "A101-2017");
                 Oblavel.Controls.GroupingGrid documents = SelectDocument(form, "Riverside Library", document => document.Filename == draft.Filename);
                 Assert.Equal("Your DORVIVIO Contract Documents software is unlicensed.", ExecuteUntilMessage(form, "Generate Final"));
 
@@ -205,14 +206,17 @@ namespace Oblavel.BRIDATO.Tests
                 ITemplate template;
                 ProcessHandler handler = RunToTheLicenceFooter(form, draft, (job, of) => job.CreateFinal(draft, of, Utilities.VarianceCheckFormat.InAppendedReport, false), out template);
 
-                // behind the footer: the final printed to PDF, saved (SaveFinal) and listed (CreateDocument), as CreateFinal_Work goes on
-                string pdf = Path.Combine(_dir, "final.pdf");
-                PrintToPdf(draft.Filename, pdf, Word.PrintMode.Portrait);
+                // behind the footer: the final (the draft's variance check) printed to PDF, saved (SaveFinal) and listed
+                // (CreateDocument), as CreateFinal_Work goes on
+                string pdf = Path.Combine(_dir, "final.pdf"), checkedRtf = CheckedDraftBeforeTheFooter(handler, draft, template, false, Utilities.VarianceCheckFormat.InAppendedReport);
+                PrintToPdf(checkedRtf, pdf, Word.PrintMode.Portrait);
                 IDocument final = SaveBehindTheFooter(handler, "SaveFinal", template, pdf, draft, DocumentType.Final);
                 CreateDocument(form, handler, new Process.CreateDocumentEventArgs(final, DocumentType.Final, template));
 
-                Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "A102-2017 - Final - (1).pdf"), final.Filename);
+                Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), "A101-2017 - Final - (1).pdf"), final.Filename);
                 Assert.StartsWith("%PDF", File.ReadAllText(final.Filename));
+                // the Owner's name and address on the lines the draft breaks them into
+                Assert.Matches("The Owner:.* City of Springfield, General Corporation_?\n.*1 OWNR Street", string.Join("\n", MarkedLines(final.Filename)));
                 AssertListedByType(form, documents, final, "Draft (1)", "Final (1)");
             }
             finally
@@ -251,6 +255,7 @@ namespace Oblavel.BRIDATO.Tests
 
                 Assert.Equal(Path.Combine(Path.GetDirectoryName(draft.Filename), Path.GetFileNameWithoutExtension(draft.Filename) + "(1).docx"), checkedDraft.Filename);
                 Assert.Contains("library open on Saturdays", WordText(checkedDraft.Filename));
+                Assert.Contains("City of Springfield, General Corporation\v", WordText(checkedDraft.Filename)); // its line break kept
                 Assert.Equal("A101-2017", checkedDraft.TemplateCode);
                 AssertListedByType(form, documents, checkedDraft, "Draft (2)");
                 // opened again and printed, it shows the edits marked: the sentence added underlined, the word deleted struck

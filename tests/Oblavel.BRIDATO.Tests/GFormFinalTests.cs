@@ -111,10 +111,23 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Contains("FooterID", refused.StackTrace);
                 wordDocument.Save();
             }
-            // behind the footer, the final printed: the Contractor's certificate as it was, the Architect's with the words taken
-            // out struck through and those typed in underlined
-            string pdf = Path.Combine(_folder, "final.pdf");
-            ClientTests.PrintToPdf(document, pdf, Oblavel.BRIDATO.Word.PrintMode.Sidebars);
+            // behind the footer, GenerateFinal: the draft saved as RTF and variance-checked in its final form (no original,
+            // changes ignored), whose output then takes the footer; behind it, the final printed: the Contractor's certificate
+            // as it was, the Architect's with the words taken out struck through and those typed in underlined
+            string saved = Path.Combine(_folder, "saved.rtf"), output = Path.Combine(_folder, "output.rtf"), pdf = Path.Combine(_folder, "final.pdf");
+            using (WordApplication word = new WordApplication(WordApplication.StartupKind.Invisible))
+            using (WordDocument wordDocument = word.OpenDocument(document, FileAccess.Read))
+                wordDocument.SaveAs(saved, WordDocument.SaveFormat.Rtf);
+            Oblavel.BRIDATO.RTF.PageSizeCorrector.Fixup(saved, true);
+            var check = new Oblavel.BRIDATO.VarianceChecker.VarianceChecker(new Oblavel.BRIDATO.IO.Livery.v1_0.LiveryProvider())
+            {
+                Document = saved, InlineChanges = true, IgnoreChanges = true, RemoveFirstSection = true, UseTrackChanges = false, Original = null,
+                SidebarIndicator = Oblavel.BRIDATO.VarianceChecker.SidebarIndicator.OOXML, D401 = plugin.Template.IncludeD401,
+                StudentEdition = Oblavel.BRIDATO.Licensing.LicenseManager.Information.StudentEdition,
+                Assembly = plugin.Template.AssemblyCode
+            };
+            File.WriteAllText(output, check.Final(), System.Text.Encoding.ASCII);
+            ClientTests.PrintToPdf(output, pdf, Oblavel.BRIDATO.Word.PrintMode.Sidebars);
             Assert.Matches("PAYMENT The undersigned Contractor certifies that .*based on -on-site- ?_monthly_ ?-observations- ?_site_ ?_visits _and the data",
                 string.Join(" ", ClientTests.MarkedLines(pdf)));
 
