@@ -4,8 +4,9 @@
 // as RTF: inserted words underlined, deleted words struck through (InlineChanges) or left out (clean), each as
 // UnderlineReplacement/StrikethroughReplacement say, and every changed paragraph marked by the sidebar indicator.
 // The words the check leaves alone keep the draft's own marks (underline, strike-through, a paragraph's bar, as the Word
-// stand-in reads and writes them: \ul, \strike, \brdrbar) and its line breaks (\line); a table's \cell and \row each end a
-// paragraph, as Word's end-of-cell and end-of-row marks.
+// stand-in reads and writes them: \ul, \strike, \brdrbar), its blanks (non-breaking ones too) and its line breaks (\line),
+// a deleted line break being a struck blank; a table's \cell and \row each end a paragraph, as Word's end-of-cell and
+// end-of-row marks.
 // It does not copy the livery's page layout: the output is a plain RTF document.
 using System;
 using System.Collections.Generic;
@@ -76,7 +77,7 @@ namespace BRIDATOVarianceChecker
                 if (item.Key == Op.Inserted)
                     paragraph.Append(Format(text, @"\ul", underline));
                 else if (inline)
-                    paragraph.Append(Format(text, @"\strike", strike));
+                    paragraph.Append(Format(text.Replace('\v', ' '), @"\strike", strike)); // a deleted line break is a struck blank
             }
             if (paragraph.Length > 0 || changed)
                 AppendParagraph(rtf, paragraph.ToString(), changed && !ignore, indicator, false);
@@ -232,7 +233,7 @@ namespace BRIDATOVarianceChecker
                     continue;
                 }
                 if (n == '*') { skipping = true; i++; continue; }
-                if (n == '~') { if (!skipping) sb.Append(' '); i++; continue; }
+                if (n == '~') { if (!skipping) sb.Append('\u00A0'); i++; continue; }
                 if (n == '-' || n == '_') { i++; continue; }
                 Match m = Regex.Match(rtf.Substring(i + 1, Math.Min(40, rtf.Length - i - 1)), @"^([a-zA-Z]+)(-?\d+)? ?");
                 if (!m.Success) { i++; continue; }
@@ -268,7 +269,7 @@ namespace BRIDATOVarianceChecker
             string text = ReadText(file, marks);
             while (marks.Count < text.Length) marks.Add(0);
             var tokens = new List<Token>();
-            foreach (Match m in Regex.Matches(text, @"\n|\v|[^\s]+|[ \t\f]+"))
+            foreach (Match m in Regex.Matches(text, @"\n|\v|[^\s]+|[^\S\n\v]+"))
                 for (int start = m.Index, end; start < m.Index + m.Length; start = end)
                 {
                     for (end = start + 1; end < m.Index + m.Length && marks[end] == marks[start]; end++) { }

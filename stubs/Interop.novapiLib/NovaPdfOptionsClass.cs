@@ -2,7 +2,7 @@
 // driver behind it. Profiles hold the options that BRIDATO sets; the printer takes the jobs of the spool stand-in
 // (PrintSpool) and writes each as a PDF (PDFsharp 6.2.4) to the active profile's "Save Folder"/"Save File", with its
 // page size, orientation and document information, underlined and struck-through text underlined and struck through and a
-// bar beside a changed paragraph; a line break (\v) ends a line as a paragraph does. It does not check the SDK licence key it is given.
+// bar beside a changed paragraph; a line break (\v) ends a line as a paragraph does, a tab is a blank. It does not check the SDK licence key it is given.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -185,7 +185,7 @@ namespace novapiLib
         /// ('0' + 1 underline, 2 strike-through, 4 the bar beside a changed paragraph).</summary>
         private static void SavePdf(string job, Dictionary<string, object> profile)
         {
-            string text = job.Split('\0')[0].Replace('\n', '\r');
+            string text = job.Split('\0')[0].Replace('\n', '\r').Replace('\t', ' '); // a tab moves the text on a blank
             string marks = job.Contains("\0") ? job.Split('\0')[1] : new string('0', text.Length);
             string folder = GetString(profile, "Save Folder", Environment.GetFolderPath(Environment.SpecialFolder.Personal));
             string name = GetString(profile, "Save File", "novaPDF.pdf");

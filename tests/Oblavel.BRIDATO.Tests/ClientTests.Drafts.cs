@@ -66,7 +66,8 @@ namespace Oblavel.BRIDATO.Tests
                     Control<TextBox>(dialog, "txtFirmName").Text = party.Key;
                     Control<TextBox>(dialog, "txtAddress").Text = "1 " + party.Value + " Street";
                     Control<TextBox>(dialog, "txtTelephone").Text = "555-0100";
-                    Control<ComboBox>(dialog, "cmbLegalEntity").SelectedIndex = (int)LegalEntityType.GeneralCorporation;
+                    if (party.Value != PartyCategory.Architect) // the Architect with no legal entity
+                        Control<ComboBox>(dialog, "cmbLegalEntity").SelectedIndex = (int)LegalEntityType.GeneralCorporation;
                     Control<Button>(dialog, "btnOK").PerformClick();
                 });
                 Control<ToolStripMenuItem>(form, "mnuItemNewContact").PerformClick();

@@ -265,6 +265,8 @@ namespace Oblavel.BRIDATO.Tests
                 System.Collections.Generic.List<string> lines = MarkedLines(pdf);
                 Assert.Contains(lines, line => line.StartsWith("| ") && line.EndsWith("Saturdays._"));
                 Assert.Contains(lines, line => line.StartsWith("| ") && line.Contains("-Stipulated"));
+                // the Architect's name (no legal entity: the template's break after its blank lost) on its label's line
+                Assert.Contains(lines, line => line.StartsWith("| The Architect:") && line.Contains("Lane & Ward Architects"));
             }
             finally
             {

@@ -128,8 +128,10 @@ namespace Oblavel.BRIDATO.Tests
             };
             File.WriteAllText(output, check.Final(), System.Text.Encoding.ASCII);
             ClientTests.PrintToPdf(output, pdf, Oblavel.BRIDATO.Word.PrintMode.Sidebars);
+            List<string> lines = ClientTests.MarkedLines(pdf);
             Assert.Matches("PAYMENT The undersigned Contractor certifies that .*based on -on-site- ?_monthly_ ?-observations- ?_site_ ?_visits _and the data",
-                string.Join(" ", ClientTests.MarkedLines(pdf)));
+                string.Join(" ", lines));
+            Assert.Contains("1. ORIGINAL CONTRACT SUM 480,000.00", lines); // a label and its amount apart
 
             Assert.Contains("APPLICATION AND CERTIFICATE FOR PAYMENT", text);
             Assert.Contains("TO OWNER:\tCity of Springfield\r", text);

@@ -14,8 +14,8 @@ namespace Oblavel.BRIDATO.Tests
         [Fact]
         public void VarianceCheckOfAChangedDraftListsTheChange()
         {
-            string template = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within thirty days.\par\pard Second article.\par\pard Representative's Name:\par}";
-            string draft = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within sixty days.\par\pard Second article.\par\pard Representative's Name: Mayor Quimby\par}";
+            string template = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within thirty days.\par\pard \u167?\u160?2 Second article.\par\pard Representative's Name:\line\par}";
+            string draft = @"{\rtf1\ansi{\fonttbl{\f0 Times;}}\pard The Contractor shall pay the sum within sixty days.\par\pard \u167?\u160?2 Second article.\par\pard Representative's Name: Mayor Quimby\par}";
 
             // white space compared, as the program's variance checks do (they leave OmitWhiteSpaceVariances unset)
             string output;
@@ -24,8 +24,10 @@ namespace Oblavel.BRIDATO.Tests
             Assert.StartsWith(@"{\rtf1", output);
             Assert.Contains(@"{\ul sixty}", output);
             Assert.Contains(@"{\strike thirty}", output);
-            // the filled-in value is marked, the word before it, which only gained a blank, is not
-            Assert.Contains(@"Representative's Name:{\ul  }{\ul Mayor}{\ul  }{\ul Quimby}", output);
+            // the filled-in value is marked, the word before it, which only gained a blank, is not; the line break the draft
+            // dropped is a struck blank, and a non-breaking space is kept
+            Assert.Contains(@"Representative's Name:{\strike  }{\ul  }{\ul Mayor}{\ul  }{\ul Quimby}", output);
+            Assert.Contains(@"\u167?\u160?2 Second article.", output);
             // only the changed paragraph carries the change bar
             Assert.Contains(@"\brdrbar\brdrs\brdrw15\brsp100 The Contractor", output);
             Assert.DoesNotContain(@"\brsp100 Second", output);
