@@ -902,7 +902,8 @@ namespace Microsoft.Office.Interop.Word
                     if (skipping) continue;
                     string word = m.Groups[1].Value;
                     if (m.Groups[3].Success) { if (pendingSkip > 0) pendingSkip--; else text.Append((char)System.Convert.ToInt32(m.Groups[3].Value, 16)); }
-                    else if (m.Groups[4].Success) text.Append(m.Groups[4].Value);
+                    else if (m.Groups[4].Value == "~") text.Append('\u00A0'); // a non-breaking space; \- an optional hyphen, nothing inside a line
+                    else if (m.Groups[4].Success && m.Groups[4].Value != "-") text.Append(m.Groups[4].Value);
                     else if (word == "par") text.Append('\r');
                     else if (word == "sect") text.Append('\f');
                     else if (word == "line") text.Append('\v');

@@ -78,8 +78,9 @@ namespace Oblavel.BRIDATO.Tests
                 { "StoredMaterialPercentage", 10.5 }, { "LessPrevious", 200000 } })
                 sheet.Range[input.Key].Value = input.Value;
             Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["ContractSumToDate"].Value = 510000);
-            // Edit Certificates: the Contractor's certificate kept, "on-site observations" in the Architect's typed over
-            DialogAnswer.In(AddinTests.WorkerDomain(connect), "G702EditNoteForm", sheet.Range["ContractorCertificate"].Value2 + "\n"
+            // Edit Certificates: a sentence with a non-breaking space added to the Contractor's certificate, "on-site
+            // observations" in the Architect's typed over
+            DialogAnswer.In(AddinTests.WorkerDomain(connect), "G702EditNoteForm", sheet.Range["ContractorCertificate"].Value2 + " Retainage is held at 5\u00A0%.\n"
                 + ((string)sheet.Range["ArchitectCertificate"].Value2).Replace("on-site observations", "monthly site visits"), "OK");
             AddinTests.Button(excel, "Edit Certificates").Execute();
             typed.Save();
@@ -131,6 +132,7 @@ namespace Oblavel.BRIDATO.Tests
             List<string> lines = ClientTests.MarkedLines(pdf);
             Assert.Matches("PAYMENT The undersigned Contractor certifies that .*based on -on-site- ?_monthly_ ?-observations- ?_site_ ?_visits _and the data",
                 string.Join(" ", lines));
+            Assert.Contains(lines, line => line.Contains("Retainage is held at 5\u00A0%._")); // its non-breaking space kept
             Assert.Contains("1. ORIGINAL CONTRACT SUM 480,000.00", lines); // a label and its amount apart
 
             Assert.Contains("APPLICATION AND CERTIFICATE FOR PAYMENT", text);
@@ -143,6 +145,7 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("VIA ARCHITECT:\tLane & Ward Architects\r", text);
             Assert.Contains("ARCHITECT'S PROJECT NO:\tA-17\r", text);
             Assert.Contains("CONTRACTOR'S APPLICATION FOR PAYMENT\rThe undersigned Contractor certifies", text);
+            Assert.Contains("Retainage is held at 5\u00A0%.", text);
             Assert.Contains("1. ORIGINAL CONTRACT SUM\t480,000.00\r", text);
             // 30,000 net change (12,000 + 25,000 added, 2,000 + 5,000 deducted); retainage 10 % of 300,000 completed and
             // 10.5 % of 50,000 stored; earned 350,000 less 35,250; due 314,750 less 200,000; balance 510,000 less 314,750
