@@ -697,7 +697,10 @@ namespace BRIDATO.UI.State
             {
                 WindowSize = _form.Size;
             }
-            FormWindowState = _form.WindowState;
+            if (_form.WindowState != FormWindowState.Minimized)
+            {
+                FormWindowState = _form.WindowState;
+            }
         }
     }
 }
