@@ -268,7 +268,7 @@ namespace BRIDATOAppMethods
                             SetValue(GForms.Shared.G736.ExcelRangeNames.CM2_User, import.ConstructionManagersSecondCertification);
                             SetValue(GForms.Shared.G736.ExcelRangeNames.ArchCert_User, import.ArchitectCertificate);
                             string rtfText = import.FormatCell(GetRange(GForms.Shared.G736.ExcelRangeNames.CM), GForms.Shared.G736.Certificates.ConstrMgrCert, import.ConstructionManagersCertification);
-                            SetValue(GForms.Shared.G722.ExcelRangeNames.CM_RTF, rtfText);
+                            SetValue(GForms.Shared.G736.ExcelRangeNames.CM_RTF, rtfText);
                             rtfText = import.FormatCell(GetRange(GForms.Shared.G736.ExcelRangeNames.CM2), GForms.Shared.G736.Certificates.ConstrMgrSecondCert, import.ConstructionManagersSecondCertification);
                             SetValue(GForms.Shared.G736.ExcelRangeNames.CM2_RTF, rtfText);
                             rtfText = import.FormatCell(GetRange(GForms.Shared.G736.ExcelRangeNames.ArchCert), GForms.Shared.G736.Certificates.ArchitectCert, import.ArchitectCertificate);
@@ -733,9 +733,11 @@ namespace BRIDATOAppMethods
                     //ProjectLocation
                     SetValue("ProjectLocation", data.Location);
                     //ContractDate
-                    SetValue("ContractDate", data.ConstructionContractDate);
+                    if ((projectDataFields & ProjectDataFields.ConstructionContractDate) != 0)
+                        SetValue("ContractDate", data.ConstructionContractDate);
                     //ContractForGeneralConstruction or ContractForOther
-                    SetContractFor(data);
+                    if ((projectDataFields & ProjectDataFields.ConsultantContract) != 0)
+                        SetContractFor(data);
                     //Project Cost
                     if ((projectDataFields & ProjectDataFields.Cost) != 0)
                         SetValue("OriginalContractSum", data.Cost.HasValue ? data.Cost.Value : 0);
