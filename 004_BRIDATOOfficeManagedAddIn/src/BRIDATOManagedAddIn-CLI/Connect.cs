@@ -27,8 +27,9 @@ namespace BRIDATOManagedAddIn
         private static Assembly CurrentDomain_AssemblyResolve(Object sender, ResolveEventArgs args)
         {
             AssemblyName assemblyName = new AssemblyName(args.Name);
-            return Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location),
-                string.Format(@"..\{0}.dll", assemblyName.Name)));
+            string path = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location),
+                string.Format(@"..\{0}.dll", assemblyName.Name));
+            return File.Exists(path) ? Assembly.LoadFrom(path) : null;
         }
 
         public void OnConnection(object application,
