@@ -36,6 +36,7 @@ namespace BRIDATOManagedAddIn
             try
             {
                 commandBarButton = (CommandBarButton)cb.Controls[caption];
+                commandBarButton.Click += handler;
             }
             catch (System.Exception)
             {
