@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using BRIDATOManagedAddIn;
 using Extensibility;
 using Microsoft.Office.Core;
@@ -100,6 +101,36 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Equal(60.0, sheet.Range["I" + (end - 2)].Value2);
             Assert.Equal(290.0, sheet.Range["G" + (end + 1)].Value2);
             Assert.Throws<System.Runtime.InteropServices.COMException>(() => sheet.Range["A1"].Value = "Application No.");
+            excel.Quit();
+            File.Delete(draft);
+        }
+
+        /// <summary>
+        /// Delete Row from the BRIDATO bar on a G703 draft with a cell of the table's heading row selected: the heading stays,
+        /// and the table's last line goes, as with a cell outside the table.
+        /// </summary>
+        [Fact]
+        public void DeleteRow_G703DraftWithTheHeadingSelected_TheHeadingStays()
+        {
+            Excel.Application excel = new Excel.ApplicationClass();
+            Array custom = new object[0];
+            new Connect().OnConnection(excel, ext_ConnectMode.ext_cm_AfterStartup, null, ref custom);
+            string draft = Path.Combine(Path.GetTempPath(), "G703-1992 " + Guid.NewGuid() + ".xls");
+            File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ExcelAddinTests).Assembly.CodeBase).LocalPath), "Templates", "G703-1992.xls"), draft);
+            Excel.Workbook book = excel.Workbooks.Open(draft);
+            Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+            int heading = book.Names["TableStart"].RefersToRange.Row + 1;
+            int end = book.Names["TableEnd"].RefersToRange.Row;
+            Func<string> headingText = () => string.Join("|", new[] { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J" }.Select(c => Convert.ToString(sheet.Range[c + heading].Value2)));
+            string shown = headingText();
+            sheet.Range["C" + heading].Select();
+
+            DialogAnswer message = DialogAnswer.In(AppDomain.CurrentDomain, "none", null);
+            ((CommandBarButton)excel.CommandBars["BRIDATO"].Controls["Delete Row"]).Execute();
+            message.Stop();
+
+            Assert.Equal(end - 1, book.Names["TableEnd"].RefersToRange.Row);
+            Assert.Equal(shown, headingText());
             excel.Quit();
             File.Delete(draft);
         }

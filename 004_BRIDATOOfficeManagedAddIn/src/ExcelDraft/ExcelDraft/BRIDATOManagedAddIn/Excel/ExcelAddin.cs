@@ -37,8 +37,14 @@ namespace BRIDATOManagedAddIn
 
         private IAddinWorker CreateWorker()
         {
+            if (worker != null)
+                return worker;
+
             if (workerAppDomain == null)
+            {
                 LoadBRIDATOInAppDomain();
+                return worker;
+            }
 
             worker = (IAddinWorker)workerAppDomain.CreateInstanceAndUnwrap(typeof(IAddinWorker).Assembly.FullName, "BRIDATOAppMethods.ExcelAddinWorker");
             worker.SetExcelApp(_excel);
@@ -532,7 +538,7 @@ namespace BRIDATOManagedAddIn
                 var tableStart = GetRange("TableStart");
                 var tableEnd = GetRange("TableEnd");
                 var selection = ActiveCell;
-                if (tableStart.Row >= selection.Row ||
+                if (tableStart.Row + 1 >= selection.Row ||
                                                       tableStart.Column > selection.Column ||
                                                       tableEnd.Row <= selection.Row ||
                                                       tableEnd.Column < selection.Column)
