@@ -7,7 +7,7 @@ namespace Oblavel.BRIDATO.Assembly
 	public class Blank : IBlank
 	{
 		private char _pad;
-		private String _value = "  ";
+		private String _value = String.Empty;
 
 		public Blank(char pad)
 		{
