@@ -19,7 +19,7 @@ namespace Oblavel.BRIDATO.Assembly
 		public Date(String date)
 		{
 			double oaDate;
-			if (date.Trim() == "")
+			if (date == null || date.Trim() == "")
 				_blank = true;
 			else 
 			{
