@@ -229,6 +229,25 @@ namespace Oblavel.BRIDATO.Tests
                 + "\rTotal Balance To Finish:\t56,000.00\rTotal Retainage:\t4,400.00", text);
         }
 
+        /// <summary>G703-1992's final of a fresh draft whose line describes its work with a "&gt;": the line as typed.</summary>
+        [Fact]
+        public void G703FinalKeepsALineDescribedWithAGreaterThanSign()
+        {
+            var plugin = new Oblavel.BRIDATO.Plugins.G703_1992.G703_1992();
+            plugin.AddProjectData(new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData { Name = "Riverside Library" });
+            ((IPlugin)plugin).AddDialogFillList(new Dictionary<string, string> { { "AutoNumber", "005" }, { "TemplateFile", "TemplateFiles.fileG703" } });
+            string draft = Path.Combine(_folder, "G703-1992 - Working Draft - 005.xls");
+            File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(GFormFinalTests).Assembly.CodeBase).LocalPath), "Templates", "G703-1992.xls"), draft);
+            var application = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Workbook typed = application.Workbooks.Open(draft);
+            int line = typed.Names["Totals"].RefersToRange.Row - 3;
+            ((Microsoft.Office.Interop.Excel.Worksheet)typed.ActiveSheet).Range["A" + line + ":C" + line].Value = new object[,] { { "1", "Piles > 12 m", 20000 } };
+            typed.Save();
+            application.Quit();
+
+            Assert.Contains("\r1\tPiles > 12 m\t20,000.00\t", G703FinalText(plugin, draft));
+        }
+
         /// <summary>GenerateExcelFinal of a G703 draft, and FinalizeDraft as far as the licence footer: the final's text.</summary>
         private string G703FinalText(Oblavel.BRIDATO.Plugins.G703_1992.G703_1992 plugin, string draft)
         {

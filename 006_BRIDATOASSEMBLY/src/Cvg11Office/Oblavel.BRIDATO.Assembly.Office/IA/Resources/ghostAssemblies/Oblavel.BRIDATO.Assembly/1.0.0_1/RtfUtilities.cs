@@ -147,7 +147,7 @@ namespace Oblavel.BRIDATO.Assembly
                     int endIndex = theText.IndexOf(_closeBrace);
 
                     // If Markup is present then
-                    if (endIndex > startIndex)
+                    if (startIndex >= 0 && endIndex > startIndex)
                     {                        
                         // extract markup and decide if its a start or end markup
                         RtfCharText nextChar = charText.Clone(new RtfCharText(charText.Context)) as RtfCharText;
@@ -206,6 +206,8 @@ namespace Oblavel.BRIDATO.Assembly
                             {
                                 if (otherChar == null)
                                 {
+                                    charText.PlainText = theText.Substring(0, startIndex);
+                                    nextChar.PlainText = theText.Substring(endIndex+1);
                                     obj = obj.Next;
                                     continue;
                                 }
