@@ -124,7 +124,7 @@ namespace Oblavel.BRIDATO.Assembly
                     return new BaseRenderable<IText>(new Text(_badCurrency));
                 else
                 {
-                    return new BaseRenderable<string>(String.Format("${0:0,0.00}", _value));
+                    return new BaseRenderable<string>(String.Format("${0:#,0.00}", _value));
                 }
             }
         }
@@ -141,7 +141,7 @@ namespace Oblavel.BRIDATO.Assembly
                     return new Text(_badCurrency);
                 else
                 {
-                    return new Text(String.Format("${0:0,0.00}", _value));
+                    return new Text(String.Format("${0:#,0.00}", _value));
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace Oblavel.BRIDATO.Assembly
                     return new BaseRenderable<IText>(new Text(_badCurrency));
                 else
                 {
-                    return new BaseRenderable<string>(String.Format("{0:0,0;-0,0;0}", _value));
+                    return new BaseRenderable<string>(String.Format("{0:#,0;-#,0;0}", _value));
                 }
             }
         }

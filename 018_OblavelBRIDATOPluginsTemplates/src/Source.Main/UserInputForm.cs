@@ -181,7 +181,7 @@ namespace Oblavel.BRIDATO.Plugins.G701CMa_1992
 
 			if (cbxImport.Checked && itm != null)
 			{
-				_dialogFillList["NetChange"] = _netChange.ToString("0,0.00");
+				_dialogFillList["NetChange"] = _netChange.ToString("#,0.00");
 				_dialogFillList["OriginalContractSum"] = _contractSum.ToString();
 				_dialogFillList["ContractFor"] = _contractFor;
 				_dialogFillList["ContractDate"] = _contractDate;

@@ -261,7 +261,7 @@ public partial class UserInputForm : UserInputFormBase
         GFormComboboxItem g701 = cmbG701.SelectedItem as GFormComboboxItem;
         if (cbxImport.Checked && g701 != null)
         {
-            _dialogFillList["NetChange"] = _netChange.ToString("0,0.00");
+            _dialogFillList["NetChange"] = _netChange.ToString("#,0.00");
             _dialogFillList["OriginalContractSum"] = _contractSum.ToString();
             _dialogFillList["SubContractSum"] = _contractSum.ToString();
 

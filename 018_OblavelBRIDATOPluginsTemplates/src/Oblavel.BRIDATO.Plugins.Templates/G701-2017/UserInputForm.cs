@@ -281,7 +281,7 @@ namespace Oblavel.BRIDATO.Plugins.G701_2017
 
             if (this.cbxImport.Checked && gformItem != null)
             {
-                _dialogFillList["NetChange"] = string.Format("{0:0,0.00}", _netChange);
+                _dialogFillList["NetChange"] = string.Format("{0:#,0.00}", _netChange);
                 _dialogFillList["OriginalContractSum"] = _contractSum.ToString();
                 _dialogFillList["SubContractSum"] = _contractSum.ToString();
                 _dialogFillList["ContractFor"] = _contractFor;
