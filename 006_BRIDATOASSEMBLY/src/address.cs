@@ -23,13 +23,13 @@ namespace Oblavel.BRIDATO.Assembly
 
         IRenderable IAddress.AsSingleLine()
         {
-            return new BaseRenderable<IText>(_address);
+            return new BaseRenderable<IText>(new Text(ReplaceNewLines(_address.ToString(), ", ")));
         }
         private static string ReplaceNewLines(string input, string replacement)
         {
             if (string.IsNullOrEmpty(input)) return input;
             if (replacement == null) replacement = string.Empty;
-            return input.Replace(System.Environment.NewLine, replacement).Replace("\r", replacement).Replace("\n", replacement);
+            return input.Replace("\r\n", replacement).Replace("\r", replacement).Replace("\n", replacement);
         }
         IText IAddress.AsSingleLineAsText()
         {
