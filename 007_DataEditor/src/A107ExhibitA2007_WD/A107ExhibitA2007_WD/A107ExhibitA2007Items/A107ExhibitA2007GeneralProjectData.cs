@@ -268,6 +268,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item6.Edited += new EventHandler(this.Control_Edited);
             this.Item6.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
             this.Item6.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item6.SizeChanged += new EventHandler(this.TextBox_HeightChanged);
             this.Item6.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item6.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item6.Active = true;
@@ -298,6 +299,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item7.Edited += new EventHandler(this.Control_Edited);
             this.Item7.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
             this.Item7.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item7.SizeChanged += new EventHandler(this.TextBox_HeightChanged);
             this.Item7.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item7.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item7.Active = true;
