@@ -840,7 +840,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 | AnchorStyles.Right)));
             this.Item92.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Item92.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this.Item92.HeadingText = "Architect\'s Representative";
+            this.Item92.HeadingText = "Contractor\'s Representative";
             this.Item92.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item92.HelpText = "";
             this.Item92.Location = new System.Drawing.Point(0, 852);
@@ -870,7 +870,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item93.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item93.Name = "this.Item93";
             this.Item93.ProjectDataField = false;
-            this.Item93.ProjectPartyCategory = PartyCategory.ARCHITECT;
+            this.Item93.ProjectPartyCategory = PartyCategory.CONTRACTOR;
             this.Item93.PartyCategoryIndex = ((System.Nullable<Int32>)(null));
             this.Item93.ProjectPartyFieldName = "RepName";
             this.Item93.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
@@ -901,7 +901,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item94.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item94.Name = "this.Item94";
             this.Item94.ProjectDataField = false;
-            this.Item94.ProjectPartyCategory = PartyCategory.ARCHITECT;
+            this.Item94.ProjectPartyCategory = PartyCategory.CONTRACTOR;
             this.Item94.PartyCategoryIndex = ((System.Nullable<Int32>)(null));
             this.Item94.ProjectPartyFieldName = "RepTitle";
             this.Item94.TextboxSelected += new TextboxSelectedHandler(this.Textbox_Selected);
