@@ -196,6 +196,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item84.Edited += new EventHandler(this.Control_Edited);
             this.Item84.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
             this.Item84.Leave += new EventHandler(this.TextBox_Leave);
+            this.Item84.SizeChanged += new EventHandler(this.TextBox_HeightChanged);
             this.Item84.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item84.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item84.Active = true;
