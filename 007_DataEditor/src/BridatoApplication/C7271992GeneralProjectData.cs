@@ -186,6 +186,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item17.Edited += new System.EventHandler(this.Control_Edited);
 			this.Item17.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item17.Leave += new System.EventHandler(this.TextBox_Leave);
+			this.Item17.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
 			this.Item17.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
 			this.Item17.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
 			this.Item17.Active = true;
@@ -218,6 +219,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item18.Edited += new System.EventHandler(this.Control_Edited);
 			this.Item18.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item18.Leave += new System.EventHandler(this.TextBox_Leave);
+			this.Item18.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
 			this.Item18.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
 			this.Item18.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
 			this.Item18.Active = true;
