@@ -210,6 +210,7 @@ namespace Oblavel.BRIDATO.DataEditor
          this.Item11.Leave += new EventHandler(this.TextBox_Leave);
          this.Item11.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
          this.Item11.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+         this.Item11.SizeChanged += new EventHandler(this.TextBox_HeightChanged);
          this.Item11.Active = true;
          // 
          // Item12
