@@ -68,8 +68,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			Item5.BookmarkReplacementText = "First payment on Owner's account";
 			Item5.ExpectedBookmarkValue = "First payment on Owner's account";
 			Item6 = DataEditorRadioGroup.CreateRadioButton("to last payment on Owner's account", "bm_InitialPaymentCredit");
-			Item6.BookmarkReplacementText = "lst payment on Owner's account";
-			Item6.ExpectedBookmarkValue = "lst payment on Owner's account";
+			Item6.BookmarkReplacementText = "Last payment on Owner's account";
+			Item6.ExpectedBookmarkValue = "Last payment on Owner's account";
 			Item7 = DataEditorRadioGroup.CreateRadioButton("proportionately to all payments on Owner's account", "bm_InitialPaymentCredit");
 			Item7.BookmarkReplacementText = "Proportionately to all payments on Owner's account";
 			Item7.ExpectedBookmarkValue = "Proportionately to all payments on Owner's account";
