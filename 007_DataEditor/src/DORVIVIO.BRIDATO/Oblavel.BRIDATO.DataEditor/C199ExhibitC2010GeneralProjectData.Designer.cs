@@ -270,6 +270,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item15.TextBoxBackColor = System.Drawing.Color.White;
             this.Item15.TextBoxText = "";
             this.Item15.Edited += new System.EventHandler(this.Control_Edited);
+            this.Item15.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
             this.Item15.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
             this.Item15.Leave += new System.EventHandler(this.TextBox_Leave);
             this.Item15.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
