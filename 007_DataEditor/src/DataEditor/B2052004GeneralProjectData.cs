@@ -264,6 +264,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item21.Leave += new System.EventHandler(this.TextBox_Leave);
             this.Item21.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item21.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item21.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
             this.Item21.Active = true;
 
             this.Item22.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) |
