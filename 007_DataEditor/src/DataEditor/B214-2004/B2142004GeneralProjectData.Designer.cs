@@ -303,6 +303,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item19.Edited += new System.EventHandler(this.Control_Edited);
             this.Item19.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
             this.Item19.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item19.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
             this.Item19.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item19.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item19.Active = true;
