@@ -273,6 +273,7 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item17.Leave += new System.EventHandler(this.TextBox_Leave);
             this.Item17.SynchButtonClicked += new SynchButtonClickedHandler(SynchButton_Clicked);
             this.Item17.HelpButtonClicked += new HelpButtonClickedHandler(HelpButton_Clicked);
+            this.Item17.SizeChanged += new System.EventHandler(TextBox_HeightChanged);
             this.Item17.Active = true;
             // 
             // Item18
