@@ -162,6 +162,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item51.Edited += new System.EventHandler(Control_Edited);
             this.Item51.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(Textbox_Selected);
             this.Item51.Leave += new System.EventHandler(TextBox_Leave);
+            this.Item51.SizeChanged += new System.EventHandler(TextBox_HeightChanged);
             this.Item51.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(SynchButton_Clicked);
             this.Item51.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(HelpButton_Clicked);
             this.Item51.Active = true;
@@ -193,6 +194,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item52.Edited += new System.EventHandler(Control_Edited);
             this.Item52.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(Textbox_Selected);
             this.Item52.Leave += new System.EventHandler(TextBox_Leave);
+            this.Item52.SizeChanged += new System.EventHandler(TextBox_HeightChanged);
             this.Item52.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(SynchButton_Clicked);
             this.Item52.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(HelpButton_Clicked);
             this.Item52.Active = true;
