@@ -203,7 +203,7 @@ namespace Oblavel.BRIDATO.DataEditor
             Item39.PrefixedText = "The Construction Manager shall achieve Substantial Completion of the entire Work not later than ";
             Item39.SuffixedText = " calendar day(s) from the date of commencement.";
             Item40.PrefixedText = "The Construction Manager shall achieve Substantial Completion of the entire Work not later than ";
-            Item40.SuffixedText = " calendar day(s) from the date of commencement.";
+            Item40.SuffixedText = ".";
 
             Item39.CheckedChanged += new EventHandler(Item39_CheckedChanged);
             Item40.CheckedChanged += new EventHandler(Item40_CheckedChanged);
