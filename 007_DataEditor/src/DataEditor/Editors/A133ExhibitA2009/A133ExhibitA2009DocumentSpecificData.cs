@@ -163,7 +163,7 @@ namespace Oblavel.BRIDATO.DataEditor
 		    Item36.BookmarkReplacementText = "";
 		    Item36.ExpectedBookmarkValue = "!Date";
 		    Item36.PrefixedText = "The Construction Manager shall achieve Substantial Completion of the entire Work not later than ";
-		    Item36.SuffixedText = " calendar day(s) from the date of commencement.";
+		    Item36.SuffixedText = ".";
 
 		    Item35.CheckedChanged += new EventHandler(Item35_CheckedChanged);
 		    Item36.CheckedChanged += new EventHandler(Item36_CheckedChanged);
