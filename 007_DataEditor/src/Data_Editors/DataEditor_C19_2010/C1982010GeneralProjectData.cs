@@ -204,6 +204,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item80.Leave += new EventHandler(this.TextBox_Leave);
             this.Item80.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item80.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item80.SizeChanged += new EventHandler(this.TextBox_HeightChanged);
             this.Item80.Active = true;
             // 
             // Item81
