@@ -315,7 +315,7 @@ namespace Oblavel.BRIDATO.DataEditor
             | System.Windows.Forms.AnchorStyles.Right)));
             this.Item10.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Item10.Bookmark = "bm_SubstantialCompletionDate";
-            this.Item10.FieldFormat = FieldFormat.Triplet;
+            this.Item10.FieldFormat = FieldFormat.FullDate;
             this.Item10.HeadingText = "Owner\'s anticipated Substantial Completion date:";
             this.Item10.HelpText = "State anticipated Substantial Completion date, if any, for the Work.\n\nNote the d" +
                 "isposition of this item by inserting the requested information or a statement su" +
