@@ -808,7 +808,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			   this.Item101.MinimumSize = new System.Drawing.Size(0, 38);
 			   this.Item101.Name = "this.Item101";
 			   this.Item101.ProjectDataField = false;
-			   this.Item101.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.CONSULTANT;
+			   this.Item101.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.SENDER;
 			   this.Item101.PartyCategoryIndex = null;
 			   this.Item101.ProjectPartyFieldName = "RepName";
 			   this.Item101.Size = new System.Drawing.Size(463, 43);
@@ -839,7 +839,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			   this.Item102.MinimumSize = new System.Drawing.Size(0, 38);
 			   this.Item102.Name = "this.Item102";
 			   this.Item102.ProjectDataField = false;
-			   this.Item102.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.CONSULTANT;
+			   this.Item102.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.SENDER;
 			   this.Item102.PartyCategoryIndex = null;
 			   this.Item102.ProjectPartyFieldName = "RepAddress";
 			   this.Item102.Size = new System.Drawing.Size(463, 43);
@@ -870,7 +870,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			   this.Item103.MinimumSize = new System.Drawing.Size(0, 38);
 			   this.Item103.Name = "this.Item103";
 			   this.Item103.ProjectDataField = false;
-			   this.Item103.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.CONSULTANT;
+			   this.Item103.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.SENDER;
 			   this.Item103.PartyCategoryIndex = null;
 			   this.Item103.ProjectPartyFieldName = "RepTelNumber";
 			   this.Item103.Size = new System.Drawing.Size(463, 43);
@@ -902,7 +902,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			   this.Item104.MinimumSize = new System.Drawing.Size(0, 38);
 			   this.Item104.Name = "this.Item104";
 			   this.Item104.ProjectDataField = false;
-			   this.Item104.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.CONSULTANT;
+			   this.Item104.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.SENDER;
 			   this.Item104.PartyCategoryIndex = null;
 			   this.Item104.ProjectPartyFieldName = "RepFaxNumber";
 			   this.Item104.Size = new System.Drawing.Size(463, 43);
@@ -934,7 +934,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			   this.Item105.MinimumSize = new System.Drawing.Size(0, 38);
 			   this.Item105.Name = "this.Item105";
 			   this.Item105.ProjectDataField = false;
-			   this.Item105.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.CONSULTANT;
+			   this.Item105.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.SENDER;
 			   this.Item105.PartyCategoryIndex = null;
 			   this.Item105.ProjectPartyFieldName = "RepMobileNumber";
 			   this.Item105.Size = new System.Drawing.Size(463, 43);
@@ -966,7 +966,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			   this.Item106.MinimumSize = new System.Drawing.Size(0, 38);
 			   this.Item106.Name = "this.Item106";
 			   this.Item106.ProjectDataField = false;
-			   this.Item106.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.CONSULTANT;
+			   this.Item106.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.SENDER;
 			   this.Item106.PartyCategoryIndex = null;
 			   this.Item106.ProjectPartyFieldName = "RepEmailAddress";
 			   this.Item106.Size = new System.Drawing.Size(463, 43);
