@@ -215,6 +215,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item6.Edited += new System.EventHandler(this.Control_Edited);
             this.Item6.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
             this.Item6.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item6.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
             this.Item6.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item6.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item6.Active = true;
@@ -246,6 +247,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item7.Edited += new System.EventHandler(this.Control_Edited);
             this.Item7.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
             this.Item7.Leave += new System.EventHandler(this.TextBox_Leave);
+            this.Item7.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
             this.Item7.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item7.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item7.Active = true;
