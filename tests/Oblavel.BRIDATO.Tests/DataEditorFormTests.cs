@@ -108,6 +108,27 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void APercentageFieldIsWrittenToTheDraftAsAPercentage()
+        {
+            var word = new Word.ApplicationClass();
+            Word.Document doc = Draft(word, "B202-2009", "Plus PERCENT, that is WORDS", "bm_PercentageAdded=PERCENT", "bm_PercentageAddedWords=WORDS");
+
+            using (DataDialogForm form = CrossAppDomainClass.CreateDataDialog(doc))
+            {
+                form.Show();
+                Fire(form, "SyncRefreshBookmarkList");
+                DataEditorEditLabel percentage = DocumentPanel(form).Controls.OfType<DataEditorEditLabel>().Single(l => l.Bookmark == "bm_PercentageAdded");
+
+                percentage.TextBoxText = "10";
+                Fire(form, "Control_Edited", percentage, EventArgs.Empty);
+                Fire(form, "TextBox_Leave", percentage, EventArgs.Empty);
+
+                Assert.Equal("\u00ab10.00%\u00bb", BookmarkText(doc, "bm_PercentageAdded"));
+                Assert.Equal("\u00abten percent\u00bb", BookmarkText(doc, "bm_PercentageAddedWords").ToLowerInvariant());
+            }
+        }
+
         [Theory]
         [InlineData("A132-2009", "bm_DateOfCommencement", "Item5")]
         [InlineData("A142-2004", "bm_CommencementDate", "Item7")]

@@ -746,7 +746,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item30.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
 			this.Item30.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 			this.Item30.BackColor = System.Drawing.Color.WhiteSmoke;
-			this.Item30.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Currency;
+			this.Item30.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Percentage;
 			Item30.Bookmark = ("bm_PercentageAdded");
 			Item30.BookmarkWords = ("bm_PercentageAddedWords");
 			Item30.LabelText = ("Percentage added:");

@@ -1480,7 +1480,7 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item61.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Item61.Bookmark = "bm_PercentageAdded";
             this.Item61.BookmarkWords = "bm_PercentageAddedWords";
-            this.Item61.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Currency;
+            this.Item61.FieldFormat = Oblavel.BRIDATO.UIControlLibrary.FieldFormat.Percentage;
             this.Item61.LabelText = "Percentage added:";
             this.Item61.HelpText = "";
             this.Item61.Location = new System.Drawing.Point(0, 1785);
