@@ -381,6 +381,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item6.Leave += new System.EventHandler(this.TextBox_Leave);
             this.Item6.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item6.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item6.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
             this.Item6.Active = true;
             // 
             // Item7
@@ -491,6 +492,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item10.Leave += new System.EventHandler(this.TextBox_Leave);
             this.Item10.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item10.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item10.SizeChanged += new System.EventHandler(this.TextBox_HeightChanged);
             this.Item10.Active = true;
             // 
             // A141ExhibitB2004ProjectPartyData
