@@ -180,6 +180,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item1.Leave += new EventHandler(this.TextBox_Leave);
             this.Item1.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item1.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item1.SizeChanged += new EventHandler(this.TextBox_HeightChanged);
             this.Item1.Active = true;
             // 
             // Item2
@@ -210,6 +211,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item2.Leave += new EventHandler(this.TextBox_Leave);
             this.Item2.SynchButtonClicked += new SynchButtonClickedHandler(this.SynchButton_Clicked);
             this.Item2.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item2.SizeChanged += new EventHandler(this.TextBox_HeightChanged);
             this.Item2.Active = true;
             // 
             // A2012007GeneralProjectData
