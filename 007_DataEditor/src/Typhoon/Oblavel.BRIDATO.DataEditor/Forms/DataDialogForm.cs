@@ -394,7 +394,7 @@ namespace Oblavel.BRIDATO.DataEditor.Forms
                     errors++;
             }
 
-            pnlSynchAll.Visible = (errors > 1);
+            pnlSynchAll.Visible = (errors > 0);
         }
 
         void HelpButton_Clicked(object sender, HelpTextEventArgs e)
@@ -838,7 +838,7 @@ namespace Oblavel.BRIDATO.DataEditor.Forms
                 catch
                 {
                     revisions.Clear();
-                    EnumerateRevisions(revisions, _wordDoc);
+                    EnumerateRevisions(revisions, (object)_wordDoc.FullName);
                 }
             }
 
