@@ -76,11 +76,13 @@ namespace Oblavel.BRIDATO.Tests
             return doc.Bookmarks.get_Item(ref bookmark).Range.Text;
         }
 
-        [Fact]
-        public void ThePartyButtonFillsThePartysFieldsFromTheProjectsContact()
+        [Theory]
+        [InlineData("A101-2017", "this.Item110")]
+        [InlineData("A101-ExhibitA-2017", "this.Item83")]
+        public void ThePartyButtonFillsThePartysFieldsFromTheProjectsContact(string templateCode, string item)
         {
             var word = new Word.ApplicationClass();
-            Word.Document doc = Draft(word, "A101-2017", "Owner: OWNER NAME", "bm_OwnerFullFirmName=OWNER NAME");
+            Word.Document doc = Draft(word, templateCode, "Owner: OWNER NAME", "bm_OwnerFullFirmName=OWNER NAME");
             var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
             project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(
                 Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Harbour Authority" }));
@@ -102,7 +104,7 @@ namespace Oblavel.BRIDATO.Tests
                 timer.Start();
                 Fire(form, "PartyButton_Clicked", form, new PartyButtonEventArgs(Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner, null));
 
-                DataEditorEditLabel name = form.Controls.Find("this.Item110", true).OfType<DataEditorEditLabel>().Single();
+                DataEditorEditLabel name = form.Controls.Find(item, true).OfType<DataEditorEditLabel>().Single();
                 Assert.Equal("Harbour Authority", name.TextBoxText);
                 Assert.Equal("\u00abHarbour Authority\u00bb", BookmarkText(doc, "bm_OwnerFullFirmName"));
             }

@@ -47,7 +47,7 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item82.TabIndex = 82;
             this.Item82.TabStop = false;
             this.Item82.PartyButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.PartyButtonClickedHandler(this.PartyButton_Clicked);
-            this.Item82.PartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DESIGN_PROFESSIONAL;
+            this.Item82.PartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.OWNER;
             this.Item82.PartyCategoryIndex = null;
 
             // Item83
@@ -65,7 +65,7 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item83.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item83.Name = "this.Item83";
             this.Item83.ProjectDataField = false;
-            this.Item83.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DESIGN_PROFESSIONAL;
+            this.Item83.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.OWNER;
             this.Item83.PartyCategoryIndex = null;
             this.Item83.ProjectPartyFieldName = "Name";
             this.Item83.Size = new System.Drawing.Size(463, 43);
@@ -95,7 +95,7 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item84.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item84.Name = "this.Item84";
             this.Item84.ProjectDataField = false;
-            this.Item84.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DESIGN_PROFESSIONAL;
+            this.Item84.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.OWNER;
             this.Item84.PartyCategoryIndex = null;
             this.Item84.ProjectPartyFieldName = "LegalEntity";
             this.Item84.Size = new System.Drawing.Size(463, 43);
@@ -125,7 +125,7 @@ namespace Oblavel.BRIDATO.DataEditor {
             this.Item85.MinimumSize = new System.Drawing.Size(0, 38);
             this.Item85.Name = "this.Item85";
             this.Item85.ProjectDataField = false;
-            this.Item85.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.DESIGN_PROFESSIONAL;
+            this.Item85.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.OWNER;
             this.Item85.PartyCategoryIndex = null;
             this.Item85.ProjectPartyFieldName = "Address";
             this.Item85.Size = new System.Drawing.Size(463, 43);
