@@ -204,6 +204,13 @@ namespace System.Threading
 
         public object Invoke(Delegate method, object[] args)
         {
+            Thread thread = _thread;
+            if (thread != null && Thread.CurrentThread.ManagedThreadId == thread.ManagedThreadId)
+            {
+                AsyncResult result = new AsyncResult(method, args, false, null, null);
+                result.Invoke();
+                return EndInvoke(result);
+            }
             return EndInvoke(BeginInvoke(method, args));
         }
 
