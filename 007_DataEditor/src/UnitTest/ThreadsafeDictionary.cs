@@ -171,7 +171,7 @@ namespace System.Threading.Collections
             {
                 using (_lock.TemporarilyAcquireReadLock(_timeout))
                 {
-                    return _dictionary.Keys;
+                    return new List<TKey>(_dictionary.Keys);
                 }
             }
         }
@@ -182,7 +182,7 @@ namespace System.Threading.Collections
             {
                 using (_lock.TemporarilyAcquireReadLock(_timeout))
                 {
-                    return _dictionary.Values;
+                    return new List<TValue>(_dictionary.Values);
                 }
             }
         }
