@@ -123,7 +123,7 @@ namespace Oblavel.BRIDATO.DataMigration
                     newProjectLocation = "Ask each time"; //Assume V3 '2' = 'Ask...' => default
                     break;
                 default:
-                    newProjectLocation = "Never"; //V4: Default
+                    newProjectLocation = "My default location (Active folder path)"; //V4: Default
                     break;
             }
             return newProjectLocation;
@@ -260,7 +260,7 @@ namespace Oblavel.BRIDATO.DataMigration
                         object value = key.GetValue(p);
                         if (value == null)
                         {
-                            return string.Empty;
+                            return null;
                         }
                         string result = value.ToString();
                         key.Close();
