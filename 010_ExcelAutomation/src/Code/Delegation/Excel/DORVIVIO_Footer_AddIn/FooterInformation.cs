@@ -13,7 +13,7 @@ namespace Oblavel.BRIDATO.Excel
         #region Variable Initializations
 
         public static readonly string DateFormat = "MM/dd/yyyy";
-        public static readonly string TimeFormat = "hh:mm:ss";
+        public static readonly string TimeFormat = "HH:mm:ss";
         #endregion
         #region Properties
 
