@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Xml;
 using Oblavel.BRIDATO.Domain;
@@ -50,7 +51,7 @@ namespace Oblavel.BRIDATO.IO.Project.GhostFill
         private static void DeserializeDateTime(string str, out DateTime? dt)
         {
             double n;
-            if (!string.IsNullOrEmpty(str) && Double.TryParse(str, out n) && n != 0)
+            if (!string.IsNullOrEmpty(str) && Double.TryParse(str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out n) && n != 0)
             {
                 dt = root.AddDays(n);
             }
@@ -97,7 +98,7 @@ namespace Oblavel.BRIDATO.IO.Project.GhostFill
             projectData.HasConstructionContractDate = agreementDate.HasValue;
             projectData.ConstructionContractDate = agreementDate;
             contractFor = GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(general, "ContractSum"));
-            if (contractFor == null || !decimal.TryParse(contractFor, out val))
+            if (contractFor == null || !decimal.TryParse(contractFor, NumberStyles.Number, CultureInfo.InvariantCulture, out val))
                 projectData.Cost = null;
             else
                 projectData.Cost = val;
@@ -187,7 +188,7 @@ namespace Oblavel.BRIDATO.IO.Project.GhostFill
             bridatoTeamMember.Contact.RepName = GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRepName"));
             bridatoTeamMember.Contact.RepTitle = GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRepTitle"));
             bool specifyDifferentRepAddress;
-            bridatoTeamMember.Contact.SpecifyDifferentRepAddress = !bool.TryParse(GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRepAddressSame")), out specifyDifferentRepAddress) ? false : specifyDifferentRepAddress;
+            bridatoTeamMember.Contact.SpecifyDifferentRepAddress = !bool.TryParse(GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRepAddressSame")), out specifyDifferentRepAddress) ? false : !specifyDifferentRepAddress;
             bridatoTeamMember.Contact.RepAddress = GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRepAddress"));
             bridatoTeamMember.Contact.RepTelNumber = GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRepTelephone"));
             bridatoTeamMember.Contact.RepFaxNumber = GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRepFax"));
