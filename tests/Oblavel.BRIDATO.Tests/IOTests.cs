@@ -241,8 +241,15 @@ namespace Oblavel.BRIDATO.Tests
                     "<property name=\"TotalEarnedLessRetainage\"><![CDATA[1500]]></property>" +
                     "<property name=\"OrigContractSum\"><![CDATA[98000]]></property>" +
                     "<property name=\"DistributionList\"><![CDATA[Owner, Architect]]></property></object>", Encoding.ASCII);
+                File.WriteAllText(Path.Combine(projectDir, "Dialogs", "Continuation 3.xml"),
+                    "<object name=\"ContinuationSheet\" version=\"5.1.7.1078\">" +
+                    "<property name=\"DocID\"><![CDATA[G703-1992]]></property>" +
+                    "<property name=\"Application_No\"><![CDATA[3]]></property>" +
+                    "<property name=\"TotalWorkCompletedPrevious\"><![CDATA[1000]]></property>" +
+                    "<property name=\"TotalWorkCompletedNow\"><![CDATA[500]]></property></object>", Encoding.ASCII);
                 Domain.DataProvider.IGFormProvider gforms = new IO.Document.GhostFill.FileDataProvider().GetGFormProvider(project);
                 Assert.Empty(gforms.GetG701());
+                Assert.Equal(1500d, Assert.Single(gforms.GetG703()).CompletedWork);
                 Domain.DomainModel.Documents.IG702 g702 = Assert.Single(gforms.GetG702());
                 Assert.Equal(3, g702.AutoIncrementNumber.ToInt32());
                 Assert.Equal(1500d, g702.TotalEarnedLessRetainage);

@@ -964,7 +964,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             if (!Double.TryParse(value, out amount))
                 amount = 0d;
             double amountTwo;
-            value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalWorkCompletedNow"));
+            value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalWorkCompletedPrevious"));
             if (!Double.TryParse(value, out amountTwo))
                 amountTwo = 0d;
             g703.CompletedWork = amount + amountTwo;
