@@ -11,6 +11,9 @@ namespace Oblavel.BRIDATO.IO.Plugin
 {
     public class PluginProvider : Oblavel.BRIDATO.Domain.DataProvider.IPluginProvider
     {
+        [ThreadStatic]
+        private static bool _resolving;
+
         private IPlugin[] LoadPlugins()
         {
             var plugins = new Dictionary<string, IPlugin>();
@@ -89,6 +92,16 @@ namespace Oblavel.BRIDATO.IO.Plugin
                             Trace.WriteLine("ReflectionTypeLoadException was thrown:\r\n\tType: \"" + type.FullName + "\"\r\n\tFilename: \"" + file + "\"");
                             Trace.WriteLine(reflEx);
                         }
+                        catch (TargetInvocationException invEx)
+                        {
+                            Trace.WriteLine("Plugin type could not be created:\r\n\tType: \"" + type.FullName + "\"\r\n\tFilename: \"" + file + "\"");
+                            Trace.WriteLine(invEx);
+                        }
+                        catch (MemberAccessException accEx)
+                        {
+                            Trace.WriteLine("Plugin type could not be created:\r\n\tType: \"" + type.FullName + "\"\r\n\tFilename: \"" + file + "\"");
+                            Trace.WriteLine(accEx);
+                        }
                     }
                 }
             }
@@ -113,8 +126,18 @@ namespace Oblavel.BRIDATO.IO.Plugin
 
         private static System.Reflection.Assembly CurrentDomain_AssemblyResolve( object sender, ResolveEventArgs args )
         {
+            if ( _resolving )
+                return null;
             AssemblyName objectsAssembly = new AssemblyName( args.Name );            
-            return AppDomain.CurrentDomain.Load( objectsAssembly );
+            _resolving = true;
+            try
+            {
+                return AppDomain.CurrentDomain.Load( objectsAssembly );
+            }
+            finally
+            {
+                _resolving = false;
+            }
         }
 
         #region IPluginProvider Members
