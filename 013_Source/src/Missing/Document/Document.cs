@@ -130,6 +130,9 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
             catch (Exception ex)
             {
                 Trace.WriteLine(ex);
+                _properties = null;
+                _dataRead = false;
+                throw;
             }
         }
 

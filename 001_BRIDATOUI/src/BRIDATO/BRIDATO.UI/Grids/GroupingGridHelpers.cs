@@ -511,7 +511,14 @@ namespace BRIDATO.UI
                     templateCode = foundTemplates[0].TemplateCode;
                     System.Threading.ThreadPool.QueueUserWorkItem(delegate
                     {
-                        document.TemplateCode = templateCode;
+                        try
+                        {
+                            document.TemplateCode = templateCode;
+                        }
+                        catch (Exception ex)
+                        {
+                            System.Diagnostics.Trace.WriteLine(ex);
+                        }
                     });
                     return foundTemplates[0];
                 }
