@@ -165,6 +165,9 @@ namespace Oblavel.BRIDATO.Licensing.Forms
                     value.ValueChanged += MeterBar_ValueChanged;
                     value.LocationChanged += MeterBar_LocationChanged;
                     value.SizeChanged += MeterBar_SizeChanged;
+
+                    UpdateColors();
+                    UpdatePaintRect();
                 }
             }
         }
