@@ -228,7 +228,15 @@ namespace Oblavel.BRIDATO.Licensing.Forms
                 {
                     Trace.WriteLine(ex);
                 }
-                BeginInvoke(new MethodInvoker(delegate { ShowResult(succeeded, successText); }));
+                try
+                {
+                    BeginInvoke(new MethodInvoker(delegate { ShowResult(succeeded, successText); }));
+                }
+                catch (InvalidOperationException ex)
+                {
+                    // The wizard was closed and disposed while the request ran; there is no page to show the result on.
+                    Trace.WriteLine(ex);
+                }
             });
         }
 
