@@ -50,6 +50,9 @@ namespace Oblavel.BRIDATO.Logging
 					try {
 						SetFullFolderPermissions(_logDirectory);
 					}
+					catch(UnauthorizedAccessException) {
+						// the folder exists; it is used with the permissions it has
+					}
 					finally {
 					}
 				}
@@ -68,8 +71,8 @@ namespace Oblavel.BRIDATO.Logging
 
 		public static string GetLogFilePath(string fileName)
 		{
-			string logPath = Path.Combine(_logDirectory, fileName);
-			if(TestLogFile(logPath))
+			string logPath = _logDirectory == null ? null : Path.Combine(_logDirectory, fileName);
+			if(logPath != null && TestLogFile(logPath))
 				return logPath;
 
 			// backup:
@@ -190,6 +193,8 @@ namespace Oblavel.BRIDATO.Logging
 				catch(Exception e) {
 					Log.LogProgressMessage("ERROR Setting AccessRuleProtection: " + e);
 				}
+
+				fs.SetAccessControl(sec);
 			}
 			catch(Exception e) {
 				Log.LogProgressMessage("ERROR Acquiring Access Rules: " + e);
