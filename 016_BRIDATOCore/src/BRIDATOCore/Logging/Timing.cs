@@ -91,13 +91,15 @@ namespace Oblavel.BRIDATO.Logging
 				return;
 
 			using(StreamReader sr = new StreamReader(stream)) {
-				string line = sr.ReadLine();
-				string[] values = line.Split(new string[] { ", " }, 5, StringSplitOptions.None);
-				TimingEvent evt = new TimingEvent(TimeSpan.Parse(values[3]), values[4], (Time)Int32.Parse(values[1])) {
-					TimeStamp = DateTime.Parse(values[0]),
-				};
+				string line;
+				while((line = sr.ReadLine()) != null) {
+					string[] values = line.Split(new string[] { ", " }, 5, StringSplitOptions.None);
+					TimingEvent evt = new TimingEvent(TimeSpan.Parse(values[3]), values[4], (Time)Int32.Parse(values[1])) {
+						TimeStamp = DateTime.Parse(values[0]),
+					};
 
-				_events.Add(evt);
+					_events.Add(evt);
+				}
 			}
 		}
 		#endregion
