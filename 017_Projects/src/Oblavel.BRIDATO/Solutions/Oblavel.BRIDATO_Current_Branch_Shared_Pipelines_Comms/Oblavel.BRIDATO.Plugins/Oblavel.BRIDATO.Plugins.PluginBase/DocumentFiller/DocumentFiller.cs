@@ -608,7 +608,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 if (string.IsNullOrEmpty(this._designManager.Address.Trim()))
                     return "  ";
                 else
-                    return this._designManager.Address.Replace("\n", _commaSpace);
+                    return ReplaceNewLines(this._designManager.Address, _commaSpace);
             }
         }
 
@@ -619,7 +619,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 if (string.IsNullOrEmpty(this._designManager.Address.Trim()))
                     return "  ";
                 else
-                    return this._designManager.Address.Replace("\n", _commaSpace);
+                    return ReplaceNewLines(this._designManager.Address, _commaSpace);
             }
         }
 
@@ -887,7 +887,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 if (string.IsNullOrEmpty(this._programManager.Address.Trim()))
                     return "  ";
                 else
-                    return this._programManager.Address.Replace("\n", _commaSpace);
+                    return ReplaceNewLines(this._programManager.Address, _commaSpace);
             }
         }
 
@@ -898,7 +898,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                 if (string.IsNullOrEmpty(this._programManager.Address.Trim()))
                     return "  ";
                 else
-                    return this._programManager.Address.Replace("\n", _commaSpace);
+                    return ReplaceNewLines(this._programManager.Address, _commaSpace);
             }
         }
 
@@ -1105,7 +1105,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                         if (text != "")
                             text += "\r\n";
 
-                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.RepEmailAddress + "\r\n";
+                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.EmailAddress + "\r\n";
                     }
                 }
                 return text;
@@ -1148,7 +1148,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                         if (text != "")
                             text += "\r\n";
 
-                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.RepEmailAddress + "\r\n";
+                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.EmailAddress + "\r\n";
                     }
                 }
                 return text;
@@ -1168,7 +1168,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                         if (text != "")
                             text += "\r\n";
 
-                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.RepEmailAddress + "\r\n";
+                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.EmailAddress + "\r\n";
                     }
                 }
                 return text;
@@ -1188,7 +1188,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                         if (text != "")
                             text += "\r\n";
 
-                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.RepEmailAddress + "\r\n";
+                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.EmailAddress + "\r\n";
                     }
                 }
                 return text;
@@ -1208,7 +1208,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                         if (text != "")
                             text += "\r\n";
 
-                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.RepEmailAddress + "\r\n";
+                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.EmailAddress + "\r\n";
                     }
                 }
                 return text;
@@ -1251,7 +1251,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                         if (text != "")
                             text += "\r\n";
 
-                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.RepEmailAddress + "\r\n";
+                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.EmailAddress + "\r\n";
                     }
                 }
                 return text;
@@ -1271,7 +1271,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
                         if (text != "")
                             text += "\r\n";
 
-                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.RepEmailAddress + "\r\n";
+                        text += tm.Name + "\r\n" + tm.Address + "\r\nTelephone Number: " + tm.TelNumber + "\r\nFax Number: " + tm.FaxNumber + "\r\nEmail Address: " + tm.EmailAddress + "\r\n";
                     }
                 }
                 return text;
