@@ -101,9 +101,9 @@ namespace Oblavel.BRIDATO.Plugins.G702CMa_1992
             bool importContractSum = false, importContractFor = false, importContractDate = false;
             if (DialogFillList != null)
             {
-                DialogFillList.TryGetValue("AutoNumber", out applicationNumber);
-                DialogFillList.TryGetValue("RetainageRate", out rate);
-                DialogFillList.TryGetValue("TotalRetainage", out totalRetainage);
+                if (DialogFillList.TryGetValue("AutoNumber", out value)) applicationNumber = value;
+                if (DialogFillList.TryGetValue("RetainageRate", out value)) rate = value;
+                if (DialogFillList.TryGetValue("TotalRetainage", out value)) totalRetainage = value;
                 foreach (string name in new[] { "OriginalContractSum", "ContractFor", "ContractDate" })
                 {
                     if (DialogFillList.TryGetValue(name, out value) && value.Trim() != "NoImportValue")
