@@ -115,6 +115,8 @@ namespace Oblavel.BRIDATO.Plugins.G703_1992
             try
             {
                 cmbG703.Items.Clear();
+                cbxImportG703.Enabled = false;
+                _dialogFillMatrix = null;
                 SetErrorProvider(cmbG703, null);
                 if (g703s.Count > 0)
                 {
