@@ -97,6 +97,8 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
       fieldNames.Add("SubcontractorSignatureDate");
       fieldNames.Add(GForms.Shared.G742.ExcelRangeNames.DesignBuilderCertificateRTF);
       fieldNames.Add(GForms.Shared.G742.ExcelRangeNames.PaymentCertificateRTF);
+      fieldNames.Add(GForms.Shared.G742.ExcelRangeNames.DesignBuilderCertificateOld);
+      fieldNames.Add(GForms.Shared.G742.ExcelRangeNames.PaymentCertificateOld);
 
       // request the values from the data provider
       Hashtable tCell = _excelProvider.RequestCells(fieldNames);
