@@ -91,6 +91,10 @@ namespace Oblavel.BRIDATO.Tests
             Assert.Contains("4 Elm Row", b104);
             Assert.Contains("City of Springfield", b104);
             Assert.DoesNotContain("Acme Builders", b104);
+
+            // B107-2010, between Developer-Builder and Architect: the Architect is one of its parties
+            MakeWordDraft(new Oblavel.BRIDATO.Plugins.B107_2010.B107_2010(), out draft);
+            Assert.Contains("Lane & Ward Architects", draft.Bookmarks["bm_ArchitectFullFirmName"].Range.Text);
         }
 
         [Fact]

@@ -49,7 +49,7 @@ namespace Oblavel.BRIDATO.Plugins.B107_2010
             this.Template.ReplacedBy = "";
             this.Template.ExcelDraft = false;
             this.Template.FormSections = "3";
-            this.DocumentPartyCategories = new List<PartyCategory>{ PartyCategory.Owner, PartyCategory.Builder };
+            this.DocumentPartyCategories = new List<PartyCategory>{ PartyCategory.Owner, PartyCategory.Architect };
         }
 
         void IPlugin.AddDialogFillList(Dictionary<string, string> e)
