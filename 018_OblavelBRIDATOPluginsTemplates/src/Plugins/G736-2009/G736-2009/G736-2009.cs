@@ -144,9 +144,9 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009
                 
             }
 
-            dictionary["OwnerName"] = owner.Name;
-            dictionary["OwnerLongAddress"] = owner.Address;
-            dictionary["ConstructionManagerName"] = cm.Name;
+            dictionary["OwnerName"] = owner != null ? owner.Name : "";
+            dictionary["OwnerLongAddress"] = owner != null ? owner.Address : "";
+            dictionary["ConstructionManagerName"] = cm != null ? cm.Name : "";
            
             dictionary["ProjectName"] = ProjectData.Name;
             dictionary["ProjectLocation"] = ProjectData.Location;
