@@ -201,6 +201,12 @@ namespace Oblavel.BRIDATO.Plugins.G743_2015
                     if (cbxImportG743.Enabled)
                         cmbG743.SelectedIndex = 0;
                 }
+                else
+                {
+                    cbxImportG743.Checked = false;
+                    cbxImportG743.Enabled = false;
+                    _dialogFillMatrix = null;
+                }
             }
             finally
             {

@@ -90,6 +90,59 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        /// <summary>The import of an earlier sheet, ticked, then another variation chosen, one the project has no sheet of:
+        /// the rows of the first variation's sheet are not imported (G743's form and G703's).</summary>
+        [Fact]
+        public void InputFormImportsNoRowsWhenTheChosenVariationHasNoEarlierSheet()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "variation-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Dialogs"));
+            var documents = Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectManager.Instance.DocumentProviders;
+            var ghostFill = new Oblavel.BRIDATO.IO.Document.GhostFill.FileDataProvider();
+            documents.Add(ghostFill);
+            try
+            {
+                string file = Path.Combine(dir, "Depot.xml");
+                File.WriteAllText(file, "<object name=\"General Project Data\"><property name=\"ProjectName\"><![CDATA[Depot]]></property></object>");
+                Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.IProjectData project;
+                Assert.True(new Oblavel.BRIDATO.IO.Project.GhostFill.ActiveProjectProvider().Load(file, out project));
+                // a G703 and a G743, none of their other variations (G703S, G743C)
+                WriteContinuationSheet(Path.Combine(dir, "Dialogs", "G703.xml"), "G703-1992", 9, 1);
+                WriteContinuationSheet(Path.Combine(dir, "Dialogs", "G743.xml"), "G743-2015", 4, 4);
+                var g743 = new Oblavel.BRIDATO.Plugins.G743_2015.G743_2015();
+                var g703 = new Oblavel.BRIDATO.Plugins.G703_1992.G703_1992();
+                foreach (IPlugin plugin in new IPlugin[] { g743, g703 })
+                {
+                    plugin.AddProjectData(project);
+                    using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                    {
+                        timer.Tick += delegate
+                        {
+                            foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                            {
+                                if (!(form is Oblavel.BRIDATO.Plugins.PluginBase.UserInputFormBase))
+                                    continue;
+                                timer.Stop();
+                                ((System.Windows.Forms.CheckBox)form.Controls.Find(plugin == g743 ? "cbxImportG743" : "cbxImportG703", true)[0]).Checked = true;
+                                ((System.Windows.Forms.RadioButton)form.Controls.Find(plugin == g743 ? "rdbContractorToDesignBuilder" : "rdbSubcontractortoContractor", true)[0]).Checked = true;
+                                ((System.Windows.Forms.Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                                return;
+                            }
+                        };
+                        timer.Start();
+                        plugin.AddDialogFillList(plugin.ShowInputDialog(null));
+                    }
+                    Assert.Equal(plugin == g743 ? "G743C-2015" : "G703S-2017", plugin.DialogFillList["SubcontractorVariation"]);
+                    Assert.Null(plugin.DialogFillMatrix);
+                }
+            }
+            finally
+            {
+                documents.Remove(ghostFill);
+                Directory.Delete(dir, true);
+            }
+        }
+
         [Fact]
         public void G743SubcontractorChoiceHandsTheDraftToTheG743SPluginTheLoaderFinds()
         {
