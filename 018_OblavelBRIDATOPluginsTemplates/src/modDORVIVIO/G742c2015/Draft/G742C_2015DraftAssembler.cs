@@ -100,6 +100,8 @@ namespace Oblavel.BRIDATO.Plugins.G742C_2015.Draft
 
             cellRefs.Add(GForms.Shared.G742.ExcelRangeNames.DesignBuilderCertificateRTF);
             cellRefs.Add(GForms.Shared.G742.ExcelRangeNames.PaymentCertificateRTF);
+            cellRefs.Add(GForms.Shared.G742.ExcelRangeNames.DesignBuilderCertificateOld);
+            cellRefs.Add(GForms.Shared.G742.ExcelRangeNames.PaymentCertificateOld);
 
             Hashtable table = _excelProvider.RequestCells(cellRefs);
 
