@@ -27,13 +27,13 @@ namespace Oblavel.BRIDATO.PresentationModel.Contacts
         /// Loads the contact set with a collection of all the contacts
         /// </summary>
         /// <param name="contactSet">The contact set to load</param>
-        private static void LoadContactSet(ContactSet contactSet)
+        private void LoadContactSet(ContactSet contactSet)
         {
             if (contactSet == null)
                 throw new ArgumentNullException("contactSet");
             contactSet.Clear();
 
-            foreach (var provider in ContactManager.Instance.ContactProviders)
+            foreach (var provider in _contactMgr.ContactProviders)
             {
                 IHint<IContact> hint;
                 var curIList = provider.GetContacts();
@@ -60,17 +60,17 @@ namespace Oblavel.BRIDATO.PresentationModel.Contacts
 
         public void AddContact(IContact contact)
         {
-            ContactManager.Instance.SaveContact(contact);
+            _contactMgr.SaveContact(contact);
         }
 
         public bool  DeleteContact(IContact contact)
         {
-            return ContactManager.Instance.DeleteContact(contact);
+            return _contactMgr.DeleteContact(contact);
         }
 
         public bool EditContact(IContact contact)
         {
-            return ContactManager.Instance.SaveContact(contact);
+            return _contactMgr.SaveContact(contact);
         }
     }
 }
