@@ -195,7 +195,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 					+ exc.Message;
 			}
 
-			if (exceptionMessage != null && AppDomain.CurrentDomain.IsFinalizingForUnload())
+			if (exceptionMessage != null && !AppDomain.CurrentDomain.IsFinalizingForUnload())
 				MessageBox.Show(exceptionMessage
 					, "Agreement Studio"
 					, MessageBoxButtons.OK
