@@ -137,7 +137,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
                 if (data != null)
                 {
                     listName = data.ListName;
-                    if (!String.IsNullOrEmpty(listName.Trim()) || GetProjectName(item, out listName))
+                    if ((listName != null && !String.IsNullOrEmpty(listName.Trim())) || GetProjectName(item, out listName))
                     {
                         item.CachedData[ProjectItemCachedData.DisplayName] = listName; 
                         return true;
