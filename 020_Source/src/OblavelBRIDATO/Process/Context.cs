@@ -83,7 +83,8 @@ namespace Oblavel.BRIDATO.Process
         public IProjectData GetCurrentProject(IDialogs dialogs)
         {
             IProjectData retValue = CurrentProject;
-            retValue.Dialogs = dialogs;
+            if (retValue != null)
+                retValue.Dialogs = dialogs;
             return retValue;
         }
 
