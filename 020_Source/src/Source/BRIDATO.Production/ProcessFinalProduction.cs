@@ -180,7 +180,8 @@ namespace Oblavel.BRIDATO.Process
 			if (template == null)
 				throw new System.ArgumentNullException("template");
 
-			if (template.AssemblyCode != 3
+			if (template.AssemblyCode != 1
+				&& template.AssemblyCode != 3
 				&& template.AssemblyCode != 5)
 			{
 				throw new System.InvalidOperationException("Invalid assembly code: " + template.AssemblyCode.ToString());
