@@ -33,6 +33,10 @@ namespace Oblavel.BRIDATO.Settings
 			{
 				return settingsPropertyValueCollection;
 			}
+			catch (InvalidOperationException)
+			{
+				return settingsPropertyValueCollection;
+			}
 
 			foreach (SettingsPropertyValue value in settingsPropertyValueCollection)
 			{
