@@ -393,7 +393,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
                         case FieldFormat.LegalEntity:
                         case FieldFormat.RepTitle:
                             // Remove the comma and the space
-                            this.TextBoxText = textValue.Replace(", ", "");
+                            this.TextBoxText = textValue.StartsWith(", ", StringComparison.Ordinal) ? textValue.Substring(2) : textValue;
                             break;
                         case FieldFormat.NumbersAndWords:
                         case FieldFormat.CurrencyAndWords:
