@@ -402,7 +402,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
 
         public override string[] Bookmarks
         {
-            get { return new string[] { BookmarkMonth, BookmarkYear }; }
+            get { return new string[] { BookmarkDay, BookmarkMonth, BookmarkYear }; }
         }
 
         #endregion
