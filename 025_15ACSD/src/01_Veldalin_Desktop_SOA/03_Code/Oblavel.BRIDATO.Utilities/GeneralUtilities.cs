@@ -65,6 +65,7 @@ namespace Oblavel.BRIDATO.Utilities
                 case "Consultant, Other": return PartyCategory.Consultant;
                 case "Contractor": return PartyCategory.Contractor;
                 case "Cost Consultant": return PartyCategory.CostConsultant;
+                case "Cost Estimator": return PartyCategory.CostEstimator;
                 case "Design-Builder": return PartyCategory.DesignBuilder;
                 case "Design-Builder's Consultant": return PartyCategory.DesignBuildersConsultant;
                 case "Electrical Engineer": return PartyCategory.ElectricalEngineer;
@@ -83,6 +84,10 @@ namespace Oblavel.BRIDATO.Utilities
                 case "Surety": return PartyCategory.Surety;
                 case "Value Analysis Consultant": return PartyCategory.ValueAnalysisConsultant;
                 case "Vendor": return PartyCategory.Vendor;
+                case "Developer-Builder": return PartyCategory.DeveloperBuilder;
+                case "Building Envelope Consultant": return PartyCategory.BuildingEnvelopeConsultant;
+                case "Program Manager": return PartyCategory.ProgramManager;
+                case "Design Manager": return PartyCategory.DesignManager;
                 case " ": return PartyCategory.All;
                 default: throw new ArgumentException(category, "category");
             }
