@@ -118,6 +118,7 @@ namespace Oblavel.BRIDATO.Utilities
 			{
 				_stream.Position = 0;
 				_stream.Write(data, 0, data.Length);
+				_stream.SetLength(data.Length);
 				_stream.Flush();
 			}
 		}
