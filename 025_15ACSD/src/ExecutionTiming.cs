@@ -51,7 +51,16 @@ namespace Oblavel.BRIDATO.Utilities
 
 			// Write the string array to a file named "revisions.txt" and to the trace output.
 			string str = string.Join(separator, revisions);
-			File.WriteAllText(@"\revisions.txt", str);
+			try
+			{
+				File.WriteAllText(@"\revisions.txt", str);
+			}
+			catch (UnauthorizedAccessException)
+			{
+			}
+			catch (IOException)
+			{
+			}
 			Trace.WriteLine(str);
 		}
 		
