@@ -182,6 +182,7 @@ namespace System.Windows.Forms
 						{
 							// Remember the first size we find.
 							finalSize = new Size(image.Width, image.Height);
+							newList.ImageSize = finalSize.Value;
 						}
 						else if ((finalSize.Value.Width != image.Width) || (finalSize.Value.Height != image.Height))
 						{
@@ -226,6 +227,7 @@ namespace System.Windows.Forms
 						{
 							// Remember the first size we find.
 							finalSize = new Size(image.Width, image.Height);
+							newList.ImageSize = finalSize.Value;
 						}
 						else if ((finalSize.Value.Width != image.Width) || (finalSize.Value.Height != image.Height))
 						{
@@ -239,9 +241,10 @@ namespace System.Windows.Forms
 
 				if (finalSize != null)
 				{
-					// Clear out the exsisting images.
+					// Clear out the exsisting images and set the new image size.
 					Size finSize = finalSize.Value;
 					imageList.Images.Clear();
+					imageList.ImageSize = finSize;
 					foreach (Image image in newList.Images)
 					{
 						imageList.Images.Add(image);
