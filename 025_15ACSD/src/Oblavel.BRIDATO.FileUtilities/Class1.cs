@@ -80,6 +80,7 @@ namespace Oblavel.BRIDATO.Utilities
             if (directory.Exists)
             {
                 // Copy the files from the root
+                Directory.CreateDirectory(destination);
                 CopyFiles(source, destination);
 
                 // Loop through the sub folders and call ourselves again
