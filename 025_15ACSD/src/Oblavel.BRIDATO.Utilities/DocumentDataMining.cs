@@ -36,6 +36,8 @@ namespace Oblavel.BRIDATO.Utilities
                     if (StructuredStorageUtils.OpenStream(stg, aStr, out stm))
                     {
                         int cbRead = Convert.ToInt32(StructuredStorageUtils.GetStreamSize(stm));
+                        if (cbRead > dataBuffer.Length)
+                            dataBuffer = new byte[cbRead];
 
                         if (StructuredStorageUtils.ReadStream(stm, dataBuffer, cbRead))
                         {
@@ -162,7 +164,7 @@ namespace Oblavel.BRIDATO.Utilities
                         (access == FileAccess.Read) 
                         ? dsoFileOpenOptions.dsoOptionOpenReadOnlyIfNoWriteAccess
                         : dsoFileOpenOptions.dsoOptionDefault;
-                    oleDocumentProperties.Open(fileName, true, openMode);
+                    oleDocumentProperties.Open(fileName, (access & FileAccess.Write) != FileAccess.Write, openMode);
 
                     try
                     {
