@@ -55,6 +55,8 @@ namespace Oblavel.BRIDATO.Utilities
                 return DocumentType.WordFormLandscapeFinal;
             else if (string.Compare(type, _formDraft, true) == 0)
                 return DocumentType.WordFormDraft;
+            else if (string.Compare(type, _customTemplate, true) == 0)
+                return DocumentType.CustomTemplate;
             else if (string.Compare(type, _projectManual, true) == 0)
                 return DocumentType.ProjectManual;
             else if (string.Compare(type, "wd", true) == 0)
