@@ -25,6 +25,9 @@ namespace Oblavel.Collections
 					_y.Remove(previous);
 				}
 				
+				X other;
+				if (_y.TryGetValue(value, out other))
+					_x.Remove(other);
 				_x[x] = value;
 				_y[value] = x;
 			}
@@ -50,6 +53,9 @@ namespace Oblavel.Collections
 					_x.Remove(previous);
 				}
 
+				Y other;
+				if (_x.TryGetValue(value, out other))
+					_y.Remove(other);
 				_y[y] = value;
 				_x[value] = y;
 			}
