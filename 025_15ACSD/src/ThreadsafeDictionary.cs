@@ -67,7 +67,11 @@ namespace Oblavel.BRIDATO.Utilities
                     value = getValue();
                     using (UpgradeLock())
                     {
-                        _dictionary.Add(key, value);
+                        TValue existing;
+                        if (_dictionary.TryGetValue(key, out existing))
+                            value = existing;
+                        else
+                            _dictionary.Add(key, value);
                     }
                 }
                 return found;
