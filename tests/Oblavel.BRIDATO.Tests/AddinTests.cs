@@ -95,7 +95,7 @@ namespace Oblavel.BRIDATO.Tests
 
             Assert.StartsWith("{\\rtf", rtf);
             Assert.Contains("Signed.", (string)sheet.Range["B3"].FormulaR1C1);
-            Assert.StartsWith("The Contractor certifies the work.", (string)sheet.Range["B3"].FormulaR1C1);
+            Assert.StartsWith("\u00ADThe Contractor certifies the work.", (string)sheet.Range["B3"].FormulaR1C1);
             excel.Quit();
         }
 

@@ -36,8 +36,8 @@ namespace Oblavel.BRIDATO.VarianceChecker
                 vc.Original = originalFile;
                 vc.Document = documentFile;
                 // save the input strings into files
-                File.WriteAllText(originalFile, original, Encoding.ASCII);
-                File.WriteAllText(documentFile, variant, Encoding.ASCII);
+                File.WriteAllText(originalFile, original, Encoding.UTF8);
+                File.WriteAllText(documentFile, variant, Encoding.UTF8);
                 // do the vc
                 output = vc.CheckedDraft();
                 // always return true
@@ -65,7 +65,7 @@ namespace Oblavel.BRIDATO.VarianceChecker
         /// <param name="output">The 'livery' or formatted string</param>
         public static bool VarianceCheck(string original, string variant, out string output)
         {
-            SidebarIndicator indicator = (WordApplication.ApplicationVersion.Major >= 12) ? SidebarIndicator.ZeroWidthBreak : SidebarIndicator.OptionalHyphen;
+            SidebarIndicator indicator = GetSidebarIndicator(null);
             return Utilities.VarianceCheck(original, variant, indicator, true, out output);
         }
 
