@@ -33,9 +33,10 @@ namespace Oblavel.BRIDATO.Win32
         public bool WaitAndDoEvents()
         {
             Stopwatch elapsed = Stopwatch.StartNew();
+            bool[] done = new bool[_handles.Length];
             while (true)
             {
-                bool signalled = _waitAll ? WaitHandle.WaitAll(_handles, 10) : WaitHandle.WaitAny(_handles, 10) != WaitHandle.WaitTimeout;
+                bool signalled = _waitAll ? WaitEachHandle(done) : WaitHandle.WaitAny(_handles, 10) != WaitHandle.WaitTimeout;
                 if (signalled)
                     return true;
                 if (_timeout != Timeout.Infinite && elapsed.ElapsedMilliseconds >= _timeout)
@@ -43,6 +44,20 @@ namespace Oblavel.BRIDATO.Win32
                 if (_wakeMask != 0)
                     Application.DoEvents();
             }
+        }
+
+        private bool WaitEachHandle(bool[] done)
+        {
+            for (int i = 0; i < _handles.Length; i++)
+            {
+                if (!done[i])
+                {
+                    done[i] = _handles[i].WaitOne(10);
+                    if (!done[i])
+                        return false;
+                }
+            }
+            return true;
         }
     }
 }
