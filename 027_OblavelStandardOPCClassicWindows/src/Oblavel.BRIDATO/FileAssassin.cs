@@ -25,7 +25,14 @@ namespace Oblavel.IO.BRIDATO
 			{
 				if (File.Exists(FileName))
 				{
-					File.Delete(FileName);
+					try
+					{
+						File.Delete(FileName);
+					}
+					catch (IOException)
+					{
+						return false;
+					}
 					Trace.WriteLine(
 						"INFO:\tFileAssassin deleted \"" +
 						FileName +
