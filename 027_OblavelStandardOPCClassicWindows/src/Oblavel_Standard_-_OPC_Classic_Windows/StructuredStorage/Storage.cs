@@ -6,6 +6,8 @@ using Oblavel.Tree;
 using IStorage = Microsoft.VisualStudio.OLE.Interop.IStorage;
 using IStream = Microsoft.VisualStudio.OLE.Interop.IStream;
 using STATSTG = Microsoft.VisualStudio.OLE.Interop.STATSTG;
+using LARGE_INTEGER = Microsoft.VisualStudio.OLE.Interop.LARGE_INTEGER;
+using ULARGE_INTEGER = Microsoft.VisualStudio.OLE.Interop.ULARGE_INTEGER;
 
 namespace Oblavel.BRIDATO.Win32.StructuredStorage
 {
@@ -70,14 +72,18 @@ namespace Oblavel.BRIDATO.Win32.StructuredStorage
       IStream stream;
       if (!StructuredStorageUtils.OpenStream(_storage, name, out stream))
         throw new StructuredStorageException(string.Format("Unable to open stream '{0}'.", name), NativeMethods.STG_E_FILENOTFOUND);
-      return ReadStream(stream);
+      if (access == FileAccess.Read)
+        return ReadStream(stream);
+      byte[] data = ((MemoryStream) ReadStream(stream)).ToArray();
+      _storage.OpenStream(name, IntPtr.Zero, (uint) GetMode(FileAccess.ReadWrite), 0, out stream);
+      return new WriteBackStream(stream, data);
     }
 
     public Stream CreateStream(string name)
     {
       IStream stream;
       StructuredStorageUtils.CreateStream(_storage, name, out stream);
-      return ReadStream(stream);
+      return new WriteBackStream(stream, new byte[0]);
     }
 
     /// <summary>
@@ -96,6 +102,44 @@ namespace Oblavel.BRIDATO.Win32.StructuredStorage
       finally
       {
         StructuredStorageUtils.CleanupReference(ref stream);
+      }
+    }
+
+    /// <summary>
+    /// An in-memory stream whose data is written to the storage stream when disposed.
+    /// </summary>
+    private sealed class WriteBackStream : MemoryStream
+    {
+      private IStream _stream;
+
+      public WriteBackStream(IStream stream, byte[] data)
+      {
+        _stream = stream;
+        Write(data, 0, data.Length);
+        Position = 0;
+      }
+
+      protected override void Dispose(bool disposing)
+      {
+        if (_stream != null)
+        {
+          try
+          {
+            byte[] data = ToArray();
+            ULARGE_INTEGER size = new ULARGE_INTEGER();
+            size.QuadPart = (ulong) data.Length;
+            _stream.SetSize(size);
+            _stream.Seek(new LARGE_INTEGER(), 0, null);
+            uint written;
+            _stream.Write(data, (uint) data.Length, out written);
+            _stream.Commit(0);
+          }
+          finally
+          {
+            StructuredStorageUtils.CleanupReference(ref _stream);
+          }
+        }
+        base.Dispose(disposing);
       }
     }
 
