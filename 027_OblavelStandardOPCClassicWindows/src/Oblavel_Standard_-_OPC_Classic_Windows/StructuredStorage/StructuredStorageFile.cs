@@ -97,11 +97,16 @@ namespace Oblavel.BRIDATO.Win32.StructuredStorage
             throw GetInvalidFlagsException(mode, access);
           break;
         case FileMode.CreateNew:
-        case FileMode.Truncate:
           if (Readonly(access))
             throw GetInvalidFlagsException(mode, access);
           if (File.Exists(filename))
             throw new StructuredStorageException(string.Format("Storage '{0}' already exists.", filename));
+          break;
+        case FileMode.Truncate:
+          if (Readonly(access))
+            throw GetInvalidFlagsException(mode, access);
+          if (!File.Exists(filename))
+            throw GetStorageNotFoundException(filename);
           break;
         case FileMode.Open:
           if (!Exists(filename))
