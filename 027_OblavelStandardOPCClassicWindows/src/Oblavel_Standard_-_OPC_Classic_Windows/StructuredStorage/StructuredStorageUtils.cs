@@ -229,6 +229,9 @@ namespace Oblavel.BRIDATO.Win32
       ULARGE_INTEGER size = new ULARGE_INTEGER();
       size.QuadPart = 0;
       stream.SetSize(size);
+      LARGE_INTEGER origin = new LARGE_INTEGER();
+      origin.QuadPart = 0;
+      stream.Seek(origin, (uint) STREAM_SEEK.STREAM_SEEK_SET, null);
       stream.Write(buffer, bytesToWrite, out bytesWritten);
       return bytesToWrite == bytesWritten;
     }
@@ -273,6 +276,7 @@ namespace Oblavel.BRIDATO.Win32
 
       public IEnumerator<STATSTG> GetEnumerator()
       {
+        HResultCheck(_enumSTATSTG.Reset(), "IEnumSTATSTG.Reset");
         return this;
       }
       System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
