@@ -328,6 +328,16 @@ namespace Oblavel.BRIDATO.Tests
                 NewProject(form, "Harbour Bridge");
                 Assert.True(File.Exists(Path.Combine(_dir, "ActiveProjects", "Harbour Bridge", "Harbour Bridge.xml")));
                 Assert.NotNull(ProjectNode(form, "Harbour Bridge"));
+                // a second project of that name cannot be OK'd
+                bool okEnabled = true;
+                WhenShown<EditProjectDataForm>(dialog =>
+                {
+                    Control<TextBox>(dialog, "txtProjectName").Text = "Harbour Bridge";
+                    okEnabled = Control<Button>(dialog, "btnOK").Enabled;
+                    Control<Button>(dialog, "btnCancel").PerformClick();
+                });
+                Execute(form, "New Project");
+                Assert.False(okEnabled);
             }
             finally
             {

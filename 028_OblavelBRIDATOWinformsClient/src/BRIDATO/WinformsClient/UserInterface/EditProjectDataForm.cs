@@ -247,7 +247,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 if ((projectItem.Project != null) && (projectItem.Project.Name == projectName))
                 {
                     errorProviderProjectName.SetError(control, "This Project Name is already in use.");
-                    btnOK.Enabled = true;
+                    btnOK.Enabled = false;
                     bLoopBroken = true;
                     break;
                 }
@@ -273,7 +273,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                             if (ProjectItemHelpers.GetProjectListName(projectItem, out projectListName) && (projectListName == projectName))
                             {
                                 errorProviderProjectName.SetError(control, "This Project Name is already being used as a List Name.");
-                                btnOK.Enabled = true;
+                                btnOK.Enabled = false;
                                 bLoopBroken = true;
                                 break;
                             }
