@@ -569,11 +569,21 @@ namespace Oblavel.BRIDATO.Settings
 		{
 			if (Interlocked.Increment(ref _pollWordMutex) == 1)
 			{
-				bool wordIsRunning = WordApplication.IsRunning;
-				SynchronizationContext sc = (SynchronizationContext)state;
-                if (sc == null) throw new ArgumentNullException("context");
-				sc.Send(delegate(object state2) { lblWordOpen.Visible = (bool)state2; }, wordIsRunning);
-				_pollWordMutex = 0;
+				try
+				{
+					bool wordIsRunning = WordApplication.IsRunning;
+					SynchronizationContext sc = (SynchronizationContext)state;
+	                if (sc == null) throw new ArgumentNullException("context");
+					sc.Send(delegate(object state2) { lblWordOpen.Visible = (bool)state2; }, wordIsRunning);
+				}
+				catch (Exception ex)
+				{
+					Trace.WriteLine("WARNING: Word polling failed: " + ex.Message);
+				}
+				finally
+				{
+					_pollWordMutex = 0;
+				}
 			}
 		}
 
