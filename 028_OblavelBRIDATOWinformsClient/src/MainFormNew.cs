@@ -387,10 +387,28 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 if (DocumentDataMining.InferFromFileName(filename, out fileName, out fileExtension))
                 {
                     if (template == null)
-                        template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(fileName);
+                    {
+                        try
+                        {
+                            template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(fileName);
+                        }
+                        catch (Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateException)
+                        {
+                        }
+                    }
 
                     if (template == null)
-                        template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplate(fileName, null);
+                    {
+                        try
+                        {
+                            template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplate(fileName, null);
+                        }
+                        catch (Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateException tex)
+                        {
+                            Trace.WriteLine(new string('_', 80));
+                            Trace.WriteLine(tex);
+                        }
+                    }
 
                     if (type == DocumentType.None)
                         type = DocumentTypeFormatter.FromString(fileExtension);
@@ -460,10 +478,28 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 if (DocumentDataMining.InferFromFileName(filename, out fileName, out fileExtension))
                 {
                     if (template == null)
-                        template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(fileName);
+                    {
+                        try
+                        {
+                            template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(fileName);
+                        }
+                        catch (Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateException)
+                        {
+                        }
+                    }
 
                     if (template == null)
-                        template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplate(fileName, null);
+                    {
+                        try
+                        {
+                            template = Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplate(fileName, null);
+                        }
+                        catch (Oblavel.BRIDATO.Domain.DomainModel.Templates.TemplateException tex)
+                        {
+                            Trace.WriteLine(new string('_', 80));
+                            Trace.WriteLine(tex);
+                        }
+                    }
 
                     if (type == DocumentType.None)
                         type = DocumentTypeFormatter.FromString(fileExtension);
