@@ -22,7 +22,7 @@ namespace Oblavel.BRIDATO
                 if (kernel.TryGetMethod("RegisterApplicationRestart", out registerApplicationRestart))
                 {
                     // The method is supported - call it to see if it will work!
-                    return registerApplicationRestart(Environment.CommandLine, RestartRestrictions.None) == 0;
+                    return registerApplicationRestart(GetCommandLineArguments(), RestartRestrictions.None) == 0;
                 }
             }
 
@@ -34,6 +34,29 @@ namespace Oblavel.BRIDATO
 
             // either we're not running on vista, or we are but something else went wrong if not exception was thrown
             return false;
+        }
+
+        /// <summary>
+        /// Returns the command line without the leading executable path
+        /// </summary>
+        private static string GetCommandLineArguments()
+        {
+            string commandLine = Environment.CommandLine.TrimStart();
+            int end;
+            if (commandLine.StartsWith("\""))
+            {
+                end = commandLine.IndexOf('"', 1);
+                end = end < 0 ? commandLine.Length : end + 1;
+            }
+            else
+            {
+                end = commandLine.IndexOfAny(new[] { ' ', '\t' });
+                if (end < 0)
+                {
+                    end = commandLine.Length;
+                }
+            }
+            return commandLine.Substring(end).TrimStart();
         }
 
         #region Registration Delegates
