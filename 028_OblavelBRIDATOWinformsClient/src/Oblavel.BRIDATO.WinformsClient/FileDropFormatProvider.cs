@@ -14,7 +14,8 @@ namespace Oblavel.BRIDATO.WinformsClient
         {
             if (targetFormat == DataFormats.Text)
             {
-                return data.ToString();
+                string[] files = data as string[];
+                return files != null ? string.Join(System.Environment.NewLine, files) : data.ToString();
             }
             else if (targetFormat == MainFormFormatProvider.Format)
             {
