@@ -26,10 +26,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             get { return txtOutput.Text; }
         }
 
-        protected override void OnShown(EventArgs e)
+        protected override void OnVisibleChanged(EventArgs e)
         {
-            base.OnShown(e);
-            if (!Trace.Listeners.Contains(_listener))
+            base.OnVisibleChanged(e);
+            if (Visible && !Trace.Listeners.Contains(_listener))
                 Trace.Listeners.Add(_listener);
         }
 
