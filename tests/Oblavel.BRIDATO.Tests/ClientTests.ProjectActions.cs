@@ -82,6 +82,14 @@ namespace Oblavel.BRIDATO.Tests
                 });
                 Execute(form, "Create Project Manual");
                 Assert.Equal(2, new iTextSharp.text.pdf.PdfReader(Path.Combine(documents, "Project Manual.pdf")).NumberOfPages);
+                // made again, the manual is not among its own sources
+                WhenShown<ProjectManualForm>(dialog =>
+                {
+                    WhenShown<Form>(done => AllControls(done).OfType<Button>().Single(b => b.Text.Replace("&", "") == "No").PerformClick());
+                    AllControls(dialog).OfType<Button>().Single(b => b.Text == "Create").PerformClick();
+                });
+                Execute(form, "Create Project Manual");
+                Assert.Equal(2, new iTextSharp.text.pdf.PdfReader(Path.Combine(documents, "Project Manual.pdf")).NumberOfPages);
 
                 tree.SelectedNode = ProjectNode(form, "Cedar Works");
                 Refresh(form);

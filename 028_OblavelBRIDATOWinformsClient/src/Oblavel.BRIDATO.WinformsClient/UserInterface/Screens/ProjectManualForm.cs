@@ -44,12 +44,12 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             lstSources.Items.Clear();
             if (!string.IsNullOrEmpty(folderPath) && Directory.Exists(folderPath))
             {
+                if (string.IsNullOrEmpty(txtTarget.Text))
+                    txtTarget.Text = Path.Combine(folderPath, "Project Manual.pdf");
                 string[] files = Directory.GetFiles(folderPath, "*.pdf");
                 Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                 foreach (string file in files)
-                    lstSources.Items.Add(file, true);
-                if (string.IsNullOrEmpty(txtTarget.Text))
-                    txtTarget.Text = Path.Combine(folderPath, "Project Manual.pdf");
+                    lstSources.Items.Add(file, !string.Equals(file, txtTarget.Text, StringComparison.OrdinalIgnoreCase));
             }
             return ShowDialog(owner);
         }
