@@ -157,5 +157,29 @@ namespace Oblavel.BRIDATO.Tests
                 CloseMainWindowWithPluginsAndLiveries(form, configField, userConfig);
             }
         }
+
+        [Fact]
+        public void TwoCustomTemplatesOfOneFormAreBothAmongTheRecentlySelected()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindowWithPluginsAndLiveries(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Harbour Bridge");
+                Domain.DomainModel.Documents.IDocument riverside = SaveCustomTemplateBehindTheFooter(form, "A101-2017", "Riverside A101");
+                Domain.DomainModel.Documents.IDocument harbour = SaveCustomTemplateBehindTheFooter(form, "A101-2017", "Harbour A101");
+                MethodInfo add = typeof(MainFormNew).GetMethod("AddRecentlySelectedTemplate", BindingFlags.NonPublic | BindingFlags.Instance);
+                // drafts made from each, then from the first again as the custom templates are read anew
+                add.Invoke(form, new object[] { null, riverside });
+                add.Invoke(form, new object[] { null, harbour });
+                add.Invoke(form, new object[] { null, Domain.DomainModel.Templates.TemplateManager.Instance.CustomTemplates.Single(d => d.Filename == riverside.Filename) });
+                Assert.Equal(new[] { riverside.Filename, harbour.Filename }, Field<List<IFavouriteTemplate>>(form, "_recentlySelectedTemplates")
+                    .Where(f => f.Type == FavouriteType.Custom).Select(f => f.Document.Filename));
+            }
+            finally
+            {
+                CloseMainWindowWithPluginsAndLiveries(form, configField, userConfig);
+            }
+        }
     }
 }

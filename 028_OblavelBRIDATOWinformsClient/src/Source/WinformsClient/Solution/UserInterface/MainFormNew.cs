@@ -257,7 +257,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
       {
         BRIDATO.Domain.Shared.DomainModel.Templates.IFavouriteTemplate template = _recentlySelectedTemplates[i];
         if (template.Type == favouriteTemplate.Type &&
-            template.Template.TemplateCode == favouriteTemplate.Template.TemplateCode)
+            (template.Type == BRIDATO.Domain.Shared.DomainModel.Templates.FavouriteType.Custom
+              ? string.Equals(template.Path, favouriteTemplate.Path, StringComparison.OrdinalIgnoreCase)
+              : template.Template.TemplateCode == favouriteTemplate.Template.TemplateCode))
         {
           if (i != 0)
           {
