@@ -102,7 +102,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface.Party
             if (dataGridParties.SelectedRows.Count > 0)
             {
                 if (dataGridParties.SelectedRows[0].Cells[1].Value.ToString() == "None")
+                {
                     textBoxParty.Text = "";
+                    _selectedParty = null;
+                }
                 else
                 {
                     SelectParty();
