@@ -227,7 +227,7 @@ namespace Oblavel.BRIDATO.Word
 						timedOut = Nova_WaitForNovaEvent(_nova, remainder);
 
 						// We need to not use the document.
-						PrintAndWait(null, remainder, out timedOut);
+						if (timedOut) PrintAndWait(null, remainder, out timedOut);
 					}
 				}
 
