@@ -69,7 +69,7 @@ namespace Oblavel.Compression.Zip
         {
             get
             {
-                return ZipCentralFileHeader.VersionNeededToExtract.ZipFileAttributesCompatability.Equals(ZipFileAttributesCompatability.MsdosAndOS2AndNTFAT)
+                return ZipCentralFileHeader.VersionMadeBy.ZipFileAttributesCompatability.Equals(ZipFileAttributesCompatability.MsdosAndOS2AndNTFAT)
                            ? (FileAttributes)ZipCentralFileHeader.ExternalFileAttributes
                            : FileAttributes.Normal;
             }
