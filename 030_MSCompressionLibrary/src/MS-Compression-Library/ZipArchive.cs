@@ -195,6 +195,9 @@ namespace Oblavel.Compression.Zip
         internal string SaveFile(ZipFile file, string baseDirectory)
         {
             string path = Path.Combine(baseDirectory, file.Name);
+            string root = Path.GetFullPath(baseDirectory).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            if (!Path.GetFullPath(path).StartsWith(root, StringComparison.Ordinal))
+                throw new InvalidDataException("Entry path lies outside the target directory: " + file.Name);
             if (file._zipCentralFileEntry.FileName.EndsWith("/"))
             {
                 Directory.CreateDirectory(path);
