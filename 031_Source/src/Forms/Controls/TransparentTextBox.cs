@@ -70,7 +70,10 @@ namespace Oblavel.Controls
                                 g.DrawImage(bitmap, bounds, 0, 0, ClientRectangle.Width, ClientRectangle.Height, GraphicsUnit.Pixel, att);
                             }
 
+                            Image oldImage = _pictureBox.Image;
                             _pictureBox.Image = (Bitmap)drawBitmap.Clone();
+                            if (oldImage != null)
+                                oldImage.Dispose();
                         }
                     }
                     break;
