@@ -114,6 +114,7 @@ namespace Oblavel.Forms
 		void Form_Resize(object sender, EventArgs e)
 		{
 			Form form = (Form)sender;
+			if (form.WindowState == FormWindowState.Minimized) return;
 			if (form.WindowState == FormWindowState.Maximized) { this.Size = new Size(int.MaxValue, int.MaxValue); return; }
 			this.Size = form.Size;
 		}
@@ -121,6 +122,7 @@ namespace Oblavel.Forms
 		void Form_Move(object sender, EventArgs e)
 		{
 			Form form = (Form)sender; // get 'current' screen as Form may move screen to another screen...
+			if (form.WindowState == FormWindowState.Minimized) return;
 			Screen screen = Screen.FromControl(form);
 			this.Device = GetSafeDeviceName(screen);
 
