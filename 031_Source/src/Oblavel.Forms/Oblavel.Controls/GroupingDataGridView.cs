@@ -1912,10 +1912,12 @@ namespace Oblavel.Controls
                     itemCount = strip.Items.Count;
                 }
 
-                foreach (ToolStripItem item in RowMenu.Items)
-                {
-                    strip.Items.Add(item);
-                }
+                ContextMenuStrip rowMenu = RowMenu;
+                ToolStripItem[] rowItems = new ToolStripItem[rowMenu.Items.Count];
+                rowMenu.Items.CopyTo(rowItems, 0);
+                strip.Items.AddRange(rowItems);
+                // The shared items go back to the row menu once this menu has closed.
+                strip.Closed += delegate { rowMenu.Items.AddRange(rowItems); };
 
                 // Only add a seperator if some items have been added.
                 if (itemCount != strip.Items.Count)
@@ -1979,10 +1981,12 @@ namespace Oblavel.Controls
                     itemCount = strip.Items.Count;
                 }
 
-                foreach (ToolStripItem item in ColumnMenu.Items)
-                {
-                    strip.Items.Add(item);
-                }
+                ContextMenuStrip columnMenu = ColumnMenu;
+                ToolStripItem[] columnItems = new ToolStripItem[columnMenu.Items.Count];
+                columnMenu.Items.CopyTo(columnItems, 0);
+                strip.Items.AddRange(columnItems);
+                // The shared items go back to the column menu once this menu has closed.
+                strip.Closed += delegate { columnMenu.Items.AddRange(columnItems); };
 
                 // Only add a seperator if some items have been added.
                 if (itemCount != strip.Items.Count)
@@ -2436,7 +2440,7 @@ namespace Oblavel.Controls
             }
             set
             {
-                Selection = new RowReference(Data.Groups.Keys(value), -1);
+                Selection = new RowReference(value, -1);
             }
         }
 
