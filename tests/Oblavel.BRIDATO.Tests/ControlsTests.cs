@@ -84,6 +84,12 @@ namespace Oblavel.BRIDATO.Tests
 
                 grid.SelectedRow = people[3];
                 Assert.Same(people[3], grid.SelectedRow);
+
+                // a word that is no value of the columns' type is matched as text in each of them
+                grid.Populate(people, new GroupingGridColumn<string, Person>("Name", p => p.Name),
+                    new GroupingGridColumn<bool, Person>("Over 35", p => p.Age > 35), new GroupingGridColumn<bool, Person>("Under 45", p => p.Age < 45));
+                grid.Filter = "tru";
+                Assert.Equal(new[] { "False (2)", "True (2)" }, new[] { data.GroupCell(0).Text, data.GroupCell(1).Text });
             }
         }
 

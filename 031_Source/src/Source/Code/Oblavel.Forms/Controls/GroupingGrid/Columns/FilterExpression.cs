@@ -98,6 +98,10 @@ namespace Oblavel.Controls
 
 				_typedValues.Add(type, value);
 			}
+			else if (value == null)
+			{
+				result = false;
+			}
 
 			return result;
 		}
