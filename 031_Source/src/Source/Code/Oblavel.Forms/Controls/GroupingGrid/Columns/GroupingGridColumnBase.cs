@@ -126,7 +126,7 @@ namespace Oblavel.Controls
 				{
 					result = itf.GetGenericArguments()[0];
 
-					if (result.GetGenericTypeDefinition() == typeof(Nullable<>))
+					if (result.IsGenericType && result.GetGenericTypeDefinition() == typeof(Nullable<>))
 					{
 						return result.GetGenericArguments()[0];
 					}
