@@ -10,7 +10,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap {
         Dictionary<IAttribute, MemberDescription> _attributeMembers = new Dictionary<IAttribute, MemberDescription>(new ConceptLibraryItemEqualityComparer<IAttribute>());
         Dictionary<ITest, MemberDescription> _testMembers = new Dictionary<ITest, MemberDescription>(new ConceptLibraryItemEqualityComparer<ITest>());
         Dictionary<ISelector, MemberDescription> _selectorMembers = new Dictionary<ISelector, MemberDescription>(new ConceptLibraryItemEqualityComparer<ISelector>());
-        Dictionary<ISelector, MemberDescription> _singletonSelectorMembers = new Dictionary<ISelector, MemberDescription>();
+        Dictionary<ISelector, MemberDescription> _singletonSelectorMembers = new Dictionary<ISelector, MemberDescription>(new ConceptLibraryItemEqualityComparer<ISelector>());
         Dictionary<KeyValuePair<IConcept, IConcept>, MemberDescription> _conversionMembers = new Dictionary<KeyValuePair<IConcept, IConcept>, MemberDescription>(new ConversionKeyEqualityComparer());
         Dictionary<IListConcept, MemberDescription> _allItemsMembers = new Dictionary<IListConcept, MemberDescription>(new ConceptLibraryItemEqualityComparer<IListConcept>());
         Dictionary<IRenderingBehaviour, TypeDescription> _renderingTypes = new Dictionary<IRenderingBehaviour, TypeDescription>(new ConceptLibraryItemEqualityComparer<IRenderingBehaviour>());
