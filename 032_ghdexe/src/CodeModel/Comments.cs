@@ -31,7 +31,7 @@ namespace Oblavel.GhostAssembler.CodeModel.Model
 
             if (source != null)
             {
-                target = source;
+                target = (CommentNode)source.Clone();
             }
         }
 
