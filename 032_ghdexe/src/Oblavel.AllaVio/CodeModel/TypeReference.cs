@@ -184,7 +184,7 @@ namespace Oblavel.GhostAssembler.CodeModel
 						sb.Append("`" + this.GenericTypeArguments.Count + "[[" + genericTypeArguments.Current.GetAssemblyQualifiedName());
 						while (genericTypeArguments.MoveNext())
 						{
-							sb.Append("," + genericTypeArguments.Current.GetAssemblyQualifiedName());
+							sb.Append("],[" + genericTypeArguments.Current.GetAssemblyQualifiedName());
 						}
 						sb.Append("]]");
 					}
@@ -319,6 +319,13 @@ namespace Oblavel.GhostAssembler.CodeModel
 		public override string ToString()
 		{
 			return GetAssemblyQualifiedName();
+		}
+
+		public override int GetHashCode()
+		{
+			return StringComparer.InvariantCulture.GetHashCode(this.Namespace ?? string.Empty) ^
+				StringComparer.InvariantCulture.GetHashCode(this.TypeName ?? string.Empty) ^
+				this.ArrayDimension;
 		}
 
 		#endregion
