@@ -48,7 +48,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
         private Dictionary<KeyValuePair<IAttribute, IConceptLibraryItem>, IProperty> _attributeMembers = new Dictionary<KeyValuePair<IAttribute, IConceptLibraryItem>, IProperty>(new AttributeKeyEqualityComparer());
         private Dictionary<ITest, IProperty> _testMembers = new Dictionary<ITest, IProperty>(new ConceptLibraryItemEqualityComparer<ITest>());
         private Dictionary<ISelector, IMethod> _selectorMembers = new Dictionary<ISelector, IMethod>(new ConceptLibraryItemEqualityComparer<ISelector>());
-        private Dictionary<KeyValuePair<ISelector, IConceptLibraryItem>, IMethod> _singletonSelectorMembers = new Dictionary<KeyValuePair<ISelector, IConceptLibraryItem>, IMethod>();
+        private Dictionary<KeyValuePair<ISelector, IConceptLibraryItem>, IMethod> _singletonSelectorMembers = new Dictionary<KeyValuePair<ISelector, IConceptLibraryItem>, IMethod>(new SingletonSelectorKeyEqualityComparer());
         private Dictionary<KeyValuePair<IConcept, IConcept>, IMethod> _conversionMembers = new Dictionary<KeyValuePair<IConcept, IConcept>, IMethod>(new ConversionKeyEqualityComparer());
         private Dictionary<IListConcept, IProperty> _allItemsMembers = new Dictionary<IListConcept, IProperty>(new ConceptLibraryItemEqualityComparer<IListConcept>());
         private Dictionary<IRenderingBehaviour, IInterface> _renderingTypes = new Dictionary<IRenderingBehaviour, IInterface>(new ConceptLibraryItemEqualityComparer<IRenderingBehaviour>());
@@ -1241,6 +1241,33 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
         #endregion // IMultiKindManipulator<IAdornment,IMember,MemberDescription> members
 
         #endregion // IMultiKindManipulator<IAdornment,IMember,MemberDescription>
+
+        /// <summary>
+        /// A class that compares singleton selector and kind pairs.
+        /// </summary>
+        [Serializable()]
+        private class SingletonSelectorKeyEqualityComparer : IEqualityComparer<KeyValuePair<ISelector, IConceptLibraryItem>>
+        {
+            private ConceptLibraryItemEqualityComparer<ISelector> _selectorComparer = new ConceptLibraryItemEqualityComparer<ISelector>();
+            private ConceptLibraryItemEqualityComparer<IConcept> _kindComparer = new ConceptLibraryItemEqualityComparer<IConcept>();
+
+            public bool Equals(KeyValuePair<ISelector, IConceptLibraryItem> x, KeyValuePair<ISelector, IConceptLibraryItem> y)
+            {
+                if (!this._selectorComparer.Equals(x.Key, y.Key))
+                    return false;
+                IConcept xKind = x.Value as IConcept;
+                IConcept yKind = y.Value as IConcept;
+                if (xKind == null || yKind == null)
+                    return object.ReferenceEquals(x.Value, y.Value);
+                return this._kindComparer.Equals(xKind, yKind);
+            }
+
+            public int GetHashCode(KeyValuePair<ISelector, IConceptLibraryItem> obj)
+            {
+                IConcept kind = obj.Value as IConcept;
+                return this._selectorComparer.GetHashCode(obj.Key) ^ (kind == null ? 0 : this._kindComparer.GetHashCode(kind));
+            }
+        }
 
         /// <summary>
         /// A concept library collection.
