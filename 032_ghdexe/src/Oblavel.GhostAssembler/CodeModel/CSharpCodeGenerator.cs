@@ -254,7 +254,7 @@ namespace Oblavel.GhostAssembler.CodeModel
 			}
 			if (property.IsAbstract)
 			{
-				prop.Attributes = prop.Attributes | MemberAttributes.Abstract;
+				prop.Attributes = (prop.Attributes & ~MemberAttributes.ScopeMask) | MemberAttributes.Abstract;
 			}
 
 			return prop;
