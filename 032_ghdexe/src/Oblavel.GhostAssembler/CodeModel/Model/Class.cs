@@ -15,7 +15,7 @@ namespace Oblavel.GhostAssembler.CodeModel.Model
 
         protected Class(Class source)
             : base(source)
-        { }
+        { _isAbstract = source._isAbstract; }
 
         public override object Clone()
         { return new Class(this); }
