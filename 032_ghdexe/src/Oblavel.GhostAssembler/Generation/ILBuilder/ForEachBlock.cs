@@ -88,6 +88,7 @@ namespace Oblavel.GhostAssembler.Generation.ILBuilder
             PropertyInfo currentProperty = enumeratorType.GetProperty("Current");
             MethodInfo getMethod = currentProperty.GetGetMethod();
             _generator.Emit(OpCodes.Callvirt, getMethod);
+            _generator.Emit(OpCodes.Unbox_Any, iteratorType);
 
             _generator.Emit(OpCodes.Stloc, local);
         }
