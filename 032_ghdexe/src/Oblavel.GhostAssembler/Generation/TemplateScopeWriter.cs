@@ -248,7 +248,7 @@ namespace Oblavel.GhostAssembler.Generation
                     List<DomainModelNode> testVariablesCopy = new List<DomainModelNode>(testVariables);
                     testVariablesCopy.RemoveAt(0);
 
-                    CheckConditionalPartVariables(scopeWriter, testVariablesCopy.AsReadOnly(), part, checkedVariables);
+                    CheckConditionalPartVariables(inner, testVariablesCopy.AsReadOnly(), part, checkedVariables);
 
 
 
@@ -298,7 +298,7 @@ namespace Oblavel.GhostAssembler.Generation
 
 
 
-                        IConditionalBlockWriter stage1Writer = scopeWriter.IfBlock();
+                        IConditionalBlockWriter stage1Writer = currentScope.IfBlock();
                         {
                             currentScope = stage1Writer.BeginIfElseBlock(condition);
 
