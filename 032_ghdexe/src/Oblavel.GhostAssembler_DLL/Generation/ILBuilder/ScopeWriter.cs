@@ -91,15 +91,12 @@ namespace Oblavel.GhostAssembler.Generation.ILBuilder
 
         public void IfNull(Variable variableKey, IExpression value)
         {
-            Oblavel.GhostAssembler.Generation.Expressions.EqualsExpression condition = new Oblavel.GhostAssembler.Generation.Expressions.EqualsExpression(
-                value,
-                new Oblavel.GhostAssembler.Generation.Expressions.NullExpression(value.Type));
-
-            IConditionalBlockWriter block = this.IfBlock();
-            IScopeWriter writer = block.BeginIfElseBlock(condition);
-            writer.Begin();
-            writer.AssignVariable(variableKey, value);
-            writer.End();
+            LocalBuilder local = this.GetLocal((ILVariable)variableKey);
+            Label skipLabel = _generator.DefineLabel();
+            _generator.Emit(OpCodes.Ldloc, local);
+            _generator.Emit(OpCodes.Brtrue, skipLabel);
+            this.AssignVariable(variableKey, value);
+            _generator.MarkLabel(skipLabel);
         }
 
         public void Write(IExpression expression)
