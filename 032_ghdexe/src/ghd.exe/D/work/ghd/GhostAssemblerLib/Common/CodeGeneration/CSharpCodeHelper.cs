@@ -78,7 +78,14 @@ namespace Oblavel.GhostAssembler.Common.CodeGeneration
 			if (type == null)
 				throw new ArgumentNullException("type");
 
-			return "global::" + _provider.GetTypeOutput(new CodeTypeReference(type));
+			string output = _provider.GetTypeOutput(new CodeTypeReference(type));
+			Type elementType = type;
+			while (elementType.HasElementType)
+				elementType = elementType.GetElementType();
+			if (elementType.Namespace == "System"
+				&& !_provider.GetTypeOutput(new CodeTypeReference(elementType)).StartsWith("System.", StringComparison.Ordinal))
+				return output;
+			return "global::" + output;
 		}
 
 		public string GetCompileableTypeName(string assemblyQualifiedName)
