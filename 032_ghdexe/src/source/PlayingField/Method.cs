@@ -34,6 +34,12 @@ namespace Oblavel.GhostAssembler.CodeModel.Model
             : base(source)
         {
             this._returnType = source._returnType;
+            if (null != this._returnType)
+                this._returnType.ReferencedTypeRenamed += this.HandleReturnTypeRenamed;
+            this._isAbstract = source._isAbstract;
+            if (source._body != null)
+                foreach (System.CodeDom.CodeStatement s in source._body)
+                    this.Body.Add(s);
             if (source._parameters != null)
                 foreach (Parameter p in source._parameters)
                     this.Parameters.Add(p);
