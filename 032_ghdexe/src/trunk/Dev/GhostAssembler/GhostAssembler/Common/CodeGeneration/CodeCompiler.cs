@@ -22,7 +22,7 @@ namespace Oblavel.GhostAssembler.Common.CodeGeneration
 
             CompilerResults cr = pr.CompileAssemblyFromSource(pars, source);
 
-            if (cr.Errors.Count > 0)
+            if (cr.Errors.HasErrors)
                 return null;
 
             byte[] data;
