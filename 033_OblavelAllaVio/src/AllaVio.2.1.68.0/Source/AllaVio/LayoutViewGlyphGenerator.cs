@@ -216,7 +216,7 @@ namespace Oblavel.AllaVio
 				{
 					bool repeated = false;
 					AttributeInfo<SegmentAttribute> segmentInfo;
-					if(attr.TryGetAttribute<SegmentAttribute>(index, SegmentAttribute.AttributeName, out segmentInfo))
+					if(attr.TryGetAttribute<SegmentAttribute>(markupRange.Start, SegmentAttribute.AttributeName, out segmentInfo))
 					{
 						repeated = segmentInfo.Attribute.Repeat;
 					}
@@ -305,7 +305,7 @@ namespace Oblavel.AllaVio
 			MarkupAttribute markup = attr.GetAttribute(start, "AllaVioMarkup", out markupRange) as MarkupAttribute;
 			if(markup == null)
 			{
-				markup = attr.GetAttribute(markupRange.Start - 1, "AllaVioMarkup") as MarkupAttribute;
+				markup = markupRange.Start > 0 ? attr.GetAttribute(markupRange.Start - 1, "AllaVioMarkup") as MarkupAttribute : null;
 				if(markup != null)
 				{
 					affectedItems.Add(markup.MarkupItem);
@@ -388,7 +388,7 @@ namespace Oblavel.AllaVio
 			IAttributeStorage attr = glyphStorage.Attributes;
 
 			Oblavel.TextLayout.Range charRange = glyphStorage.CharacterRange(glyphRange);
-			this._repeatedContentCache.Remove(charRange);
+			this._repeatedContentCache.Remove(glyphRange);
 
 			foreach(AttributeInfo<MarkupAttribute> info in attr.GetAttributeEnumerator<MarkupAttribute>(glyphRange, MarkupAttribute.AttributeName, false, true, true))
 			{
