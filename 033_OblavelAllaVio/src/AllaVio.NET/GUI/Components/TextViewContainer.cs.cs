@@ -41,7 +41,7 @@ namespace Oblavel.TextLayout.Forms
 					break;
 				case States.LeftIndent:
 					_rulerObject = IndentKind.HangingIndent;
-					_horizontalRuler.RulerData.FirstLineIndent += _horizontalRuler.RulerData.LeftIndent - _mouseX -
+					_horizontalRuler.RulerData.FirstLineIndent += _horizontalRuler.RulerData.LeftIndent - _mouseX +
 																  marginA;
 					_horizontalRuler.RulerData.LeftIndent = _mouseX - marginA;
 					break;
