@@ -85,7 +85,7 @@ namespace Oblavel.AllaVio.Controls
 			{
 				if (m.Msg == WM_MOUSEWHEEL)
 				{
-					byte[] lo = BitConverter.GetBytes((int)m.WParam);
+					byte[] lo = BitConverter.GetBytes(unchecked((int)m.WParam.ToInt64()));
 					int delta = BitConverter.ToInt16(lo, 2);
 					if (delta > 0)
 						listBox.TopIndex--;

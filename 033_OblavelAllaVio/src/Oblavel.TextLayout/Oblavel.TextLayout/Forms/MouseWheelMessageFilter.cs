@@ -115,7 +115,7 @@ namespace Oblavel.TextLayout.Forms
                             if (hwnd == handle)
                             {
                                 // Send the mouse wheel message to the control using the details of the original message.
-                                User32.SendMessage((int)handle, User32.WM_MOUSEWHEEL, (int)message.WParam, (int)message.LParam);
+                                User32.SendMessage((int)handle, User32.WM_MOUSEWHEEL, unchecked((int)message.WParam.ToInt64()), (int)message.LParam);
                                 return true; // don't process any other handlers
                             }
                         }
