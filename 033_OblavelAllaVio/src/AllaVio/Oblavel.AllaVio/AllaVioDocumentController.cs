@@ -161,6 +161,7 @@ namespace Oblavel.AllaVio
 
             List<UpdatePathDelegate> delayedMarkupPathUpdates = new List<UpdatePathDelegate>();
 
+            this.ConceptLibrary = conceptLibrary;
             if (conceptLibrary!=null)
             {
                 Dictionary<Guid,IPathNode> itemIndex = BuildConceptLibraryItemIndex(conceptLibrary);
@@ -189,7 +190,6 @@ namespace Oblavel.AllaVio
                                                           } );
             }
 
-            this.ConceptLibrary = conceptLibrary;
             this.CauseReparsingOfInvalidMarkup();
             if (delayedMarkupPathUpdates.Count > 0)
             {
@@ -570,6 +570,7 @@ namespace Oblavel.AllaVio
 
             if (!Validator.UnvalidatedItems.Contains(item) && !this.Validator.Reports.ContainsKey(item))
             {
+                this._unparsedMarkup.Remove(item);
                 return;
             }
 
