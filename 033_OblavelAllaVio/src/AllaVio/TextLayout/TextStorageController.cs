@@ -838,10 +838,10 @@ namespace Oblavel.TextLayout
             // or if we are trying to merge on a split that does not allow it.
             if (validity == TableCellSplitValidity.InvalidRange)
                 throw new InvalidOperationException("Cannot split cells in the given range.");
-            else if (sInfo.RangeIsInSingleVerticallyMergedCell && !mergeBeforeSplit)
-                mergeBeforeSplit = true;
             else if (validity != TableCellSplitValidity.OK)
                 throw new ArgumentException("Split options do not conform to restrictions: " + validity);
+            else if (sInfo.RangeIsInSingleVerticallyMergedCell && !mergeBeforeSplit)
+                mergeBeforeSplit = true;
             int startRows = sInfo.Rows.Count;
 
             // from here on, we must not return unless EndChange is invoked
@@ -1024,7 +1024,7 @@ namespace Oblavel.TextLayout
             {
                 ITextStorageController contentController = scrap.Controller;
                 // cross out the last paragraph break from the cell content
-                contentController.Delete(new Range(contentController.Insert(cellContent, 0).End, 1));
+                contentController.Delete(new Range(contentController.Insert(cellContent, 0).End - 1, 1));
 
                 // Adjacent table paragraphs get grouped together; other paragraphs stand alone.
                 List<Range> newFragmentRanges = new List<Range>();
@@ -1059,6 +1059,8 @@ namespace Oblavel.TextLayout
                     check = paraRange.End;
                     lastWasCell = nextIsCell;
                 }
+                if (lastWasCell)
+                    newFragmentRanges.Add(new Range(rangeOffset + newCell.Start, newCell.Length));
 
                 return newFragmentRanges;
             }
