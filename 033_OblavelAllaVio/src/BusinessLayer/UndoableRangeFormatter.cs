@@ -65,7 +65,7 @@ namespace Oblavel.TextLayout
 			after.Copy(Row);
 
 			ExecuteHandler handler_before = new ExecuteHandler(delegate() 
-				{Row.Clear();Row.Copy(before);BaseApplyRowFormatting(rowAndIndex,range);return;});
+				{Row.Clear();Row.Copy(before);BaseApplyRowFormatting(rowAndIndex,range);Row.Clear();Row.Copy(after);return;});
 			ExecuteHandler handler_after =  new ExecuteHandler(delegate() 
 				{Row.Clear();Row.Copy(after);BaseApplyRowFormatting(rowAndIndex,range);return;});
 
@@ -82,7 +82,7 @@ namespace Oblavel.TextLayout
 			Properties after = new Properties();
 			after.Copy(Cell);
                 
-			ExecuteHandler handler_before = new ExecuteHandler(delegate() {Cell.Clear();Cell.Copy(before);BaseApplyCellFormatting(cellAndIndex,range);return;});
+			ExecuteHandler handler_before = new ExecuteHandler(delegate() {Cell.Clear();Cell.Copy(before);BaseApplyCellFormatting(cellAndIndex,range);Cell.Clear();Cell.Copy(after);return;});
 			ExecuteHandler handler_after  = new ExecuteHandler(delegate() {Cell.Clear();Cell.Copy(after);BaseApplyCellFormatting(cellAndIndex,range);return;});
 
 			DelegateCommand commandRF_ApplyCellFormatting = new DelegateCommand("RangeFormatter.ApplyCellFormatting()",handler_before,handler_after,false);
