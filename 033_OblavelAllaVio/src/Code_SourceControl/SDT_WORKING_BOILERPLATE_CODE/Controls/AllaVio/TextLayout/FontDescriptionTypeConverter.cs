@@ -31,7 +31,7 @@ namespace Oblavel.TextLayout
                 string sourceString = value as string;
                 string[] parts = sourceString.Split(",".ToCharArray());
 
-                    object result = new FontDescription(parts[0].Trim(), float.Parse(parts[1].Trim()), int.Parse(parts[2].Trim()), bool.Parse(parts[3].Trim()));
+                    object result = new FontDescription(parts[0].Trim(), float.Parse(parts[1].Trim(), CultureInfo.InvariantCulture), int.Parse(parts[2].Trim(), CultureInfo.InvariantCulture), bool.Parse(parts[3].Trim()));
                 return result;
             }
             return base.ConvertFrom(context, culture, value);
@@ -41,7 +41,7 @@ namespace Oblavel.TextLayout
         {
             if (destinationType == typeof(string)){
                 FontDescription font = value as FontDescription;
-                object result = string.Format("{0}, {1}, {2}, {3}", font.Family, font.Size, font.Weight, font.Italic);
+                object result = string.Format(CultureInfo.InvariantCulture, "{0}, {1}, {2}, {3}", font.Family, font.Size, font.Weight, font.Italic);
                 return result;
             }
             return base.ConvertTo(context, culture, value, destinationType);
