@@ -71,6 +71,7 @@ namespace Oblavel.TextLayout
                     return true;
                 }
                 Enumerators.Pop();
+                ParentRanges.Pop();
             }
             return false;
         }
