@@ -30,7 +30,7 @@ namespace Oblavel.AllaVio.Common
 
             this._name = name;
             this._guid = guid;
-            this._hash = this._guid.GetHashCode();
+            this._hash = this._name.ToLowerInvariant().GetHashCode();
         }
 
         /// <summary>
