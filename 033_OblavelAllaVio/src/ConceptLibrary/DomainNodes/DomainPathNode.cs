@@ -285,6 +285,7 @@ namespace Oblavel.AllaVio.ConceptLibrary.DomainNodes
             ref KindNameCollection missingKindNames, ref Dictionary<IConcept,List<IReferencingConceptLibraryItem>> guardMap)
         {
             KindCollection subKinds = new KindCollection();
+            KindCollection newListConcepts = new KindCollection();
             Dictionary<IConcept, List<IReferencingConceptLibraryItem>> bufferedGuardMap =
                 new Dictionary<IConcept, List<IReferencingConceptLibraryItem>>();
             foreach (IConcept concept in kinds)
@@ -313,14 +314,15 @@ namespace Oblavel.AllaVio.ConceptLibrary.DomainNodes
                 if (listConcept != null)
                 {
                     listConcepts.Add(listConcept);
+                    newListConcepts.Add(listConcept);
                 }
             }
 
-            if (listConcepts.Count > 0)
+            if (newListConcepts.Count > 0)
             {
 
                 // note: while we're here, we're gathering the selectors too
-                foreach (IListConcept listConcept in listConcepts)
+                foreach (IListConcept listConcept in newListConcepts)
                 {
                     foreach (ISelector selector in listConcept.Selectors)
                     {
