@@ -30,7 +30,7 @@ namespace Oblavel.AllaVio.ConceptLibrary
 
         public override bool Equals(object obj)
         {
-            if (obj.GetType() != this.GetType())
+            if (obj == null || obj.GetType() != this.GetType())
             {
                 return false;
             }
