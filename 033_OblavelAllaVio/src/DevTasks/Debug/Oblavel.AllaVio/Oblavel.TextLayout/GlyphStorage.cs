@@ -239,6 +239,10 @@ namespace Oblavel.TextLayout
                             {
                                 max = _count - 1;
                             }
+                            if (i > max)
+                            {
+                                break;
+                            }
                         }
                         if ((_glyphs[i].Kind & kind) != 0)
                         {
@@ -252,6 +256,7 @@ namespace Oblavel.TextLayout
                 if (!withoutGeneratingGlyphs)
                 {
                     GenerateGlyphsUpToGlyph(range.End);
+                    firstInvalidIndex = this.FirstInvalidGlyphIndex;
                 }
 
                 for (int i = (range.End < firstInvalidIndex ? range.End : firstInvalidIndex) - 1, min = range.Start; i >= min; i--)
