@@ -1099,7 +1099,7 @@ namespace Oblavel.TextLayout
             // Copy the paragraph mark over.
             using (IScrapDocument scrap = this.CreateScrapDocument(cellContents, false))
             {
-                ParagraphFormattingProperties pProps = this.GetParagraphFormatting(new Range(cellContentRange.End - 1, 1));
+                ParagraphFormattingProperties pProps = this.GetParagraphFormatting(new Range(cellRange.End - 1, 1));
                 ITextStorageController scrapRoot = scrap.Controller.RootController;
                 Range r = scrapRoot.InsertBreak(InsertBreakKind.ParagraphBreak,
                     scrapRoot.TextStorage.Length);
