@@ -3363,8 +3363,8 @@ namespace Oblavel.TextLayout
                             break;
 
                         case GlyphKind.LineBreak:
-                            advancementArray[_glyphCacheIndex] = '\v';
-                            _layoutX += advancementArray[_glyphCacheIndex];
+                            // width is unaffected by this, breaks are marked with a negative advancement
+                            advancementArray[_glyphCacheIndex] = -1;
                             ResolvePendingTab();
                             _glyphCacheIndex++;
                             endOfFragment = true;
