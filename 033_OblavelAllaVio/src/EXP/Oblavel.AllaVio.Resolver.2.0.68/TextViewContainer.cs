@@ -1203,13 +1203,13 @@ namespace Oblavel.AllaVio.Controls
                 if (_markupAppearance != null)
                     _markupAppearance.MarkupAppearanceChanged -= new EventHandler(MarkupAppearanceChanged);
 
-                if (this.Options != null && this.Options is IAllaVioOptions)
+                _markupAppearance = value;
+
+                if (_markupAppearance != null && this.Options != null && this.Options is IAllaVioOptions)
                 {
                     _markupAppearance.Options =
                         ((IAllaVioOptions)this.Options).MarkupOptions;
                 }
-
-                _markupAppearance = value;
 
                 if (_markupAppearance != null)
                     _markupAppearance.MarkupAppearanceChanged += new EventHandler(MarkupAppearanceChanged);
