@@ -45,6 +45,7 @@ namespace Oblavel.AllaVio
         void SegmentAssembler_ActiveScenarioChanged(object sender, EventArgs e)
         {
             CurrentScenario = _segmentAssembler.ActiveScenario;
+            ClearMarkupSegmentIsVisibleCache();
         }
 
 
