@@ -345,8 +345,9 @@ namespace Oblavel.TextLayout.Forms
                 currentInstruction = Instruction.NoInstruction;
                 for (int i = 0; i < this.RulerData.GapList.Count; i++)
                 {
-                    g = this.RulerData.GapList[i];
-                    paintRect = Rectangle.Round(new RectangleF(pageRulerRect.Left, g.Start * this.RulerData.ZoomFactor + pageRulerRect.Top, pageRulerRect.Width, g.Width * this.RulerData.ZoomFactor));
+                    g = this.RulerData.GapList[i].Clone();
+                    g.MidPoint *= ZoomFactor;
+                    paintRect = Rectangle.Round(new RectangleF(pageRulerRect.Left, g.Start + pageRulerRect.Top, pageRulerRect.Width, (g.End - g.Start)));
                     if (paintRect.Contains(e.X, e.Y))
                     {
                         activeGapIndex = i;

@@ -443,7 +443,7 @@ namespace Oblavel.TextLayout.Forms {
                 this.currentInstruction = Instruction.NoInstruction;
                 for (int n = 0; n < this.RulerData.GapList.Count; n++) {
                     g1 = this.RulerData.GapList[n];
-                    gapRegion = Rectangle.Round(new RectangleF(pageRulerRect.Left + g1.Start * this.RulerData.ZoomFactor, pageRulerRect.Top, g1.Width * this.RulerData.ZoomFactor, pageRulerRect.Height));
+                    gapRegion = Rectangle.Round(new RectangleF(pageRulerRect.Left + g1.MidPoint * this.RulerData.ZoomFactor - g1.Width / 2, pageRulerRect.Top, g1.Width, pageRulerRect.Height));
                     if (gapRegion.Contains(e.X, e.Y)) {
                         this.activeGapIndex = n;
                         break;
@@ -543,7 +543,7 @@ namespace Oblavel.TextLayout.Forms {
                 Rectangle gapRegion = new Rectangle();
                 for (int i = 0; i < this.RulerData.GapList.Count; i++) {
                     g1 = this.RulerData.GapList[i];
-                    gapRegion = Rectangle.Round(new RectangleF(pageRulerRect.Left + g1.Start * this.ZoomFactor, pageRulerRect.Top, g1.Width * this.ZoomFactor, pageRulerRect.Height));
+                    gapRegion = Rectangle.Round(new RectangleF(pageRulerRect.Left + g1.MidPoint * this.ZoomFactor - g1.Width / 2, pageRulerRect.Top, g1.Width, pageRulerRect.Height));
                     if (gapRegion.Contains(e.X, e.Y)) {
                         clickPointIsFree = false;
                         break;
