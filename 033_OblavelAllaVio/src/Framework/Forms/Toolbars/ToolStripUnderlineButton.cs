@@ -231,7 +231,7 @@ namespace Oblavel.TextLayout.Forms
                 {
                     _items._colorPicker.SelectedColor = value.Color;
                     _items._style = value.Style;
-                    this.Checked = value.Style != UnderlineStyle.None;
+                    this.UnderlineStyle = value.Style;
                 }
             }
         }
