@@ -872,7 +872,7 @@ namespace Oblavel.TextLayout
 					}
 
 					//if we have dealt with all the sequences skip to end.
-					if(invalidNumbers.Count == 0)
+					if(invalidNumbers.Count == 0 && destroyOne.Count == 0)
 						break;
 				}
 			}
@@ -948,6 +948,7 @@ namespace Oblavel.TextLayout
 
 			//Insert the tab
 			insertStorage.Replace(new Range(insertStorage.Length, 0), new TextStorage(number.GetPostText()));
+			localRange = new Range(0, insertStorage.Length);
 
 			//Insert the number glyphs to the glyph storage and replace the characters with glyphs
 			int count = GenerateInitialGlyphs(glyphStorage, glyphIndex, insertStorage, localRange, true, charIndex);
@@ -1094,7 +1095,7 @@ namespace Oblavel.TextLayout
 			
 			//Save the cells otherwise tables will not insert properly.
 			TableCell[] cells = null;
-			if(paragraph != null)
+			if(paragraph != null && paragraph.Cells != null)
 			{
 				cells = paragraph.Cells.ToArray();
 			}
@@ -1865,7 +1866,7 @@ namespace Oblavel.TextLayout
 
 			SectionBreakFormatting formatting = null; 
 			AttributeInfo<SectionBreakFormatting> ai;
-			if(attr.TryGetAttribute<SectionBreakFormatting>(glyphIndex, "SectionBreak", out ai))
+			if(attr.TryGetAttribute<SectionBreakFormatting>(charParIndex, "SectionBreak", out ai))
 			{
 				formatting = ai.Attribute;
 			} 
@@ -1887,7 +1888,7 @@ namespace Oblavel.TextLayout
 			Range charRange = glyphStorage.CharacterRange(new Range(glyphIndex, 0));
 			int charParIndex = charRange.Start;
 
-			return TextStorage.Attributes.GetAttribute(glyphIndex, "SectionFormatting") as SectionFormatting ?? SectionFormatting.Default;
+			return TextStorage.Attributes.GetAttribute(charParIndex, "SectionFormatting") as SectionFormatting ?? SectionFormatting.Default;
 		}
 		#endregion
 
