@@ -524,6 +524,8 @@ namespace Oblavel.TextLayout
                     object targetAttr = target.GetAttribute(attrStart, attributeKind, out targetRange);
 
                     int length = (sourceRange.End > targetRange.End ? targetRange.End : sourceRange.End);
+                    if (length > range.End)
+                        length = range.End;
                     Range replaceRange = new Range(attrStart, length - attrStart);
                     if (!EqualityComparer<object>.Default.Equals(sourceAttr, targetAttr))
                     { // Compare by value, since == on boxed values compares references.
@@ -773,7 +775,7 @@ namespace Oblavel.TextLayout
 			int index1 = range.Start;
 			int index2 = range.End;
 			ValidateGlyphIndex(glyphStorage, ref index1, false);
-			ValidateGlyphIndex(glyphStorage, ref index2, false);
+			ValidateGlyphIndex(glyphStorage, ref index2, true);
 			return new Range(index1, index2 - index1);
 		}
 
