@@ -32,7 +32,7 @@ namespace Oblavel.Common {
                     using (Graphics graph = Graphics.FromImage(bit)) {
                         IntPtr hDC = graph.GetHdc();
                         try {
-                            Metafile meta = new Metafile(stream, hDC);
+                            using (Metafile meta = new Metafile(stream, hDC))
                             using (Graphics graphMeta = Graphics.FromImage(meta)) {
                                 graphMeta.DrawImage(image, 0, 0);
                             }
@@ -61,9 +61,9 @@ namespace Oblavel.Common {
                 return;
             }
 
-            using (
-                MemoryStream bufferStream=new MemoryStream()
-                ) {
+            // The stream stays open for the lifetime of the returned image, as GDI+ requires.
+            MemoryStream bufferStream=new MemoryStream();
+            {
                 ImageMethods.SaveToStream(source, bufferStream, targetFormat);
                 ImageMethods.LoadFromStream(bufferStream, out target);
             }
