@@ -60,11 +60,10 @@ namespace Oblavel.Common {
         public static bool WmfToEmf(Metafile wmf, out Metafile emf) {
             if (wmf == null) throw new ArgumentNullException("wmf");
 
-            using (MemoryStream buffer = new MemoryStream()) {
-                Oblavel.Common.ImageMethods.SaveToStream(wmf, buffer, ImageFormat.Emf);
-                buffer.Position = 0;
-                emf = new Metafile(buffer);
-            }
+            MemoryStream buffer = new MemoryStream();
+            Oblavel.Common.ImageMethods.SaveToStream(wmf, buffer, ImageFormat.Emf);
+            buffer.Position = 0;
+            emf = new Metafile(buffer);
 
             
             return true;
@@ -73,11 +72,10 @@ namespace Oblavel.Common {
         public static bool EmfToWmf(Metafile emf, out Metafile wmf) {
             if (emf == null) throw new ArgumentNullException("emf");
 
-            using (MemoryStream buffer = new MemoryStream()) {
-                Oblavel.Common.ImageMethods.SaveToStream(emf, buffer, ImageFormat.Wmf);
-                buffer.Position = 0;
-                wmf = new Metafile(buffer);
-            }
+            MemoryStream buffer = new MemoryStream();
+            Oblavel.Common.ImageMethods.SaveToStream(emf, buffer, ImageFormat.Wmf);
+            buffer.Position = 0;
+            wmf = new Metafile(buffer);
 
             
             return true;
