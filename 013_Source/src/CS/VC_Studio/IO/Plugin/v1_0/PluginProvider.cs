@@ -92,15 +92,10 @@ namespace Oblavel.BRIDATO.IO.Plugin
                             Trace.WriteLine("ReflectionTypeLoadException was thrown:\r\n\tType: \"" + type.FullName + "\"\r\n\tFilename: \"" + file + "\"");
                             Trace.WriteLine(reflEx);
                         }
-                        catch (TargetInvocationException invEx)
+                        catch (Exception createEx) when (createEx is TargetInvocationException || createEx is MemberAccessException)
                         {
                             Trace.WriteLine("Plugin type could not be created:\r\n\tType: \"" + type.FullName + "\"\r\n\tFilename: \"" + file + "\"");
-                            Trace.WriteLine(invEx);
-                        }
-                        catch (MemberAccessException accEx)
-                        {
-                            Trace.WriteLine("Plugin type could not be created:\r\n\tType: \"" + type.FullName + "\"\r\n\tFilename: \"" + file + "\"");
-                            Trace.WriteLine(accEx);
+                            Trace.WriteLine(createEx);
                         }
                     }
                 }
