@@ -15,8 +15,8 @@ namespace Oblavel.Common {
             byte[] buffer=new byte[4096];
             int bytes_to_copy=Convert.ToInt32(Math.Ceiling((double)(source.Length-source.Position)/(double)4096));
 
-            for (int i = bytes_to_copy; i > 0; --i) {
-                int bytes_read = source.Read(buffer,0,4096);
+            int bytes_read;
+            while ((bytes_read = source.Read(buffer,0,4096)) > 0) {
                 target.Write(buffer, 0, bytes_read);
             }
         }
