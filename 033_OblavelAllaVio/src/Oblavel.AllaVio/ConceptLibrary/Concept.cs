@@ -105,7 +105,7 @@ namespace Oblavel.AllaVio.ConceptLibrary {
         #region ICloneable Members
 
         public virtual object Clone() {
-            Concept concept = new Concept(Name) { explanation = explanation, _isDefinedOnTest = _isDefinedOnTest, _isHidden = _isHidden };
+            Concept concept = new Concept(Name) { explanation = cloneValue(explanation), _isDefinedOnTest = _isDefinedOnTest, _isHidden = _isHidden };
 
             foreach (Attribute attribute in _attributeList) {
                 Attribute cloneAttribute = attribute.Clone() as Attribute;
@@ -120,6 +120,11 @@ namespace Oblavel.AllaVio.ConceptLibrary {
             }
 
             return concept;
+        }
+
+        protected static T cloneValue<T>(T value) {
+            ICloneable cloneable = value as ICloneable;
+            return cloneable == null ? value : (T)cloneable.Clone();
         }
 
         private void _testList_ItemRemoved(object list, ItemEventArgs<ITest> args) {

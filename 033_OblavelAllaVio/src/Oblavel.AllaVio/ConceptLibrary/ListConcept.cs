@@ -63,7 +63,7 @@ namespace Oblavel.AllaVio.ConceptLibrary {
         #region ICloneable Members
 
         public override object Clone() {
-            ListConcept concept = new ListConcept(Name) { explanation = explanation, _isDefinedOnTest = _isDefinedOnTest, _isHidden = _isHidden, _elementName = _elementName, _elementKinds = _elementKinds };
+            ListConcept concept = new ListConcept(Name) { explanation = cloneValue(explanation), _isDefinedOnTest = _isDefinedOnTest, _isHidden = _isHidden, _elementName = _elementName, _elementKinds = _elementKinds };
 
             foreach (Attribute attribute in Attributes) {
                 Attribute cloneAttribute = attribute.Clone() as Attribute;
