@@ -32,6 +32,23 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
     
+        [Fact]
+        public void TheTableRangeAtAMiddleRowCoversEveryRowOfTheTable()
+        {
+            IDocumentModel doc = new DocumentModel("Before\rA\rB\rC\rAfter\r");
+            for (int row = 0; row < 3; row++)
+            {
+                TableCell cell = new TableCell();
+                cell.Row = new TableRow();
+                cell.Row.Height = 20 + row;
+                ParagraphFormatting inCell = new ParagraphFormatting();
+                inCell.Cells.Add(cell);
+                doc.Body.Attributes.AddAttribute(new Range(7 + 2 * row, 2), "ParagraphFormatting", inCell);
+            }
+
+            Assert.Equal(new Range(7, 6), TableHelpers.GetTableRangeFor(doc.Body.Attributes, 9, 1));
+        }
+
         /// <summary>Runs work on an STA thread (the clipboard's) and fails instead of waiting for ever.</summary>
         private static void OnStaThread(Action work)
         {

@@ -69,7 +69,14 @@ namespace Oblavel.TextLayout
 				return Range.Invalid;
 			}
 			Range tableRange = GetTableRowRangeFor (attr, index, nesting);
-			tableRange.Union (GetTableRangeFor (attr, tableRange.End, nesting));
+			while (tableRange.Start > 0 && GetNestingFor (attr, tableRange.Start - 1) >= nesting)
+			{
+				tableRange.Union (GetTableRowRangeFor (attr, tableRange.Start - 1, nesting));
+			}
+			while (GetNestingFor (attr, tableRange.End) >= nesting)
+			{
+				tableRange.Union (GetTableRowRangeFor (attr, tableRange.End, nesting));
+			}
 			return tableRange;
 		}
 
