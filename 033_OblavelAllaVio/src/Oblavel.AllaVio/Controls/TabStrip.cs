@@ -353,7 +353,7 @@ namespace Oblavel.AllaVio.Controls
 					}
 					
 					// if there are no tabs then there is nothing to paint
-					if (width == 0) return null;
+					if (width == 0) { g.Dispose(); return null; }
 					
 					// create a byte add the end for the rightmost edge
 					width += 2;
