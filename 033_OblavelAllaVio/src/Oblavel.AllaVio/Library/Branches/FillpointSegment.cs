@@ -30,7 +30,7 @@ namespace Oblavel.AllaVio.Scenarios {
 				return false;
 			}
 			if (other._fillpointText == null) {
-                return true;
+                return base.Equals(obj);
             }
 			return ReferenceEquals(_fillpointText, other._fillpointText) && base.Equals(obj);
 		}
