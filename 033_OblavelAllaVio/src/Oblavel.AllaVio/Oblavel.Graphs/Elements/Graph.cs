@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Oblavel.Graphs.Collections;
 
 namespace Oblavel.Graphs.Elements
@@ -65,12 +66,17 @@ namespace Oblavel.Graphs.Elements
     {
       Vertices.Remove(v); 
       v.Graphs.Remove(this);
+      List<Edge> incident = new List<Edge>();
       foreach(Edge e in Edges)
       {
         if(v == e.V || v == e.W)
         {
-          RemoveEdge(e);
+          incident.Add(e);
         }
+      }
+      foreach(Edge e in incident)
+      {
+        RemoveEdge(e);
       }
 
     }

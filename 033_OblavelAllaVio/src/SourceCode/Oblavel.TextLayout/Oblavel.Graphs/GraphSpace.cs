@@ -92,13 +92,13 @@ namespace Oblavel.Graphs.Elements
 		{
 			m_graphlet.Vertices.Remove( v );
 
-			foreach ( Graph g in v.Graphs ) g.RemoveVertex( v );
+			foreach ( Graph g in v.Graphs.ToArray() ) g.RemoveVertex( v );
 			v.Graphs.Clear();
 
-			foreach ( Edge e in v.InEdges ) RemoveEdge( e );
+			foreach ( Edge e in v.InEdges.ToArray() ) RemoveEdge( e );
 			v.InEdges.Clear();
 
-			foreach ( Edge e in v.OutEdges ) RemoveEdge( e );
+			foreach ( Edge e in v.OutEdges.ToArray() ) RemoveEdge( e );
 			v.OutEdges.Clear();
 		}
 		
@@ -106,7 +106,7 @@ namespace Oblavel.Graphs.Elements
 		{
 			m_graphlet.Edges.Remove( e );
 			
-			foreach ( Graph g in e.Graphs ) g.RemoveEdge( e );
+			foreach ( Graph g in e.Graphs.ToArray() ) g.RemoveEdge( e );
 			e.Graphs.Clear();
 
 			e.V = null;
