@@ -150,7 +150,7 @@ namespace Oblavel.TextLayout
         {
             if (x == null)
             {
-                return -1;
+                return y == null ? 0 : -1;
             }
             if (y == null)
             {
