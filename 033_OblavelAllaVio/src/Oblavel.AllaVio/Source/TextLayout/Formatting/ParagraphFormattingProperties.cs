@@ -264,6 +264,8 @@ namespace Oblavel.TextLayout
                         {
                             this.Properties.Properties.Remove(key);
                         }
+                        this._tabStops = null;
+                        this._barTabs = null;
                     }
                     else
                     {
