@@ -508,7 +508,7 @@ namespace Oblavel.TextLayout {
             Range sectionRange = GetSectionRange(range.Start);
             if (range.End > sectionRange.End)
             {
-                Range sectionRange2 = GetSectionRange(range.End);
+                Range sectionRange2 = GetSectionRange(range.End - 1);
                 sectionRange = new Range(range.Start, sectionRange2.End - range.Start);
             }
             return sectionRange;

@@ -158,7 +158,7 @@ namespace Oblavel.TextLayout
             if (range.End > startSectionRange.End)
             {
                 // The range overlaps one or more section, we need the larger section range.
-                Range endSectionRange = GetSectionRange(attributes, range.End);
+                Range endSectionRange = GetSectionRange(attributes, range.End - 1);
                 startSectionRange.Union(endSectionRange);
             }
             return startSectionRange;
