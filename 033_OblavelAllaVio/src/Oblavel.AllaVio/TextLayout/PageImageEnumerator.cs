@@ -62,6 +62,7 @@ namespace Oblavel.TextLayout {
               imager.DrawPage(epe);
               if (epe.Cancel) {
                 _canceled = true;
+                if (emf != null) emf.Dispose();
                 yield break;
               }
               morePages = epe.HasMorePages;
@@ -69,6 +70,7 @@ namespace Oblavel.TextLayout {
                 yield return epe.Image;
                 continue;
               }
+              emf.Dispose();
             }
             using (var bitmap = new Bitmap(1, 1))
             using (var grfx = Graphics.FromImage(bitmap)) {
