@@ -125,7 +125,7 @@ namespace Oblavel.TextLayout.Forms.Styles
                 }
                 else if ((ffsb != null && ffsb.Value != 0) || (ffsa != null && ffsa.Value != 0))
                 {
-                    if (ffsb == null)
+                    if (ffsb == null || ffsb.Value == 0)
                     {
                         text.Append(", Space After: ");
                         ffsb = ffsa;
