@@ -240,12 +240,12 @@ namespace Oblavel.TextLayout.Forms
         }
         else if (paraAlignment == ParagraphAlignment.Right)
         {
-          graphics.TranslateTransform(-drawRect.X + rect.Width - (drawRect.Right - drawRect.Left) - imgWidth,
+          graphics.TranslateTransform(rect.X - drawRect.X + rect.Width - (drawRect.Right - drawRect.Left) - imgWidth,
             rect.Y + (rect.Height - drawRect.Height)/2);
         }
         else if (paraAlignment == ParagraphAlignment.Center)
         {
-          graphics.TranslateTransform(-drawRect.X + (rect.Width - (drawRect.Right - drawRect.Left))/2,
+          graphics.TranslateTransform(rect.X - drawRect.X + (rect.Width - (drawRect.Right - drawRect.Left))/2,
             rect.Y + (rect.Height - drawRect.Height)/2);
         }
         graphics.TranslateTransform(0, -drawRect.Y);
@@ -257,7 +257,7 @@ namespace Oblavel.TextLayout.Forms
         {
           graphics.ResetTransform();
           graphics.TranslateTransform(rect.X, rect.Y + (rect.Height - img.Height) / 2);
-          Point imgPt = new Point(rect.Right - 4 - img.Width, 0);
+          Point imgPt = new Point(rect.Width - 4 - img.Width, 0);
           DrawImage(graphics, img, imgPt);
         }
       }
