@@ -31,6 +31,34 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal("Hello big world\r", doc.Body.String);
             }
         }
+
+        [Fact]
+        public void ModifyingAStylesFormattingKeepsItsListAndTheListOfTheStylesBasedOnIt()
+        {
+            const Oblavel.TextLayout.Styles.Style.Kind paragraph = Oblavel.TextLayout.Styles.Style.Kind.Paragraph;
+            IDocumentModel doc = new DocumentModel("Item\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+            {
+                IStyleSheetController styles = rich.StyleSheetController;
+                styles.CreateStyle(new StyleModification("List Item", paragraph));
+                StyleModification child = new StyleModification("List Child", paragraph);
+                child.BasedOn = "List Item";
+                styles.CreateStyle(child);
+                styles.ModifyStyle(new StyleModification(doc.StyleSheet["List Item"], new ListDefinition()));
+                int list = doc.StyleSheet["List Item"].ParagraphFormatting.NumberingSequenceID;
+                Assert.True(list > 0, "the style was not given its list");
+
+                StyleModification bold = new StyleModification("List Item", paragraph);
+                bold.Formatting = BoldFormatting().Properties;
+                styles.ModifyStyle(bold);
+                Assert.Equal(list, doc.StyleSheet["List Item"].ParagraphFormatting.NumberingSequenceID);
+
+                StyleModification childBold = new StyleModification("List Child", paragraph);
+                childBold.Formatting = BoldFormatting().Properties;
+                styles.ModifyStyle(childBold);
+                Assert.Equal(list, new ParagraphFormattingProperties(doc.StyleSheet.GetImpliedFormatting("List Child", paragraph)).NumberingSequenceID);
+            }
+        }
     
         [Fact]
         public void TheTableRangeAtAMiddleRowCoversEveryRowOfTheTable()

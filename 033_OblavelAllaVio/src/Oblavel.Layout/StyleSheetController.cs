@@ -345,10 +345,11 @@ namespace Oblavel.TextLayout
                 if (change.Formatting != null)
                 {
                     ParagraphFormattingProperties newFormatting = new ParagraphFormattingProperties(change.Formatting);
-                    int numberingSequenceID = newFormatting.NumberingSequenceID;
+                    int numberingSequenceID = style.ParagraphFormatting.NumberingSequenceID;
                     style.Formatting.Clear();
                     style.Formatting.Copy(change.Formatting);
-                    newFormatting.NumberingSequenceID = numberingSequenceID;
+                    if (style.ParagraphFormatting.NumberingSequenceID != numberingSequenceID)
+                        style.ParagraphFormatting.NumberingSequenceID = numberingSequenceID;
                 }
 
                 if (change.Link.HasValue)
