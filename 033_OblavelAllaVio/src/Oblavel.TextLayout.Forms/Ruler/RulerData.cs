@@ -65,7 +65,7 @@ namespace Oblavel.TextLayout.Forms
             }
             set
             {
-                value = PageSize - MarginA - value;
+                value = PageSize - value;
                 if (_gapList.Count < 2)
                 {
                     _gapList.Add(new Gap(value - 1f, value + 1f, false, true));
