@@ -29,7 +29,9 @@ namespace Oblavel.TextLayout
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            if (Unique)
+                return base.GetHashCode();
+            return Atomic == null ? 0 : Atomic.GetHashCode();
         }
     }
 }
