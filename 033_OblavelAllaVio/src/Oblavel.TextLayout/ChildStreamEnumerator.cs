@@ -82,7 +82,7 @@ namespace Oblavel.TextLayout
             if (attributeStorage.TryGetAttribute(charIndex, "TextAttachment", out ai))
             {
                 TextBox textBox = ai.Attribute as TextBox;
-                if (textBox != null)
+                if (textBox != null && textBox.Body != null)
                 {
                     // we found a textbox stream.. 
                     streams.Add(new ChildStream("TextBox", textBox.Body));
