@@ -150,6 +150,14 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void PlainTextOnTheClipboardIsProvidedAsRtfThatReadsBackTheSame()
+        {
+            string rtf = (string)new TextFormatProvider().Provide("Fee {net}\tC:\\docs\r\nend", DataFormats.Rtf);
+            IDocumentModel doc = Oblavel.TextLayout.IO.RtfSerializer.Load(rtf);
+            Assert.StartsWith("Fee {net}\tC:\\docs\rend", doc.Body.String);
+        }
+
+        [Fact]
         public void ParagraphIsEditedAndASelectionReadsItsFormatting()
         {
             IDocumentModel doc = new DocumentModel("Hello world\r");

@@ -24,7 +24,7 @@ namespace Oblavel.TextLayout {
 
 			if (targetFormat == DataFormats.Rtf) {
 				// need to handle line breaks as \par and \t as \tab
-				string rtf = @"{\rtf1 {" + sourceData.Replace("\r\n","\\par").Replace("\r","\\par").Replace("\t","\\tab") + @"}}";
+				string rtf = @"{\rtf1 {" + sourceData.Replace("\\","\\\\").Replace("{","\\{").Replace("}","\\}").Replace("\r\n","\\par ").Replace("\r","\\par ").Replace("\t","\\tab ") + @"}}";
 				return rtf;
 			} else if (targetFormat == DataFormats.DocumentModel) {
 				// Create a document model 
