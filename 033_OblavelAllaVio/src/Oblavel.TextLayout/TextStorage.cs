@@ -509,7 +509,7 @@ namespace Oblavel.TextLayout {
             if (range.End > sectionRange.End)
             {
                 Range sectionRange2 = GetSectionRange(range.End - 1);
-                sectionRange = new Range(range.Start, sectionRange2.End - range.Start);
+                sectionRange = new Range(sectionRange.Start, sectionRange2.End - sectionRange.Start);
             }
             return sectionRange;
         }
