@@ -88,6 +88,48 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void TextTypedOverTheLastParagraphKeepsTheDocumentsLastParagraphMark()
+        {
+            IDocumentModel doc = new DocumentModel("One\rTwo\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+            using (LayoutManager layout = new LayoutManager())
+            {
+                ParagraphFormattingProperties centred = new ParagraphFormattingProperties();
+                centred.Alignment = ParagraphAlignment.Center;
+                rich.RootController.SetParagraphFormatting(new Range(4, 4), centred);
+                layout.Options.UseSingleTextContainer = true;
+                TextContainer page = new TextContainer();
+                page.TextView = new TextView();
+                page.Size = new SizeF(600f, 800f);
+                layout.TextContainers.Add(page);
+                layout.TextStorage = doc.Body;
+
+                using (Form form = new Form())
+                {
+                    form.ClientSize = new Size(700, 500);
+                    TypingView view = new TypingView(rich, layout);
+                    view.Dock = DockStyle.Fill;
+                    form.Controls.Add(view);
+                    form.Show();
+                    try
+                    {
+                        Assert.True(PumpUntil(() => view.AutoScrollMinSize.Height > 0), "the page was not placed in the view");
+                        view.Select(new Range(4, 4));
+                        view.Type("X");
+                        Assert.Equal("One\rX\r", doc.Body.String);
+                        // the last paragraph's mark is kept with its formatting
+                        ParagraphFormatting last = doc.Body.Attributes.GetAttribute(5, "ParagraphFormatting") as ParagraphFormatting;
+                        Assert.Equal(ParagraphAlignment.Center, last == null ? ParagraphAlignment.Left : last.Alignment);
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void ColouredAndUnderlinedTextIsDrawnAsFormattedAndLettersAtTheirMeasuredWidth()
         {
             IDocumentModel doc = new DocumentModel("Agreement red under\r");

@@ -393,8 +393,8 @@ namespace Oblavel.TextLayout
 		public Range AdjustSelectionForDelete(Range charRange)
 		{
 			ValidateCharRange(charRange);
-			if (charRange.Length > 0 && KeepLastParagraphBreak && charRange.End == TextStorage.Length && charRange.Start == 0)
-				return new Range(0, charRange.Length - 1);
+			if (charRange.Length > 0 && KeepLastParagraphBreak && charRange.End == TextStorage.Length)
+				return new Range(charRange.Start, charRange.Length - 1);
 			return charRange;
 		}
 
