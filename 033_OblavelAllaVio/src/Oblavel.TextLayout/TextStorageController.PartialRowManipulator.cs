@@ -36,7 +36,7 @@ namespace Oblavel.TextLayout
             return RangeF.Empty;
           float RowLeft = _cells[0].Cell.Row.Left;
           float Start = _cells[0].Cell.X - _cells[0].Cell.Width + RowLeft;
-          float End = _cells[_cells.Count - 1].Cell.X;
+          float End = _cells[_cells.Count - 1].Cell.X + RowLeft;
           return new RangeF(Start, End - Start);
         }
       }
