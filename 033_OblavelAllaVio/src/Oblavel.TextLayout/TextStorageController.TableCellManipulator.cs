@@ -72,6 +72,7 @@ namespace Oblavel.TextLayout
       {
         Range result = _controller.ReplaceCellContents(CellRange, documentModel, takeAmbientFormatting);
         _cellBreakIndex = result.End - 1;
+        _cellRange = Range.Invalid;
         RaiseCellContentsChanged();
         return result;
       }
