@@ -51,6 +51,7 @@ namespace Oblavel.TextLayout{
 						}
 						Range.Length = fragment.Range.End - Range.Start;
 					}
+					if(Range.End <= maxRange.Start) continue;
 					Range.Intersect(maxRange);
 					if(Range.Length > 0) return true;
 					index = listCount;
