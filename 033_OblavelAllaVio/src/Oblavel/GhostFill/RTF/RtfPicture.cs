@@ -160,6 +160,10 @@ namespace Oblavel.GhostFill.RTF
 	            _state.Clone(temp._state);
 	            temp._stream = new MemoryStream();
 				_stream.WriteTo(temp._stream);
+				if (_picprop != null)
+				{
+					temp.Shape = _picprop.Clone(new RtfShape(temp.Context)) as RtfShape;
+				}
 			}
 			return NewObject;
 		}
