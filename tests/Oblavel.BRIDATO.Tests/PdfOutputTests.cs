@@ -96,6 +96,52 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        /// <summary>A clip set after a Save (an EMF+ Save record) ends at its Restore: what is drawn after it is not clipped.</summary>
+        [Fact]
+        public void AClipSetAfterASaveEndsAtItsRestore()
+        {
+            MemoryStream pdf = new MemoryStream();
+            iTextSharp.text.Document document = new iTextSharp.text.Document();
+            PdfWriter writer = PdfWriter.GetInstance(document, pdf);
+            document.Open();
+            using (Bitmap page = new Bitmap(200, 100))
+            using (System.Drawing.Font font = new System.Drawing.Font("Arial", 12f))
+            {
+                page.SetResolution(96, 96);
+                using (PdfMetafileGraphics graphics = new PdfMetafileGraphics(writer.DirectContent, page))
+                {
+                    int state = graphics.Save();
+                    graphics.SetClipRect(new RectangleF(0, 0, 30, 20), System.Drawing.Drawing2D.CombineMode.Replace);
+                    graphics.DrawString("Inner", font, new MetafileSolidBrush(Color.Black), new RectangleF(10, 10, 0, 0), StringFormat.GenericTypographic);
+                    graphics.Restore(state);
+                    graphics.DrawString("Outer", font, new MetafileSolidBrush(Color.Black), new RectangleF(10, 50, 0, 0), StringFormat.GenericTypographic);
+                }
+            }
+            document.Close();
+
+            PdfReader reader = new PdfReader(pdf.ToArray());
+            try
+            {
+                // play the graphics states: q saves, Q restores, W and W* clip
+                System.Collections.Generic.Stack<bool> saved = new System.Collections.Generic.Stack<bool>();
+                bool clipped = false, outerClipped = true;
+                PrTokeniser tokens = new PrTokeniser(reader.GetPageContent(1));
+                while (tokens.NextToken())
+                {
+                    string op = tokens.TokenType == PrTokeniser.TK_OTHER ? tokens.StringValue : "";
+                    if (op == "q") saved.Push(clipped);
+                    if (op == "Q") clipped = saved.Pop();
+                    if (op.StartsWith("W")) clipped = true;
+                    if (tokens.TokenType == PrTokeniser.TK_STRING && tokens.StringValue == "Outer") outerClipped = clipped;
+                }
+                Assert.False(outerClipped, "the text after the Restore is drawn outside the clip");
+            }
+            finally
+            {
+                reader.Close();
+            }
+        }
+
         /// <summary>The text a page shows: its content stream's strings, in order.</summary>
         private static string PageText(PdfReader reader, int page)
         {

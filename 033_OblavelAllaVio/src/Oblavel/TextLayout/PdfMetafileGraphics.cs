@@ -125,6 +125,7 @@ namespace Oblavel.TextLayout
 		public void Restore(int state)
 		{
 			_clip = (MetafileRegion)_stack.Pop();
+			_needToWriteClip = true;
 			GraphicsTransform = (Matrix)_stack.Pop();
 		}
 
@@ -1168,6 +1169,9 @@ namespace Oblavel.TextLayout
 			}
 			//Add only supported image for tiling: PNG or JPG
 			iTextSharp.text.Image pdfImage = iTextSharp.text.Image.GetInstance(ImageBytes(bmp, ImageFormat.Png));
+			bmp.Dispose();
+			if (b1 != null || b2 != null || b3 != null)
+				guiBrush.Dispose();
 			if (b1 != null || b2 != null || b3 != null)
 				pdfBrush.AddImage(
 			   pdfImage,
