@@ -19,13 +19,16 @@ namespace Oblavel.TextLayout.Forms
                 size.cx = 0; size.cy = 0;
 
                 HandleRef hFont = new HandleRef(font, font.ToHfont());
+                int hOldFont = 0;
                 try
                 {
-                    NativeCode.SelectObject(hdc, hFont);
+                    hOldFont = NativeCode.SelectObject(hdc, hFont);
                     NativeCode.GetTextExtentPoint32(hdc, text, Math.Min(text.Length, length), ref size);
                 }
                 finally
                 {
+                    if (hOldFont != 0)
+                        NativeCode.SelectObject(hdc, new HandleRef(null, new IntPtr(hOldFont)));
                     NativeCode.DeleteObject(hFont);
                 }
 
