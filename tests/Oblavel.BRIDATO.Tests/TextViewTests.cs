@@ -130,6 +130,17 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void BorderWeightBoxListsTheWeightsOfTheChosenLineStyle()
+        {
+            using (WeightComboBox box = new WeightComboBox())
+            {
+                box.BorderLineStyle = BorderLineStyle.Double;
+                Assert.Equal(6, box.Items.Count);
+                Assert.Equal("3 pt", ((SupportedBorderWeight)box.Items[5]).Name);
+            }
+        }
+
+        [Fact]
         public void ColouredAndUnderlinedTextIsDrawnAsFormattedAndLettersAtTheirMeasuredWidth()
         {
             IDocumentModel doc = new DocumentModel("Agreement red under\r");

@@ -116,7 +116,7 @@ public class BorderJoin {
 public class BorderDefinitions : List<BorderDefinition> {
   public BorderDefinitions() {
     this.Add(new BorderDefinition(BorderLineStyle.None, null, false, SupportedBorderWeight.StandardWeightsNone, false));
-    defaultDefinition = this[0];
+    defaultDefinition = base[0];
     lastDefinition = defaultDefinition;
     this.Add(new BorderDefinition(BorderLineStyle.Single, new BorderTrackDefinition(0, PenStyle.Solid, 1, true), false, SupportedBorderWeight.StandardWeightsA, true));
     this.Add(new BorderDefinition(BorderLineStyle.Dashed, new BorderTrackDefinition(0, PenStyle.MediumDash, 1, true), true, SupportedBorderWeight.StandardWeightsA, true));
