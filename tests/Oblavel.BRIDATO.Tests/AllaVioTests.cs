@@ -70,6 +70,28 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void SelectorGroupOfAListConceptIsSavedAndLoaded()
+        {
+            IConceptLibrary cl = MakeLibrary();
+            IListConcept parties = ConceptLibraryFactory.CreateListConcept("Parties");
+            parties.References = new string[] { "Project" };
+            ISelector first = ConceptLibraryFactory.CreateSelector("first");
+            first.SelectorGroup = 2;
+            parties.Selectors.Add(first);
+            cl.Concepts.Add(parties);
+
+            IConceptLibrary loaded;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                ConceptLibrarySerializer.Serialize(stream, cl);
+                stream.Position = 0;
+                loaded = ConceptLibrarySerializer.Deserialize(stream);
+            }
+
+            Assert.Equal(2, ((IListConcept)loaded.Concepts["Parties"]).Selectors["first"].SelectorGroup);
+        }
+
+        [Fact]
         public void VerifierReportsADomainModelOfAnUnknownConcept()
         {
             IConceptLibrary cl = MakeLibrary();

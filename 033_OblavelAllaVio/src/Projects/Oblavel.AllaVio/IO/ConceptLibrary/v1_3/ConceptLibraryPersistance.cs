@@ -242,6 +242,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 			selector.explanation = getExplanationData(iSelector.Explanation);
 			selector.singleton = iSelector.IsSingleton;
 			selector.selectorKinds = getRefList(iSelector.References);
+			selector.selectorGroup = iSelector.SelectorGroup;
 			selector.locked = iSelector.Locked;
 			selector.guid = iSelector.Guid.ToString();
 			selector.grammer = iSelector.Grammar.ToString();
