@@ -146,9 +146,9 @@ namespace Oblavel.TextLayout.DocumentProperties
 		public bool TryGetValueType(object key, out Type type)
 		{
 			object value;
-			if (TryGetValue(key, out value))
+			if (base.TryGetValue(key, out value))
 			{
-				type = value.GetType();
+				type = value == null ? typeof(object) : value.GetType();
 				return true;
 			}
 			else
@@ -161,10 +161,10 @@ namespace Oblavel.TextLayout.DocumentProperties
 		public bool TryGetValueAndType<T>(object key, out T value, out Type type)
 		{
 			object candidate;
-			if (TryGetValue(key, out candidate))
+			if (base.TryGetValue(key, out candidate))
 			{
-				type = candidate.GetType();
-				if (typeof(T).IsAssignableFrom(type))
+				type = candidate == null ? typeof(object) : candidate.GetType();
+				if (candidate == null ? !typeof(T).IsValueType || Nullable.GetUnderlyingType(typeof(T)) != null : typeof(T).IsAssignableFrom(type))
 				{
 					value = (T)candidate;
 					return true;
@@ -206,9 +206,14 @@ namespace Oblavel.TextLayout.DocumentProperties
 		}
 
 		public CommonDocumentProperties(CommonDocumentProperties source)
-			: base(source)
+			: base()
 		{
+			if (source == null) throw new ArgumentNullException("source");
 			AddPropertyNames();
+			foreach (string name in source.Names)
+			{
+				SetProperty(name, source.GetProperty<object>(name));
+			}
 		}
 
 		public override object Clone()
@@ -308,6 +313,15 @@ namespace Oblavel.TextLayout.DocumentProperties
 			set { _guid = value; }
 		}
 
+		private static bool IsSystemName(string propertyName)
+		{
+			foreach (string name in new string[] { PropertyNames.Title, PropertyNames.Author, PropertyNames.Subject, PropertyNames.CreateDate })
+			{
+				if (StringComparer.InvariantCultureIgnoreCase.Equals(name, propertyName)) return true;
+			}
+			return false;
+		}
+
 		private object GetPropertyValue(string propertyName)
 		{
 			return _system.Contains(propertyName) ? _system.GetProperty<object>(propertyName) : _custom.GetProperty<object>(propertyName);
@@ -337,7 +351,14 @@ namespace Oblavel.TextLayout.DocumentProperties
 
 		public void SetProperty<T>(string propertyName, T value)
 		{
-			_custom.SetProperty(propertyName, value);
+			if (IsSystemName(propertyName))
+			{
+				_system.SetProperty(propertyName, value);
+			}
+			else
+			{
+				_custom.SetProperty(propertyName, value);
+			}
 		}
 
 		public void RemoveProperty(string propertyName)

@@ -185,6 +185,20 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void DocumentPropertiesAreKeptInACopyOfTheDocument()
+        {
+            IDocumentModel doc = new DocumentModel("Deed\r");
+            doc.Properties.Title = "Deed of variation";
+            doc.Properties.Author = null;
+            doc.Properties.SetProperty("Subject", "Works");
+
+            IDocumentModel copy = (IDocumentModel)doc.Clone();
+            Assert.Equal("Deed of variation", copy.Properties.Title);
+            Assert.Null(copy.Properties.Author);
+            Assert.Equal("Works", copy.Properties.Subject);
+        }
+
+        [Fact]
         public void RtfIsReadIntoADocumentModelAndWrittenBack()
         {
             IDocumentModel doc = Oblavel.TextLayout.IO.RtfSerializer.Load(
