@@ -107,6 +107,14 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void RtfThatEndsInsideAKeptGroupKeepsItsText()
+        {
+            RtfDocument doc = new RtfDocument(@"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\pard Clause 1\par Clause 2{\*\generator Word");
+
+            Assert.Equal("Clause 1\r\nClause 2\r\n", doc.ToString(true));
+        }
+
+        [Fact]
         public void RtfDomLiteProgramWritesTheTextOfItsDocument()
         {
             // The program reads and writes fixed Windows paths; on Linux these are file names in the

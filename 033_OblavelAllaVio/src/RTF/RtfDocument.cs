@@ -354,7 +354,8 @@ namespace Oblavel.GhostFill.RTF
 			}
 
 			// Unbalanced end: close what is still open.
-			while (depth > 0 && skipDepth == 0)
+			if (skipDepth > 0) depth = skipDepth;	// groups inside a skipped group were never opened
+			while (depth > 0)
 			{
 				CloseGroup();
 				depth--;
