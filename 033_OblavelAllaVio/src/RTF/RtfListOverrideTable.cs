@@ -215,6 +215,9 @@ namespace Oblavel.GhostFill.RTF
 					sb.Append(@"\plain ");
 				}
 
+				// Compute the list number text (adds the level's character formatting)
+				string numberText = GetNextLSNumber(LS, ilvl, listTextFmt);
+
 				// Append the editor's formatting commands
 				int len = sb.Length;
 				fmt.WriteRichText(sb);
@@ -225,7 +228,7 @@ namespace Oblavel.GhostFill.RTF
 				}
 
 				// Write the computed list number text
-				WriteStringAsRtf(GetNextLSNumber(LS, ilvl, listTextFmt), true, sb);
+				WriteStringAsRtf(numberText, true, sb);
 
 				// Close destination and return
 				sb.Append('}');
