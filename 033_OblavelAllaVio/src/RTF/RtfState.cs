@@ -515,7 +515,8 @@ namespace Oblavel.GhostFill.RTF
 
         // Clone substates.
         for (int i = 0; i <= rwend_ss; i++)
-          items_ss[i].Definition.Clone(TargetState.items_ss[i].Definition);
+          if (items_ss[i].Definition != null)
+            TargetState.items_ss[i].Definition = items_ss[i].Definition.Clone(new RtfState(items_ss[i].Definition.Context));
       }
 
       return TargetState;
@@ -523,17 +524,17 @@ namespace Oblavel.GhostFill.RTF
 
     public void Pack()  // R/W only
     {
-      int i = 0;
+      int i = rwstart;
 
       // Pack items.
-      for (int j = 0; j <= rwend; j++)
+      for (int j = rwstart; j <= rwend; j++)
         if (items[j].Control != RtfControlID.unknown_control)
           items[i++] = items[j];
       rwend = i - 1;
 
       // Pack items_ss.
-      i = 0;
-      for (int j = 0; j <= rwend_ss; j++)
+      i = rwstart_ss;
+      for (int j = rwstart_ss; j <= rwend_ss; j++)
         if (items_ss[j].Control != RtfControlID.unknown_control)
           items_ss[i++] = items_ss[j];
       rwend_ss = i - 1;
@@ -907,6 +908,9 @@ namespace Oblavel.GhostFill.RTF
       {
         int index = LookupValue(control);
 
+        if (index < 0)
+          continue;
+
         ItemToRtf(index + rostart, sb);
 
         if (Delete)
@@ -927,6 +931,9 @@ namespace Oblavel.GhostFill.RTF
       foreach (RtfStateMutex mutex in StateMutexes)
       {
         int index = LookupMutexProp(mutex);
+
+        if (index < 0)
+          continue;
 
         ItemToRtf(index + rostart, sb);
         
