@@ -940,7 +940,7 @@ public class RtfFontTable : RtfObject, System.Collections.IEnumerable
                 }
                 else
                 {
-                    if (font.Name == Name)
+                    if (font.Name == Name.Substring(0, Name.IndexOf(';')))
                     {
                         break;
                     }
@@ -1154,7 +1154,7 @@ public class RtfFontTable : RtfObject, System.Collections.IEnumerable
 
             if (font.FontEmb is not null)
             {
-                font.WriteRichText(sb);
+                font.FontEmb.WriteRichText(sb);
             }
 
             if (ind >= 0)
