@@ -160,6 +160,24 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void ACopiedDocumentKeepsTheNamesOfItsScenariosAndReportsTheirChanges()
+        {
+            RawDocument doc = new RawDocument(new DocumentModel("Dear <Name>\r"));
+            Oblavel.AllaVio.Scenarios.Scenario second = new Oblavel.AllaVio.Scenarios.Scenario();
+            doc.ScenarioModel.Scenarios.Add(second);
+            doc.ScenarioModel.Scenarios.ActiveScenario = second;
+
+            RawDocument copy = (RawDocument)doc.Clone();
+
+            Oblavel.AllaVio.Scenarios.ScenarioModel.ScenarioList scenarios = copy.ScenarioModel.Scenarios;
+            Assert.Equal(new string[] { "Default", "Default1" }, new string[] { scenarios[0].Name, scenarios[1].Name });
+            int changes = 0;
+            copy.ScenarioModel.ScenarioModelChanged += delegate { changes++; };
+            scenarios[1].Name = "Paid";
+            Assert.Equal(1, changes);
+        }
+
+        [Fact]
         public void AllaVioDocumentIsWrittenAndReadBackWithItsMarkup()
         {
             IFillPoint fillPoint;

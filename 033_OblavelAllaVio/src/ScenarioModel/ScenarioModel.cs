@@ -68,6 +68,9 @@ namespace Oblavel.AllaVio.Scenarios
         {
             var scenarioModel = new ScenarioModel();
             scenarioModel._scenarioList = new ScenarioList(scenarioModel);
+            scenarioModel._scenarioList.ScenarioAdded += scenarioModel.ScenarioList_ScenarioAdded;
+            scenarioModel._scenarioList.ScenarioRemoved += scenarioModel.ScenarioList_ScenarioRemoved;
+            scenarioModel.AttachScenarioEvents(scenarioModel._scenarioList.ActiveScenario, true);
             foreach (var scenario in _scenarioList)
             {
                 var scenarioClone = scenario.Clone() as Scenario;
@@ -78,6 +81,11 @@ namespace Oblavel.AllaVio.Scenarios
                     scenarioModel.Scenarios.ActiveScenario = scenarioClone;
                     scenarioModel.Scenarios.Remove(torem);
                 }
+            }
+            for (int i = 0; i < _scenarioList.Count; i++)
+            {
+                if (scenarioModel._scenarioList[i].Name != _scenarioList[i].Name)
+                    scenarioModel._scenarioList[i].Name = _scenarioList[i].Name;
             }
             return scenarioModel;
         }
