@@ -75,7 +75,7 @@ namespace Oblavel.AllaVio
 			{
 				case OptionNames.ClassicSideBars:
 					nestedLines = (bool)e.Value;
-					if (LayoutManager != null)
+					if (LayoutManager != null && sidebarList != null)
 					{
 						InvalidateViewForSidebars(sidebarList, TextView.VisibleRect);
 						DestroySideBars();
@@ -375,9 +375,9 @@ namespace Oblavel.AllaVio
 						loc = paraRange.End;
 					Range tempRange;
 					RectangleF rect = layoutManager.LineFragmentUsedRectForGlyphAtIndex(loc, out tempRange, false);
-					rect.Width = 1;
 					if (!rect.Equals(RectangleF.Empty)) 
 					{
+						rect.Width = 1;
 						PointF point = new PointF(this.LayoutBoundary.X - 2, rect.Y + rect.Height / 2);
 						if (!sidebarPart.Rect.Equals(rect) || !sidebarPart.Location.Equals(point))
 						{
@@ -564,7 +564,7 @@ namespace Oblavel.AllaVio
 
 		public override int Compare(Sidebar item1, Sidebar item2)
 		{
-			return (int)(item2.Bounds.Y - item1.Bounds.Y);
+			return item2.Bounds.Y.CompareTo(item1.Bounds.Y);
 		}
 	}
 
