@@ -206,7 +206,7 @@ namespace Oblavel.TextLayout.Generic
 				else
 				{
 					base.InsertItem(value, newIndex);
-					RemoveItems(index, 1);
+					RemoveItems(newIndex < index ? index + 1 : index, 1);
 				}
 			}
 		}
