@@ -65,9 +65,14 @@ namespace Oblavel.AllaVio.ConceptLibrary
 			ConceptLibrary clone = new ConceptLibrary();
 			clone.explanation = this.explanation;
 			clone.Name = this.Name;
+			clone._versionIdentifier = this._versionIdentifier;
 
 			foreach (Concept concept in _conceptList)
 			{
+				if (concept is IteratorConcept || concept is SubscriptionConcept)
+				{
+					continue;
+				}
 				if (concept is ListConcept)
 				{
 					ListConcept clonedConcept = (concept as ListConcept).Clone() as ListConcept;
