@@ -209,6 +209,7 @@ namespace Oblavel.TextLayout.Forms
 			{
 				int selectedIndex = this.SelectedIndex;
 				var selectedWeight = this.SelectedWeight;
+				bool hadSelection = ( selectedIndex >= 0 );
 
 				this.Items.Clear();
 
@@ -225,7 +226,10 @@ namespace Oblavel.TextLayout.Forms
 				if ( selectedIndex >= this.Items.Count )
 					selectedIndex = this.Items.Count - 1;
 
-				this.SelectedIndex = selectedIndex;
+				if ( hadSelection )
+					this.SelectedWeight = selectedWeight;
+				else
+					this.SelectedIndex = selectedIndex;
 				this.Enabled = ( this.Items.Count > 0 );
 			}
 			finally
