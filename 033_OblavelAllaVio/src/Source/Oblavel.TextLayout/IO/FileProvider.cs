@@ -236,7 +236,8 @@ namespace Oblavel.TextLayout.IO
 			foreach (Directory d in directoriesToAdd)
 			{
 				directoriesToRemove.Remove(d);
-				if (AddDirectory(d) == _currentTask)
+				AddDirectory(d);
+				if (new EnumerateFilesTask(this, d).Equals(_currentTask))
 					currentTaskOk = true;
 			}
 			if (!currentTaskOk)
@@ -401,7 +402,19 @@ namespace Oblavel.TextLayout.IO
 					queue.RemoveAt(0);
 					if (dir.Exists)
 					{
-						FileInfo[] files = dir.GetFiles(_fileProvider.SearchPattern);
+						FileInfo[] files;
+						try
+						{
+							files = dir.GetFiles(_fileProvider.SearchPattern);
+						}
+						catch (IOException)
+						{
+							files = new FileInfo[0];
+						}
+						catch (UnauthorizedAccessException)
+						{
+							files = new FileInfo[0];
+						}
 						foreach (FileInfo fi in files)
 						{
 							if ((fi.Attributes & FileAttributes.Hidden) == 0)
@@ -412,7 +425,20 @@ namespace Oblavel.TextLayout.IO
 
 						if (recurse)
 						{
-							foreach (DirectoryInfo sub in dir.GetDirectories())
+							DirectoryInfo[] subs;
+							try
+							{
+								subs = dir.GetDirectories();
+							}
+							catch (IOException)
+							{
+								subs = new DirectoryInfo[0];
+							}
+							catch (UnauthorizedAccessException)
+							{
+								subs = new DirectoryInfo[0];
+							}
+							foreach (DirectoryInfo sub in subs)
 							{
 								if ((sub.Attributes & FileAttributes.Hidden) == 0)
 									queue.Insert(0, sub);
@@ -653,16 +679,26 @@ namespace Oblavel.TextLayout.IO
 			private void OnFileChanged(string path, FileProviderChangeKind changeKind)
 			{
 				FileProviderChangeEventArgs arg = new FileProviderChangeEventArgs(path, changeKind);
-				if (_changedQueue.Contains(arg))
-					_changedQueue.Remove(arg);
-				_changedQueue.Add(arg);
+				lock (_changedQueue)
+				{
+					if (_changedQueue.Contains(arg))
+						_changedQueue.Remove(arg);
+					_changedQueue.Add(arg);
+				}
 				_fileProvider.SynchronizingObject.BeginInvoke(new InvokeDelegate(this.ApplyFileChanges), null);
 			}
 
 			private void ApplyFileChanges()
 			{
-				FileProviderChangeEventArgs[] changes = _changedQueue.ToArray();
-				_changedQueue.Clear();
+				FileProviderChangeEventArgs[] changes;
+				lock (_changedQueue)
+				{
+					changes = _changedQueue.ToArray();
+					_changedQueue.Clear();
+				}
+
+				if (!_fileProvider._directories.ContainsKey(this.Directory))
+					return;
 
 				foreach (FileProviderChangeEventArgs arg in changes)
 				{
