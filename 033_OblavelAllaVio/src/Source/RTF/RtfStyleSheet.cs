@@ -401,7 +401,14 @@ namespace Oblavel.GhostFill.RTF
                 else
                 {
                     RtfStyle style = this.Add(Control, Value);
-                    this.items[this.IndexOf(style)] = value;
+                    if (style != null)
+                    {
+                        this.items[this.IndexOf(style)] = value;
+                    }
+                    else
+                    {
+                        this.items.Add(value);
+                    }
                 }
             }
         }
