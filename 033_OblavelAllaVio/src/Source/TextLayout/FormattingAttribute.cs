@@ -413,7 +413,7 @@ namespace Oblavel.TextLayout
                             TabStop tab1 = Value[i].Value;
                             if (tab1.X.Equals(tab2.Value.X))
                             {
-                                found = true;
+                                found = Value[i].AppliesTo == ApplyMultiplicity.ApplyToAll;
                                 break;
                             }
                         }
@@ -569,7 +569,7 @@ namespace Oblavel.TextLayout
                             BarTab tab1 = Value[i];
                             if (Helpers.Eq(tab1.Value, tab2.Value))
                             {
-                                found = true;
+                                found = tab1.AppliesTo == ApplyMultiplicity.ApplyToAll;
                                 break;
                             }
                         }
