@@ -38,6 +38,7 @@ namespace Oblavel.TextLayout
 				{
 					CheckCapacity(value);
 					count = value;
+					lastIndex = count > 0 ? items[count - 1].Index : int.MinValue;
 				}
 			}
 		}
