@@ -708,7 +708,7 @@ namespace Oblavel.TextLayout.Forms
                 }
                 tc = lastBox.TextBoxTextView.TextContainer;
                 Debug.Assert(tc.TextView != null);
-                lpoint = tc.TextView.LayoutUnits(lpoint);
+                lpoint = LayoutUnits(point, tc);
                 rect.Location = lpoint;
                 if (tc.LayoutManager == null)
                 {
