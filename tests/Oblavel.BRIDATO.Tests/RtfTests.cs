@@ -2,6 +2,7 @@ using System.Drawing;
 using Oblavel.GhostFill.RTF;
 using Oblavel.TextLayout;
 using Oblavel.TextLayout.IO;
+using Oblavel.TextLayout.Styles;
 using Range = Oblavel.TextLayout.Range;
 using Xunit;
 
@@ -67,6 +68,18 @@ namespace Oblavel.BRIDATO.Tests
 
             Assert.NotNull(doc.Body.Attributes.GetAttribute(0, "Underline"));
             Assert.Null(doc.Body.Attributes.GetAttribute(6, "Underline"));
+        }
+
+        [Fact]
+        public void AStyleBasedOnAMissingStyleKeepsItsFormatting()
+        {
+            RtfDocument rtf = new RtfDocument(@"{\rtf1\ansi{\fonttbl{\f0 Arial;}}{\stylesheet{\s1\sbasedon5\b Heading;}}\pard\s1 Title\par}");
+            StyleSheet styles = new StyleSheet();
+
+            RtfStyleConverter.Convert(rtf, styles);
+
+            Assert.True(string.IsNullOrEmpty(styles["Heading"].BasedOn));
+            Assert.NotNull(styles["Heading"].Formatting["Bold"]);
         }
 
         [Fact]

@@ -87,13 +87,13 @@ namespace Oblavel.TextLayout.IO
 
 				IStyle basedOnStyle = null;
 
-				if (basedOnRtfStyle == null)
-					basedOnRtfStyle = rtfStyle;
+				if (basedOnRtfStyle != null)
+				{
+					basedOnStyle = m_stylesheet[basedOnRtfStyle.Name];
 
-				basedOnStyle = m_stylesheet[basedOnRtfStyle.Name];
-
-				if (basedOnStyle == null)
-					basedOnStyle = LoadStyle(basedOnRtfStyle);
+					if (basedOnStyle == null)
+						basedOnStyle = LoadStyle(basedOnRtfStyle);
+				}
 
 				if (basedOnStyle != null)
 				{
