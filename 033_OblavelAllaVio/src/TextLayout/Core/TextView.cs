@@ -42,6 +42,7 @@ namespace Oblavel.TextLayout
 
                     ITextContainer prev = _textContainer;
                     _textContainer = value;
+                    _boundsRectValid = false;
 
                     if (prev != null && prev.TextView == this)
                     {
