@@ -429,8 +429,10 @@ namespace Oblavel.TextLayout
 						MetafilePath boundary;
 						if ((brushFlags & 0x01) != 0)
 						{
-							br.ReadInt32(); // path size
+							int pathSize = br.ReadInt32();
+							long pathStart = br.BaseStream.Position;
 							boundary = ReadPath(br);
+							br.BaseStream.Position = pathStart + pathSize;
 						}
 						else
 						{
@@ -579,8 +581,13 @@ namespace Oblavel.TextLayout
 				case 0x10000000:
 					return new MetafileRegion(MetafilePath.FromRectangle(ReadRect(br, false)));
 				case 0x10000001:
-					br.ReadInt32(); // path size
-					return new MetafileRegion(ReadPath(br));
+					{
+						int pathSize = br.ReadInt32();
+						long pathStart = br.BaseStream.Position;
+						MetafilePath path = ReadPath(br);
+						br.BaseStream.Position = pathStart + pathSize;
+						return new MetafileRegion(path);
+					}
 				case 0x10000002:
 					return new MetafileRegion(new MetafilePath());
 				case 0x10000003:
@@ -615,6 +622,19 @@ namespace Oblavel.TextLayout
 					return StreamImage(br.ReadBytes((int)(br.BaseStream.Length - br.BaseStream.Position)));
 
 				Bitmap bitmap = new Bitmap(width, height, pixelFormat);
+				if ((pixelFormat & PixelFormat.Indexed) != 0)
+				{
+					br.ReadInt32(); // palette flags
+					int paletteCount = br.ReadInt32();
+					ColorPalette palette = bitmap.Palette;
+					for (int i = 0; i < paletteCount; i++)
+					{
+						Color entry = Color.FromArgb(br.ReadInt32());
+						if (i < palette.Entries.Length)
+							palette.Entries[i] = entry;
+					}
+					bitmap.Palette = palette;
+				}
 				BitmapData bits = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, pixelFormat);
 				try
 				{
