@@ -45,7 +45,7 @@ namespace Oblavel.TextLayout
 
 		private string GetFontDirectory()
 		{
-			var sb = new StringBuilder();
+			var sb = new StringBuilder(260); // MAX_PATH
 			try { SHGetFolderPath(IntPtr.Zero, 0x14, IntPtr.Zero, 0, sb); }
 			catch (DllNotFoundException) { return Environment.GetFolderPath(Environment.SpecialFolder.Fonts); } // no shell32 (Mono)
 			return sb.ToString();
@@ -100,14 +100,18 @@ namespace Oblavel.TextLayout
 
 					var savedNames = new List<string>(names);
 
-					if (bold || italic)
 					{
 						for (int n = names.Count - 1; n >= 0; n--)
 						{
-							if (bold && !names[n].ToLowerInvariant().Contains("bold"))
+							string lower = names[n].ToLowerInvariant();
+							bool isBold = lower.Contains("bold");
+							bool isItalic = lower.Contains("italic") || lower.Contains("oblique");
+							string rest = lower.Substring(fontName.Length).Split('(')[0];
+							if (rest.Replace("bold", "").Replace("italic", "").Replace("oblique", "").Replace("regular", "").Trim().Length != 0)
 								names.RemoveAt(n);
-							else if (italic && (!names[n].ToLowerInvariant().Contains("italic")
-										&& !names[n].ToLowerInvariant().Contains("oblique")))
+							else if (bold != isBold)
+								names.RemoveAt(n);
+							else if (italic != isItalic)
 								names.RemoveAt(n);
 						}
 					}
