@@ -69,6 +69,7 @@ namespace Oblavel.TextLayout {
     RangeFormatterProperties.AttributeRunIteratorHandler Handler() {
       Range rowRange = Range.Invalid;
       IAttributeStorage attr = Attributes;
+      _selectedRows.Clear();
       foreach (Range r in Ranges) {
         _selectedRows.AddRange(TableHelpers.GetRowsForRange(attr,r));
       }
