@@ -202,7 +202,7 @@ namespace Oblavel.TextLayout.Forms {
             throw new RulerException(string.Format("The tab specified by tabIndex ({0}) is not in the RulerData's TabList", tabIndex));
         }
         public RectangleF GetIndentRect(IndentKind indentKind) {
-            if (this.RulerData.SelectedGapIndex >= this.RulerData.GapList.Count) {
+            if (this.RulerData.SelectedGapIndex + 1 >= this.RulerData.GapList.Count) {
                 return RectangleF.Empty;
             }
             Gap g2 = this.RulerData.GapList[this.RulerData.SelectedGapIndex].Clone();
