@@ -262,6 +262,10 @@ namespace Oblavel.TextLayout {
 
                     for (int a = 0; a < count; a++) {
                         attrType attribute = this.Attributes[a];
+                        if (object.ReferenceEquals(attribute, null)) {
+                            continue;
+                        }
+
                         List<int> indexes;
                         this._rangesForAttributes.TryGetValue(attribute, out indexes);
                         if (indexes == null) {
