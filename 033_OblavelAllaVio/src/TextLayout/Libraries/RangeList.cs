@@ -486,7 +486,7 @@ namespace Oblavel.TextLayout {
         /// <param name="location">The location to trim from.</param>
         /// --------------------------------------------------------------------
         public void TrimRight(int location) {
-            if (this._count <= 0 || this._items[this._count - 1].Start < location) {
+            if (this._count <= 0 || this._items[this._count - 1].Start + this._items[this._count - 1].Length <= location) {
                 return;
             }
 
@@ -596,7 +596,14 @@ namespace Oblavel.TextLayout {
                 return range;
             }
 
-            int index = ~this.IndexOf(start);
+            int index = this.IndexOf(start);
+
+            /* a zero length range inside an existing range is already covered */
+            if (index >= 0) {
+                return this._items[index];
+            }
+
+            index = ~index;
 
             /* set a flag to indicate whether we can merge with the range
              * before the insertion point, and also calculate an intermediate
