@@ -59,6 +59,24 @@ namespace Oblavel.BRIDATO.Tests
                 Assert.Equal(list, new ParagraphFormattingProperties(doc.StyleSheet.GetImpliedFormatting("List Child", paragraph)).NumberingSequenceID);
             }
         }
+
+        [Fact]
+        public void AStyleEditedInACopiedDocumentFormatsAnew()
+        {
+            const Oblavel.TextLayout.Styles.Style.Kind paragraph = Oblavel.TextLayout.Styles.Style.Kind.Paragraph;
+            IDocumentModel doc = new DocumentModel("Title\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+                rich.StyleSheetController.CreateStyle(new StyleModification("Title", paragraph));
+            IDocumentModel copy = (IDocumentModel)doc.Clone();
+            using (RichDocumentController rich = new RichDocumentController(copy))
+            {
+                Assert.False(new FontFormattingProperties(copy.StyleSheet.GetImpliedFormatting("Title", paragraph)).Bold);
+                StyleModification bold = new StyleModification("Title", paragraph);
+                bold.Formatting = BoldFormatting().Properties;
+                rich.StyleSheetController.ModifyStyle(bold);
+                Assert.True(new FontFormattingProperties(copy.StyleSheet.GetImpliedFormatting("Title", paragraph)).Bold);
+            }
+        }
     
         [Fact]
         public void TheTableRangeAtAMiddleRowCoversEveryRowOfTheTable()

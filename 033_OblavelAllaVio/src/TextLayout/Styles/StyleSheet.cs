@@ -100,7 +100,7 @@ namespace Oblavel.TextLayout.Styles
         public IStyle Clone(IStyle style)
         {
 			Style copy = ((ICloneable)style).Clone() as Style;
-			m_styles.Add(copy);
+			AddStyle(copy);
 			return copy;
         }
 
@@ -312,6 +312,7 @@ namespace Oblavel.TextLayout.Styles
             foreach (Style s in m_styles)
             {
                 Style copy = s.Clone() as Style;
+                copy.StyleChanged += target.OnStyleChangedHandler;
                 target.m_styles.Add(copy);
             }
         }
