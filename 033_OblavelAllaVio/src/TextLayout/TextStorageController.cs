@@ -146,7 +146,7 @@ namespace Oblavel.TextLayout
 
 			IProperties properties = new Properties();
 			IRangeFormatter formatter = CreateRangeFormatter();
-			formatter.SetRange(charRange, true);
+			formatter.SetRange(sectionRange, true);
 			formatter.Section.Update();
 			properties.Copy(formatter.Section);
 
@@ -1123,7 +1123,7 @@ namespace Oblavel.TextLayout
 			while(cursor < charRange.End)
 			{
 				original.SplitRange(cursor);
-				Range paragraphPiece = attributes.GetParagraphRange(charRange.End);
+				Range paragraphPiece = attributes.GetParagraphRange(cursor);
 				cursor = paragraphPiece.End;
 			}
 
