@@ -79,7 +79,7 @@ namespace Oblavel.TextLayout
 
 		private AttributeKind GetAttributeKind(string name, bool create)
 		{
-			if (object.ReferenceEquals(name, "Font"))
+			if (string.Equals(name, "Font"))
 			{
 				if (_fontAttributes == null)
 				{
@@ -88,7 +88,7 @@ namespace Oblavel.TextLayout
 				}
 				return _fontAttributes;
 			}
-			else if (object.ReferenceEquals(name, "BaselineOffset"))
+			else if (string.Equals(name, "BaselineOffset"))
 			{
 				if (_baseLineOffsetAttributes == null)
 				{
@@ -97,7 +97,7 @@ namespace Oblavel.TextLayout
 				}
 				return _baseLineOffsetAttributes;
 			}
-			else if (object.ReferenceEquals(name, "CharacterFormatting"))
+			else if (string.Equals(name, "CharacterFormatting"))
 			{
 				if (_characterFormattingAttributes == null)
 				{
@@ -106,7 +106,7 @@ namespace Oblavel.TextLayout
 				}
 				return _characterFormattingAttributes;
 			}
-			else if (object.ReferenceEquals(name, "ParagraphFormatting"))
+			else if (string.Equals(name, "ParagraphFormatting"))
 			{
 				if (_paragraphFormattingAttributes == null)
 				{
@@ -115,7 +115,7 @@ namespace Oblavel.TextLayout
 				}
 				return _paragraphFormattingAttributes;
 			}
-			else if (object.ReferenceEquals(name, "HardInvalidate"))
+			else if (string.Equals(name, "HardInvalidate"))
 			{
 				if (_hardInvalidateAttributes == null)
 				{
@@ -124,7 +124,7 @@ namespace Oblavel.TextLayout
 				}
 				return _hardInvalidateAttributes;
 			}
-			else if (object.ReferenceEquals(name, "AtomicSelection"))
+			else if (string.Equals(name, "AtomicSelection"))
 			{
 				if (_atomicSelectionAttributes == null)
 				{
