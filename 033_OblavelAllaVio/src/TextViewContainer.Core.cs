@@ -430,7 +430,7 @@ namespace Oblavel.TextLayout.Forms
                         circle.AddEllipse(lens);
                         g.SetClip(circle);
                         g.FillEllipse(SystemBrushes.AppWorkspace, lens);
-                        g.TranslateTransform(-_magnifierLocation.X, -_magnifierLocation.Y);
+                        g.TranslateTransform(-_magnifierLocation.X - AutoScrollPosition.X, -_magnifierLocation.Y - AutoScrollPosition.Y);
                         g.ScaleTransform(2f, 2f, MatrixOrder.Append);
                         g.TranslateTransform(_magnifierLocation.X, _magnifierLocation.Y, MatrixOrder.Append);
                         g.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y, MatrixOrder.Append);
