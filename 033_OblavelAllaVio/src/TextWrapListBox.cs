@@ -67,7 +67,7 @@ namespace Oblavel.TextLayout.Forms
                 {
                     TextWrapListItem item = this.Items[e.Index] as TextWrapListItem;
                     Image image = null;
-                    if (this._imageList.Images.Count > item.ImageIndex)
+                    if (item.ImageIndex >= 0 && this._imageList.Images.Count > item.ImageIndex)
                     {
                         image = this._imageList.Images[item.ImageIndex];
                     }
@@ -75,6 +75,7 @@ namespace Oblavel.TextLayout.Forms
                     if (image != null)
                     {
                         layoutRectangle.Offset(new Point(image.Width, 2));
+                        layoutRectangle.Width -= image.Width;
                     }
                     if (image != null)
                     {
