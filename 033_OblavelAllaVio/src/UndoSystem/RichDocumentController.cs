@@ -273,7 +273,7 @@ namespace Oblavel.TextLayout
 			}
 		}
 
-		private static KnownFeatureCollection _knownFeatures;
+		private KnownFeatureCollection _knownFeatures;
 
 		protected KnownFeatureCollection KnownFeatures
 		{
