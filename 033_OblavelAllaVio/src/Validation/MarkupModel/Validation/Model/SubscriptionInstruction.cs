@@ -107,7 +107,7 @@ namespace Oblavel.AllaVio.MarkupModel.Validation.Model {
 			PrimitiveReference primitive = reference as PrimitiveReference;
 			ConceptReference cref = reference as ConceptReference;
 			System.Text.StringBuilder message = new System.Text.StringBuilder();
-			if (primitive != null || (cref != null && cref.Attribute != null)) {
+			if ((primitive != null && primitive.ConceptAttribute != null) || (cref != null && cref.Attribute != null)) {
 				IAttribute attribute = primitive == null ? cref.Attribute : primitive.ConceptAttribute;
 				message.Append("The attribute '" + attribute.Name + "' does not support being used as a published-content-source name.");
 			}
@@ -124,7 +124,7 @@ namespace Oblavel.AllaVio.MarkupModel.Validation.Model {
 			PrimitiveReference primitive = reference as PrimitiveReference;
 			ConceptReference cref = reference as ConceptReference;
 			System.Text.StringBuilder message = new System.Text.StringBuilder();
-			if (primitive != null) {
+			if (primitive != null && primitive.ConceptAttribute != null) {
 				message.Append("The attribute '" + primitive.ConceptAttribute.Name + "' on concept '" + primitive.ConceptAttribute.Owner.Name + "' has no kinds, and cannot");
 			}
 			else {
