@@ -222,8 +222,7 @@ namespace Oblavel.TextLayout.Forms
             {
                 if (AutomaticColorSelected != value)
                 {
-                    m_automaticButton.Checked = value;
-                    SelectedColor = Color.Empty;
+                    SelectedColor = value ? Color.Empty : (System.Nullable<System.Drawing.Color>)null;
                 }
             }
         }
