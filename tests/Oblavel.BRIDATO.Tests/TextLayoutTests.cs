@@ -133,6 +133,28 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void UnderlineToggledOnUnderlinedTextIsTakenOff()
+        {
+            IDocumentModel doc = new DocumentModel("Alpha beta\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+            {
+                ITextStorageController controller = rich.RootController;
+                FontFormattingProperties underlined = new FontFormattingProperties();
+                underlined.Underline = new Underline() { Style = UnderlineStyle.Single };
+                controller.SetFontFormatting(new Range(6, 4), underlined);
+
+                FontFormattingProperties toggled = TextStorageController.TextStorageViewController.SetCharacterFormattingActionValue(
+                    "Underline", controller.GetFontFormatting(new Range(6, 4)), null);
+                controller.SetFontFormatting(new Range(6, 4), toggled);
+                Assert.Equal(UnderlineStyle.None, controller.GetFontFormatting(new Range(6, 4)).Underline.Style);
+
+                // a toggle from no formatting at all leaves the defaults as they are
+                TextStorageController.TextStorageViewController.SetCharacterFormattingActionValue("Underline", new FontFormattingProperties(), null);
+                Assert.Equal(UnderlineStyle.None, new FontFormattingProperties().Underline.Style);
+            }
+        }
+
+        [Fact]
         public void ADocumentIsLaidOutIntoLinesAndPages()
         {
             string words = string.Join(" ", System.Linq.Enumerable.Repeat("lorem ipsum dolor", 40));

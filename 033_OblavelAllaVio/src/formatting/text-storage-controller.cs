@@ -1098,7 +1098,7 @@ namespace Oblavel.TextLayout
 							{
 								// TOGGLE
 
-								underline = fontFormatting.Underline ?? Underline.Default;
+								underline = (currentFormatting.Underline ?? Underline.Default).Clone() as Underline;
 
 								if (underline.Style == UnderlineStyle.None)
 								{
