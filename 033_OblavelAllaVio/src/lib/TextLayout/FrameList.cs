@@ -217,7 +217,11 @@ namespace Oblavel.TextLayout
 			FrameRef frameRef = _frameRefs[frame] as FrameRef;
 			if (frameRef != null)
 			{
+				_frameRanges.Remove(frame, frameRef.Range);
+				_frameRects.Remove(frame, frameRef.Rect);
 				frameRef.zIndex = frame.ZIndex;
+				_frameRanges.Add(frameRef);
+				_frameRects.Add(frameRef);
 				Invalidate(frameRef, frameRef.Rect, false);
 			}
 		}
@@ -638,7 +642,7 @@ namespace Oblavel.TextLayout
 				// add this range to the end of the previous fragment if it has the same frames
 				if (index > 0 && _items[index - 1].Frames.Equals(frames))
 				{
-					_items[index - 1].Range.Length = oldFragmentStart - _items[index - 1].Range.Start;
+					_items[index - 1].Range.Length = oldFragmentStart + length - _items[index - 1].Range.Start;
 					return;
 				}
 				// else insert a range just added into a new fragment in 
