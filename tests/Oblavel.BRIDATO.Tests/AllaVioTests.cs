@@ -92,6 +92,25 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void AttributesOfAVersion1_1LibraryAreLoaded()
+        {
+            const string ns = "http://schemas.oblavel.com/AllaVio/ConceptLibrary/1.1";
+            const string explanation = "<explanation>{\\rtf1 \\par }</explanation>";
+            string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Content Name=\"ConceptLibrary\" Version=\"1.1\">"
+                + "<conceptLibrary name=\"Contracts\" xmlns=\"" + ns + "\">" + explanation + "<versionIdentifier>Contracts;1;1</versionIdentifier>"
+                + "<concepts><concept name=\"Project\">" + explanation + "<attributes><attribute name=\"Name\">" + explanation
+                + "<renderingBehaviour>Plain</renderingBehaviour></attribute></attributes></concept></concepts></conceptLibrary></Content>";
+
+            IConceptLibrary loaded;
+            using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
+            {
+                loaded = ConceptLibrarySerializer.Deserialize(stream);
+            }
+
+            Assert.Equal(new string[] { "Plain" }, loaded.Concepts["Project"].Attributes["Name"].References);
+        }
+
+        [Fact]
         public void VerifierReportsADomainModelOfAnUnknownConcept()
         {
             IConceptLibrary cl = MakeLibrary();

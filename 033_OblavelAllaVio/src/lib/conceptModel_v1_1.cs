@@ -626,7 +626,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1 {
     [System.Serializable()]
     public class AttributeList {
         
-        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(Attribute), IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://schemas.oblavel.com/AllaVio/ConceptLibrary/1.1")]
+        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(Attribute), ElementName="attribute", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://schemas.oblavel.com/AllaVio/ConceptLibrary/1.1")]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public AttributeCollection __attributeCollection;
         
