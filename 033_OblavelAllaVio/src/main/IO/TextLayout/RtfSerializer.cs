@@ -109,7 +109,7 @@ namespace Oblavel.TextLayout.IO
 					}
 					else if (node.Child != null)
 					{
-						ReadRuns(node, null);
+						ReadRuns(node.Child, null);
 					}
 				}
 			}
