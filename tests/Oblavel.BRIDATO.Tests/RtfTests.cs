@@ -83,6 +83,15 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void ALandscapeDocumentIsReadAsLandscape()
+        {
+            IDocumentModel doc = RtfSerializer.Load(@"{\rtf1\ansi\paperw15840\paperh12240\landscape{\fonttbl{\f0 Arial;}}\sectd\pard Wide\par}");
+
+            SectionFormatting sf = (SectionFormatting)doc.Body.Attributes.GetAttribute(0, "SectionFormatting");
+            Assert.Equal(Orientation.Landscape, sf.Orientation);
+        }
+
+        [Fact]
         public void ATableRowIsWrittenBackAsRead()
         {
             RtfDocument doc = new RtfDocument(@"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\trowd\cellx2000\cellx4000\pard\intbl A\cell B\cell\row\pard After\par}");

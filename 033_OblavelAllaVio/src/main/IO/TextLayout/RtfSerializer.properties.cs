@@ -425,7 +425,7 @@ namespace Oblavel.TextLayout.IO
 			int i;
 			int ret = fmt.LookupValue(RtfControlID.lndscpsxn, out i);
 			if (ret < 0) {
-				i = defaultSectionFmt.LookupValue(RtfControlID.landscape);
+				i = defaultSectionFmt.LookupValueOrDefault(RtfControlID.landscape);
 			}
 			Orientation orientation = (i == 1 ? Orientation.Landscape : Orientation.Portrait);
 			props["Orientation"] = new FormattingAttribute.Enumeration<Orientation>(orientation);
