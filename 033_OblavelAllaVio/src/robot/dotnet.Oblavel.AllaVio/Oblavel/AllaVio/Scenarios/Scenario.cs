@@ -192,11 +192,21 @@ namespace Oblavel.AllaVio.Scenarios
         {
             if (question == null) throw new ArgumentNullException("question");
 
-            if (this._answers.ContainsKey(question))
+            List<Question> affectedQuestions = new List<Question>();
+            affectedQuestions.Add(question);
+            Answer oldAnswer;
+            if (this._answers.TryGetValue(question, out oldAnswer))
             {
                 this._answers.Remove(question);
+                foreach (Question impliedQuestion in this.GetImpliedAnswers(question, oldAnswer).Keys)
+                {
+                    if (this._impliedAnswers.Remove(impliedQuestion))
+                    {
+                        affectedQuestions.Add(impliedQuestion);
+                    }
+                }
             }
-            this.FireAnswersChanged(question);
+            this.FireAnswersChanged(affectedQuestions);
 
         }
         /// <summary>
