@@ -294,7 +294,7 @@ namespace Microsoft.Office.Excel
 		{
 			get
 			{
-				_Workbook activeWorkbook = _application.ActiveWorkbook;
+				_Workbook activeWorkbook = GetApplication().ActiveWorkbook;
 				if (activeWorkbook == null)
 					throw new ArgumentNullException("activeWorkbook");
 				return new ExcelWorkbook(this, activeWorkbook)
