@@ -117,6 +117,8 @@ namespace Microsoft.Office
         {
             if (IsWordFileExtension(extension))
             {
+                if (!extension[0].Equals('.'))
+                    extension = "." + extension;
                 if (OfficeFileExtensions.DocX.Equals(extension, StringComparison.CurrentCultureIgnoreCase))
                 {
                     supported = Microsoft.Office.Word.WordApplication.SupportsOOXML;
@@ -144,6 +146,8 @@ namespace Microsoft.Office
         {
             if (IsExcelFileExtension(extension))
             {
+                if (!extension[0].Equals('.'))
+                    extension = "." + extension;
                 if (OfficeFileExtensions.ExcelX.Equals(extension, StringComparison.CurrentCultureIgnoreCase))
                 {
                     supported = Microsoft.Office.Excel.ExcelApplication.SupportsOOXML;
