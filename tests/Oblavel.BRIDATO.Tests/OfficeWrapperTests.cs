@@ -58,6 +58,24 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void AppendFile_ToADocxDraft_AppendsTheRtf()
+        {
+            string file = WriteRtf("Draft.doc", "Agreement between the Owner and the Contractor.");
+            string docx = Path.Combine(_folder, "Draft.docx");
+            using (WordApplication word = new WordApplication(WordApplication.StartupKind.CreateNew))
+            using (WordDocument document = word.OpenDocument(file, FileAccess.ReadWrite))
+                document.SaveAs(docx, WordDocument.SaveFormat.Docx);
+            string rtf = WriteRtf("Contract.rtf", "Article 1 The Work.");
+
+            using (WordApplication word = new WordApplication(WordApplication.StartupKind.CreateNew))
+            using (WordDocument document = word.OpenDocument(docx, FileAccess.ReadWrite))
+            {
+                new WordAutomation(word, document).AppendFile(rtf);
+                Assert.Contains("Article 1 The Work.", document.Content.Text);
+            }
+        }
+
         /// <summary>
         /// A draft as the plug-ins leave it: a livery section and the contract text, footers holding
         /// &lt;DORVIVIO_*&gt; fields, the DORVIVIO_* variables, and form protection with the document password.

@@ -98,6 +98,9 @@ namespace Microsoft.Office.Word
 						return SaveFormat.WordDocument;
 					case WdSaveFormat.wdFormatRTF:
 						return SaveFormat.RichTextFormat;
+					case WdSaveFormat.wdFormatXMLDocument:
+					case WdSaveFormat.wdFormatDocumentDefault:
+						return SaveFormat.WordDocumentX;
 					default:
 						throw new InvalidOperationException(String.Format("unknown WordDocument format \"{0}\"", format));
 				}
@@ -482,6 +485,8 @@ namespace Microsoft.Office.Word
 				if (string.IsNullOrEmpty(bookmarkText) || bookmarkText.Trim() == string.Empty)
 					bookmarkText = "  ";
 			}
+
+			if (bookmark == null) return;
 
 			WordRange range = bookmark.Range;
 
