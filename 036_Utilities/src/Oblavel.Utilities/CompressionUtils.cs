@@ -13,10 +13,16 @@ namespace Oblavel.Utilities
         {
             foreach (string fileName in Directory.GetFiles(Folder, SearchPattern))
             {
+                string targetName = AppendExtension ? fileName + "." + TransformType.ToString() : Path.GetTempFileName();
                 using (FileStream from = new FileStream(fileName, FileMode.Open, FileAccess.Read))
-                using (FileStream to = new FileStream(fileName + (AppendExtension ? "." + TransformType.ToString() : ""), FileMode.Create))
+                using (FileStream to = new FileStream(targetName, FileMode.Create))
                 {
                     StreamUtils.CopyStream(from, to, TransformType);
+                }
+                if (!AppendExtension)
+                {
+                    File.Copy(targetName, fileName, true);
+                    File.Delete(targetName);
                 }
             }
         }
