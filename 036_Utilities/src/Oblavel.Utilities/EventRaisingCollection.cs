@@ -210,7 +210,6 @@ namespace Oblavel.Utilities
         {
             base.Add(item);
             if (ItemAddedEvent != null) ItemAddedEvent(this, new ItemAddedEventArgs(item));
-            FireCollectionChangedEvent();
         }
     }
 }
