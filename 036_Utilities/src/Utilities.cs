@@ -42,7 +42,7 @@ namespace Oblavel.Utilities {
                 }
             }
             if (start < (value.Length - 1)) {
-                result.Add(value.Substring(start + 1));
+                result.Add(value.Substring(start).Trim());
             }
             return result;
         }
