@@ -22,6 +22,7 @@ namespace Oblavel.Utilities
       if (enumObj.GetType().IsEnum)
       {
         FieldInfo fi = enumObj.GetType().GetField(enumObj.ToString());
+        if (fi == null) return null;
         Object[] attrs = fi.GetCustomAttributes(typeof(T), true);
 
         foreach (Attribute attribute in attrs)
