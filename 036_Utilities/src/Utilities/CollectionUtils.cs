@@ -105,7 +105,7 @@ namespace Oblavel.Utilities
       {
         lock (_lock)
         {
-          if (_enableCaching)
+          if (_enableCaching && a != null)
           {
             if (_cache == null)
             {
