@@ -77,6 +77,7 @@ namespace Oblavel.Utilities
     }
     #endregion
 
+    private const int ERROR_FILE_NOT_FOUND = 2;
     private const int ERROR_NO_MORE_FILES = 18;
 
     private PInvoke.SafeFindHandle _handle = null;
@@ -144,7 +145,16 @@ namespace Oblavel.Utilities
         _handle = PInvoke.NativeMethods.FindFirstFile(_mask, _data);
 
         if (_handle.IsInvalid)
-          throw new Win32Exception(Marshal.GetLastWin32Error());
+        {
+          int hr = Marshal.GetLastWin32Error();
+          _handle.Dispose();
+          _handle = null;
+
+          if (hr == ERROR_FILE_NOT_FOUND || hr == ERROR_NO_MORE_FILES)
+            return false;
+
+          throw new Win32Exception(hr);
+        }
       }
       else
         if (!FindNext())
