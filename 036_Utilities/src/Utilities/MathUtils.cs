@@ -10,7 +10,7 @@ namespace Oblavel.Utilities
       if (decimalPlacesAccuracy < 0 || decimalPlacesAccuracy > 28)
         throw new ArgumentOutOfRangeException("decimalPlacesAccuracy", "Accuracy has to be between 0 and 28 decimal places.");
 
-      long wholeNumPart = (int)Math.Truncate(number);
+      long wholeNumPart = (long)Math.Truncate(number);
       decimal fractionPart = decimal.Subtract(number, wholeNumPart);
 
       long numerator;
