@@ -35,6 +35,7 @@ namespace Oblavel.TextLayout.Forms
                         AttachFocusEvent(_control, false);
                         _control.ControlAdded -= ChildAdded;
                         _control.ControlRemoved -= ChildRemoved;
+                        _control.Disposed -= ControlDisposed;
                     }
                     _control = value;
                     if (value != null)
@@ -42,6 +43,7 @@ namespace Oblavel.TextLayout.Forms
                         AttachFocusEvent(value, true);
                         value.ControlAdded += ChildAdded;
                         value.ControlRemoved += ChildRemoved;
+                        value.Disposed += ControlDisposed;
                         Application.AddMessageFilter(this);
                     }
                     else
@@ -50,14 +52,31 @@ namespace Oblavel.TextLayout.Forms
             }
         }
 
+        private void ControlDisposed(object sender, EventArgs e)
+        {
+            Control = null;
+        }
+
         private void ChildRemoved(object sender, ControlEventArgs e)
         {
-            AttachFocusEvent(e.Control, false);
+            if (e.Control.Controls.Count == 0)
+            {
+                e.Control.GotFocus -= control_GotFocus;
+                e.Control.LostFocus -= control_LostFocus;
+            }
+            else
+                AttachFocusEvent(e.Control, false);
         }
 
         private void ChildAdded(object sender, ControlEventArgs e)
         {
-            AttachFocusEvent(e.Control, true);
+            if (e.Control.Controls.Count == 0)
+            {
+                e.Control.GotFocus += control_GotFocus;
+                e.Control.LostFocus += control_LostFocus;
+            }
+            else
+                AttachFocusEvent(e.Control, true);
         }
 
         private void AttachFocusEvent(Control parentControl, bool attaching)
