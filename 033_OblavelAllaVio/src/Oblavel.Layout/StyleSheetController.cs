@@ -344,7 +344,6 @@ namespace Oblavel.TextLayout
 
                 if (change.Formatting != null)
                 {
-                    ParagraphFormattingProperties newFormatting = new ParagraphFormattingProperties(change.Formatting);
                     int numberingSequenceID = style.ParagraphFormatting.NumberingSequenceID;
                     style.Formatting.Clear();
                     style.Formatting.Copy(change.Formatting);

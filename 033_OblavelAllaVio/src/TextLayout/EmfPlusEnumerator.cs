@@ -429,10 +429,7 @@ namespace Oblavel.TextLayout
 						MetafilePath boundary;
 						if ((brushFlags & 0x01) != 0)
 						{
-							int pathSize = br.ReadInt32();
-							long pathStart = br.BaseStream.Position;
-							boundary = ReadPath(br);
-							br.BaseStream.Position = pathStart + pathSize;
+							boundary = ReadSizedPath(br);
 						}
 						else
 						{
@@ -540,6 +537,16 @@ namespace Oblavel.TextLayout
 			return pen;
 		}
 
+		// a path preceded by its size in bytes: read past all of it
+		private MetafilePath ReadSizedPath(BinaryReader br)
+		{
+			int pathSize = br.ReadInt32();
+			long pathStart = br.BaseStream.Position;
+			MetafilePath path = ReadPath(br);
+			br.BaseStream.Position = pathStart + pathSize;
+			return path;
+		}
+
 		private MetafilePath ReadPath(BinaryReader br)
 		{
 			br.ReadInt32(); // version
@@ -581,13 +588,7 @@ namespace Oblavel.TextLayout
 				case 0x10000000:
 					return new MetafileRegion(MetafilePath.FromRectangle(ReadRect(br, false)));
 				case 0x10000001:
-					{
-						int pathSize = br.ReadInt32();
-						long pathStart = br.BaseStream.Position;
-						MetafilePath path = ReadPath(br);
-						br.BaseStream.Position = pathStart + pathSize;
-						return new MetafileRegion(path);
-					}
+					return new MetafileRegion(ReadSizedPath(br));
 				case 0x10000002:
 					return new MetafileRegion(new MetafilePath());
 				case 0x10000003:

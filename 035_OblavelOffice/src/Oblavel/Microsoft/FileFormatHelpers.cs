@@ -67,11 +67,13 @@ namespace Microsoft.Office
             if (extension == string.Empty)
                 throw new ArgumentException("extension");
 
-            // Ensure the extension prefixed with '.'.
-            if (!extension[0].Equals('.'))
-                extension = "." + extension;
+            return _fileExtensions[Dotted(extension)] == type;
+        }
 
-            return _fileExtensions[extension] == type;
+        // Ensure the extension prefixed with '.'.
+        private static string Dotted(string extension)
+        {
+            return extension[0].Equals('.') ? extension : "." + extension;
         }
         
         /// <summary>
@@ -117,8 +119,7 @@ namespace Microsoft.Office
         {
             if (IsWordFileExtension(extension))
             {
-                if (!extension[0].Equals('.'))
-                    extension = "." + extension;
+                extension = Dotted(extension);
                 if (OfficeFileExtensions.DocX.Equals(extension, StringComparison.CurrentCultureIgnoreCase))
                 {
                     supported = Microsoft.Office.Word.WordApplication.SupportsOOXML;
@@ -146,8 +147,7 @@ namespace Microsoft.Office
         {
             if (IsExcelFileExtension(extension))
             {
-                if (!extension[0].Equals('.'))
-                    extension = "." + extension;
+                extension = Dotted(extension);
                 if (OfficeFileExtensions.ExcelX.Equals(extension, StringComparison.CurrentCultureIgnoreCase))
                 {
                     supported = Microsoft.Office.Excel.ExcelApplication.SupportsOOXML;

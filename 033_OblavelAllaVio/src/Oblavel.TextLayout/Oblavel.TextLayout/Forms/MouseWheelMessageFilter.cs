@@ -59,46 +59,37 @@ namespace Oblavel.TextLayout.Forms
 
         private void ChildRemoved(object sender, ControlEventArgs e)
         {
-            if (e.Control.Controls.Count == 0)
-            {
-                e.Control.GotFocus -= control_GotFocus;
-                e.Control.LostFocus -= control_LostFocus;
-            }
-            else
-                AttachFocusEvent(e.Control, false);
+            AttachFocusEventTo(e.Control, false);
         }
 
         private void ChildAdded(object sender, ControlEventArgs e)
         {
-            if (e.Control.Controls.Count == 0)
-            {
-                e.Control.GotFocus += control_GotFocus;
-                e.Control.LostFocus += control_LostFocus;
-            }
-            else
-                AttachFocusEvent(e.Control, true);
+            AttachFocusEventTo(e.Control, true);
         }
 
         private void AttachFocusEvent(Control parentControl, bool attaching)
         {
             foreach (Control control in parentControl.Controls)
+                AttachFocusEventTo(control, attaching);
+        }
+
+        private void AttachFocusEventTo(Control control, bool attaching)
+        {
+            if (control.Controls.Count == 0)
             {
-                if (control.Controls.Count == 0)
+                if (attaching)
                 {
-                    if (attaching)
-                    {
-                        control.GotFocus += control_GotFocus;
-                        control.LostFocus += control_LostFocus;
-                    }
-                    else
-                    {
-                        control.GotFocus -= control_GotFocus;
-                        control.LostFocus -= control_LostFocus;
-                    }
+                    control.GotFocus += control_GotFocus;
+                    control.LostFocus += control_LostFocus;
                 }
                 else
-                    AttachFocusEvent(control, attaching);
+                {
+                    control.GotFocus -= control_GotFocus;
+                    control.LostFocus -= control_LostFocus;
+                }
             }
+            else
+                AttachFocusEvent(control, attaching);
         }
 
         private void control_GotFocus(object sender, System.EventArgs e)

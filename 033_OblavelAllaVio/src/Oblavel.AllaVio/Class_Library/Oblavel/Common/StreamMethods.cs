@@ -13,7 +13,6 @@ namespace Oblavel.Common {
 
             source.Position = position;
             byte[] buffer=new byte[4096];
-            int bytes_to_copy=Convert.ToInt32(Math.Ceiling((double)(source.Length-source.Position)/(double)4096));
 
             int bytes_read;
             while ((bytes_read = source.Read(buffer,0,4096)) > 0) {
