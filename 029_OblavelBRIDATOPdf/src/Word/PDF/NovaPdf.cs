@@ -166,7 +166,7 @@ namespace Oblavel.BRIDATO.Word
 				try
 				{
 					_nova.RegisterNovaEvent("NOVAPDF_EVENT_FILE_SAVED");
-					if ((object)document != null) document.Print();
+					if (document != null) document.Print();
 
 					timedOut = Nova_WaitForNovaEvent(_nova, timeOut);
 				}
@@ -188,8 +188,8 @@ namespace Oblavel.BRIDATO.Word
 
 		public void Print(WordDocument document, string filename, PrintMode printMode)
 		{
-			if ((object)document == null) throw new ArgumentNullException("document");
-			if ((object)filename == null) throw new ArgumentNullException("filename");
+			if (document == null) throw new ArgumentNullException("document");
+			if (filename == null) throw new ArgumentNullException("filename");
 
 			DateTime start = DateTime.Now;
 
@@ -325,10 +325,10 @@ namespace Oblavel.BRIDATO.Word
 		{
 
 			_nova.SetOptionString("Subject", filename, ProfileName, PROFILE_IS_PUBLIC);
-			if ((object)title != null) _nova.SetOptionString("Document Title", title, ProfileName, PROFILE_IS_PUBLIC);
-			if ((object)author != null) _nova.SetOptionString("Document Author", author, ProfileName, PROFILE_IS_PUBLIC);
-			if ((object)author != null) _nova.SetOptionString("Document Subject", subject, ProfileName, PROFILE_IS_PUBLIC);
-			if ((object)keywords != null) _nova.SetOptionString("Document Keywords", keywords, ProfileName, PROFILE_IS_PUBLIC);
+			if (title != null) _nova.SetOptionString("Document Title", title, ProfileName, PROFILE_IS_PUBLIC);
+			if (author != null) _nova.SetOptionString("Document Author", author, ProfileName, PROFILE_IS_PUBLIC);
+			if (author != null) _nova.SetOptionString("Document Subject", subject, ProfileName, PROFILE_IS_PUBLIC);
+			if (keywords != null) _nova.SetOptionString("Document Keywords", keywords, ProfileName, PROFILE_IS_PUBLIC);
 			_nova.SetOptionLong2("Prompt Save Dialog", 0, ProfileName, PROFILE_IS_PUBLIC);
 			var fileInfo = new FileInfo(filename);
 			_nova.SetOptionString2("Save File", fileInfo.Name, ProfileName, PROFILE_IS_PUBLIC);

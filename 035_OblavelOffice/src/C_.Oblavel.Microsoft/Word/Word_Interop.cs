@@ -33,7 +33,7 @@ namespace Microsoft.Office.Word
 
     internal static Microsoft.Office.Interop.Word.Document OpenCorruptDocument(Microsoft.Office.Interop.Word._Application application, object filename, object readOnly)
     {
-      return OpenDocument(application, filename, readOnly, (object)true);
+      return OpenDocument(application, filename, readOnly, true);
     }
 
     internal static void CloseDocument(Microsoft.Office.Interop.Word._Document document)
