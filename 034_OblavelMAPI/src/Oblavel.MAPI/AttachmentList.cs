@@ -21,8 +21,7 @@ namespace Oblavel.MAPI
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Remove(Attachment attachment)
 		{
-			bool tmp = _collection.Remove(attachment);
-			return tmp;
+			return _collection.Remove(attachment);
 		}
 
 		public virtual void Clear()
@@ -33,8 +32,7 @@ namespace Oblavel.MAPI
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Contains(Attachment attachment)
 		{
-			bool tmp = _collection.Contains(attachment);
-			return tmp;
+			return _collection.Contains(attachment);
 		}
 
 		public virtual void CopyTo(Attachment[] destination, int index)
@@ -46,8 +44,7 @@ namespace Oblavel.MAPI
 		{
 			get
 			{
-				int tmp = _collection.Count;
-				return tmp;
+				return _collection.Count;
 			}
 		}
 
@@ -55,21 +52,18 @@ namespace Oblavel.MAPI
 		{
 			[return: MarshalAs(UnmanagedType.U1)] get
 			{
-				bool tmp = false;
-				return tmp;
+				return false;
 			}
 		}
 
 		public virtual System.Collections.Generic.IEnumerator<Attachment> GetEnumerator()
 		{
-			System.Collections.Generic.IEnumerator<global::Oblavel.MAPI.Attachment> tmp = this._collection.GetEnumerator() as System.Collections.Generic.IEnumerator<global::Oblavel.MAPI.Attachment>;
-			return tmp;
+			return this._collection.GetEnumerator();
 		}
 
 		public virtual IEnumerator _GetEnumerator()
 		{
-			IEnumerator tmp = this.GetEnumerator();
-			return tmp;
+			return this.GetEnumerator();
 		}
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
