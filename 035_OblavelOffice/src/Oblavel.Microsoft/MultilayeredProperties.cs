@@ -91,7 +91,7 @@ namespace Microsoft.Office
         
         #endregion
 
-        #region Custom documet property getters
+        #region Custom document property getters
 
         /// <summary>
         /// Gets the "MicrosoftCustomProperty" getter delegate.
@@ -844,7 +844,6 @@ namespace Microsoft.Office
             }
             catch (InvalidOperationException exception)
             {
-                // Special issue #60 (Comments)
                 // System.InvalidOperationException: Unable to open stream. 
                 //     (Exception from HRESULT: 0x80030005 (STG_E_ACCESSDENIED))
 
