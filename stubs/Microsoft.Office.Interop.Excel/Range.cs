@@ -307,8 +307,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             get
             {
-                object formula = Formula;
-                return formula;
+                return Formula;
             }
             set
             {

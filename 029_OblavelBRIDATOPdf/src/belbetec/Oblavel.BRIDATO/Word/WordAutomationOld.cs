@@ -44,8 +44,7 @@ namespace Oblavel.BRIDATO.Word
             {
                 object doc = _application.ActiveDocument;
                 Type type = doc.GetType();
-                object result = type.InvokeMember("EmbedSmartTags", BindingFlags.GetProperty, null, doc, null);
-                return (bool)result;
+                return (bool)type.InvokeMember("EmbedSmartTags", BindingFlags.GetProperty, null, doc, null);
             }
             set
             {
