@@ -21,9 +21,9 @@ namespace Oblavel.Utilities {
             //if it is the first one then it just adds it to the list (with no incrementer) and returns the exact name.
             //if it is not the first occurance then it gets the latest incrementer and adds 1, then updates the list and returns the unique name as RawName + Incrementer
             if (_names.ContainsKey(name)) {
-                int nameOccurrance = (int)(_names[name] = (_names[name] + 1));
-                _names[name] = nameOccurrance;
-                return name + nameOccurrance.ToString();
+                int nameOccurrence = (int)(_names[name] = (_names[name] + 1));
+                _names[name] = nameOccurrence;
+                return name + nameOccurrence.ToString();
             }
             _names.Add(name, 0);
             return name;

@@ -6,7 +6,7 @@ namespace Oblavel.BRIDATO.Utilities
 {
     public class DocumentUtilities
     {
-        #region File Manipulation/Decription
+        #region File Manipulation/Decryption
         private const string _workingDraft = "working draft";
         private const string _checkedDraft = "checked draft";
         private const string _final = "final";

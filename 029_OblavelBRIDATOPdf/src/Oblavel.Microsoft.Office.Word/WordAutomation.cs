@@ -99,13 +99,13 @@ namespace Oblavel.BRIDATO.Word
                 const string propertyName = "DORVIVIO_ProjectID";
                 using (IDisposable toggle_readonly = FileName.TemporaryUnreadonly(fileName))
                 {
-                    using (WordApplication applicaiton = new WordApplication(WordApplication.StartupKind.New))
+                    using (WordApplication application = new WordApplication(WordApplication.StartupKind.New))
                     {
-                        using (IDisposable toggle = applicaiton.Options.TemporaryDisableAllowReadingMode())
+                        using (IDisposable toggle = application.Options.TemporaryDisableAllowReadingMode())
                         {
-                            using (WordDocument document = applicaiton.OpenDocument(fileName, FileAccess.Write))
+                            using (WordDocument document = application.OpenDocument(fileName, FileAccess.Write))
                             {
-                                using (applicaiton.Options.SuppressWarnBeforeSavingPrintingSendingMarkup())
+                                using (application.Options.SuppressWarnBeforeSavingPrintingSendingMarkup())
                                 {
                                     ((Collection)document.CustomProperties)[propertyName] = projectID;
                                     document.Variables[propertyName] = projectID;

@@ -143,8 +143,8 @@ namespace Oblavel.BRIDATO.IO.GhostFill
                     //HELP http://www.unicode.org/charts/PDF/U2000.pdf
                     //'
                     string text = string.Format("&#{0};", @byte);
-                    byte[] encBuffy = Encoding.UTF8.GetBytes(text);
-                    output.Write(encBuffy, 0, encBuffy.Length);
+                    byte[] encoded = Encoding.UTF8.GetBytes(text);
+                    output.Write(encoded, 0, encoded.Length);
                 }
                 else
                 {

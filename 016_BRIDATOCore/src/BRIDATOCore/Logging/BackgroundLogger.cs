@@ -173,7 +173,7 @@ namespace Oblavel.BRIDATO.Logging
 			return false;
 		}
 
-		public static void SetAccessControllEveryone(FileStream fs)
+		public static void SetAccessControlEveryone(FileStream fs)
 		{
 			try {
 				FileSecurity sec = fs.GetAccessControl();

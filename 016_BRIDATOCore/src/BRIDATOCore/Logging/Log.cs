@@ -110,10 +110,10 @@ namespace Oblavel.BRIDATO.Utilities
 
 		public static void WriteLogEntries(TextWriter s)
 		{
-			List<Action> elist = GetAllLogEntries();
+			List<Action> entries = GetAllLogEntries();
 	
 
-			foreach(Action action in elist) {
+			foreach(Action action in entries) {
 				s.WriteLine(action.ToCsvString());
 			}
 		}
@@ -176,7 +176,7 @@ namespace Oblavel.BRIDATO.Utilities
 			pinfo.Arguments = @"/to:""{3}"" /subject:""{0}"" /attachment:""{1}"" /body:""{2}"" ";
 			pinfo.Arguments = string.Format(pinfo.Arguments, StripQuotes(email_subject), StripQuotes(email_attachment), StripQuotes(additionalMessage), StripQuotes(docsTechEmail));
 
-			bool starterr = pr.Start();
+			bool started = pr.Start();
 		}
 
 		public static void LogVarianceCheck(bool clean, string templateCode)

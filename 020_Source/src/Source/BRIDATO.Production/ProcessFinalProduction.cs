@@ -37,7 +37,7 @@ namespace Oblavel.BRIDATO.Process
 			}
 		}
 
-		public bool GenerateExcelFinal(Oblavel.BRIDATO.Domain.DomainModel.Documents.IDocument document, out System.IO.Stream stream, bool insertDigitalSignaure)
+		public bool GenerateExcelFinal(Oblavel.BRIDATO.Domain.DomainModel.Documents.IDocument document, out System.IO.Stream stream, bool insertDigitalSignature)
 		{
 			if (document == null)
 				throw new System.ArgumentNullException("document");
@@ -124,7 +124,7 @@ namespace Oblavel.BRIDATO.Process
 
 			FinalizeDraft(draftDocument, rtfFile, template, doctype, userNotes);
 
-			bool ok = GenerateFinal(draftDocument, insertDigitalSignaure, template, doctype, out stream);
+			bool ok = GenerateFinal(draftDocument, insertDigitalSignature, template, doctype, out stream);
 
 			return ok;
 		}

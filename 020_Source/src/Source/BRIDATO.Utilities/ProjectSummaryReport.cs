@@ -69,13 +69,13 @@ namespace Oblavel.BRIDATO.Process
 			Oblavel.BRIDATO.Assembly.Contract c2 = new Oblavel.BRIDATO.Assembly.Contract(new Oblavel.BRIDATO.Assembly.Date(_projectData.AgreementDate.ToString()),
 				new Oblavel.BRIDATO.Assembly.Text(contractType));
 
-			bool cofs = false;
+			bool costOfTheWork = false;
 
 			if (_projectData.CostStructure == Oblavel.BRIDATO.Utilities.Constants.CostStructureType.COSTSOFTHEWORK)
-				cofs = true;
+				costOfTheWork = true;
 
 			Oblavel.BRIDATO.Assembly.ConstructionContract cc = new Oblavel.BRIDATO.Assembly.ConstructionContract(null,
-				new Oblavel.BRIDATO.Assembly.Currency(_projectData.Cost), null, true, true, cofs, new Oblavel.BRIDATO.Assembly.Text(contractType));
+				new Oblavel.BRIDATO.Assembly.Currency(_projectData.Cost), null, true, true, costOfTheWork, new Oblavel.BRIDATO.Assembly.Text(contractType));
 
 			Oblavel.BRIDATO.Assembly.Project project = new Oblavel.BRIDATO.Assembly.Project(
 				new Oblavel.BRIDATO.Assembly.Text(_projectData.Name), new Oblavel.BRIDATO.Assembly.Text(_projectData.DetailedDescription.Replace("\r", "")),

@@ -68,14 +68,14 @@ namespace Oblavel.BRIDATO.Win32.StructuredStorage
       {
         uint propID = reader.ReadUInt32();
         int byteCount = reader.ReadInt32();
-        byte[] byts = reader.ReadBytes(isUnicode ? byteCount*2 : byteCount);
-        string propName = enc.GetString(byts).TrimEnd('\0');
+        byte[] bytes = reader.ReadBytes(isUnicode ? byteCount*2 : byteCount);
+        string propName = enc.GetString(bytes).TrimEnd('\0');
         _ids[propID] = propName;
         _names[propName] = propID;
         if (isUnicode)
         {
-          int toil = ((byts.Length + 3) >> 2 << 2) - byts.Length;
-          reader.ReadBytes(toil);
+          int padding = ((bytes.Length + 3) >> 2 << 2) - bytes.Length;
+          reader.ReadBytes(padding);
         }
       }
     }

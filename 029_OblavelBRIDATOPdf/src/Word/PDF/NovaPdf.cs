@@ -216,8 +216,8 @@ namespace Oblavel.BRIDATO.Word
 				if (!timedOut)
 				{
 
-					var filenfo = new FileInfo(filename);
-					if (!filenfo.Exists || filenfo.Length == 0)
+					var fileInfo = new FileInfo(filename);
+					if (!fileInfo.Exists || fileInfo.Length == 0)
 					{
 						TimeSpan elapsed = DateTime.Now - start;
 						int remainder = _timeOut - (int)elapsed.TotalMilliseconds;
@@ -259,8 +259,8 @@ namespace Oblavel.BRIDATO.Word
 				throw new NovaPdfException("The printer \"" + PrinterName + "\" is not responding.\r\n\r\nPlease contact your system administrator.");
 			}
 
-			var filenfo2 = new FileInfo(filename);
-			if (!filenfo2.Exists || filenfo2.Length == 0)
+			var finalFileInfo = new FileInfo(filename);
+			if (!finalFileInfo.Exists || finalFileInfo.Length == 0)
 			{
 				throw new NovaPdfException(String.Format("An unexpected novaPDF exception (0x{0:x}) occurred.", 165666477));
 			}

@@ -47,7 +47,7 @@ namespace Oblavel.BRIDATO.DataMigration
                 CustomUserSettings.Instance.DraftVCOptions = TranslateDraftVCOption(DraftVCIndicateAdditions);
                 LogSuccess("DraftVCOptions", CustomUserSettings.Instance.DraftVCOptions);
 
-                CustomUserSettings.Instance.FinalVCOptions = TranslateFinalVCoption(FinalVCIndicateAdditions);
+                CustomUserSettings.Instance.FinalVCOptions = TranslateFinalVCOption(FinalVCIndicateAdditions);
                 LogSuccess("FinalVCOptions", CustomUserSettings.Instance.FinalVCOptions);
 
                 CustomUserSettings.Instance.IncludeDigitalSignature = TranslateAddDigitalSignature(FinalIncludeDigitalSignature);
@@ -150,7 +150,7 @@ namespace Oblavel.BRIDATO.DataMigration
             return addDigitalSignature;
         }
 
-        private string TranslateFinalVCoption(string FinalVCSetting)
+        private string TranslateFinalVCOption(string FinalVCSetting)
         {
             string unprepareDocumentOption = "In appended report";  //Default in both cases - prevent escaping
             switch (FinalVCSetting)

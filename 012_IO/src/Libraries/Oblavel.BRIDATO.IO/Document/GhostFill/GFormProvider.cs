@@ -702,7 +702,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             double totalRetainage = 0d;
             double storedMaterial = 0d;
 
-            string[] nomanclature = new string[]
+            string[] nomenclature = new string[]
             {
                 "ITEM NO.",
                 "DESCRIPTION OF WORK",
@@ -716,7 +716,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 "RETAINAGE (IF VARIABLE RATE)"
             };
 
-            List<string> controlVector = new List<string>(nomanclature);
+            List<string> controlVector = new List<string>(nomenclature);
             g703.Matrix.Add(controlVector);
 
             // for anomaly, I could use a swap node
@@ -818,7 +818,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             double retainage = 0d;
             double prevTotalPayments = 0d;
 
-            string[] nomanclature = new string[]
+            string[] nomenclature = new string[]
             {
                 "ITEM NO.",
                 "DESCRIPTION OF WORK",
@@ -832,7 +832,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 "RETAINAGE (IF VARIABLE RATE)"
             };
 
-            List<string> controlVector = new List<string>(nomanclature);
+            List<string> controlVector = new List<string>(nomenclature);
             g723.Matrix.Add(controlVector);
 
             // for anomaly, I could use a swap node
@@ -923,8 +923,8 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
         private void Populate2(XmlNode node, G703 g703)
         {
-            #region setup Nomanclature
-            string[] nomanclature = new string[]
+            #region setup Nomenclature
+            string[] nomenclature = new string[]
             {
                 "ITEM NO.",
                 "DESCRIPTION OF WORK",
@@ -938,7 +938,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 "RETAINAGE (IF VARIABLE RATE)"
             };
 
-            List<string> controlVector = new List<string>(nomanclature);
+            List<string> controlVector = new List<string>(nomenclature);
             g703.Matrix.Add(controlVector);
 
             // for anomaly, I could use a swap node
@@ -1000,8 +1000,8 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
         private void Populate2(XmlNode node, G723 g723)
         {
-            #region setup Nomanclature
-            string[] nomanclature = new string[]
+            #region setup Nomenclature
+            string[] nomenclature = new string[]
             {
                 "CONTRACTOR'S NAME", "PORTION OF WORK",
                 "A    ORIGINAL CONTRACT SUM",
@@ -1018,7 +1018,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 "L    PERCENT COMPLETE (F ÷ C)",
             };
 
-            List<string> controlVector = new List<string>(nomanclature);
+            List<string> controlVector = new List<string>(nomenclature);
             g723.Matrix.Add(controlVector);
 
             // for anomaly, I could use a swap node
