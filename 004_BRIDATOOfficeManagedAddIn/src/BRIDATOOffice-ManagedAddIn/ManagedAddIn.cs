@@ -19,11 +19,7 @@ namespace BRIDATOManagedAddIn
 
         public static CommandBar AddCommandBar(CommandBars cb, string name, string title)
         {
-            object name2 = name;
-            object missing = null;
-            object missing2 = null;
-            object missing3 = null;
-            CommandBar commandBar = cb.Add(name2, missing, missing2, missing3);
+            CommandBar commandBar = cb.Add(name, null, null, null);
             commandBar.Name = title;
             commandBar.Position = MsoBarPosition.msoBarTop;
             commandBar.Visible = true;
@@ -56,9 +52,9 @@ namespace BRIDATOManagedAddIn
                         commandBarButton.PasteFace();
                     }
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
-                    ADUtilities.LogException(exception2);
+                    ADUtilities.LogException(exception);
                 }
             }
             commandBarButton.Tag = caption;

@@ -289,9 +289,9 @@ namespace Microsoft.Office
                     return getter;
 
                 case Layer.MicrosoftVariable:
-                    StringGetter getter2;
-                    GetDocumentVariableDelegate(filename, property, out getter2);
-                    return getter2;
+                    StringGetter variableGetter;
+                    GetDocumentVariableDelegate(filename, property, out variableGetter);
+                    return variableGetter;
 
                 default:
                     throw new NotImplementedException();
@@ -320,9 +320,9 @@ namespace Microsoft.Office
                     return setter;
 
                 case Layer.MicrosoftVariable:
-                    StringSetter setter2;
-                    GetDocumentVariableDelegate(filename, property, out setter2);
-                    return setter2;
+                    StringSetter variableSetter;
+                    GetDocumentVariableDelegate(filename, property, out variableSetter);
+                    return variableSetter;
 
                 default:
                     throw new NotImplementedException();
