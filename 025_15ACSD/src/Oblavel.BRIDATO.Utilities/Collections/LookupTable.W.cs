@@ -5,7 +5,7 @@ namespace Oblavel.Collections
 		/// <summary>
 		/// The empty value stored with each key: the table holds keys only.
 		/// </summary>
-		struct W
+		struct NoValue
 		{
 		}
 	}

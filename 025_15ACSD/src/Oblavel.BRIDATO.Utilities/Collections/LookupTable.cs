@@ -14,8 +14,8 @@ namespace Oblavel.Collections
 	public partial class LookupTable<T> : ICollection<T>, ICollection, IEnumerable<T>, IEnumerable
 	{
 		Dictionary<T,
-		W> _hash = new Dictionary<T,
-		W>();
+		NoValue> _hash = new Dictionary<T,
+		NoValue>();
 
 		#region . ctor .
 
@@ -36,7 +36,7 @@ namespace Oblavel.Collections
 
 		public void Add( T item )
 		{
-			_hash[ item ] = default( W );
+			_hash[ item ] = default( NoValue );
 		}
 
 		public void Clear()
