@@ -154,8 +154,8 @@ namespace Oblavel.BRIDATO.IO.Project.GhostFill
             if (child == null) return;
             string content;
             // PartyCategory
-            Regex _rx = new Regex(@"\W");
-            content = _rx.Replace(GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRole")) ?? string.Empty, "");
+            Regex nonWordChars = new Regex(@"\W");
+            content = nonWordChars.Replace(GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyRole")) ?? string.Empty, "");
             try
             {
                 bridatoTeamMember.Category = (Constants.PartyCategory)Enum.Parse(typeof(Constants.PartyCategory), content);
@@ -167,7 +167,7 @@ namespace Oblavel.BRIDATO.IO.Project.GhostFill
             bridatoTeamMember.Contact.Name = GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyName"));
 
             // LegalEntityType
-            content = _rx.Replace(GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyType")) ?? string.Empty, "");
+            content = nonWordChars.Replace(GhostFill.Xml.FindNodeValue(GhostFill.Xml.FindNodeWithName(child, "PartyType")) ?? string.Empty, "");
             try
             {
                 bridatoTeamMember.Contact.LegalEntity = (Constants.LegalEntityType)Enum.Parse(typeof(Constants.LegalEntityType), content);
