@@ -109,8 +109,8 @@ namespace Oblavel.Utilities {
             return result.ToArray();
         }
 
-        public static string SplitProperCase(string text, string newSeperator) {
-            return StringUtils.JoinTokens(SplitProperCase(text), newSeperator);
+        public static string SplitProperCase(string text, string newSeparator) {
+            return StringUtils.JoinTokens(SplitProperCase(text), newSeparator);
         }
     }
     public static class SomeEnglishWords {
