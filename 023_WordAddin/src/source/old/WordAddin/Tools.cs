@@ -42,12 +42,10 @@ namespace Oblavel.BRIDATO.ToolbarTools
                 {
                     System.AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
                     Assembly smartParts = Assembly.GetExecutingAssembly();
-                    AppDomainSetup ads;
-                    AppDomainSetup domainsetup = new AppDomainSetup();
-                    domainsetup.ApplicationBase = Path.GetDirectoryName(smartParts.Location);
-                    domainsetup.ConfigurationFile = "Oblavel.BRIDATO.WinformsClient.exe.config";
-                    ads = domainsetup;
-                    fillClassDomain = System.AppDomain.CreateDomain("DataDialogDomain", null, ads);
+                    AppDomainSetup domainSetup = new AppDomainSetup();
+                    domainSetup.ApplicationBase = Path.GetDirectoryName(smartParts.Location);
+                    domainSetup.ConfigurationFile = "Oblavel.BRIDATO.WinformsClient.exe.config";
+                    fillClassDomain = System.AppDomain.CreateDomain("DataDialogDomain", null, domainSetup);
                 }
             }
             catch (Exception exc)
