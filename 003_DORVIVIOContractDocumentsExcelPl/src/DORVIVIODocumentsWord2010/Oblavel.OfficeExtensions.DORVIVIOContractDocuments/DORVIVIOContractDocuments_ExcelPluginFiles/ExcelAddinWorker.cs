@@ -817,7 +817,7 @@ namespace BRIDATOAppMethods
                 {
                     item.Reload();
                     result = item.Project;
-                    IProjectProvider provider = (IProjectProvider)(item.Project.Provider);
+                    IProjectProvider provider = item.Project.Provider;
                     provider.FilenameLookup.TryGetValue(result.ID, out databaseServer);
                     break;
                 }
