@@ -206,7 +206,7 @@ namespace Microsoft.Office.Word
       if (find == null)
         throw new ArgumentNullException("find");
       object text = findText;
-      object replaceWith = (object)replaceText ?? _missing;
+      object replaceWith = replaceText ?? _missing;
       object replace = (WdReplace)type; // Find, ReplaceOne and ReplaceAll are wdReplaceNone, wdReplaceOne and wdReplaceAll
       object caseSensitive = matchCase;
       object wildcards = matchWildcards;
