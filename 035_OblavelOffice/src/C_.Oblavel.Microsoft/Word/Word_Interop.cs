@@ -194,11 +194,11 @@ namespace Microsoft.Office.Word
         ref _missing // Attachment
       );
 
-      object i = 1;
-      object o = WdUnits.wdCharacter;
+      object count = 1;
+      object unit = WdUnits.wdCharacter;
       if (moveSelectionLeft)
-        selection.MoveLeft(ref o, ref i, ref _false);
-      selection.Delete(ref o, ref i);
+        selection.MoveLeft(ref unit, ref count, ref _false);
+      selection.Delete(ref unit, ref count);
     }
 
     internal static bool ExecuteFind(Find find, WordFind.Type type, string findText, string replaceText, bool matchCase, bool matchWildcards, bool forward)
