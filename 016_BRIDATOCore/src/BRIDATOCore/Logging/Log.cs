@@ -136,12 +136,12 @@ namespace Oblavel.BRIDATO.Utilities
 				string logFile = Path.GetTempFileName();
 				DateTime now = DateTime.Now; 
 
-				string str = Path.Combine(Path.GetDirectoryName(logFile), string.Format("DORVIVIO Log {0}-{1}-{2} ({{0}}).txt", now.Month, now.Day, now.Year));
+				string logNameFormat = Path.Combine(Path.GetDirectoryName(logFile), string.Format("DORVIVIO Log {0}-{1}-{2} ({{0}}).txt", now.Month, now.Day, now.Year));
 
 				int logCounter = 1;
 				string logName;
 				do {
-					logName = string.Format(str, logCounter++);
+					logName = string.Format(logNameFormat, logCounter++);
 				}
 				while(File.Exists(logName));
 
