@@ -49,35 +49,35 @@ namespace Oblavel.Utilities {
 
         public static string EnglishHash(byte[] data) {
             var hashBuilder = new StringBuilder();
-            int d15Length = data.Length;
-            var bitCount = d15Length * 8;
-            for (int whileIndex = 0; whileIndex < bitCount; whileIndex += 15) {
-                int dataIndex = whileIndex / 8;
-                byte localData0;
-                if (dataIndex < d15Length) {
-                    localData0 = data[dataIndex];
+            int dataLength = data.Length;
+            var bitCount = dataLength * 8;
+            for (int bitIndex = 0; bitIndex < bitCount; bitIndex += 15) {
+                int dataIndex = bitIndex / 8;
+                byte byte0;
+                if (dataIndex < dataLength) {
+                    byte0 = data[dataIndex];
                 } else {
-                    localData0 = 0;
+                    byte0 = 0;
                 }
                 dataIndex++;
-                byte localData1;
-                if (dataIndex < d15Length) {
-                    localData1 = data[dataIndex];
+                byte byte1;
+                if (dataIndex < dataLength) {
+                    byte1 = data[dataIndex];
                 } else {
-                    localData1 = 0;
+                    byte1 = 0;
                 }
                 dataIndex++;
-                byte localData2;
-                if (dataIndex < d15Length) {
-                    localData2 = data[dataIndex];
+                byte byte2;
+                if (dataIndex < dataLength) {
+                    byte2 = data[dataIndex];
                 } else {
-                    localData2 = 0;
+                    byte2 = 0;
                 }
-                int ri = whileIndex % 8;
-                int rl = 9 - ri;
-                int whileValue = ((localData0 << 16) | (localData1 << 8) | localData2) >> rl & 0x7FFF;
+                int bitOffset = bitIndex % 8;
+                int shift = 9 - bitOffset;
+                int wordIndex = ((byte0 << 16) | (byte1 << 8) | byte2) >> shift & 0x7FFF;
 
-                hashBuilder.Append(SomeEnglishWords.Word(whileValue));
+                hashBuilder.Append(SomeEnglishWords.Word(wordIndex));
             }
             return hashBuilder.ToString();
         }
