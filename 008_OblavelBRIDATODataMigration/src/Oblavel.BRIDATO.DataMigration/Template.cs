@@ -197,16 +197,16 @@ namespace Oblavel.BRIDATO.DataMigration
             }
         }
 
-        protected string CleanTemplateNumber(string p)
+        protected string CleanTemplateNumber(string templateNumber)
         {
-            if (string.IsNullOrEmpty(p))
-                return p;
-            p = p.Replace("/", "");
-            p = p.Replace("-", "");
-            if (p.EndsWith("ID"))
-                p = p.Replace("ID", "");
+            if (string.IsNullOrEmpty(templateNumber))
+                return templateNumber;
+            templateNumber = templateNumber.Replace("/", "");
+            templateNumber = templateNumber.Replace("-", "");
+            if (templateNumber.EndsWith("ID"))
+                templateNumber = templateNumber.Replace("ID", "");
 
-            switch (p)
+            switch (templateNumber)
             {
                 case "A121CMc Amendment No. 1":
                     return "A121CMcAmend1";
@@ -214,7 +214,7 @@ namespace Oblavel.BRIDATO.DataMigration
                     return "A312PerformanceBond";
             }
 
-            return p;
+            return templateNumber;
         }
 
         protected string GetConvertedFilePath()

@@ -74,12 +74,12 @@ namespace Oblavel.BRIDATO.Logging
 
 			LogEventTime(name, Time.Other);
 		}
-		public static void SaveToFile(string p)
+		public static void SaveToFile(string fileName)
 		{
 			if(!_enabled)
 				return;
 
-			using(StreamWriter sw = new StreamWriter(p)) {
+			using(StreamWriter sw = new StreamWriter(fileName)) {
 				foreach(TimingEvent evt in _events)
 					sw.WriteLine(evt);
 			}

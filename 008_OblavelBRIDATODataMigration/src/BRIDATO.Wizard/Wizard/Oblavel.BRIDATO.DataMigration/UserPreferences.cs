@@ -249,7 +249,7 @@ namespace Oblavel.BRIDATO.DataMigration
            
         }
 
-        private string LoadUserSetting(string p)
+        private string LoadUserSetting(string valueName)
         {
             try
             {
@@ -257,7 +257,7 @@ namespace Oblavel.BRIDATO.DataMigration
                 {
                     if (key != null)
                     {
-                        object value = key.GetValue(p);
+                        object value = key.GetValue(valueName);
                         if (value == null)
                         {
                             return null;
@@ -274,7 +274,7 @@ namespace Oblavel.BRIDATO.DataMigration
             }
             catch (System.Exception ex)
             {
-                DataMigrationLog.LogMessage(string.Format("Exception reading V3 preference key: {0}\n {1}", p, ex),
+                DataMigrationLog.LogMessage(string.Format("Exception reading V3 preference key: {0}\n {1}", valueName, ex),
                     LogType.ActionFailed);
             }
             return null;
@@ -283,9 +283,9 @@ namespace Oblavel.BRIDATO.DataMigration
         #endregion
 
         #region Private Methods
-        private bool KeyExists(Microsoft.Win32.RegistryKey registryKey, string p)
+        private bool KeyExists(Microsoft.Win32.RegistryKey registryKey, string subKeyName)
         {
-            Microsoft.Win32.RegistryKey key = registryKey.OpenSubKey(p);
+            Microsoft.Win32.RegistryKey key = registryKey.OpenSubKey(subKeyName);
             if (key == null)
                 return false;
             key.Close();

@@ -54,10 +54,10 @@ namespace Oblavel.BRIDATO.Utilities
             return "";
         }
 
-        public static decimal? StringToDecimal(string p)
+        public static decimal? StringToDecimal(string text)
         {
             decimal value;
-            if (decimal.TryParse(p, out value))
+            if (decimal.TryParse(text, out value))
                 return value;
             return null;
         }
