@@ -5,7 +5,7 @@ using Oblavel.UndoManager;
 namespace Oblavel.TextLayout
 {
 	/// <summary>
-	/// The core of the editing controller that its other pieces stand on (written for the gap: no piece of the
+	/// The core of the editing controller that its other pieces stand on (no piece of the
 	/// class holds it): its state, construction, the text insertion every edit goes through, breaks, the child
 	/// streams (text boxes, headers and footers) and their controllers, and the helpers the pieces call.
 	/// </summary>
