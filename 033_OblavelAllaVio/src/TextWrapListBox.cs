@@ -85,8 +85,8 @@ namespace Oblavel.TextLayout.Forms
                 }
                 else
                 {
-                    object obj2 = this.Items[e.Index];
-                    e.Graphics.DrawString(obj2.ToString(), this.Font, new SolidBrush(e.ForeColor), e.Bounds);
+                    object entry = this.Items[e.Index];
+                    e.Graphics.DrawString(entry.ToString(), this.Font, new SolidBrush(e.ForeColor), e.Bounds);
                 }
             }
         }
@@ -98,18 +98,18 @@ namespace Oblavel.TextLayout.Forms
                 if (this.Items[e.Index] is TextWrapListItem)
                 {
                     TextWrapListItem item = this.Items[e.Index] as TextWrapListItem;
-                    SizeF ef = e.Graphics.MeasureString(item.Text, this.Font, 
+                    SizeF textSize = e.Graphics.MeasureString(item.Text, this.Font, 
                         this.Width - 0x10);
-                    e.ItemHeight = ((int)ef.Height) + 7;
-                    e.ItemWidth = (int)ef.Width;
+                    e.ItemHeight = ((int)textSize.Height) + 7;
+                    e.ItemWidth = (int)textSize.Width;
                 }
                 else
                 {
-                    object obj2 = this.Items[e.Index];
-                    SizeF ef2 = e.Graphics.MeasureString(obj2.ToString(), this.Font,
+                    object entry = this.Items[e.Index];
+                    SizeF textSize = e.Graphics.MeasureString(entry.ToString(), this.Font,
                         this.Width);
-                    e.ItemHeight = ((int)ef2.Height) + 4;
-                    e.ItemWidth = (int)ef2.Width;
+                    e.ItemHeight = ((int)textSize.Height) + 4;
+                    e.ItemWidth = (int)textSize.Width;
                 }
             }
         }

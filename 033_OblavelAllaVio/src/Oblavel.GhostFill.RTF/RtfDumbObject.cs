@@ -24,13 +24,13 @@ namespace Oblavel.GhostFill.RTF
 
         public override RtfObject Clone(RtfObject NewObject)
         {
-            RtfDumbObject obj2 = base.Clone(NewObject) as RtfDumbObject;
-            obj2.Data = this.Data;
-            obj2.Control = this.Control;
-            obj2.Value = this.Value;
-            obj2.UC = this.UC;
-            obj2.Child = null;
-            return obj2;
+            RtfDumbObject clone = base.Clone(NewObject) as RtfDumbObject;
+            clone.Data = this.Data;
+            clone.Control = this.Control;
+            clone.Value = this.Value;
+            clone.UC = this.UC;
+            clone.Child = null;
+            return clone;
         }
 
         public override string ToString()

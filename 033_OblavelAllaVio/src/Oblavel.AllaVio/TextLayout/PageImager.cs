@@ -163,9 +163,9 @@ namespace Oblavel.TextLayout {
 
     private void MultipleTextContainer_BeginImaging(CancelEventArgs e) {
       this.LayoutManager.TextContainerForGlyphAtIndex(this.LayoutManager.GlyphStorage.Count);
-      int num = this.LayoutManager.TextContainers.Count;
+      int pageCount = this.LayoutManager.TextContainers.Count;
       this._currentPage = 1;
-      this._maxPage = num;
+      this._maxPage = pageCount;
       while (_currentPage <= _maxPage && this.PagesToDraw.IndexOf(_currentPage) < 0) _currentPage++;
       if (_currentPage > _maxPage) { e.Cancel = true; }
     }

@@ -51,8 +51,8 @@ namespace Oblavel.GhostFill.RTF
 
         public int IndexOf(RtfControlID Control, int Value)
         {
-            int num = this.items.Count;
-            for (int i = 0; i < num; i++)
+            int count = this.items.Count;
+            for (int i = 0; i < count; i++)
             {
                 RtfStyle style = this.items[i] as RtfStyle;
                 if ((style.StyleDef == Control) && (style.Number == Value))
@@ -70,23 +70,23 @@ namespace Oblavel.GhostFill.RTF
 
         private int GetNextStyleNumber()
         {
-            int num = 1;
+            int number = 1;
             while (true)
             {
-                bool flag2 = false;
+                bool taken = false;
                 for (int i = 0; i < this.items.Count; i++)
                 {
-                    if (this[i].Number == num)
+                    if (this[i].Number == number)
                     {
-                        flag2 = true;
+                        taken = true;
                         break;
                     }
                 }
-                if (!flag2)
+                if (!taken)
                 {
-                    return num;
+                    return number;
                 }
-                num++;
+                number++;
             }
         }
 
@@ -94,19 +94,19 @@ namespace Oblavel.GhostFill.RTF
         {
             if (((this.Context.TextPool.Length > 0) && (this.items.Count > 0)) && ((this.Context.Destination.Control == RtfControlID.stylesheet) && (Message != RtfProcessMessage.Initialize)))
             {
-                int num;
+                int nameLength;
                 if (this.newstyle.Name != null)
                 {
-                    num = this.newstyle.Name.Length;
+                    nameLength = this.newstyle.Name.Length;
                 }
                 else
                 {
-                    num = 0;
+                    nameLength = 0;
                 }
-                num += this.Context.TextPool.Length;
+                nameLength += this.Context.TextPool.Length;
                 this.newstyle.Name = this.newstyle.Name + this.Context.TextPool.ToString();
                 this.Context.TextPool.Length = 0;
-                if (num > this.newstyle.Name.Length)
+                if (nameLength > this.newstyle.Name.Length)
                 {
                     if (this.Context.ParFmt.LookupValue(RtfControlID.s, out this.newstyle.Number) >= 0)
                     {
@@ -194,54 +194,54 @@ namespace Oblavel.GhostFill.RTF
         public void FindCircularReferences()
         {
             int count = this.items.Count;
-            bool[] flagArray = new bool[count];
-            bool[] flagArray2 = new bool[count];
+            bool[] done = new bool[count];
+            bool[] onChain = new bool[count];
             for (int i = 0; i < count; i++)
             {
-                if (!flagArray[i])
+                if (!done[i])
                 {
-                    int num4;
+                    int basedOn;
                     for (int j = 0; j < count; j++)
                     {
-                        flagArray2[j] = false;
+                        onChain[j] = false;
                     }
                     int index = i;
                     while (true)
                     {
-                        flagArray2[index] = true;
+                        onChain[index] = true;
                         RtfStyle style = this.items[index] as RtfStyle;
-                        num4 = style.Properties.LookupValueOrDefault(RtfControlID.sbasedon);
-                        if (num4 == 0xde)
+                        basedOn = style.Properties.LookupValueOrDefault(RtfControlID.sbasedon);
+                        if (basedOn == 0xde)
                         {
                             break;
                         }
-                        int num3 = -1;
+                        int baseIndex = -1;
                         RtfControlID sd = style.StyleDef;
                         for (int j = 0; j < count; j++)
                         {
                             style = this.items[j] as RtfStyle;
-                            if ((style.Number == num4) && (style.StyleDef == sd))
+                            if ((style.Number == basedOn) && (style.StyleDef == sd))
                             {
-                                num3 = j;
+                                baseIndex = j;
                                 break;
                             }
                         }
-                        if (num3 < 0)
+                        if (baseIndex < 0)
                         {
                             break;
                         }
-                        if (flagArray2[num3])
+                        if (onChain[baseIndex])
                         {
                             throw new Exception(string.Format(ERR_CIRCULAR_STYLE_INHERITANCE, (this.items[i] as RtfStyle).Name));
                         }
-                        if (flagArray[num3])
+                        if (done[baseIndex])
                         {
                             break;
                         }
-                        flagArray[index] = true;
-                        index = num3;
+                        done[index] = true;
+                        index = baseIndex;
                     }
-                    flagArray[index] = true;
+                    done[index] = true;
                 }
             }
         }
@@ -321,10 +321,10 @@ namespace Oblavel.GhostFill.RTF
                     }
                     if (style.PN != null)
                     {
-                        int num2;
-                        if ((style.ParFmt != null) && (style.ParFmt.LookupValue(RtfControlID.ls, out num2) >= 0))
+                        int listOverride;
+                        if ((style.ParFmt != null) && (style.ParFmt.LookupValue(RtfControlID.ls, out listOverride) >= 0))
                         {
-                            style.PN.Properties.Add(RtfControlID.ls, num2);
+                            style.PN.Properties.Add(RtfControlID.ls, listOverride);
                             style.PN.Properties.Add(RtfControlID.ilvl, 0);
                         }
                         sb.Append('{');

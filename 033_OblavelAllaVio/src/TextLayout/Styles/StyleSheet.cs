@@ -44,12 +44,12 @@ namespace Oblavel.TextLayout.Styles
 
             public override bool Equals(object obj)
             {
-                NamePair obj2 = obj as NamePair;
-                if (obj2 == null)
+                NamePair other = obj as NamePair;
+                if (other == null)
                     return false;
 
-                return string.Compare(_a, obj2._a) == 0 && 
-                        string.Compare(_b, obj2._b) == 0;
+                return string.Compare(_a, other._a) == 0 && 
+                        string.Compare(_b, other._b) == 0;
             }
 
             public override int GetHashCode()

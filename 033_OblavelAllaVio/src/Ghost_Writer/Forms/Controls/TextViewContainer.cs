@@ -325,23 +325,23 @@ public partial class TextViewContainer : System.Windows.Forms.UserControl, IText
                 if (textContainer == null) {
                     break;
                 }
-                int num = index - range.Start;
-                if (num == 0) {
+                int chunkLength = index - range.Start;
+                if (chunkLength == 0) {
                     textContainer = inLayoutManager.TextContainerForGlyphAtIndex(index - 1, out range);
                     if (textContainer == null) {
                         break;
                     }
-                    num = index - range.Start;
-                    if (num == 0) {
+                    chunkLength = index - range.Start;
+                    if (chunkLength == 0) {
                         break;
                     }
                 }
-                if (num > 256) {
-                    num = 256;
+                if (chunkLength > 256) {
+                    chunkLength = 256;
                 }
-                if (num > 0) {
-                    index -= num;
-                    IFrame[] frames = inLayoutManager.GetFrames(textContainer, new Range(index, num), WrapStyles.AllStyles);
+                if (chunkLength > 0) {
+                    index -= chunkLength;
+                    IFrame[] frames = inLayoutManager.GetFrames(textContainer, new Range(index, chunkLength), WrapStyles.AllStyles);
                     for (int i = frames.Length - 1; i >= 0; i--) {
                         ITextBoxFrame textBoxFrame = frames[i] as ITextBoxFrame;
                         if (textBoxFrame != null) {
@@ -367,11 +367,11 @@ public partial class TextViewContainer : System.Windows.Forms.UserControl, IText
                 if (textContainer == null) {
                     break;
                 }
-                int num = range.End - index;
-                if (num > 256) {
-                    num = 256;
+                int chunkLength = range.End - index;
+                if (chunkLength > 256) {
+                    chunkLength = 256;
                 }
-                IFrame[] frames = inLayoutManager.GetFrames(textContainer, new Range(index, num), WrapStyles.AllStyles);
+                IFrame[] frames = inLayoutManager.GetFrames(textContainer, new Range(index, chunkLength), WrapStyles.AllStyles);
 
                 int length = frames.Length;
                 for (int i = 0; i < length; i++) {
@@ -386,7 +386,7 @@ public partial class TextViewContainer : System.Windows.Forms.UserControl, IText
                         }
                     }
                 }
-                index += num;
+                index += chunkLength;
             }
             return null;
         }
