@@ -62,8 +62,7 @@ namespace Oblavel.AllaVio.IO.AllaVioDocument
         {
             CheckProviderExists();
             Oblavel.Serialization.XmlEncapsulatedStream web = new Oblavel.Serialization.XmlEncapsulatedStream();
-            object documentContent = web.Deserialize<IRawDocument>(stream);
-            return (IRawDocument)documentContent;
+            return web.Deserialize<IRawDocument>(stream);
         }
 
         public static void Serialize(IRawDocument document, System.IO.Stream stream)

@@ -49,7 +49,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_0 {
 		}
 
         public void Remove ( object obj) {
-			((ArrayList)this.domainModelCollection).Remove((object)obj);
+			((ArrayList)this.domainModelCollection).Remove(obj);
 		}
 
 		[System.Xml.Serialization.XmlIgnore()]

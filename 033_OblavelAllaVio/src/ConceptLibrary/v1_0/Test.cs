@@ -57,7 +57,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_0 {
 		}
 
         public void Remove ( object obj) {
-			((ArrayList)this.conceptIfTrueCollection).Remove((object)obj);
+			((ArrayList)this.conceptIfTrueCollection).Remove(obj);
 		}
 
 		[System.Xml.Serialization.XmlIgnore()]

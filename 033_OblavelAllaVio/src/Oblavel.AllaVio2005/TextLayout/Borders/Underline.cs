@@ -10,8 +10,7 @@ namespace Oblavel.TextLayout
 	{
         public object Clone()
         {
-            object retval = this.MemberwiseClone();
-            return retval;
+            return this.MemberwiseClone();
         }
 		public UnderlineStyle Style;
 		public Color Color = Color.Empty;

@@ -108,7 +108,7 @@ namespace Oblavel.AllaVio.MarkupModel
 			}
 			else if(mi is IListPart)
 			{
-				return this.Render((IMarkupItem)(mi as IListPart).Owner);
+				return this.Render((mi as IListPart).Owner);
 			}
 			else
 				return "";

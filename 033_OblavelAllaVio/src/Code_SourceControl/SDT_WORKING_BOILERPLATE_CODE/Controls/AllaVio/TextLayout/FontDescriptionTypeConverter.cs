@@ -15,14 +15,12 @@ namespace Oblavel.TextLayout
         /// </summary>
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
         {
-            bool result = (sourceType == typeof(string));
-            return result;
+            return (sourceType == typeof(string));
         }
 
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
-            bool result = (destinationType == typeof(string));
-            return result;
+            return (destinationType == typeof(string));
         }
         
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
@@ -31,8 +29,7 @@ namespace Oblavel.TextLayout
                 string sourceString = value as string;
                 string[] parts = sourceString.Split(",".ToCharArray());
 
-                    object result = new FontDescription(parts[0].Trim(), float.Parse(parts[1].Trim(), CultureInfo.InvariantCulture), int.Parse(parts[2].Trim(), CultureInfo.InvariantCulture), bool.Parse(parts[3].Trim()));
-                return result;
+                return new FontDescription(parts[0].Trim(), float.Parse(parts[1].Trim(), CultureInfo.InvariantCulture), int.Parse(parts[2].Trim(), CultureInfo.InvariantCulture), bool.Parse(parts[3].Trim()));
             }
             return base.ConvertFrom(context, culture, value);
         }
@@ -41,8 +38,7 @@ namespace Oblavel.TextLayout
         {
             if (destinationType == typeof(string)){
                 FontDescription font = value as FontDescription;
-                object result = string.Format(CultureInfo.InvariantCulture, "{0}, {1}, {2}, {3}", font.Family, font.Size, font.Weight, font.Italic);
-                return result;
+                return string.Format(CultureInfo.InvariantCulture, "{0}, {1}, {2}, {3}", font.Family, font.Size, font.Weight, font.Italic);
             }
             return base.ConvertTo(context, culture, value, destinationType);
         }
