@@ -460,10 +460,10 @@ namespace Oblavel.GhostFill.RTF
 					CurLevelCount = 0;
 					if (!SuppressFormat)
 					{
-						RtfState s1 = ListOverride.ImpliedList[levelCount].Properties;
-						if (s1.LookupValue(RtfControlID.levelnfcn, out CurLevelCount) < 0)
+						RtfState levelProperties = ListOverride.ImpliedList[levelCount].Properties;
+						if (levelProperties.LookupValue(RtfControlID.levelnfcn, out CurLevelCount) < 0)
 						{
-							s1.LookupValue(RtfControlID.levelnfc, out CurLevelCount);
+							levelProperties.LookupValue(RtfControlID.levelnfc, out CurLevelCount);
 						}
 					}
 

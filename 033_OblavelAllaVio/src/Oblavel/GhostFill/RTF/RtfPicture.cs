@@ -74,8 +74,8 @@ namespace Oblavel.GhostFill.RTF
         {
             get
             {
-                RtfObject foo;
-                return TryGetWordArt(out foo);
+                RtfObject wordArt;
+                return TryGetWordArt(out wordArt);
             }
         }
 
@@ -143,9 +143,9 @@ namespace Oblavel.GhostFill.RTF
             _state.WriteRichText(sb);
 			sb.AppendLine(); // mandatory to have HexConv end with \r\n 
 
-			string tempString;
-			HexConverter.Convert(_stream, out tempString);
-            sb.Append(tempString);
+			string hexText;
+			HexConverter.Convert(_stream, out hexText);
+            sb.Append(hexText);
 
 			sb.Append("}}"); 
 		}
