@@ -497,7 +497,7 @@ namespace Oblavel.TextLayout.Forms
                     break;
 
                 case "Zoom":
-                    this.Zoom = ActionList.ValueToInt(e.Value, (int)this.Zoom);
+                    this.Zoom = ActionList.ValueToInt(e.Value, this.Zoom);
                     break;
 
                 case "ShowHeaderFooters":

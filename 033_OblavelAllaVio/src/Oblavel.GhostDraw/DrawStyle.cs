@@ -312,11 +312,11 @@ namespace Oblavel.TextLayout.Forms
       float scaleW;
       if (paraAlignment == ParagraphAlignment.Left || paraAlignment == ParagraphAlignment.Justified)
       {
-        scaleW = (float)maxWidth / (float)paraRect.Right;
+        scaleW = (float)maxWidth / paraRect.Right;
       }
       else
       {
-        scaleW = (float)maxWidth / (float)paraRect.Width;
+        scaleW = (float)maxWidth / paraRect.Width;
       }
       float scaleH = (float)maxHeight / paraRect.Height;
       if (scaleW < scaleH)

@@ -39,7 +39,7 @@ namespace Oblavel.TextLayout
 			float width = 0.0f;
 			foreach(float adv in advancements)
 			{
-				width += (float )adv;
+				width += adv;
 			}
 			graphics.BeginUpdate(rect);
 			try
