@@ -470,7 +470,7 @@ namespace Oblavel.TextLayout
                         else
                             newIndentLevel--;
 
-                        if (newIndentLevel >= 0 && newIndentLevel < 9)
+                        if (newIndentLevel >= 0 && newIndentLevel < ListDefinition.MaxLevels)
                         {
                             Numbering newNumbering = new Numbering(numbering.SequenceID, newIndentLevel);
                             this.InsertNumbering(newNumbering);

@@ -60,9 +60,9 @@ namespace Oblavel.TextLayout
         /// <returns>a deepcopy of ListDefinition, c.LevelDefinitions[n].Parent == c</returns>
         public object Clone()
         {
-            ListLevelDefinition[] levels = new ListLevelDefinition[9];
+            ListLevelDefinition[] levels = new ListLevelDefinition[MaxLevels];
             int j;
-            for (j = 0; j < 9; j++)
+            for (j = 0; j < MaxLevels; j++)
             {
                 levels[j] = _levelDefinitions[j].Clone() as ListLevelDefinition;
             }
@@ -142,7 +142,7 @@ namespace Oblavel.TextLayout
             IListLevelDefinition levelDefinition = listDefinition.LevelDefinitions[0];
             UnitValue indent = UnitValue.InInches(0.25f);
 
-            for (int levelIndex = 0; levelIndex < 9; levelIndex++)
+            for (int levelIndex = 0; levelIndex < MaxLevels; levelIndex++)
             {
                 levelDefinition = listDefinition.LevelDefinitions[levelIndex];
                 levelDefinition.NumberingType = numberingType;

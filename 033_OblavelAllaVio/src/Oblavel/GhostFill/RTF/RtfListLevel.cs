@@ -228,7 +228,7 @@ namespace Oblavel.GhostFill.RTF
             if (pntype == RtfControlID.pnlvlblt)
             {
                 // Bullet lists. 
-                alignment = 23; // 23 = Bullet 
+                alignment = RtfListTypeRef.levelnfcBullet;
             }
             else
             {

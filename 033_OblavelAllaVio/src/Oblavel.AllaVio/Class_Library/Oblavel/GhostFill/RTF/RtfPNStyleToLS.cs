@@ -5,21 +5,21 @@ namespace Oblavel.GhostFill.RTF {
         public static short Convert(RtfControlID Control) {
             switch (Control) {
             case RtfControlID.pndec:
-                return 0;
+                return RtfListTypeRef.levelnfcArabic;
             case RtfControlID.pnlcltr:
-                return 4;
+                return RtfListTypeRef.levelnfcLwrLtr;
             case RtfControlID.pnlcrm:
-                return 2;
+                return RtfListTypeRef.levelnfcLwrRom;
             case RtfControlID.pnucrm:
-                return 1;
+                return RtfListTypeRef.levelnfcUpcRom;
             case RtfControlID.pnucltr:
-                return 3;
+                return RtfListTypeRef.levelnfcUpcLtr;
             case RtfControlID.pncard:
-                return 6;
+                return RtfListTypeRef.levelnfcCardinalText;
             case RtfControlID.pnord:
-                return 5;
+                return RtfListTypeRef.levelnfcOrd;
             case RtfControlID.pnordt:
-                return 7;
+                return RtfListTypeRef.levelnfcOrdinalText;
             case RtfControlID.pnaiu:
                 return 12;
             case RtfControlID.pnaiud:
@@ -69,7 +69,7 @@ namespace Oblavel.GhostFill.RTF {
             case RtfControlID.pnzodiacl:
                 return 32;
             }
-            return 255;
+            return RtfListTypeRef.levelnfcNoNum;
         }
     }
 }
