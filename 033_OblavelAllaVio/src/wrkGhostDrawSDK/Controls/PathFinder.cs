@@ -70,7 +70,7 @@ namespace Oblavel.AllaVio.Controls
 
     public void ShowExpandedPaths( List<IPath> expandedPaths )
     {
-      if( (object)expandedPaths == null )
+      if( expandedPaths == null )
         throw new ArgumentNullException( "expandedPaths");
 
       this._expandedPaths = expandedPaths;
@@ -83,11 +83,11 @@ namespace Oblavel.AllaVio.Controls
       {
         INode node = this.Controller.GetNodeForPath( path );
 
-        if( (object)node != null )
+        if( node != null )
         {
           TreeNode tvNode = this.findTreeNodeForNode( this.treeView.Nodes, node );
           
-          if( (object)tvNode != null )
+          if( tvNode != null )
           {
             tvNode.EnsureVisible();
             tvNode.Expand();
@@ -134,9 +134,9 @@ namespace Oblavel.AllaVio.Controls
 
     private void Nodes_ItemInserted(object sender, ItemEventArgs<INode> args)
     {
-      INode insertedNode = (INode)args.Item;
+      INode insertedNode = args.Item;
 
-      if( (object)insertedNode != null )
+      if( insertedNode != null )
       {
         TreeNode insertedTreeNode = this.createTreeNode( insertedNode );
 
@@ -151,7 +151,7 @@ namespace Oblavel.AllaVio.Controls
     private void insertedNode_ConceptsAtNodeChanged( object sender, EventArgs e )
     {
       INode node = sender as INode;
-      if( (object)node != null )
+      if( node != null )
       {
         TreeNode treeNode = this.findTreeNodeForNode( this.treeView.Nodes, node );
         treeNode.Text = node.Text + " (as " + ConceptLibraryUtilityFunctions.getCommaDelimitedStringFor( ConceptLibraryUtilityFunctions.StripHiddenConcepts( node.ConceptsAtNode ).ConvertAll<IConceptLibraryItem>( ConceptLibraryUtilityFunctions.IConceptToIConceptLibraryItemConverter ) ) + ")";
@@ -172,9 +172,9 @@ namespace Oblavel.AllaVio.Controls
 
     private void insertedNode_ChildNodeInserted( object sender, ItemEventArgs<INode> args )
     {
-      INode insertedNode = (INode)args.Item;
+      INode insertedNode = args.Item;
 
-      if( (object)insertedNode != null )
+      if( insertedNode != null )
       {
         if( this.isValidNodeForFilter( this.Controller.Filter, insertedNode ) )
         {
@@ -202,7 +202,7 @@ namespace Oblavel.AllaVio.Controls
     {
       if( !this.suspendExpandingEvent )
       {
-        if( (object)e.Node == null )
+        if( e.Node == null )
           return;
 
         INode node = e.Node.Tag as INode;
@@ -321,7 +321,7 @@ namespace Oblavel.AllaVio.Controls
 
       foreach( TreeNode treeNode in treeNodes )
       {
-        if( (object)treeNode.Tag == (object)node )
+        if( treeNode.Tag == node )
         {
           foundTreeNode = treeNode;
         }
@@ -330,7 +330,7 @@ namespace Oblavel.AllaVio.Controls
           foundTreeNode = this.findTreeNodeForNode( treeNode.Nodes, node );
         }
 
-        if( (object)foundTreeNode != null )
+        if( foundTreeNode != null )
           return foundTreeNode;
       }
       return foundTreeNode;
@@ -387,12 +387,12 @@ namespace Oblavel.AllaVio.Controls
     {
       if( !this.suspendExpandingEvent )
       {
-        if( (object)e.Node == null )
+        if( e.Node == null )
           return;
 
         INode node = e.Node.Tag as INode;
 
-        if( (object)node != null )
+        if( node != null )
           if( !this._expandedPaths.Contains( node.PathToNode ) )
             this._expandedPaths.Add( node.PathToNode );
       }
@@ -402,11 +402,11 @@ namespace Oblavel.AllaVio.Controls
     {
       if( !this.suspendExpandingEvent )
       {
-        if( (object)e.Node == null )
+        if( e.Node == null )
           return;
 
         INode node = e.Node.Tag as INode;
-        if( (object)node != null )
+        if( node != null )
         {
           foreach( IPath path in this._expandedPaths.ToArray() )
           {
@@ -575,7 +575,7 @@ namespace Oblavel.AllaVio.Controls
       {
         TreeNode tvNode = this.findTreeNodeForNode( this.treeView.Nodes, node );
 
-        if( (object)tvNode != null )
+        if( tvNode != null )
         {
           this.suspendExpandingEvent = true;
           tvNode.EnsureVisible();
