@@ -488,7 +488,6 @@ namespace Oblavel.TextLayout
 					// ability to change subsequent typing by changing the caret formatting, we must format
 					// this guy ourselves from the ambient font
 
-					// see bug #1753
 					using (IScrapDocument scrap = BaseController.CreateScrapDocument(dm, false))
 					{
 						Range bodyRange = new Range(0, dm.Body.Length);
