@@ -379,8 +379,8 @@ namespace Oblavel.TextLayout
         /// <param name="charRange">The char range.</param>
         private bool CanMergeCells(Range charRange)
         {
-            PartialRowManipulator[] foo;
-            return CanMergeCells(charRange, out foo);
+            PartialRowManipulator[] mergeInformations;
+            return CanMergeCells(charRange, out mergeInformations);
         }
 
         /// <summary>
@@ -632,8 +632,8 @@ namespace Oblavel.TextLayout
         /// - The range spans cells discontiguous by more than one axis.</remarks>
         private bool CanSplitCells(Range charRange)
         {
-            TableCellSplitInformation foo;
-            return CanSplitCells(charRange, out foo);
+            TableCellSplitInformation splitInformation;
+            return CanSplitCells(charRange, out splitInformation);
         }
 
         /// <summary>
@@ -764,8 +764,8 @@ namespace Oblavel.TextLayout
         public TableCellSplitRestrictions GetCellSplitRestrictions(Range charRange,
             bool mergeBeforeSplit)
         {
-            TableCellSplitInformation foo;
-            return GetCellSplitRestrictions(charRange, mergeBeforeSplit, out foo);
+            TableCellSplitInformation splitInformation;
+            return GetCellSplitRestrictions(charRange, mergeBeforeSplit, out splitInformation);
         }
 
         /// <summary>
