@@ -60,8 +60,7 @@ namespace Oblavel.AllaVio.MarkupModel
 		}
 		public IMarkupItem GetMarkupItem(int id)
 		{
-			IMarkupItem retVal = _markup.getMarkupItem(id);
-			return retVal;
+			return _markup.getMarkupItem(id);
 		}
 		
 	

@@ -119,8 +119,7 @@ namespace Oblavel.AllaVio.IO
                         sr.Write(rtf);
                         sr.Flush();
                         ms.Position = 0;
-                        IRawDocument ret = Oblavel.Serialization.StreamSerializerPicker.RequestStreamSerializer(new Oblavel.Serialization.SerializerPickerHint("Rtf", "1.0"), Oblavel.Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
-                        return ret;
+                        return Oblavel.Serialization.StreamSerializerPicker.RequestStreamSerializer(new Oblavel.Serialization.SerializerPickerHint("Rtf", "1.0"), Oblavel.Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
                     }
                 }
                 catch (Exception ex)
@@ -156,8 +155,7 @@ namespace Oblavel.AllaVio.IO
                     sr.Write(text);
                     sr.Flush();
                     ms.Position = 0;
-                    IRawDocument ret = Oblavel.Serialization.StreamSerializerPicker.RequestStreamSerializer(new Oblavel.Serialization.SerializerPickerHint("Text", "1.0"), Oblavel.Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
-                    return ret;
+                    return Oblavel.Serialization.StreamSerializerPicker.RequestStreamSerializer(new Oblavel.Serialization.SerializerPickerHint("Text", "1.0"), Oblavel.Serialization.SerializerRole.Deserialize).Deserialize(ms) as IRawDocument;
                 }
             }
             else

@@ -231,9 +231,7 @@ namespace Oblavel.TextLayout
 		{
 			CheckDisposed();
 
-			int paraRange = ((IRangeProvider)TextStorage).GetParagraphRange(fromCharIndex-1).End;
-
-			return paraRange;
+			return ((IRangeProvider)TextStorage).GetParagraphRange(fromCharIndex-1).End;
 		}
 
 		#endregion
