@@ -222,73 +222,73 @@ namespace Oblavel.GhostFill.RTF
                 pntype = RtfControlID.pnlvlbody;
             }
 
-            int alignment;
+            int value;
 
             RtfControlID cid;
             if (pntype == RtfControlID.pnlvlblt)
             {
                 // Bullet lists. 
-                alignment = RtfListTypeRef.levelnfcBullet;
+                value = RtfListTypeRef.levelnfcBullet;
             }
             else
             {
                 // Number type lists.
                 PN.Properties.LookupMutexProp(RtfStateMutex.PnnStyle, out cid);
-                alignment = RtfPNStyleToLS.Convert(cid);
+                value = RtfPNStyleToLS.Convert(cid);
             }
 
-            Properties.Add(RtfControlID.levelnfc, alignment);
-            Properties.Add(RtfControlID.levelnfcn, alignment);
+            Properties.Add(RtfControlID.levelnfc, value);
+            Properties.Add(RtfControlID.levelnfcn, value);
 
             PN.Properties.LookupMutexProp(RtfStateMutex.PnJust, out cid);
             if (cid == RtfControlID.pnqc)
             {   
-                alignment = 1;
+                value = 1;
             }
             else if (cid == RtfControlID.pnqr)
             {
-                alignment = 2;
+                value = 2;
             }
             else
             {                    
-                alignment = 0;
+                value = 0;
             }
 
-            Properties.Add(RtfControlID.leveljc, alignment);
-            Properties.Add(RtfControlID.leveljcn, alignment);
+            Properties.Add(RtfControlID.leveljc, value);
+            Properties.Add(RtfControlID.leveljcn, value);
 
             // \pnfollow is ignored 
             Properties.Add(RtfControlID.levelfollow, 0);
 
-            if (PN.Properties.LookupValue(RtfControlID.pnstart, out alignment) >= 0)
+            if (PN.Properties.LookupValue(RtfControlID.pnstart, out value) >= 0)
             {
-                Properties.Add(RtfControlID.levelstartat, alignment);
+                Properties.Add(RtfControlID.levelstartat, value);
             }
 
             // \pnrestart is ignored 
             Properties.Add(RtfControlID.levelold, 1);
 
-            if (PN.Properties.LookupValue(RtfControlID.pnprev, out alignment) >= 0)
+            if (PN.Properties.LookupValue(RtfControlID.pnprev, out value) >= 0)
             {
-                Properties.Add(RtfControlID.levelprev, alignment);
+                Properties.Add(RtfControlID.levelprev, value);
             }
 
             Properties.Add(RtfControlID.levelspace, PN.Properties.LookupValueOrDefault(RtfControlID.pnsp));
 
-            if (PN.Properties.LookupValue(RtfControlID.pnindent, out alignment) >= 0)
+            if (PN.Properties.LookupValue(RtfControlID.pnindent, out value) >= 0)
             {
-                Properties.Add(RtfControlID.levelindent, alignment);
+                Properties.Add(RtfControlID.levelindent, value);
             }
 
             if (PN.Properties.LookupValue(RtfControlID.pnhang) >= 0)
             {
-                ParFmt.Add(RtfControlID.fi, -alignment);
-                ParFmt.Add(RtfControlID.li, alignment);
+                ParFmt.Add(RtfControlID.fi, -value);
+                ParFmt.Add(RtfControlID.li, value);
             }
 
-            if (PN.Properties.LookupValue(RtfControlID.pnf, out alignment) >= 0)
+            if (PN.Properties.LookupValue(RtfControlID.pnf, out value) >= 0)
             { 
-                CharFmt.Add(RtfControlID.f, alignment);
+                CharFmt.Add(RtfControlID.f, value);
             }
             else
             {
