@@ -258,7 +258,7 @@ namespace Oblavel.GhostFill.RTF
             Properties.Add(RtfControlID.leveljcn, value);
 
             // \pnfollow is ignored 
-            Properties.Add(RtfControlID.levelfollow, 0);
+            Properties.Add(RtfControlID.levelfollow, RtfListTypeRef.levelfollowTab);
 
             if (PN.Properties.LookupValue(RtfControlID.pnstart, out value) >= 0)
             {
