@@ -2552,20 +2552,20 @@ namespace Oblavel.AllaVio {
 			if (this.Document.ConceptLibrary == null) throw new InvalidOperationException("The document has no concept library.");
 			if (!this.Document.ConceptLibrary.DomainModels.Contains(domainModel.Name)) throw new ArgumentException("The concept library contains no domain model called '" + domainModel.Name + "'.", "domainModel");
 			IPathNode name = PathHelpers.From(domainModel);
-			ISubscriptionDomainModel exisingEntry = null;
+			ISubscriptionDomainModel existingEntry = null;
 			for (int index = 0; index < subscription.DomainModels.Count; index++) {
 				if (name.Equals(subscription.DomainModels[index].Name)) {
-					exisingEntry = subscription.DomainModels[index];
+					existingEntry = subscription.DomainModels[index];
 					break;
 				}
 			}
-			if (exisingEntry == null) {
+			if (existingEntry == null) {
 				return;
 			}
 			this.BeginUndoGroup("Remove Published Content domain model");
 			this.BeginChange();
 			try{
-				O.SubscriptionDomainModelRemove(subscription, exisingEntry, UndoManager);
+				O.SubscriptionDomainModelRemove(subscription, existingEntry, UndoManager);
 				this.UpdateSubscriptionDomainModelDescriptions(subscription);
 			}
 			catch{

@@ -180,8 +180,8 @@ namespace Oblavel.AllaVio.Controls
         {
           TreeNode insertedTreeNode = this.createTreeNode( insertedNode );
 
-          TreeNode parentWhichExpend = this.findTreeNodeForNode( this.treeView.Nodes, sender as INode );
-          parentWhichExpend.Nodes.Add( insertedTreeNode );
+          TreeNode parentTreeNode = this.findTreeNodeForNode( this.treeView.Nodes, sender as INode );
+          parentTreeNode.Nodes.Add( insertedTreeNode );
         }
       }
       else
