@@ -58,10 +58,10 @@ namespace Oblavel.TextLayout.Forms
                 e.DrawBackground();
                 if (this._showItemDividingLines)
                 {
-                    Point point = new Point(e.Bounds.Left, e.Bounds.Bottom - 1);
-                    Point point2 = new Point(e.Bounds.Right, e.Bounds.Bottom - 1);
-                    Pen pen = new Pen(new System.Drawing.Drawing2D.LinearGradientBrush(point, (point == point2) ? Point.Add(point2, new Size(1, 0)) : point2, SystemColors.ControlDark, e.BackColor), 1f);
-                    e.Graphics.DrawLine(pen, point, point2);
+                    Point lineStart = new Point(e.Bounds.Left, e.Bounds.Bottom - 1);
+                    Point lineEnd = new Point(e.Bounds.Right, e.Bounds.Bottom - 1);
+                    Pen pen = new Pen(new System.Drawing.Drawing2D.LinearGradientBrush(lineStart, (lineStart == lineEnd) ? Point.Add(lineEnd, new Size(1, 0)) : lineEnd, SystemColors.ControlDark, e.BackColor), 1f);
+                    e.Graphics.DrawLine(pen, lineStart, lineEnd);
                 }
                 if (this.Items[e.Index] is TextWrapListItem)
                 {
