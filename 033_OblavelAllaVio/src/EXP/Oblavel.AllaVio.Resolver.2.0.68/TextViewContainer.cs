@@ -70,11 +70,11 @@ namespace Oblavel.AllaVio.Controls
             this.miScenarioActiveElement.DropDownItemClicked += new ToolStripItemClickedEventHandler(ScenarioActiveElementItemClick);
             this.miScenarioActiveElement.DropDownOpening += new EventHandler(ScenarioActiveElementOpening);
 
-            ToolStripLabel cl = new ToolStripLabel("&Custom:");
-            int index2 = miScenarioElementCount.DropDownItems.IndexOf(this.miScenarioElementCountCustom);
-            for (int i = 0; i < index2; i++)
+            ToolStripLabel customLabel = new ToolStripLabel("&Custom:");
+            int customIndex = miScenarioElementCount.DropDownItems.IndexOf(this.miScenarioElementCountCustom);
+            for (int i = 0; i < customIndex; i++)
                 miScenarioElementCount.DropDownItems[i].Tag = i;
-            miScenarioElementCount.DropDownItems.Insert(index2, cl);
+            miScenarioElementCount.DropDownItems.Insert(customIndex, customLabel);
 
             _foldingGroup = new ToolStripMergeGroup("Folding", this.foldingMenuItems);
             _scenarioGroup = new ToolStripMergeGroup("Scenario", this.scenarioMenuItems);

@@ -119,39 +119,39 @@ namespace Oblavel.TextLayout
 				max = _count - 1;
 			if (min > max)
 				return ~_min;
-			int prevIndex = -1;
+			int mid = -1;
 			int cmpMode = 0;
 			while (true)
 			{
-				int index = prevIndex;
-				prevIndex = (min + max) / 2;
-				if (prevIndex == index)
+				int previousMid = mid;
+				mid = (min + max) / 2;
+				if (mid == previousMid)
 				{
-					prevIndex += cmpMode;
-					if (prevIndex < _min)
+					mid += cmpMode;
+					if (mid < _min)
 						return ~_min;
-					if (prevIndex > _max)
+					if (mid > _max)
 						return ~(_max + 1);
-					return ~prevIndex;
+					return ~mid;
 				}
 
-				LineFragment lineFragment = LineFragments[prevIndex];
+				LineFragment lineFragment = LineFragments[mid];
 				if (point.Y < lineFragment.FragmentRect.Y || (point.Y < lineFragment.FragmentRect.Bottom && point.X < lineFragment.FragmentRect.X))
 				{
-					max = prevIndex - 1;
+					max = mid - 1;
 					cmpMode = 0;
 				}
 				else
 				{
 					if (point.Y < lineFragment.FragmentRect.Bottom && point.X < lineFragment.FragmentRect.Right)
 					{
-						if (prevIndex < _min)
+						if (mid < _min)
 							return _min;
-						if (prevIndex > _max)
+						if (mid > _max)
 							return _max;
-						return prevIndex;
+						return mid;
 					}
-					min = prevIndex + 1;
+					min = mid + 1;
 					cmpMode = 1;
 				}
 			}

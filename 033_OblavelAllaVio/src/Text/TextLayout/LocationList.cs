@@ -101,26 +101,26 @@ namespace Oblavel.TextLayout
 				return -1;
 			int min = 0;
 			int max = count - 1;
-			int prevIndex = -1;
+			int mid = -1;
 			int cmpMode = 0;
 			while (true)
 			{
-				int index2 = prevIndex;
-				prevIndex = (min + max) / 2;
-				if (prevIndex == index2)
-					return ~(prevIndex + cmpMode);
-				Location range = items[prevIndex];
+				int previousMid = mid;
+				mid = (min + max) / 2;
+				if (mid == previousMid)
+					return ~(mid + cmpMode);
+				Location range = items[mid];
 				int rangeIndex = range.Index;
 				if (index == range.Index)
-					return prevIndex;
+					return mid;
 				if (index < rangeIndex)
 				{
-					max = prevIndex - 1;
+					max = mid - 1;
 					cmpMode = 0;
 				}
 				else
 				{
-					min = prevIndex + 1;
+					min = mid + 1;
 					cmpMode = 1;
 				}
 			}
