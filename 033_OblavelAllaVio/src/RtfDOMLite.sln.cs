@@ -46,7 +46,7 @@ public static class HexConverter
                 throw new System.ArgumentException("hexadecimal string length is odd");
             }
 
-            long startPostition = stream.Position;
+            long startPosition = stream.Position;
             int strIndex = 0, strLength = hex.Length;
             string hexIndividual;
             byte byteIndividual;
@@ -59,7 +59,7 @@ public static class HexConverter
                 strIndex += 2;
             }
 
-            long bytesWritten = stream.Position - startPostition;
+            long bytesWritten = stream.Position - startPosition;
             return bytesWritten;
         }
 
