@@ -1078,7 +1078,7 @@ namespace Oblavel.TextLayout.Forms
 			// Give floatingSelectionBox a chance to adjust cursor-dependent visibility
 			if (_floatingSelectionBox.Visible)
 			{
-                _floatingSelectionBox.ShowFocus = _floatingSelectionBox.GetFocusRectVisableRect().Contains(formsPt);
+                _floatingSelectionBox.ShowFocus = _floatingSelectionBox.GetFocusRectVisibleRect().Contains(formsPt);
 			}
 
             ITextBoxFrame textBoxFrame = this.FindTextBoxAtPoint(formsPt);

@@ -526,7 +526,7 @@ namespace Oblavel.TextLayout.Forms
                 _textViewContainer.InvalidateInAutoScroll(bottom);
             }
 
-            public Rectangle GetFocusRectVisableRect()
+            public Rectangle GetFocusRectVisibleRect()
             {
                 Rectangle r = _bounds;
                 return new Rectangle(Point.Subtract(r.Location, new Size(8, 8)), Size.Add(r.Size, new Size(16, 16)));
@@ -547,7 +547,7 @@ namespace Oblavel.TextLayout.Forms
                 try
                 {
                     graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                    if (GetFocusRectVisableRect().IntersectsWith(clipRectangle))
+                    if (GetFocusRectVisibleRect().IntersectsWith(clipRectangle))
                     {
                         if (_showBounds)
                         {

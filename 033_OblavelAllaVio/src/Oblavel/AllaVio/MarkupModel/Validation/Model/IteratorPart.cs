@@ -273,20 +273,20 @@ namespace Oblavel.AllaVio.MarkupModel.Validation.Model
 
                 foreach (ListExcludedTests[] possibleSet in exclusions)
                 {
-                    List<ListPartIdentifiers> possibleIdentifers = new List<ListPartIdentifiers>();
+                    List<ListPartIdentifiers> possibleIdentifiers = new List<ListPartIdentifiers>();
                     foreach (ListExcludedTests exclude in possibleSet)
                     {
-                        possibleIdentifers.Add(exclude.Identifier);
+                        possibleIdentifiers.Add(exclude.Identifier);
                     }
 
-                    if (possibleIdentifers.Count == knownIdentifiers.Count)
+                    if (possibleIdentifiers.Count == knownIdentifiers.Count)
                     {
                         bool same = true;
-                        possibleIdentifers.Sort();
+                        possibleIdentifiers.Sort();
 
                         for (int index = 0; index < knownIdentifiers.Count; index++)
                         {
-                            if (knownIdentifiers[index] != possibleIdentifers[index])
+                            if (knownIdentifiers[index] != possibleIdentifiers[index])
                             {
                                 same = false;
                                 break;
