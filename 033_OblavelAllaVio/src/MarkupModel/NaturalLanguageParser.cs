@@ -1015,30 +1015,30 @@ namespace Oblavel.AllaVio.MarkupModel
 
 			public void SortForLookup()
 			{
-				this.Sort(CompareDinosByLengthAndText);
+				this.Sort(CompareByLengthAndText);
 			}
 
 			public void SortAlphabetically()
 			{
-				this.Sort(CompareDinosByText);
+				this.Sort(CompareByText);
 			}
 
 			public void SortByLength()
 			{
-				this.Sort(CompareDinosByLength);
+				this.Sort(CompareByLength);
 			}
 
-			static int CompareDinosByLength(Match x, Match y)
+			static int CompareByLength(Match x, Match y)
 			{
 				return x.Text.Length - y.Text.Length;
 			}
 
-			static int CompareDinosByText(Match x, Match y)
+			static int CompareByText(Match x, Match y)
 			{
 				return x.Text.CompareTo(y.Text);
 			}
 
-			static int CompareDinosByLengthAndText(Match x, Match y)
+			static int CompareByLengthAndText(Match x, Match y)
 			{
 				int len = x.Text.Length - y.Text.Length;
 				if (len != 0)

@@ -11,10 +11,10 @@ namespace Oblavel.AllaVio.MarkupModel
 
         public void SortByLength()
         {
-            Sort(CompareDinosByLength);
+            Sort(CompareByLength);
         }
 
-        private static int CompareDinosByLength(string x, string y)
+        private static int CompareByLength(string x, string y)
         {
             return x.Length - y.Length;
         }
