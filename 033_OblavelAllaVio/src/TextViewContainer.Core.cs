@@ -60,8 +60,8 @@ namespace Oblavel.TextLayout.Forms
         private bool _mouseDown;
         private Point _oldMousePos;
         private Cursor _originalCursor;
-        private DateTime _trippleClickTime;
-        private Rectangle _trippleClickRect;
+        private DateTime _tripleClickTime;
+        private Rectangle _tripleClickRect;
         private long _lastScrollTime;
         private Size _autoScrollMinSize;
         private Size _autoScrollTextViewMargin;

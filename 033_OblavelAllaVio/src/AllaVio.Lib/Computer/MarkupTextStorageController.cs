@@ -2131,13 +2131,13 @@ namespace Oblavel.AllaVio {
 
 
 		
-		private List<IMarkupItem> GetMarkupForDeletion(IContainerPart startContainerPart, int startInstructionIndex, IContainerPart stopConainerPart, int stopInstructionIndex) {
+		private List<IMarkupItem> GetMarkupForDeletion(IContainerPart startContainerPart, int startInstructionIndex, IContainerPart stopContainerPart, int stopInstructionIndex) {
 			List<IMarkupItem> result = new List<IMarkupItem>();
-			if (startContainerPart != stopConainerPart) {
-				this.GetInstructionsForDeletion(result, stopConainerPart, 0, stopInstructionIndex - 1);
-				result.Insert(0, stopConainerPart);
-				IMultiPartInstruction owner = stopConainerPart.Owner;
-				int stopPartIndex = owner.Parts.IndexOf(stopConainerPart);
+			if (startContainerPart != stopContainerPart) {
+				this.GetInstructionsForDeletion(result, stopContainerPart, 0, stopInstructionIndex - 1);
+				result.Insert(0, stopContainerPart);
+				IMultiPartInstruction owner = stopContainerPart.Owner;
+				int stopPartIndex = owner.Parts.IndexOf(stopContainerPart);
 				bool foundStart = false;
 				for (int i = stopPartIndex - 1; i >= 0; i--) {
 					IContainerPart part = (IContainerPart)owner.Parts[i];
@@ -2162,8 +2162,8 @@ namespace Oblavel.AllaVio {
 				}
 			}
 			else {
-				IMultiPartInstruction owner = stopConainerPart.Owner;
-				this.GetInstructionsForDeletion(result, stopConainerPart, startInstructionIndex, stopInstructionIndex - 1);
+				IMultiPartInstruction owner = stopContainerPart.Owner;
+				this.GetInstructionsForDeletion(result, stopContainerPart, startInstructionIndex, stopInstructionIndex - 1);
 			}
 			return result;
 		}

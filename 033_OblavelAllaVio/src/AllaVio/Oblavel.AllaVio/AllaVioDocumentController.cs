@@ -780,18 +780,18 @@ namespace Oblavel.AllaVio
             }
         }
 
-        private IMarkupAppearanceOptions _markupApperanceOptions;
+        private IMarkupAppearanceOptions _markupAppearanceOptions;
 
         public IMarkupAppearanceOptions MarkupAppearance
         {
             get
             {
-                if (this._markupApperanceOptions == null)
+                if (this._markupAppearanceOptions == null)
                 {
-                    this._markupApperanceOptions = new MarkupAppearanceOptions();
+                    this._markupAppearanceOptions = new MarkupAppearanceOptions();
                 }
 
-                return this._markupApperanceOptions;
+                return this._markupAppearanceOptions;
             }
             set
             {
@@ -800,7 +800,7 @@ namespace Oblavel.AllaVio
                     throw new ArgumentNullException("MarkupAppearance");
                 }
 
-                this._markupApperanceOptions = value;
+                this._markupAppearanceOptions = value;
                 RaiseMarkupAppearanceChanged();
             }
         }

@@ -54,8 +54,8 @@ namespace Oblavel.UndoManager {
             List<ICommand> listCopy = new List<ICommand>(_commands);
             listCopy.Reverse();
 
-            foreach (ICommand executeableCommand in listCopy) {
-                executeableCommand.Execute(undoManager);
+            foreach (ICommand executableCommand in listCopy) {
+                executableCommand.Execute(undoManager);
             }
 
             if (undoManager != null) {

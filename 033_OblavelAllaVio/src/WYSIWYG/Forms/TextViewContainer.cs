@@ -483,12 +483,12 @@ namespace Oblavel.TextLayout.Forms
 		/// <param name="e"></param>
 		protected override void OnDoubleClick(EventArgs e)
 		{			
-			_trippleClickTime = DateTime.Now.AddMilliseconds(SystemInformation.DoubleClickTime);
+			_tripleClickTime = DateTime.Now.AddMilliseconds(SystemInformation.DoubleClickTime);
 			Size doubleClickSize = SystemInformation.DoubleClickSize;
 			MouseEventArgs mouseArgs = e as MouseEventArgs;
 			if (mouseArgs != null)
 			{
-				_trippleClickRect = new Rectangle(mouseArgs.X - doubleClickSize.Width/2, mouseArgs.Y - doubleClickSize.Height/2, doubleClickSize.Width, doubleClickSize.Height); 
+				_tripleClickRect = new Rectangle(mouseArgs.X - doubleClickSize.Width/2, mouseArgs.Y - doubleClickSize.Height/2, doubleClickSize.Width, doubleClickSize.Height); 
 			}
 			base.OnDoubleClick (e);
 		}
@@ -621,7 +621,7 @@ namespace Oblavel.TextLayout.Forms
 			base.OnMouseDown(e);
 			Focus();
 
-			if (DateTime.Now < _trippleClickTime && _trippleClickRect.Contains(e.X, e.Y))
+			if (DateTime.Now < _tripleClickTime && _tripleClickRect.Contains(e.X, e.Y))
 			{
 				e = new MouseEventArgs(e.Button, 3, e.X, e.Y, e.Delta);
 			}
