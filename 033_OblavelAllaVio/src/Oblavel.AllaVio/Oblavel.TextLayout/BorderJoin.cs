@@ -116,9 +116,9 @@ namespace Oblavel.TextLayout
 
             eastLine = lJoin.West;
 
-            float lWestratio;
-            if (eastLine == null) lWestratio = 0;
-            else lWestratio = BorderManager.Definitions[eastLine.Value.Style].GetWidth(eastLine.Value.Weight);
+            float lWestRatio;
+            if (eastLine == null) lWestRatio = 0;
+            else lWestRatio = BorderManager.Definitions[eastLine.Value.Style].GetWidth(eastLine.Value.Weight);
 
             eastLine = rJoin.East;
             float rEastRatio;
@@ -130,7 +130,7 @@ namespace Oblavel.TextLayout
             if (eastLine == null) lrMax = 0;
             else lrMax = BorderManager.Definitions[eastLine.Value.Style].GetWidth(eastLine.Value.Weight);
 
-            lJoin.Height = Math.Max(lWestratio, lrMax);
+            lJoin.Height = Math.Max(lWestRatio, lrMax);
             rJoin.Height = Math.Max(rEastRatio, lrMax);
 
             Partition.Height = Math.Max(Partition.Height, Math.Max(lJoin.Height, rEastRatio));

@@ -73,9 +73,9 @@ namespace Oblavel.TextLayout
                     if (cardinal.Length > 0) cardinal = cardinal.Substring(0, 1).ToUpperInvariant() + cardinal.Substring(1);
                     return cardinal;
                 case NumberType.OridinalText:
-                    string oridinalText = SC.ConvertNumber.ToOrdinalText(number);
-                    if (oridinalText.Length > 0) oridinalText = oridinalText.Substring(0, 1).ToUpperInvariant() + oridinalText.Substring(1);
-                    return oridinalText;
+                    string ordinalText = SC.ConvertNumber.ToOrdinalText(number);
+                    if (ordinalText.Length > 0) ordinalText = ordinalText.Substring(0, 1).ToUpperInvariant() + ordinalText.Substring(1);
+                    return ordinalText;
                 case NumberType.ArabicWithLeadingZero:
                     int leftOperand = Math.Abs(number);
                     string absolute = leftOperand.ToString();

@@ -300,7 +300,7 @@ namespace Oblavel.TextLayout
 			float totalHeight = bottomSpan.End;
 			for (int rectIndex = _frameRects.Count - 1; rectIndex >= 0; rectIndex--)
 			{
-				FrameRectXList hRects = _frameRects[rectIndex].Horisontal;
+				FrameRectXList hRects = _frameRects[rectIndex].Horizontal;
 				RangeF rightSpan = hRects[hRects.Count - 1].Span;
 				float width = rightSpan.End;
 				if (width > maxWidth) maxWidth = width;
@@ -805,15 +805,15 @@ namespace Oblavel.TextLayout
 	public struct FrameRectFragmentY
 	{
 		public RangeF Span;
-		public FrameRectXList Horisontal;
+		public FrameRectXList Horizontal;
 		public FrameRectFragmentY(RangeF span)
 		{
 			Span = span;
-			Horisontal = new FrameRectXList();
+			Horizontal = new FrameRectXList();
 		}
 		public override string ToString()
 		{
-			return "{Y=" + Span.Start.ToString() + ",Height=" + Span.Length.ToString () + "} -> " + Horisontal.ToString();
+			return "{Y=" + Span.Start.ToString() + ",Height=" + Span.Length.ToString () + "} -> " + Horizontal.ToString();
 		}
 	};
 	#endregion
@@ -857,12 +857,12 @@ namespace Oblavel.TextLayout
 			{
 				if (y > 0) builder.Append("\r\n");
 				builder.Append(new string(' ', indent)).Append("[y=").Append(_items[y].Span.Start.ToString()).Append(",h=").Append(_items[y].Span.Length.ToString()).Append(']');
-				for (int x = 0; x < _items[y].Horisontal.Count; x++)
+				for (int x = 0; x < _items[y].Horizontal.Count; x++)
 				{
-					builder.Append("\r\n").Append(new string(' ', indent + 4)).Append("[x=").Append(_items[y].Horisontal[x].Span.Start.ToString()).Append(",w=").Append(_items[y].Horisontal[x].Span.Length.ToString()).Append(']');
-					for (int i = 0; i < _items[y].Horisontal[x].Frames.Count; i++)
+					builder.Append("\r\n").Append(new string(' ', indent + 4)).Append("[x=").Append(_items[y].Horizontal[x].Span.Start.ToString()).Append(",w=").Append(_items[y].Horizontal[x].Span.Length.ToString()).Append(']');
+					for (int i = 0; i < _items[y].Horizontal[x].Frames.Count; i++)
 					{
-						builder.Append("\r\n").Append(new string(' ', indent + 8)).Append(_items[y].Horisontal[x].Frames[i].ToString());
+						builder.Append("\r\n").Append(new string(' ', indent + 8)).Append(_items[y].Horizontal[x].Frames[i].ToString());
 					}
 				}
 			}
@@ -881,7 +881,7 @@ namespace Oblavel.TextLayout
 			if (_count == 0)
 			{
 				fragmentY = new FrameRectFragmentY(span);
-				fragmentY.Horisontal.Add(frameRef);
+				fragmentY.Horizontal.Add(frameRef);
 				Add(fragmentY);
 			}
 			else
@@ -898,7 +898,7 @@ namespace Oblavel.TextLayout
 						fragmentY = _items[fragmentIndexedByStart];
 						float amountToAdd = start - fragmentY.Span.Start;
 						fragmentY.Span.Length -= amountToAdd;
-						fragmentY.Horisontal = fragmentY.Horisontal.Clone() as FrameRectXList;
+						fragmentY.Horizontal = fragmentY.Horizontal.Clone() as FrameRectXList;
 						fragmentY.Span.Start = start;
 						_items[fragmentIndexedByStart].Span.Length = amountToAdd;
 						InsertItem(fragmentY, ++fragmentIndexedByStart);
@@ -930,7 +930,7 @@ namespace Oblavel.TextLayout
 					if (Helpers.Gt(_items[fragmentIndexedByEnd].Span.End, end))
 					{
 						fragmentY = _items[fragmentIndexedByEnd];
-						fragmentY.Horisontal = fragmentY.Horisontal.Clone() as FrameRectXList;
+						fragmentY.Horizontal = fragmentY.Horizontal.Clone() as FrameRectXList;
 						float amountToAdd = fragmentY.Span.End - end;
 						fragmentY.Span.Length = amountToAdd;
 						fragmentY.Span.Start = end;
@@ -953,18 +953,18 @@ namespace Oblavel.TextLayout
 				// now all the correct fragments exist, and we know the indices of the first and last. add a reference
 				// from each frame to each fragment
 				FrameRectFragmentY last = _items[fragmentIndexedByEnd--];
-				last.Horisontal.Add(frameRef);
+				last.Horizontal.Add(frameRef);
 				for (; fragmentIndexedByEnd >= fragmentIndexedByStart; fragmentIndexedByEnd--)
 				{
 					FrameRectFragmentY thisFragment = _items[fragmentIndexedByEnd];
-					thisFragment.Horisontal.Add(frameRef);
+					thisFragment.Horizontal.Add(frameRef);
 					float thisEnd = thisFragment.Span.End;
 					// fill any missing area with a new fragment
 					float amountToAdd = last.Span.Start - thisEnd;
 					if (Helpers.Gt(amountToAdd, 0))
 					{
 						last = new FrameRectFragmentY(new RangeF(thisEnd, amountToAdd));
-						last.Horisontal.Add(frameRef);
+						last.Horizontal.Add(frameRef);
 						InsertItem(last, fragmentIndexedByEnd + 1);
 					}
 					last = thisFragment;
@@ -985,7 +985,7 @@ namespace Oblavel.TextLayout
 			for (; lastFragment >= firstFragment; lastFragment--)
 			{
 				FrameRectFragmentY fragment = _items[lastFragment];
-				FrameRectXList frameRefs = fragment.Horisontal;
+				FrameRectXList frameRefs = fragment.Horizontal;
 				frameRefs.Remove(frame, rect);
 				int frameCount = frameRefs.Count;
 				if (frameCount == 0)
@@ -1008,7 +1008,7 @@ namespace Oblavel.TextLayout
 					{
 						FrameRectFragmentY nextFragment = _items[lastFragment + 1];
 						if (Helpers.Eq(fragment.Span.End, nextFragment.Span.Start) &&
-							frameRefs.Equals(nextFragment.Horisontal))
+							frameRefs.Equals(nextFragment.Horizontal))
 						{
 							fragment.Span.Length = nextFragment.Span.End - fragment.Span.Start;
 							_items[lastFragment] = fragment;
@@ -1023,7 +1023,7 @@ namespace Oblavel.TextLayout
 				FrameRectFragmentY fragment = _items[lastFragment];
 				FrameRectFragmentY nextFragment = _items[lastFragment + 1];
 				if (Helpers.Eq(fragment.Span.End, nextFragment.Span.Start) &&
-					fragment.Horisontal.Equals(nextFragment.Horisontal))
+					fragment.Horizontal.Equals(nextFragment.Horizontal))
 				{
 					fragment.Span.Length = nextFragment.Span.End - fragment.Span.Start;
 					_items[lastFragment] = fragment;
@@ -1036,14 +1036,14 @@ namespace Oblavel.TextLayout
 		{
 			int index = IndexOf(point.Y);
 			if (index < 0) return null;
-			return _items[index].Horisontal.GetTopFrame(point, glyphRange);
+			return _items[index].Horizontal.GetTopFrame(point, glyphRange);
 		}
 
 		public FrameRef GetTopFrame(PointF point, Range glyphRange, bool layoutTarget)
 		{
 			int index = IndexOf(point.Y);
 			if (index < 0) return null;
-			return _items[index].Horisontal.GetTopFrame(point, glyphRange, layoutTarget);
+			return _items[index].Horizontal.GetTopFrame(point, glyphRange, layoutTarget);
 		}
 
 		public FrameRef[] GetFrames(RectangleF rect, Range glyphRange)
@@ -1071,11 +1071,11 @@ namespace Oblavel.TextLayout
 			// collect the FrameRefs from each sub-fragment who's rect intersects the rect parameter
 			// then remove any that the rect does not contain or only intersect 
 			FrameRectFragmentY fragmentY = _items[firstFragment];
-			fragmentY.Horisontal.GetFrames(rect, ref foundFrames, fragmentY.Span.Start, true);
+			fragmentY.Horizontal.GetFrames(rect, ref foundFrames, fragmentY.Span.Start, true);
 			while (++firstFragment <= lastFragment)
 			{
 				fragmentY = _items[firstFragment];
-				fragmentY.Horisontal.GetFrames(rect, ref foundFrames, fragmentY.Span.Start, false);
+				fragmentY.Horizontal.GetFrames(rect, ref foundFrames, fragmentY.Span.Start, false);
 			}
 			int fnsub = foundFrames.Count;
 			int numToRemove = 0;

@@ -829,11 +829,11 @@ namespace Oblavel.TextLayout.Forms
             set {
                 if (value != _horizontalScrollBar) {
                     if (_horizontalScrollBar != null) {
-                        _horizontalScrollBar.ValueChanged -= HorisontalScrollBarValueChanged;
+                        _horizontalScrollBar.ValueChanged -= HorizontalScrollBarValueChanged;
                     }
                     _horizontalScrollBar = value;
                     if (_horizontalScrollBar != null) {
-                        _horizontalScrollBar.ValueChanged += HorisontalScrollBarValueChanged;
+                        _horizontalScrollBar.ValueChanged += HorizontalScrollBarValueChanged;
                     }
                     RaiseScrollbarsChangedEvent();
                 }
@@ -858,7 +858,7 @@ namespace Oblavel.TextLayout.Forms
             }
         }
 
-        private void HorisontalScrollBarValueChanged(object sender, EventArgs e) {
+        private void HorizontalScrollBarValueChanged(object sender, EventArgs e) {
             AutoScrollPosition = new Point(_horizontalScrollBar.Value, -AutoScrollPosition.Y);
         }
 
