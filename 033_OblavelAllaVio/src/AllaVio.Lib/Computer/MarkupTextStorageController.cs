@@ -2131,13 +2131,13 @@ namespace Oblavel.AllaVio {
 
 
 		
-		private List<IMarkupItem> GetMarkupForDeletion(IContainerPart startContainerPart, int startInstructionIndex, IContainerPart stopConainerPart, int stopInstructionIndex) {
+		private List<IMarkupItem> GetMarkupForDeletion(IContainerPart startContainerPart, int startInstructionIndex, IContainerPart stopContainerPart, int stopInstructionIndex) {
 			List<IMarkupItem> result = new List<IMarkupItem>();
-			if (startContainerPart != stopConainerPart) {
-				this.GetInstructionsForDeletion(result, stopConainerPart, 0, stopInstructionIndex - 1);
-				result.Insert(0, stopConainerPart);
-				IMultiPartInstruction owner = stopConainerPart.Owner;
-				int stopPartIndex = owner.Parts.IndexOf(stopConainerPart);
+			if (startContainerPart != stopContainerPart) {
+				this.GetInstructionsForDeletion(result, stopContainerPart, 0, stopInstructionIndex - 1);
+				result.Insert(0, stopContainerPart);
+				IMultiPartInstruction owner = stopContainerPart.Owner;
+				int stopPartIndex = owner.Parts.IndexOf(stopContainerPart);
 				bool foundStart = false;
 				for (int i = stopPartIndex - 1; i >= 0; i--) {
 					IContainerPart part = (IContainerPart)owner.Parts[i];
@@ -2162,8 +2162,8 @@ namespace Oblavel.AllaVio {
 				}
 			}
 			else {
-				IMultiPartInstruction owner = stopConainerPart.Owner;
-				this.GetInstructionsForDeletion(result, stopConainerPart, startInstructionIndex, stopInstructionIndex - 1);
+				IMultiPartInstruction owner = stopContainerPart.Owner;
+				this.GetInstructionsForDeletion(result, stopContainerPart, startInstructionIndex, stopInstructionIndex - 1);
 			}
 			return result;
 		}
@@ -2552,20 +2552,20 @@ namespace Oblavel.AllaVio {
 			if (this.Document.ConceptLibrary == null) throw new InvalidOperationException("The document has no concept library.");
 			if (!this.Document.ConceptLibrary.DomainModels.Contains(domainModel.Name)) throw new ArgumentException("The concept library contains no domain model called '" + domainModel.Name + "'.", "domainModel");
 			IPathNode name = PathHelpers.From(domainModel);
-			ISubscriptionDomainModel exisingEntry = null;
+			ISubscriptionDomainModel existingEntry = null;
 			for (int index = 0; index < subscription.DomainModels.Count; index++) {
 				if (name.Equals(subscription.DomainModels[index].Name)) {
-					exisingEntry = subscription.DomainModels[index];
+					existingEntry = subscription.DomainModels[index];
 					break;
 				}
 			}
-			if (exisingEntry == null) {
+			if (existingEntry == null) {
 				return;
 			}
 			this.BeginUndoGroup("Remove Published Content domain model");
 			this.BeginChange();
 			try{
-				O.SubscriptionDomainModelRemove(subscription, exisingEntry, UndoManager);
+				O.SubscriptionDomainModelRemove(subscription, existingEntry, UndoManager);
 				this.UpdateSubscriptionDomainModelDescriptions(subscription);
 			}
 			catch{
