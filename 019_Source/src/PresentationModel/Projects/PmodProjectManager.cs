@@ -94,7 +94,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 		}
 
 		// ----------------------------------------------------------------------------------------------------
-		//                                  Dump Project to fix issue #1138: Restart is needed after deleted all projects
+		//                                  Dump Project so that no restart is needed after all projects are deleted
 		//
 		public void DumpActiveSet()
 		{
@@ -688,7 +688,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 			if (ShowOpenFileDialog(out filenames))
 			{
 				foreach (string updatedFilename in filenames)
-				{ //issue #1024: Support importing a project with complex structure
+				{ //Support importing a project with complex structure
 					if (Path.GetFileName(Path.GetDirectoryName(updatedFilename)) == "Dialogs")
 					{
 						string projectDir = Path.GetDirectoryName(Path.GetDirectoryName(updatedFilename));
