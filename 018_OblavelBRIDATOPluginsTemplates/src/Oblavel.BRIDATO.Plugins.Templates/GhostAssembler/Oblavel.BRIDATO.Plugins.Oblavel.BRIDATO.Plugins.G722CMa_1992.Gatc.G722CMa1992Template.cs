@@ -19,7 +19,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
         {
             base.EmitTag(0x0000);
             IApplicationForPayment item = base.GetDomainModel<IApplicationForPayment>("Application for Payment");
-            IDistributionList list2 = base.GetDomainModel<IDistributionList>("Application for Payment");
+            IDistributionList distributionList = base.GetDomainModel<IDistributionList>("Application for Payment");
             IProject project = base.GetDomainModel<IProject>("Project");
             IProjectApplicationSummary summary = base.GetDomainModel<IProjectApplicationSummary>("Project Application Summary");
             IRenderable renderable = project.DocumentSpecificBlank;
@@ -33,7 +33,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
             base.EmitFillPoint(0x0007, project.Location);
             base.EmitFillPoint(0x0008, item.ApplicationNumber);
             base.EmitFillPoint(0x0009, item.PeriodToAsDate.InMMMMDdYyyyFormat());
-            if (list2.CopyToOwner)
+            if (distributionList.CopyToOwner)
             {
                 base.EmitTag(0x000b);
             }
@@ -42,7 +42,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x000d);
             }
             base.EmitTag(0x000c);
-            if (list2.CopyToConstructionManager)
+            if (distributionList.CopyToConstructionManager)
             {
                 base.EmitTag(0x000f);
             }
@@ -51,7 +51,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x0011);
             }
             base.EmitTag(0x0010);
-            if (list2.CopyToArchitect)
+            if (distributionList.CopyToArchitect)
             {
                 base.EmitTag(0x0013);
             }
@@ -60,8 +60,8 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x0015);
             }
             base.EmitTag(0x0014);
-            base.EmitFillPoint(0x0016, list2.OtherRecipient);
-            if (list2.CopyToOther)
+            base.EmitFillPoint(0x0016, distributionList.OtherRecipient);
+            if (distributionList.CopyToOther)
             {
                 base.EmitTag(0x0018);
             }

@@ -20,7 +20,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
             base.EmitTag(0x0000);
 
             IApplicationForPayment item = base.GetDomainModel<IApplicationForPayment>("Application for Payment");
-            IDistributionList list2 = base.GetDomainModel<IDistributionList>("Application for Payment");
+            IDistributionList distributionList = base.GetDomainModel<IDistributionList>("Application for Payment");
             IChangeOrders orders = base.GetDomainModel<IChangeOrders>("Change Orders");
             IParty party = base.GetDomainModel<IParty>("Contractor");
             IParty party2 = base.GetDomainModel<IParty>("Owner");
@@ -36,7 +36,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
             base.EmitFillPoint(0x0005, project.Name);
             base.EmitFillPoint(0x0006, project.Location);
             base.EmitFillPoint(0x0007, item.ApplicationNumber);
-            if (list2.CopyToOwner)
+            if (distributionList.CopyToOwner)
             {
                 base.EmitTag(0x0009);
             }
@@ -45,7 +45,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x000b);
             }
             base.EmitTag(0x000a);
-            if (list2.CopyToConstructionManager)
+            if (distributionList.CopyToConstructionManager)
             {
                 base.EmitTag(0x000d);
             }
@@ -54,7 +54,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x000f);
             }
             base.EmitTag(0x000e);
-            if (list2.CopyToArchitect)
+            if (distributionList.CopyToArchitect)
             {
                 base.EmitTag(0x0011);
             }
@@ -63,7 +63,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x0013);
             }
             base.EmitTag(0x0012);
-            if (list2.CopyToContractor)
+            if (distributionList.CopyToContractor)
             {
                 base.EmitTag(0x0015);
             }
@@ -72,7 +72,7 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x0017);
             }
             base.EmitTag(0x0016);
-            if (list2.CopyToField)
+            if (distributionList.CopyToField)
             {
                 base.EmitTag(0x0019);
             }
@@ -81,8 +81,8 @@ namespace Oblavel.GhostAssembler.SeedSpace
                 base.EmitTag(0x001b);
             }
             base.EmitTag(0x001a);
-            base.EmitFillPoint(0x001c, list2.OtherRecipient);
-            if (list2.CopyToOther)
+            base.EmitFillPoint(0x001c, distributionList.OtherRecipient);
+            if (distributionList.CopyToOther)
             {
                 base.EmitTag(0x001e);
             }

@@ -139,20 +139,20 @@ namespace Oblavel.BRIDATO.Plugins.G741_2015
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            string text1 = _ContractorVariationNote;
-            string text2 = rtbNote.Text;
-            if (String.Compare(text1, text2, false) == 0)
-                this._note = Rtf.FromPlainText(text2);
+            string oldNote = _ContractorVariationNote;
+            string noteText = rtbNote.Text;
+            if (String.Compare(oldNote, noteText, false) == 0)
+                this._note = Rtf.FromPlainText(noteText);
             else
             {
-                text1 = Rtf.FromPlainText(text1);
-                string text = Rtf.FromPlainText(rtbNote.Text);
+                oldNote = Rtf.FromPlainText(oldNote);
+                string newNote = Rtf.FromPlainText(rtbNote.Text);
                 string[] styles = { "DORVIVIO Paragraph Deleted", "DORVIVIO Variance Page Number" };
-                text1 = Rtf.EnsureStylesExist(text1, styles);
-                text = Rtf.EnsureStylesExist(text, styles);
+                oldNote = Rtf.EnsureStylesExist(oldNote, styles);
+                newNote = Rtf.EnsureStylesExist(newNote, styles);
 
-                Oblavel.BRIDATO.VarianceChecker.Utilities.VarianceCheck(text1, text, SidebarIndicator.Beginning, false, out text2);
-                this._note = text2;
+                Oblavel.BRIDATO.VarianceChecker.Utilities.VarianceCheck(oldNote, newNote, SidebarIndicator.Beginning, false, out noteText);
+                this._note = noteText;
             }
 
             this._changeOrderNumber = tbxOrderNumber.Text;
