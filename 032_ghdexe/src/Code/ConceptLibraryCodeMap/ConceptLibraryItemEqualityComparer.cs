@@ -22,9 +22,9 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap {
             // two guids are the same, this will screw up things. However this is 
             // more secure than simply ANDing the two hashcodes, and it seems very,
             // very unlikely.
-            int i1 = obj.Key.Guid.GetHashCode();
-            i1 = ((i1 << 16) | ((i1 >> 16) & 0xFFFF)); // rotate 16 bits so we don't XOR a number with itself
-            return i1 ^ obj.Value.Guid.GetHashCode();
+            int hash = obj.Key.Guid.GetHashCode();
+            hash = ((hash << 16) | ((hash >> 16) & 0xFFFF)); // rotate 16 bits so we don't XOR a number with itself
+            return hash ^ obj.Value.Guid.GetHashCode();
         }
     }
     [Serializable]
@@ -33,9 +33,9 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap {
             return x.Key.Guid == y.Key.Guid && x.Value.Guid == y.Value.Guid;
         }
         public int GetHashCode(KeyValuePair<IListConcept, IListConcept> obj) {
-            int i1 = obj.Key.Guid.GetHashCode();
-            i1 = ((i1 << 16) | ((i1 >> 16) & 0xFFFF)); // rotate 16 bits so we don't XOR a number with itself
-            return i1 ^ obj.Value.Guid.GetHashCode();
+            int hash = obj.Key.Guid.GetHashCode();
+            hash = ((hash << 16) | ((hash >> 16) & 0xFFFF)); // rotate 16 bits so we don't XOR a number with itself
+            return hash ^ obj.Value.Guid.GetHashCode();
         }
     }
     [Serializable]
@@ -50,8 +50,8 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap {
             return match;
         }
         public int GetHashCode(KeyValuePair<IAttribute, IConceptLibraryItem> obj) {
-            int i1 = obj.Key.Guid.GetHashCode();
-            return i1 ^ (obj.Value == null ? 0 : obj.Value.Guid.GetHashCode());
+            int hash = obj.Key.Guid.GetHashCode();
+            return hash ^ (obj.Value == null ? 0 : obj.Value.Guid.GetHashCode());
         }
     }
     [Serializable]
@@ -60,9 +60,9 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap {
             return x.Key.Guid == y.Key.Guid && x.Value.Guid == y.Value.Guid;
         }
         public int GetHashCode(KeyValuePair<IConcept, IConcept> obj) {
-            int i1 = obj.Key.Guid.GetHashCode();
-            i1 = ((i1 << 16) | ((i1 >> 16) & 0xFFFF)); // rotate 16 bits so we don't XOR a number with itself
-            return i1 ^ obj.Value.Guid.GetHashCode();
+            int hash = obj.Key.Guid.GetHashCode();
+            hash = ((hash << 16) | ((hash >> 16) & 0xFFFF)); // rotate 16 bits so we don't XOR a number with itself
+            return hash ^ obj.Value.Guid.GetHashCode();
         }
     }
 
@@ -78,8 +78,8 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap {
             return match;
         }
         public int GetHashCode(KeyValuePair<IAdornment, IConceptLibraryItem> obj) {
-            int i1 = obj.Key.Guid.GetHashCode();
-            return i1 ^ (obj.Value == null ? 0 : obj.Value.Guid.GetHashCode());
+            int hash = obj.Key.Guid.GetHashCode();
+            return hash ^ (obj.Value == null ? 0 : obj.Value.Guid.GetHashCode());
         }
     }
 }
