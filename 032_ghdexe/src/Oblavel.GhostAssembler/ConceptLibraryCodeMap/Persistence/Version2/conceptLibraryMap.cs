@@ -232,7 +232,7 @@ public class conceptLibraryMapElt {
 public class conceptLibraryMapEltCollection : System.Collections.ArrayList {
     
     public conceptLibraryMapElt Add(conceptLibraryMapElt obj) {
-        base.Add(((object)(obj)));
+        base.Add(obj);
         return obj;
     }
 
@@ -241,11 +241,11 @@ public class conceptLibraryMapEltCollection : System.Collections.ArrayList {
     }
 
     public void Insert(int index, conceptLibraryMapElt obj) {
-        base.Insert(index, ((object)(obj)));
+        base.Insert(index, obj);
     }
 
     public void Remove(conceptLibraryMapElt obj) {
-        base.Remove(((object)(obj)));
+        base.Remove(obj);
     }
 
     public new conceptLibraryMapElt this[int index] {
