@@ -257,8 +257,7 @@ private IText _attention;
         }
         IApplicationForPaymentRetainageIsFixed IApplicationForPayment.ToApplicationForPaymentRetainageIsFixed()
         {
-            IApplicationForPaymentRetainageIsFixed toApplicationForPaymentRetainageIsFixed = new ApplicationForPaymentRetainageIsFixed(_storedMaterialsRetainagePercentage, _workCompleteRetainagePercentage);
-            return toApplicationForPaymentRetainageIsFixed;
+            return new ApplicationForPaymentRetainageIsFixed(_storedMaterialsRetainagePercentage, _workCompleteRetainagePercentage);
         }
         IRenderable IApplicationForPayment.ArchitectSignatureDate
          {

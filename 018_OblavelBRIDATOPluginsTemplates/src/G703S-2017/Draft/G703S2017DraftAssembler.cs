@@ -66,8 +66,7 @@ namespace Oblavel.BRIDATO.Plugins.G703S_2017.Draft
                 ICurrency TotalCompletedAndStoredToDate_amountItem = new Currency(tableMatrix[rowCounter][8]);
                 ContinuationSheetItemVariableRetainageAllowedPerItem VariableRetainageAllowedPerItem_amount = new ContinuationSheetItemVariableRetainageAllowedPerItem(new Currency(tableMatrix[rowCounter][9]));
                 ContinuationSheetItem item = new ContinuationSheetItem(ItemNo_TextItem, Description__TextItem, ScheduledValue_amountItem, summaryOfVariationAmount_amountItem, AdditionalChargeRequested_amountItem, WorkCompletedFromPreviousApplication_amountItem, WorkCompletedThisPeriod_amountItem, Materials_numberItem, TotalCompletedAndStoredToDate_amountItem, true, VariableRetainageAllowedPerItem_amount);
-                ContinuationSheetItemsItem item1 = new ContinuationSheetItemsItem(item);
-                items.Add(item1);
+                items.Add(new ContinuationSheetItemsItem(item));
             }
 
             int lastrow = (tableMatrix.Count - 1);

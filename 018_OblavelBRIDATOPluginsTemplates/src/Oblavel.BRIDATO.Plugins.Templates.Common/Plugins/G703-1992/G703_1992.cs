@@ -208,8 +208,7 @@ namespace Oblavel.BRIDATO.Plugins.G703_1992
 
             if (owned)
             {
-                var dic = form.DialogFillList;
-                return dic;
+                return form.DialogFillList;
             }
             return null;
         }

@@ -87,8 +87,7 @@ namespace Oblavel.BRIDATO.IO.Folder.v1_0
             IProjectHint hint;
             if (ProjectHelpers.GetHint(_projectData, out hint))
             {
-                string retval = Path.GetDirectoryName(hint.Location);
-                return retval;
+                return Path.GetDirectoryName(hint.Location);
             }
             else
                 throw new MissingHintException();

@@ -115,8 +115,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
 
         protected override ICodeMap ReadCodeMap(XmlReader reader, IEnumerable<IConceptLibrary> conceptLibraries)
         {
-            object obj2 = _serialiser.Deserialize(reader);
-            maps mapsElement = (maps)obj2;
+            maps mapsElement = (maps)_serialiser.Deserialize(reader);
             CodeMap map = new CodeMap();
             map.IsBeingDeserialised = true;
             try
