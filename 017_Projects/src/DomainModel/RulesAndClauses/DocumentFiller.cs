@@ -93,10 +93,10 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         {
             get
             {
-                string str = (_constructionManager.LegalEntity == Constants.LegalEntityType.Other
+                string legalEntity = (_constructionManager.LegalEntity == Constants.LegalEntityType.Other
                     ? _constructionManager.LegalEntityOther.Trim()
                     : GeneralUtilities.GetLegalEntityString(_constructionManager.LegalEntity).Trim());
-                return (!string.IsNullOrEmpty(str) ? _commaSpace + str : "  ");
+                return (!string.IsNullOrEmpty(legalEntity) ? _commaSpace + legalEntity : "  ");
             }
         }
 
@@ -377,10 +377,10 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         {
             get
             {
-                string str = (_contractor.LegalEntity == Constants.LegalEntityType.Other
+                string legalEntity = (_contractor.LegalEntity == Constants.LegalEntityType.Other
                     ? _contractor.LegalEntityOther.Trim()
                     : GeneralUtilities.GetLegalEntityString(_contractor.LegalEntity).Trim());
-                return (!string.IsNullOrEmpty(str) ? _commaSpace + str : "  ");
+                return (!string.IsNullOrEmpty(legalEntity) ? _commaSpace + legalEntity : "  ");
             }
         }
 
@@ -661,10 +661,10 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         {
             get
             {
-                string str = (_designBuilder.LegalEntity == Constants.LegalEntityType.Other
+                string legalEntity = (_designBuilder.LegalEntity == Constants.LegalEntityType.Other
                     ? _designBuilder.LegalEntityOther.Trim()
                     : GeneralUtilities.GetLegalEntityString(_designBuilder.LegalEntity).Trim());
-                return (!string.IsNullOrEmpty(str) ? _commaSpace + str : "  ");
+                return (!string.IsNullOrEmpty(legalEntity) ? _commaSpace + legalEntity : "  ");
             }
         }
 
@@ -945,10 +945,10 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         {
             get
             {
-                string str = (_electricalEngineer.LegalEntity == Constants.LegalEntityType.Other
+                string legalEntity = (_electricalEngineer.LegalEntity == Constants.LegalEntityType.Other
                     ? _electricalEngineer.LegalEntityOther.Trim()
                     : GeneralUtilities.GetLegalEntityString(_electricalEngineer.LegalEntity).Trim());
-                return (!string.IsNullOrEmpty(str) ? _commaSpace + str : "  ");
+                return (!string.IsNullOrEmpty(legalEntity) ? _commaSpace + legalEntity : "  ");
             }
         }
 
@@ -1229,10 +1229,10 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         {
             get
             {
-                string str = (_geotechnicalEngineer.LegalEntity == Constants.LegalEntityType.Other
+                string legalEntity = (_geotechnicalEngineer.LegalEntity == Constants.LegalEntityType.Other
                     ? _geotechnicalEngineer.LegalEntityOther.Trim()
                     : GeneralUtilities.GetLegalEntityString(_geotechnicalEngineer.LegalEntity).Trim());
-                return (!string.IsNullOrEmpty(str) ? _commaSpace + str : "  ");
+                return (!string.IsNullOrEmpty(legalEntity) ? _commaSpace + legalEntity : "  ");
             }
         }
 
@@ -1513,10 +1513,10 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         {
             get
             {
-                string str = (_insuranceAdvisor.LegalEntity == Constants.LegalEntityType.Other
+                string legalEntity = (_insuranceAdvisor.LegalEntity == Constants.LegalEntityType.Other
                     ? _insuranceAdvisor.LegalEntityOther.Trim()
                     : GeneralUtilities.GetLegalEntityString(_insuranceAdvisor.LegalEntity).Trim());
-                return (!string.IsNullOrEmpty(str) ? _commaSpace + str : "  ");
+                return (!string.IsNullOrEmpty(legalEntity) ? _commaSpace + legalEntity : "  ");
             }
         }
 
