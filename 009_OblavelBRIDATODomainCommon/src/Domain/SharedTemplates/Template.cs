@@ -56,7 +56,7 @@ namespace Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates
 
         public bool IsForm()
         {
-            return AssemblyCode == 3 || AssemblyCode == 5;
+            return AssemblyCode == (int)AssemblyType.WordForm || AssemblyCode == (int)AssemblyType.WordFormLandscape;
         }
 
         public override string ToString()
