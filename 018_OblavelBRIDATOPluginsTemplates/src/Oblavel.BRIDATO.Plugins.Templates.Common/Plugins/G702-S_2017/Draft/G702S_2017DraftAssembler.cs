@@ -155,7 +155,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
 
             var certificateBodyRTF = new Assembly.RichText(certificateBody);
 
-            bool FullRetantage = (rate == "F");
+            bool fullRetainage = (rate == "F");
 
             var totalRetainageWrapper = (List<List<string>>)response["TotalRetainage:TotalRetainage"];
             var totalRetainage = totalRetainageWrapper[0][0].ToString();
@@ -204,7 +204,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
             Assembly.IConstructionContract costructionContract = new Assembly.ConstructionContract(
                 ConChangeOrdersItemsPrevious, 
                 new Assembly.Currency(originalContractSum),
-                new Assembly.Currency(contractSumToDate), true, FullRetantage, false, contractFor);
+                new Assembly.Currency(contractSumToDate), true, fullRetainage, false, contractFor);
             Assembly.INotarization notarization = new Assembly.Notarization(
                 county, 
                 new Assembly.USState(state),
@@ -229,7 +229,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
                 new Assembly.Date(signatureDate), new Assembly.Currency(balanceToFinish),
                 new Assembly.Currency(currentDue), prev,
                 new Assembly.Currency(totalEarned), new Assembly.Currency(totalRetainage), notarization,
-                null, certificateBodyRTF,FullRetantage, new Assembly.Number(storedPercentage),
+                null, certificateBodyRTF,fullRetainage, new Assembly.Number(storedPercentage),
                 new Assembly.Number(workCompletePercentage), null, null, null, null, null);
 
             if (wOtherDescription.Trim() == "")
