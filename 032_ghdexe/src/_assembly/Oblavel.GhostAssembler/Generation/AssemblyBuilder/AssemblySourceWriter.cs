@@ -153,20 +153,20 @@ namespace Oblavel.GhostAssembler.Generation.AssemblyBuilder
 				Type valueType = value.GetType();
 
 				string quotedPropertyName = this.codehelper.GetStringLiteral(propertyName);
-				string semicolonSeperatedList = string.Empty;
+				string valueExpression = string.Empty;
 				
 
 				if (valueType == typeof(string))
 				{
-					semicolonSeperatedList = this.codehelper.GetStringLiteral((string)value);
+					valueExpression = this.codehelper.GetStringLiteral((string)value);
 				}
 				else if (valueType == typeof(int))
 				{
-					semicolonSeperatedList = this.codehelper.GetExpressionString((int)value);
+					valueExpression = this.codehelper.GetExpressionString((int)value);
 				}
 				else if (valueType == typeof(DateTime))
 				{
-					semicolonSeperatedList = this.codehelper.GetExpressionString((DateTime)value);
+					valueExpression = this.codehelper.GetExpressionString((DateTime)value);
 				}
 				else
 				{
@@ -174,7 +174,7 @@ namespace Oblavel.GhostAssembler.Generation.AssemblyBuilder
 				}
 
 
-				this._codewriter.MethodCall("this.Metadata", "SetProperty", new string[] { quotedPropertyName, semicolonSeperatedList });
+				this._codewriter.MethodCall("this.Metadata", "SetProperty", new string[] { quotedPropertyName, valueExpression });
 				this._codewriter.WriteLine(';');
 			}
 
