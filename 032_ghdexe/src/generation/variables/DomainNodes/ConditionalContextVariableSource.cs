@@ -10,7 +10,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
         internal ConditionalContextVariableSource(DomainModelNode sourceOfConversion, ConditionalContext conditionalContext)
             : base(conditionalContext)
         {
-            if(conditionalContext == (ConditionalContext)null) throw new ArgumentNullException("conditionalContext");
+            if(conditionalContext == null) throw new ArgumentNullException("conditionalContext");
             if(sourceOfConversion == null) throw new ArgumentNullException("sourceOfConversion");
 
             _conditionalContext = conditionalContext;

@@ -10,7 +10,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
 
         internal ContextDomainNodeSource(ContextDeclaration context)
         {
-            if (context == (ContextDeclaration)null) throw new ArgumentNullException("context");
+            if (context == null) throw new ArgumentNullException("context");
             _context = context;
         }
 

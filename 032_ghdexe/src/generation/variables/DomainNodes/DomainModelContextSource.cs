@@ -10,7 +10,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
         internal DomainModelContextSource(DomainModelContext domainModelContext)
             :base(domainModelContext)
         {
-            if(domainModelContext == (DomainModelContext)null) throw new ArgumentNullException("domainModelContext");
+            if(domainModelContext == null) throw new ArgumentNullException("domainModelContext");
             _domainModelContext = domainModelContext;
         }
 

@@ -22,7 +22,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
         internal DomainModelNode(DomainNodeSource source, Reference leafReference)
         {
             if (source == null) throw new ArgumentNullException("source");
-            if (leafReference == (Reference)null) throw new ArgumentNullException("leafReference");
+            if (leafReference == null) throw new ArgumentNullException("leafReference");
             _reference = leafReference;
             _source = source;
         }

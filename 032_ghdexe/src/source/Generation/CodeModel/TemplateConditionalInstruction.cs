@@ -10,7 +10,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
         internal TemplateConditionalInstruction(TemplateContainerPart templateContainerPart, ConditionalInstruction conditionalInstruction)
             : base(templateContainerPart, conditionalInstruction)
         {
-            if (conditionalInstruction == (ConditionalInstruction)null) throw new ArgumentNullException("conditionalInstruction");
+            if (conditionalInstruction == null) throw new ArgumentNullException("conditionalInstruction");
             _conditionalInstruction = conditionalInstruction;
 
         }

@@ -66,7 +66,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
             DomainModelContext mc = contextDeclaration as DomainModelContext;
             ConditionalContext cc = contextDeclaration as ConditionalContext;
             IteratorContext ic = contextDeclaration as IteratorContext;
-            if(mc != (DomainModelContext)null)
+            if(mc != null)
             {
                 DomainNodeSource source =
                     new DomainModelContextSource(mc);
@@ -82,7 +82,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
                 root.PushVariable(variable);
             }
 
-            else if (cc != (ConditionalContext)null)
+            else if (cc != null)
             {
                 TemplateContainerPart definedInPart;
                 DomainModelNode sourceInstance = FindVariableForReference(cc.ConceptReference, this, out definedInPart);
@@ -96,7 +96,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
                 definedInPart.PushVariable(variable);
             }
 
-            else if (ic != (IteratorContext)null)
+            else if (ic != null)
             {
                 return;
             }
@@ -109,7 +109,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
             if(_variables.ContainsKey(variable.Reference))
                 return true;
 
-            return Parent==(TemplateMultipartInstruction)null?false:Parent.Parent.VariableExists(variable);
+            return Parent==null?false:Parent.Parent.VariableExists(variable);
         }
         protected void PromoteVariable(DomainModelNode testVariable)
         {
@@ -163,7 +163,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
 
             Reference parentReference = reference.Parent;
 
-            if (parentReference != (Reference)null)
+            if (parentReference != null)
                 return FindVariableForReference(parentReference, childReference, part, out definedInPart);
 
             if (Parent != null)
@@ -192,7 +192,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
             if (variable.Reference.Equals(reference))
                 return variable;
 
-            if (reference.Parent == (Reference)null)
+            if (reference.Parent == null)
                 throw new InvalidOperationException();
             DomainModelNode parent = ExtendVariable(variable, reference.Parent, part);
 

@@ -13,8 +13,8 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
         public TemplateFillPointInstruction(TemplateContainerPart parentTemplateContainerPart, FillPointInstruction fillpointInstruction)
             : base(parentTemplateContainerPart, fillpointInstruction)
         {
-            if (parentTemplateContainerPart == (TemplateContainerPart)null) throw new ArgumentNullException("parentTemplateContainerPart");
-            if (fillpointInstruction == (FillPointInstruction)null) throw new ArgumentNullException("fillpointInstruction");
+            if (parentTemplateContainerPart == null) throw new ArgumentNullException("parentTemplateContainerPart");
+            if (fillpointInstruction == null) throw new ArgumentNullException("fillpointInstruction");
             _fillpointInstruction = fillpointInstruction;
         }
 

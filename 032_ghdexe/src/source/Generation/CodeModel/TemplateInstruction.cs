@@ -12,7 +12,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
             : base(instruction)
         {
             if (templateContainerPart == null) throw new ArgumentNullException("templateContainerPart");
-            if (instruction == (Instruction)null) throw new ArgumentNullException("instruction");
+            if (instruction == null) throw new ArgumentNullException("instruction");
             _templateContainerPart = templateContainerPart;
             _instuction = instruction;
         }

@@ -16,7 +16,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
             : base(templateContainerPart, multiPartInstruction)
         {
             if (templateContainerPart == null) throw new ArgumentNullException("templateContainerPart");
-            if (multiPartInstruction == (MultiPartInstruction)null) throw new ArgumentNullException("multiPartInstruction");
+            if (multiPartInstruction == null) throw new ArgumentNullException("multiPartInstruction");
             _multiPartInstruction = multiPartInstruction;
         }
 

@@ -11,7 +11,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
         public TemplatePart(TemplateMultipartInstruction multiPartInstruction, Part part)
             : base(part)
         {
-            if (part == (Part)null) throw new ArgumentNullException("part");
+            if (part == null) throw new ArgumentNullException("part");
             _part = part;
             _multiPartInstruction = multiPartInstruction;
         }
