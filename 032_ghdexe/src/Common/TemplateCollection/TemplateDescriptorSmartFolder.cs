@@ -68,7 +68,7 @@ namespace Oblavel.GhostAssembler.Common.TemplateCollection
                 OnChanged(EventArgs.Empty);
             }
             public System.Collections.Generic.ICollection<string> Names { get { return _inner.Names; } }
-            public object Clone() { return new ChangeNotifyingPropertyBag(_owner, (IPropertyBag)((ICloneable)_inner).Clone()); }
+            public object Clone() { return new ChangeNotifyingPropertyBag(_owner, (IPropertyBag)_inner.Clone()); }
         }
         #endregion class ChangeNotifyingPropertyBag
     }

@@ -87,7 +87,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
 			/// </summary>
 			public void Remove(object obj)
 			{
-				((System.Collections.ArrayList)renderingTypeCollection).Remove(obj);
+				renderingTypeCollection.Remove(obj);
 			}
 			
 			/// <remarks/>
@@ -182,7 +182,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
 			/// </summary>
 			public void Remove(object obj)
 			{
-				((System.Collections.ArrayList)adornmentMemberCollection).Remove(obj);
+				adornmentMemberCollection.Remove(obj);
 			}
 			
 			/// <remarks/>
@@ -475,7 +475,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
 			/// </summary>
 			public void Remove(object obj)
 			{
-				((System.Collections.ArrayList)genericTypeArgumentCollection).Remove(obj);
+				genericTypeArgumentCollection.Remove(obj);
 			}
 			
 			/// <remarks/>
@@ -570,7 +570,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
 			/// </summary>
 			public void Remove(object obj)
 			{
-				((System.Collections.ArrayList)this.genericTypeParameterCollection).Remove(obj);
+				this.genericTypeParameterCollection.Remove(obj);
 			}
 			
 			/// <remarks/>
@@ -692,7 +692,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
 			/// </summary>
 			public void Remove(object obj)
 			{
-				((System.Collections.ArrayList)conceptLibraryMapCollection).Remove(obj);
+				conceptLibraryMapCollection.Remove(obj);
 			}
 			
 			/// <remarks/>

@@ -204,17 +204,17 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
             }
             foreach (IListConcept item in this.ListItemTypes.SourceItems)
             {
-                if (((IConcept)item).Owner.VersionIdentifier == version)
+                if (item.Owner.VersionIdentifier == version)
                     data.ListItemTypes[item] = new TypeDescription(this.ListItemTypes[item]);
             }
             foreach (KeyValuePair<IListConcept, IConcept> item in this.ListItemKindMembers.SourceItems)
             {
-                if (((IConcept)item.Key).Owner.VersionIdentifier == version)
+                if (item.Key.Owner.VersionIdentifier == version)
                     data.ListItemMembers[item] = new MemberDescription(this.ListItemKindMembers[item], false);
             }
             foreach (KeyValuePair<IListConcept, IListConcept> item in this.ListItemConversionMembers.SourceItems)
             {
-                if (((IConcept)item.Key).Owner.VersionIdentifier == version)
+                if (item.Key.Owner.VersionIdentifier == version)
                     data.ListItemConversionMembers[item] = new MemberDescription(this.ListItemConversionMembers[item], false);
             }
             foreach (IAttribute item in this.AttributeMembers.SourceItems)
@@ -229,12 +229,12 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
             }
             foreach (ISelector item in this.SelectorMembers.SourceItems)
             {
-                if (((IConcept)item.Owner).Owner.VersionIdentifier == version)
+                if (item.Owner.Owner.VersionIdentifier == version)
                     data.SelectorMembers[item] = new MemberDescription(this.SelectorMembers[item], false);
             }
             foreach (ISelector item in this.SingletonSelectorMembers.SourceItems)
             {
-                if (((IConcept)item.Owner).Owner.VersionIdentifier == version)
+                if (item.Owner.Owner.VersionIdentifier == version)
                     data.SingletonSelectorMembers[item] = new MemberDescription(this.SingletonSelectorMembers[item, null], false);
             }
             foreach (KeyValuePair<IConcept, IConcept> item in this.ConversionMembers.Pairs)
@@ -244,7 +244,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
             }
             foreach (IListConcept item in this.AllItemsMembers.SourceItems)
             {
-                if (((IConcept)item).Owner.VersionIdentifier == version)
+                if (item.Owner.VersionIdentifier == version)
                     data.AllItemsMembers[item] = new MemberDescription(this.AllItemsMembers[item], false);
             }
             foreach (IRenderingBehaviour item in this.RenderingTypes.SourceItems)
@@ -881,7 +881,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
             TypeReference memberType = ((IMappingManipulator<IListConcept, IType, TypeDescription>)this)[sourceItem.Owner].CreateReference(0);
             IMethod member = CodeModelHelper.FindOrAddMethod(this._factory, this._codeModel, sourceItemContainer, this._codeHelper.CreateValidIdentifier(memberName), memberType);
             this._singletonSelectorMembers[new KeyValuePair<ISelector, IConceptLibraryItem>(sourceItem, null)] = member;
-            foreach (IConcept referencedConcept in ConceptLibraryHelper.GetConceptKindConcepts(((IConcept)sourceItem.Owner).Owner, sourceItem.References))
+            foreach (IConcept referencedConcept in ConceptLibraryHelper.GetConceptKindConcepts(sourceItem.Owner.Owner, sourceItem.References))
             {
                 string memberNameInSpecificVersion = memberName + "As" + referencedConcept.Name;
                 memberType = this[referencedConcept].CreateReference(0);
@@ -1040,7 +1040,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
             if (sourceItem == null || description == null)
                 throw new ArgumentNullException(sourceItem == null ? "sourceItem" : "description");
             IHasMembers container = (IHasMembers)this[(IConcept)sourceItem];
-            List<IConcept> names = new List<IConcept>(ConceptLibraryHelper.GetConceptKindConcepts(((IConcept)sourceItem).Owner, sourceItem.References));
+            List<IConcept> names = new List<IConcept>(ConceptLibraryHelper.GetConceptKindConcepts(sourceItem.Owner, sourceItem.References));
             TypeReference itemType = ((IMappingManipulator<IListConcept, IType, TypeDescription>)this)[sourceItem].CreateReference(0);
             itemType = TypeReference.Create("System.Collections.Generic", "IList", 0, true, new TypeReference[] { itemType });
             IProperty member = CodeModelHelper.FindOrAddProperty(this._factory, this._codeModel, container, this._codeHelper.CreateValidIdentifier(description.Name), itemType);

@@ -398,7 +398,7 @@ namespace Oblavel.GhostAssembler.Generation
 
                         
                         IListConcept srcContainerType = containerType;
-                        IListConcept dstContainerType = ((ListElementReference)elementReference).OwningListConcept;
+                        IListConcept dstContainerType = elementReference.OwningListConcept;
 
                         elementExpression = Conversion.CreateListElementConversion(_codeMap, srcContainerType, dstContainerType, new SimpleVariableExpression(forEachWriter.Iterator));
                         

@@ -131,8 +131,8 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
             }
             else if(listElementReference != null && listElementReference.Parent is SingletonSelectorReference)
             {
-                var listElementRef = ((ListElementReference)listElementReference).Parent as SingletonSelectorReference;
-                var expectedRef = ((ListElementReference)listElementRef).OwningListConcept;
+                var listElementRef = listElementReference.Parent as SingletonSelectorReference;
+                var expectedRef = listElementRef.OwningListConcept;
                 var actualRef = listElementReference.OwningListConcept;
                 return Conversion.CreateListElementConversion(codeMap, 
                     expectedRef, actualRef, sourceExpression);

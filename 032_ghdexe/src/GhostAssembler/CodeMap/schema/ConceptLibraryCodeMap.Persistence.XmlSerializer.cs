@@ -36,7 +36,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version1 {
         }
         
         public void Remove(object obj) {
-            ((System.Collections.ArrayList)this.conceptLibraryMapCollection).Remove(obj);
+            this.conceptLibraryMapCollection.Remove(obj);
         }
         
         [System.Xml.Serialization.XmlIgnore()]

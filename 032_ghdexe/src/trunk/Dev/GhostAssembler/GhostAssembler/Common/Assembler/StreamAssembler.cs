@@ -104,7 +104,7 @@ namespace Oblavel.GhostAssembler.Common.Assembler
 						// The original value is replaced with a clone, so that any identity
 						// relationships between text boxes that were expressed in the original
 						// content document are not allowed to persist into the final assembled document.
-						TextBox newtb = ((TextAttachment)tb).Clone() as TextBox;
+						TextBox newtb = tb.Clone() as TextBox;
 						att.AddAttribute(ai.FullRange, "TextAttachment", newtb);
 
 						StreamAssembler substream = new StreamAssembler(this.StyleSheet, this.ListTable, body, _contentCollection);
@@ -120,7 +120,7 @@ namespace Oblavel.GhostAssembler.Common.Assembler
 						// The original value is replaced with a clone, so that any identity
 						// relationships that were expressed in the original content document
 						// are not allowed to persist into the final assembled document.
-						PictureAttachment newpa = ((TextAttachment)pa).Clone() as PictureAttachment;
+						PictureAttachment newpa = pa.Clone() as PictureAttachment;
 						ts.Attributes.AddAttribute(ai.FullRange, "TextAttachment", newpa);
 					}
 
@@ -134,7 +134,7 @@ namespace Oblavel.GhostAssembler.Common.Assembler
 					// The original value is replaced with a clone, so that any identity
 					// relationships that were expressed in the original content document
 					// are not allowed to persist into the final assembled document.
-					SectionBreakFormatting sbf = ((SectionBreakFormatting)ai.Attribute).Clone() as SectionBreakFormatting;
+					SectionBreakFormatting sbf = ai.Attribute.Clone() as SectionBreakFormatting;
 					att.AddAttribute(ai.FullRange, "SectionBreak", sbf);
 
 					HeaderAndFooterTypes[] theTypes = new HeaderAndFooterTypes[]{
@@ -286,7 +286,7 @@ namespace Oblavel.GhostAssembler.Common.Assembler
 		{
 			//check paragraph formatting integrity
 			IAttributeStorage att = ts.Attributes;
-			IRangeProvider r = ts as IRangeProvider;
+			IRangeProvider r = ts;
 			TextStorage.DeepCloneTableRows(ts.Attributes);
 			int cursor = 0;
 			Range para = new Range(0, 0);
