@@ -12,7 +12,7 @@ namespace Oblavel.BRIDATO.Plugins.C191ExhibitD_ExhibitCC_2009
             this.HasDocumentSpecificDataInput = false;
             this.AutoNumber = false;
 
-            this.Template = (Oblavel.BRIDATO.Domain.Shared.DomainModel.Templates.ITemplate)new Oblavel.BRIDATO.Plugins.PluginBase.Template();
+            this.Template = new Oblavel.BRIDATO.Plugins.PluginBase.Template();
             this.Template.TemplateCode = "C191ExhibitD_ExhibitCC-2009";
             this.Template.Version = new System.Version("4.16.0.0");
 

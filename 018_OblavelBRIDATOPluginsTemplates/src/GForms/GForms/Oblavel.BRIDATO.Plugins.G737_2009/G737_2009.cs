@@ -182,7 +182,7 @@ namespace Oblavel.BRIDATO.Plugins.G737_2009 {
             }
             using (ExcelWorksheet activeSheet = workbook.ActiveSheet)
             {
-                ExcelRange cells = (ExcelRange)activeSheet.Cells;
+                ExcelRange cells = activeSheet.Cells;
                 int startCell = activeSheet.GetRange("Header").RowIndex + 3;
                 int endCell = activeSheet.GetRange("Totals").RowIndex;
                 int numberOfRows = endCell - startCell;
@@ -196,21 +196,21 @@ namespace Oblavel.BRIDATO.Plugins.G737_2009 {
                     
             
                     List<string> rowList = matrix[i];
-                    ExcelRange selectedRange   =   (ExcelRange)cells[startCell, 1];
+                    ExcelRange selectedRange   =   cells[startCell, 1];
                     selectedRange.Value2 = rowList[0].ToString().Trim();
-                    selectedRange = (ExcelRange)cells[startCell, 2];
+                    selectedRange = cells[startCell, 2];
                     selectedRange.Value2 = rowList[1].ToString().Trim();
-                    selectedRange = (ExcelRange)cells[startCell, 3];
+                    selectedRange = cells[startCell, 3];
                     selectedRange.Value2 = rowList[2].ToString().Trim();
-                    selectedRange = (ExcelRange)cells[startCell, 4];
+                    selectedRange = cells[startCell, 4];
                     selectedRange.Value2 = rowList[3].ToString().Trim();
-                    selectedRange = (ExcelRange)cells[startCell, 6];
+                    selectedRange = cells[startCell, 6];
                     selectedRange.Value2 = rowList[5].ToString().Trim();
-                    selectedRange = (ExcelRange)cells[startCell, 7];
+                    selectedRange = cells[startCell, 7];
                     selectedRange.Value2 = rowList[6].ToString().Trim();
-                    selectedRange = (ExcelRange)cells[startCell, 9];
+                    selectedRange = cells[startCell, 9];
                     selectedRange.Value2 = rowList[8].ToString().Trim();
-                    selectedRange = (ExcelRange)cells[startCell, 13];
+                    selectedRange = cells[startCell, 13];
                     selectedRange.Value2 = rowList[12].ToString().Trim();
                     startCell++;
                 }
