@@ -48,7 +48,7 @@ namespace Oblavel.BRIDATO.Assembly
 
 		IRenderable IContinuationSheetItem.Number
 		{
-			get { return new BaseRenderable<string>(((IText)_number).ToString()); }
+			get { return new BaseRenderable<string>(_number.ToString()); }
 		}
 
 		IText IContinuationSheetItem.NumberAsText

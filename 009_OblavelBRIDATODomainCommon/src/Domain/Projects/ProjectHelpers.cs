@@ -11,7 +11,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Projects
     {
         public static bool GetProvider(IProjectData project, out IProjectProvider provider)
         {
-            provider = project == null ? null : project.Provider as IProjectProvider;
+            provider = project == null ? null : project.Provider;
             return provider != null;
         }
 

@@ -599,7 +599,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 				if (project.Loaded)
 				{
 					projectData = project.Project;
-					bool success = ((IProjectProvider)projectData.Provider).Delete(projectData);
+					bool success = projectData.Provider.Delete(projectData);
 					if (!success)
 					{
 						return false;
@@ -917,7 +917,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 						projectSet = _archivedProjectSet;
 
 					IProjectProvider upgradeProvider = providers.Find(version);
-					IProjectProvider loadProvider = e.Project.Provider as IProjectProvider;
+					IProjectProvider loadProvider = e.Project.Provider;
 					IProjectHint hint;
 					if (loadProvider.GetHint(e.Project, out hint))
 					{

@@ -743,7 +743,7 @@ namespace Oblavel.BRIDATO.IO.Project.v1_0
     
 		public void Remove(object obj)
 		{
-			((System.Collections.ArrayList)(this.itemCollection)).Remove(obj);
+			this.itemCollection.Remove(obj);
 		}
     
 		[System.Xml.Serialization.XmlIgnore()]

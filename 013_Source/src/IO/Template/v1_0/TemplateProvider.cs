@@ -20,7 +20,7 @@ namespace Oblavel.BRIDATO.IO.Template.v1_0
 
 		private static IFavouriteTemplate ConvertHandler(Favourite f)
 		{
-			return f as IFavouriteTemplate;
+			return f;
 		}
 
 		private static Favourite ConvertHandler(IFavouriteTemplate f)

@@ -65,7 +65,7 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
             using (FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read)) {
 
                 try {
-                    IContact pro = (IContact)Serializer.Deserialize(stream, Version);
+                    IContact pro = Serializer.Deserialize(stream, Version);
                     _filenameLookup[pro.ID] = filename;
 
                     return pro;
@@ -127,7 +127,7 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
 
             if (File.Exists(filename)) {
                 using (FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read)) {
-                    data = (Oblavel.BRIDATO.Domain.Shared.DomainModel.Contacts.IContact)Serializer.Deserialize(stream, Version);
+                    data = Serializer.Deserialize(stream, Version);
                     _filenameLookup[data.ID] = filename;
                     return true;
                 }

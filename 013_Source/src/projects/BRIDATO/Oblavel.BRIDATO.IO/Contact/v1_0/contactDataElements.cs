@@ -481,7 +481,7 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
         }
         
         public void Remove(object obj) {
-            ((System.Collections.ArrayList)this.contactCollection).Remove(obj);
+            this.contactCollection.Remove(obj);
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]

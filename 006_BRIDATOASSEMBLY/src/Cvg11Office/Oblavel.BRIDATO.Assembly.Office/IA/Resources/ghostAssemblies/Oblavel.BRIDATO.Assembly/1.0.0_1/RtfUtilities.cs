@@ -64,7 +64,7 @@ namespace Oblavel.BRIDATO.Assembly
 
                 if(attr.FillPoint != null)
                 {
-                    string markupId = ((IMarkupItem) attr.FillPoint).Explanation.Body.String;
+                    string markupId = attr.FillPoint.Explanation.Body.String;
                     int id = attr.ID;
 
                     int start_pos = markupId.IndexOf(_openBrace);
