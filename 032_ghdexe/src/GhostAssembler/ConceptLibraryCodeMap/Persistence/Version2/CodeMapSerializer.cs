@@ -75,28 +75,28 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
                         elt.conversions.Add(element);
                     }
                 }
-                foreach (KeyValuePair<IListConcept, IConcept> pair2 in codeMap.ListItemKindMembers.SourceItems)
+                foreach (KeyValuePair<IListConcept, IConcept> listItemKindPair in codeMap.ListItemKindMembers.SourceItems)
                 {
-                    if (pair2.Key.Owner.VersionIdentifier == library.VersionIdentifier)
+                    if (listItemKindPair.Key.Owner.VersionIdentifier == library.VersionIdentifier)
                     {
-                        itemMember = codeMap.ListItemKindMembers[pair2];
-                        twoItemsMemberMapAnnotationElt element2 = new twoItemsMemberMapAnnotationElt();
-                        element2.source = pair2.Key.Guid.ToString();
-                        element2.source2 = pair2.Value.Guid.ToString();
-                        element2.member.name = itemMember.Name;
-                        elt.listItemMembers.Add(element2);
+                        itemMember = codeMap.ListItemKindMembers[listItemKindPair];
+                        twoItemsMemberMapAnnotationElt listItemKindElement = new twoItemsMemberMapAnnotationElt();
+                        listItemKindElement.source = listItemKindPair.Key.Guid.ToString();
+                        listItemKindElement.source2 = listItemKindPair.Value.Guid.ToString();
+                        listItemKindElement.member.name = itemMember.Name;
+                        elt.listItemMembers.Add(listItemKindElement);
                     }
                 }
-                foreach (KeyValuePair<IListConcept, IListConcept> pair3 in codeMap.ListItemConversionMembers.SourceItems)
+                foreach (KeyValuePair<IListConcept, IListConcept> listItemConversionPair in codeMap.ListItemConversionMembers.SourceItems)
                 {
-                    if (pair3.Key.Owner.VersionIdentifier == library.VersionIdentifier)
+                    if (listItemConversionPair.Key.Owner.VersionIdentifier == library.VersionIdentifier)
                     {
-                        itemMember = codeMap.ListItemConversionMembers[pair3];
-                        twoItemsMemberMapAnnotationElt element3 = new twoItemsMemberMapAnnotationElt();
-                        element3.source = pair3.Key.Guid.ToString();
-                        element3.source2 = pair3.Value.Guid.ToString();
-                        element3.member.name = itemMember.Name;
-                        elt.listItemConversions.Add(element3);
+                        itemMember = codeMap.ListItemConversionMembers[listItemConversionPair];
+                        twoItemsMemberMapAnnotationElt listItemConversionElement = new twoItemsMemberMapAnnotationElt();
+                        listItemConversionElement.source = listItemConversionPair.Key.Guid.ToString();
+                        listItemConversionElement.source2 = listItemConversionPair.Value.Guid.ToString();
+                        listItemConversionElement.member.name = itemMember.Name;
+                        elt.listItemConversions.Add(listItemConversionElement);
                     }
                 }
                 foreach (IRenderingBehaviour behaviour in library.RenderingBehaviours)
