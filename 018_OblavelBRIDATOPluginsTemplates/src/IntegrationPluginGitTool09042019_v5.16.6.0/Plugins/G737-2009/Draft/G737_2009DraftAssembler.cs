@@ -134,24 +134,24 @@ namespace Oblavel.BRIDATO.Plugins.G737_2009.Draft
 
                     for (int j = 1; j < 6; j++)
                     {
-                        int index2 = index + j;
+                        int rowIndex = index + j;
 
-                        Contractor aContractor = new Contractor(new Text(dataList[index2][1]),
+                        Contractor aContractor = new Contractor(new Text(dataList[rowIndex][1]),
                                      null,
-                                     new Currency(dataList[index2][2]),
+                                     new Currency(dataList[rowIndex][2]),
                                      null,
-                                     new Currency(dataList[index2][4]),
-                                     new Currency(dataList[index2][5]),
-                                     new Currency(dataList[index2][6]),
-                                     new Currency(dataList[index2][7]),
-                                     new Number(dataList[index2][8]),
-                                     new Currency(dataList[index2][11]),
-                                     new Currency(dataList[index2][12]),
-                                     new Currency(dataList[index2][14]),
-                                     new Currency(dataList[index2][20]),
-                                     new Number(dataList[index2][21]),
-                                     new Text(dataList[index2][0]),
-                                     new Currency(dataList[index2][3]));
+                                     new Currency(dataList[rowIndex][4]),
+                                     new Currency(dataList[rowIndex][5]),
+                                     new Currency(dataList[rowIndex][6]),
+                                     new Currency(dataList[rowIndex][7]),
+                                     new Number(dataList[rowIndex][8]),
+                                     new Currency(dataList[rowIndex][11]),
+                                     new Currency(dataList[rowIndex][12]),
+                                     new Currency(dataList[rowIndex][14]),
+                                     new Currency(dataList[rowIndex][20]),
+                                     new Number(dataList[rowIndex][21]),
+                                     new Text(dataList[rowIndex][0]),
+                                     new Currency(dataList[rowIndex][3]));
 
 
                         GroupOf5ContractorsItem groupOf5ContractorsItem = new GroupOf5ContractorsItem(aContractor);
@@ -182,23 +182,23 @@ namespace Oblavel.BRIDATO.Plugins.G737_2009.Draft
                 {
                     for (int i = 1; i <= rem; i++)
                     {
-                        int index2 = index + i;
-                        Contractor aContractor = new Contractor(new Text(dataList[index2][1]),
+                        int rowIndex = index + i;
+                        Contractor aContractor = new Contractor(new Text(dataList[rowIndex][1]),
                                      null,
-                                     new Currency(dataList[index2][2]),
+                                     new Currency(dataList[rowIndex][2]),
                                      null,
-                                     new Currency(dataList[index2][4]),
-                                     new Currency(dataList[index2][5]),
-                                     new Currency(dataList[index2][6]),
-                                     new Currency(dataList[index2][7]),
-                                     new Number(dataList[index2][8]),
-                                     new Currency(dataList[index2][11]),
-                                     new Currency(dataList[index2][12]),
-                                     new Currency(dataList[index2][14]),
-                                     new Currency(dataList[index2][20]),
-                                     new Number(dataList[index2][21]),
-                                     new Text(dataList[index2][0]),
-                                     new Currency(dataList[index2][3]));
+                                     new Currency(dataList[rowIndex][4]),
+                                     new Currency(dataList[rowIndex][5]),
+                                     new Currency(dataList[rowIndex][6]),
+                                     new Currency(dataList[rowIndex][7]),
+                                     new Number(dataList[rowIndex][8]),
+                                     new Currency(dataList[rowIndex][11]),
+                                     new Currency(dataList[rowIndex][12]),
+                                     new Currency(dataList[rowIndex][14]),
+                                     new Currency(dataList[rowIndex][20]),
+                                     new Number(dataList[rowIndex][21]),
+                                     new Text(dataList[rowIndex][0]),
+                                     new Currency(dataList[rowIndex][3]));
 
                         GroupOf5ContractorsItem groupOf5ContractorsItem = new GroupOf5ContractorsItem(aContractor);
                         groupOf5ContractorsItemList2.Add(groupOf5ContractorsItem);
