@@ -38,7 +38,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
                 }
                 else
                 {
-                    var conversionPath = FindConverstionRoute(codeMap, from, to);
+                    var conversionPath = FindConversionRoute(codeMap, from, to);
                     IExpression result = target;
                     for (int i = conversionPath.Count - 1; i >= 0; i--)
                     {
@@ -53,7 +53,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
             return target;
         }
 
-        private static List<KeyValuePair<IConcept,IConcept>> FindConverstionRoute(ICodeMap codeMap, IConcept start, IConcept finish, params IConcept[] beenthere)
+        private static List<KeyValuePair<IConcept,IConcept>> FindConversionRoute(ICodeMap codeMap, IConcept start, IConcept finish, params IConcept[] beenthere)
         {
             if (start == finish)
             {
@@ -66,7 +66,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
             {
                 if (item.Key == start && !nuBeenthere.Contains(item.Value))
                 {
-                    var result = FindConverstionRoute(codeMap, item.Value, finish, nuBeenthere.ToArray());
+                    var result = FindConversionRoute(codeMap, item.Value, finish, nuBeenthere.ToArray());
                     if (result != null)
                     {
                         result.Add(item);
@@ -105,7 +105,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
                 }
                 else
                 {
-                    var conversionPath = FindListItemConverstionRoute(codeMap, from, to);
+                    var conversionPath = FindListItemConversionRoute(codeMap, from, to);
                     IExpression result = baseValue;
                     for (int i = conversionPath.Count - 1; i >= 0; i--)
                     {
@@ -120,7 +120,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
             return baseValue;
         }
 
-        private static List<KeyValuePair<IListConcept, IListConcept>> FindListItemConverstionRoute(ICodeMap codeMap, 
+        private static List<KeyValuePair<IListConcept, IListConcept>> FindListItemConversionRoute(ICodeMap codeMap, 
           IListConcept start, IListConcept finish, params IListConcept[] beenthere)
         {
             if (start == finish)
@@ -134,7 +134,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
             {
                 if (item.Key == start && !nuBeenthere.Contains(item.Value))
                 {
-                    var result = FindListItemConverstionRoute(codeMap, item.Value, finish, nuBeenthere.ToArray());
+                    var result = FindListItemConversionRoute(codeMap, item.Value, finish, nuBeenthere.ToArray());
                     if (result != null)
                     {
                         result.Add(item);
