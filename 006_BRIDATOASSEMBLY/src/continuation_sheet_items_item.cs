@@ -4,18 +4,18 @@ namespace Oblavel.BRIDATO.Assembly
 {
     public class ContinuationSheetItemsItem: IContinuationSheetItemsItem
     {
-        private IContinuationSheetItem _continationSheetItem;
+        private IContinuationSheetItem _continuationSheetItem;
 
         public ContinuationSheetItemsItem(IContinuationSheetItem continuationSheetItem)
         {
-            _continationSheetItem = continuationSheetItem;
+            _continuationSheetItem = continuationSheetItem;
         }
         
         #region IContinuationSheetItemsItem
         public IContinuationSheetItem ContinuationSheetItem
         {
             get {
-                return _continationSheetItem;
+                return _continuationSheetItem;
                     }
             }
         #endregion IContinuationSheetItemsItem

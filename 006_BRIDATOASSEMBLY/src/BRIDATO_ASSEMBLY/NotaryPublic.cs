@@ -5,11 +5,11 @@ namespace Oblavel.BRIDATO.Assembly
 	public class NotaryPublic : INotaryPublic
 	{
 		private IText _name;
-		private IDate _commisionExpiryDate;
-		public NotaryPublic(IText name, IDate commisionExpiryDate)
+		private IDate _commissionExpiryDate;
+		public NotaryPublic(IText name, IDate commissionExpiryDate)
 		{
 			_name = name;
-			_commisionExpiryDate = commisionExpiryDate;
+			_commissionExpiryDate = commissionExpiryDate;
 		}
 		#region INotaryPublic Members
 
@@ -25,12 +25,12 @@ namespace Oblavel.BRIDATO.Assembly
 
 		IRenderable INotaryPublic.CommissionExpiryDate
 		{
-			get { return new BaseRenderable<IDate>(_commisionExpiryDate); }
+			get { return new BaseRenderable<IDate>(_commissionExpiryDate); }
 		}
 
 		IDate INotaryPublic.CommissionExpiryDateAsDate
 		{
-			get { return _commisionExpiryDate; }
+			get { return _commissionExpiryDate; }
 		}
 
 		#endregion

@@ -182,14 +182,14 @@ namespace Oblavel.BRIDATO.Assembly
 		public DMProvider(IProject project
 			, IContinuationSheet continuationSheet
 			, IParty architect
-			, IParty designBuider
+			, IParty designBuilder
 			, IParty owner
 		)
 		{
 			_project = project;
 			_continuationSheet = continuationSheet;
 			_architect = architect;
-			_designBuilder = designBuider;
+			_designBuilder = designBuilder;
 			_owner = owner;
 
 		}
