@@ -269,20 +269,20 @@ namespace Oblavel.GhostAssembler.Generation
 
             foreach (TemplatePart part in conditionalInstruction.Parts)
             {
-                TemplateConditionalPart condidionalPart = part as TemplateConditionalPart;
+                TemplateConditionalPart conditionalPart = part as TemplateConditionalPart;
                 TemplateConditionalElsePart elsePart = part as TemplateConditionalElsePart;
                 endpart = part as TemplateEndPart;
 
-                if (condidionalPart != null)
+                if (conditionalPart != null)
                 {
 
-                    this.CheckConditionalPartVariables(scopeWriter, condidionalPart.TestVariables, conditionalInstruction.Parent, checkedVariables);
+                    this.CheckConditionalPartVariables(scopeWriter, conditionalPart.TestVariables, conditionalInstruction.Parent, checkedVariables);
 
                     checkedVariables = new List<DomainModelNode>(checkedVariables);
 
                     IExpression condition = null;
 
-                    foreach (DomainModelNode testVariable in condidionalPart.TestVariables)
+                    foreach (DomainModelNode testVariable in conditionalPart.TestVariables)
                     {
                         IExpression e = Traversal.CreateExpression(_codeMap, testVariable, this.availableVariables);
 
@@ -303,7 +303,7 @@ namespace Oblavel.GhostAssembler.Generation
                             currentScope = stage1Writer.BeginIfElseBlock(condition);
 
 
-                            this.WriteTemplateContainerPart(currentScope, condidionalPart, checkedVariables);
+                            this.WriteTemplateContainerPart(currentScope, conditionalPart, checkedVariables);
 
 
                             currentScope = stage1Writer.BeginElseBlock();

@@ -80,9 +80,9 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
                 _usedInParts.Add(templateContainerPart);
             else
                 Use();
-                    EnsureCorrentParentUsage(templateContainerPart);
+                    EnsureCorrectParentUsage(templateContainerPart);
         }
-        private void EnsureCorrentParentUsage(TemplateContainerPart templateContainerPart)
+        private void EnsureCorrectParentUsage(TemplateContainerPart templateContainerPart)
         {
             TraversalDomainNodeSource traversal = _source as TraversalDomainNodeSource;
             if(traversal!=null)
@@ -94,7 +94,7 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
                 }
                 else
                 {
-                    parentNode.EnsureCorrentParentUsage(templateContainerPart);
+                    parentNode.EnsureCorrectParentUsage(templateContainerPart);
                 }
             }
         }

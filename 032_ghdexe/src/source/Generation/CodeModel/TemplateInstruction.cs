@@ -7,14 +7,14 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
 	public abstract class TemplateInstruction : TemplateElement
     {
         private TemplateContainerPart _templateContainerPart;
-        private Instruction _instuction;
+        private Instruction _instruction;
         protected internal TemplateInstruction(TemplateContainerPart templateContainerPart, Instruction instruction)
             : base(instruction)
         {
             if (templateContainerPart == null) throw new ArgumentNullException("templateContainerPart");
             if (instruction == null) throw new ArgumentNullException("instruction");
             _templateContainerPart = templateContainerPart;
-            _instuction = instruction;
+            _instruction = instruction;
         }
 
         public TemplateContainerPart Parent

@@ -20,13 +20,13 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
         List<DomainModelNode> _iteratorTestVariables = new List<DomainModelNode>();
         
 
-        internal TemplateListPart(TemplateListInstruction templateListInsruction, IteratorPart listPart)
-            : base(templateListInsruction, listPart)
+        internal TemplateListPart(TemplateListInstruction templateListInstruction, IteratorPart listPart)
+            : base(templateListInstruction, listPart)
         {
 
-            if (templateListInsruction == null)
+            if (templateListInstruction == null)
             {
-                throw new ArgumentNullException("templateListInsruction");
+                throw new ArgumentNullException("templateListInstruction");
             }
 
             if (listPart == null)
@@ -34,7 +34,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
                 throw new ArgumentNullException("listPart");
             }
 
-            _templateListInstruction = templateListInsruction;
+            _templateListInstruction = templateListInstruction;
             _listPart = listPart;
         }
 
