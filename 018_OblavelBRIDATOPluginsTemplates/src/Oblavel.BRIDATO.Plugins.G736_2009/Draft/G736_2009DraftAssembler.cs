@@ -81,7 +81,7 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009.Draft {
             IText attention = new Text(cellBuffer["Attention"].ToString());
             IText projectName = new Text(cellBuffer["ProjectName"].ToString());
             IText projectLoc = new Text(cellBuffer["ProjectLocation"].ToString());
-            IText constuctMgrName = new Text(cellBuffer["ConstructionManagerName"].ToString());
+            IText constructionManagerName = new Text(cellBuffer["ConstructionManagerName"].ToString());
             IText applicationNumber = new Text(cellBuffer["ApplicationNumber"].ToString());
             string periodTo = cellBuffer["PeriodTo"].ToString();
             IText architectProjectNumber = new Text(cellBuffer["ArchitectProjectNumber"].ToString());
@@ -164,7 +164,7 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009.Draft {
                                            null,
                                            null);
 
-            IParty architect1 = new Party(constuctMgrName,
+            IParty constructionManager = new Party(constructionManagerName,
                                            emptyText,
                                            emptyText,
                                            emptyText,
@@ -262,11 +262,11 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009.Draft {
                                                       owner2,
                                                       architectParty,
                                                       contractor,
-                                                      architect1,
+                                                      constructionManager,
                                                       projectSummary);
                                                         
-            TextLayout.IDocumentModel documentModen = _templateN.Assemble(templateData);
-            documentPackage.DocumentModel = documentModen;
+            TextLayout.IDocumentModel documentModel = _templateN.Assemble(templateData);
+            documentPackage.DocumentModel = documentModel;
 
             return documentPackage;
 

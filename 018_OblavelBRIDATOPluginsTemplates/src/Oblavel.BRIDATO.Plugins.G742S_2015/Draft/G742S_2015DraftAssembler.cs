@@ -233,7 +233,7 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
       null                       //Email
       );
 
-      IParty subConractor = new Party(      //LegacyContractor
+      IParty subContractor = new Party(      //LegacyContractor
       subcontractorName,                // Line1
       nullText,                    // Line2
       nullText,                    // Line3
@@ -284,7 +284,7 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
         otherDescription = "OTHER";
 
       // Distribution List
-      DistributionList indnt = new DistributionList(
+      DistributionList distributionList = new DistributionList(
           architect, contractor, false, other, owner, false,
           designBuilder, new Text(otherDescription));
 
@@ -293,8 +293,8 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
 
       // Create In-Memory Domain Model Provider
       DMProvider provider = new DMProvider(project, contract, null, contractCertificate, null,
-                                           application, indnt, contractCertificateAmounts,
-                                           cs, ownerParty, null, generalContractor, subConractor, null, designBuilderParty);
+                                           application, distributionList, contractCertificateAmounts,
+                                           cs, ownerParty, null, generalContractor, subContractor, null, designBuilderParty);
 
       // create the DocumentModel object that TextLayout will use to create the document
       IDocumentModel doc = document.Assemble(provider);

@@ -110,7 +110,7 @@ namespace Oblavel.BRIDATO.Plugins.G742C_2015
             string own = "";
             string arch = "";
             string dbuilder = "";
-            string contrct = "";
+            string contractorValue = "";
             string oth = "";
             string othdescr = "";
 
@@ -156,13 +156,13 @@ namespace Oblavel.BRIDATO.Plugins.G742C_2015
                 this.DialogFillList.TryGetValue("Owner", out own);
                 this.DialogFillList.TryGetValue("Architect", out arch);
                 this.DialogFillList.TryGetValue("DesignBuilder", out dbuilder);
-                this.DialogFillList.TryGetValue("Contractor", out contrct);
+                this.DialogFillList.TryGetValue("Contractor", out contractorValue);
                 this.DialogFillList.TryGetValue("Other", out oth);
                 this.DialogFillList.TryGetValue("OtherDescription", out othdescr);
                 internalFillList["Owner"] = own;
                 internalFillList["Architect"] = arch;
                 internalFillList["DesignBuilder"] = dbuilder;
-                internalFillList["Contractor"] = contrct;
+                internalFillList["Contractor"] = contractorValue;
                 internalFillList["Other"] = oth;
                 internalFillList["OtherDescription"] = othdescr;
                 internalFillList["LessPrevious"] = lesspre;

@@ -201,7 +201,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
                 new Assembly.Currency(total_A), new Assembly.Currency(total_D), 
                 new Assembly.Currency(netChange), null,
                 ConChangeOrdersCurrent, ConChangeOrdersItemsPrevious, ConChangeOrdersNetTotal);
-            Assembly.IConstructionContract costructionContract = new Assembly.ConstructionContract(
+            Assembly.IConstructionContract constructionContract = new Assembly.ConstructionContract(
                 ConChangeOrdersItemsPrevious, 
                 new Assembly.Currency(originalContractSum),
                 new Assembly.Currency(contractSumToDate), true, fullRetainage, false, contractFor);
@@ -242,7 +242,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
             var project = new Assembly.Project(projectName, blank, null, projectLocation, new Assembly.Blank(' '),
                 null, null, null);
             
-            var dmProvider = new Assembly.DMProvider(project, null, contract, null, costructionContract, current,
+            var dmProvider = new Assembly.DMProvider(project, null, contract, null, constructionContract, current,
                 distributionList, changeOrders,
                 cs, wOwnerParty, wArchitectParty, wContractorParty, wContractorParty1,
                 null, null);

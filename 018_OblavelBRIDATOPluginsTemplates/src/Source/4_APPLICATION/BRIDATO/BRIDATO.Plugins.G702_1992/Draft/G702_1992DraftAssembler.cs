@@ -198,7 +198,7 @@ namespace Oblavel.BRIDATO.Plugins.G702_1992.Draft
             string Completed = hashTable["TotalCompleted"].ToString();
             string Stored = hashTable["TotalStored"].ToString();
             string TotalEarned = hashTable["TotalEarned"].ToString();
-            string LessPreviousCerteficates = hashTable["LessPrevious"].ToString();
+            string LessPreviousCertificates = hashTable["LessPrevious"].ToString();
             string CurrentPaymentDue = hashTable["CurrentPaymentDue"].ToString();
             string BalanceToFinish = hashTable["BalanceToFinish"].ToString();
             
@@ -310,7 +310,7 @@ namespace Oblavel.BRIDATO.Plugins.G702_1992.Draft
             IContinuationSheet ContinuationSheetStruct = new ContinuationSheet(ContinuationSheetItemsStruct, null, null, null);
 
             //ApplicationForPayment ApplicationForPaymentDateStruct
-            ApplicationForPayment ApplicationForPaymentDateStruct = new ApplicationForPayment(null, null, null, null, null, null, null, null, null, null, null, null, null, new Currency(LessPreviousCerteficates), null, null, EmptyText, EmptyText, false, new Number(StoredMaterialPercentage), new Number(WorkCompletedPercentage), null, null, null, null, null);
+            ApplicationForPayment ApplicationForPaymentDateStruct = new ApplicationForPayment(null, null, null, null, null, null, null, null, null, null, null, null, null, new Currency(LessPreviousCertificates), null, null, EmptyText, EmptyText, false, new Number(StoredMaterialPercentage), new Number(WorkCompletedPercentage), null, null, null, null, null);
             
             //ApplicationForPayment ApplicationForPaymentStruct
             ApplicationForPayment ApplicationForPaymentStruct = new ApplicationForPayment(ApplicationNumber, new Date(""), new Date(PeriodTo), ContractDateStruct, ContinuationSheetItemsStruct, new Currency(AmountCertified), new Date(ContractorSignatureDate), new Date(ArchitectSignatureDate), null, null, new Currency(BalanceToFinish), new Currency(CurrentPaymentDue), ApplicationForPaymentDateStruct, new Currency(TotalEarned), new Currency(RetainagesAmount), NotarizationStruct, ContractorCertificate2, CertifierCertificate, UnitPrices, new Number(StoredMaterialPercentage), new Number(WorkCompletedPercentage), null, null, null, null, null);
