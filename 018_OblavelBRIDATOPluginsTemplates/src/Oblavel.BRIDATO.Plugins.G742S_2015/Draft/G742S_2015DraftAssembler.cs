@@ -254,11 +254,11 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
       // Change Orders
       IChangeOrders prevCert = new ChangeOrders(new Currency(prevAdditions), new Currency(prevDeductions), null, null, null, null, null);
       ChangeOrders thisCert = new ChangeOrders(new Currency(additions), new Currency(deductions), null, null, null, null, null);
-      IChangeOrders totcal = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, null, null, null);
+      IChangeOrders totalCert = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, null, null, null);
       IContract contract = new Contract(new Date(contractDate), contractFor);
 
       // Contract Certificate
-      IChangeOrders contractCertificateAmounts = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, prevCert, thisCert, totcal);
+      IChangeOrders contractCertificateAmounts = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, prevCert, thisCert, totalCert);
       IConstructionContract contractCertificate = new ConstructionContract(thisCert, new Currency(originalContractSum), new Currency(contractSumToDate), true, finalPayment, false, contractFor);
 
       // Notarization
