@@ -193,7 +193,7 @@ namespace Oblavel.GhostAssembler.Generation
 
         private void CheckIfDefined(IScopeWriter scopeWriter, DomainModelNode node, List<DomainModelNode> exclusions, TemplateContainerPart currentPart)
         {
-            TraversalDomainNodeSource traveralSource = node.Source as TraversalDomainNodeSource;
+            TraversalDomainNodeSource traversalSource = node.Source as TraversalDomainNodeSource;
             bool alreadyChecked = exclusions.Find(delegate(DomainModelNode item) { return item.Reference.Equals(node.Reference); }) != null;
 
             if (_unsetVariableTracking.ContainsKey(node) && !node.IsDefinedByParent(currentPart) && !alreadyChecked && node.ReferenceCount > 1)
@@ -207,9 +207,9 @@ namespace Oblavel.GhostAssembler.Generation
 
                 IExpression e = Traversal.CreateExpression(this._codeMap, node, true, this.availableVariables);
 
-                if (traveralSource != null)
+                if (traversalSource != null)
                 {
-                    this.CheckIfDefined(ifUnsetScopeWriter, traveralSource.Node, exclusions, currentPart);
+                    this.CheckIfDefined(ifUnsetScopeWriter, traversalSource.Node, exclusions, currentPart);
                 }
 
                 Variable v = this._namesOfVariables[node];
@@ -222,9 +222,9 @@ namespace Oblavel.GhostAssembler.Generation
             }
             else
             {
-                if (traveralSource != null)
+                if (traversalSource != null)
                 {
-                    this.CheckIfDefined(scopeWriter, traveralSource.Node, exclusions, currentPart);
+                    this.CheckIfDefined(scopeWriter, traversalSource.Node, exclusions, currentPart);
                 }
                 
             }
@@ -468,7 +468,7 @@ namespace Oblavel.GhostAssembler.Generation
                 IScopeWriter testScope = condBlockWriter.BeginIfElseBlock(condition);
 
 
-                foreach(DomainModelNode node in part.IteratorTestVaraibles)
+                foreach(DomainModelNode node in part.IteratorTestVariables)
                 {
                 IExpression testExpression = null;
                 TestReference testReference = node.Reference as TestReference;

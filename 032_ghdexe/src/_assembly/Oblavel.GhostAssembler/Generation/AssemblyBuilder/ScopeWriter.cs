@@ -57,7 +57,7 @@ namespace Oblavel.GhostAssembler.Generation.AssemblyBuilder
 		}
 
 
-		private string GetUniqueVaraibleName(string variableName)
+		private string GetUniqueVariableName(string variableName)
 		{
 			if (string.IsNullOrEmpty(variableName))
 			{
@@ -82,7 +82,7 @@ namespace Oblavel.GhostAssembler.Generation.AssemblyBuilder
 				return this._parent.GetNewVariable(type, name);
 			}
 
-			string variableName = GetUniqueVaraibleName(name);
+			string variableName = GetUniqueVariableName(name);
 
 			AssemblyVariable variable = new AssemblyVariable(type, variableName);
 

@@ -95,7 +95,7 @@ namespace Oblavel.GhostAssembler.Generation.CodeModel
             }
         }
 
-        public System.Collections.ObjectModel.ReadOnlyCollection<DomainModelNode> IteratorTestVaraibles
+        public System.Collections.ObjectModel.ReadOnlyCollection<DomainModelNode> IteratorTestVariables
         {
             get
             {
