@@ -233,7 +233,7 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
       null                       //Email
       );
 
-      IParty subConractor = new Party(      //LegacyContractor
+      IParty subContractor = new Party(      //LegacyContractor
       subcontractorName,                // Line1
       nullText,                    // Line2
       nullText,                    // Line3
@@ -254,11 +254,11 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
       // Change Orders
       IChangeOrders prevCert = new ChangeOrders(new Currency(prevAdditions), new Currency(prevDeductions), null, null, null, null, null);
       ChangeOrders thisCert = new ChangeOrders(new Currency(additions), new Currency(deductions), null, null, null, null, null);
-      IChangeOrders totcal = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, null, null, null);
+      IChangeOrders totalCert = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, null, null, null);
       IContract contract = new Contract(new Date(contractDate), contractFor);
 
       // Contract Certificate
-      IChangeOrders contractCertificateAmounts = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, prevCert, thisCert, totcal);
+      IChangeOrders contractCertificateAmounts = new ChangeOrders(new Currency(totalAdditions), new Currency(totalDeductions), new Currency(netChange), null, prevCert, thisCert, totalCert);
       IConstructionContract contractCertificate = new ConstructionContract(thisCert, new Currency(originalContractSum), new Currency(contractSumToDate), true, finalPayment, false, contractFor);
 
       // Notarization
@@ -284,7 +284,7 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
         otherDescription = "OTHER";
 
       // Distribution List
-      DistributionList indnt = new DistributionList(
+      DistributionList distributionList = new DistributionList(
           architect, contractor, false, other, owner, false,
           designBuilder, new Text(otherDescription));
 
@@ -293,8 +293,8 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
 
       // Create In-Memory Domain Model Provider
       DMProvider provider = new DMProvider(project, contract, null, contractCertificate, null,
-                                           application, indnt, contractCertificateAmounts,
-                                           cs, ownerParty, null, generalContractor, subConractor, null, designBuilderParty);
+                                           application, distributionList, contractCertificateAmounts,
+                                           cs, ownerParty, null, generalContractor, subContractor, null, designBuilderParty);
 
       // create the DocumentModel object that TextLayout will use to create the document
       IDocumentModel doc = document.Assemble(provider);

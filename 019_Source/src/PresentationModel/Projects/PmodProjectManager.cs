@@ -94,7 +94,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 		}
 
 		// ----------------------------------------------------------------------------------------------------
-		//                                  Dump Project to fix issue #1138: Restart is needed after deleted all projects
+		//                                  Dump Project so that no restart is needed after all projects are deleted
 		//
 		public void DumpActiveSet()
 		{
@@ -599,7 +599,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 				if (project.Loaded)
 				{
 					projectData = project.Project;
-					bool success = ((IProjectProvider)projectData.Provider).Delete(projectData);
+					bool success = projectData.Provider.Delete(projectData);
 					if (!success)
 					{
 						return false;
@@ -688,7 +688,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 			if (ShowOpenFileDialog(out filenames))
 			{
 				foreach (string updatedFilename in filenames)
-				{ //issue #1024: Support importing a project with complex structure
+				{ //Support importing a project with complex structure
 					if (Path.GetFileName(Path.GetDirectoryName(updatedFilename)) == "Dialogs")
 					{
 						string projectDir = Path.GetDirectoryName(Path.GetDirectoryName(updatedFilename));
@@ -917,7 +917,7 @@ namespace Oblavel.BRIDATO.PresentationModel.Projects
 						projectSet = _archivedProjectSet;
 
 					IProjectProvider upgradeProvider = providers.Find(version);
-					IProjectProvider loadProvider = e.Project.Provider as IProjectProvider;
+					IProjectProvider loadProvider = e.Project.Provider;
 					IProjectHint hint;
 					if (loadProvider.GetHint(e.Project, out hint))
 					{

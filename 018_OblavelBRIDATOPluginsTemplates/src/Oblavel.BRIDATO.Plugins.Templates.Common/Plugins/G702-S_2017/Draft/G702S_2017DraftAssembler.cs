@@ -155,7 +155,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
 
             var certificateBodyRTF = new Assembly.RichText(certificateBody);
 
-            bool FullRetantage = (rate == "F");
+            bool fullRetainage = (rate == "F");
 
             var totalRetainageWrapper = (List<List<string>>)response["TotalRetainage:TotalRetainage"];
             var totalRetainage = totalRetainageWrapper[0][0].ToString();
@@ -201,10 +201,10 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
                 new Assembly.Currency(total_A), new Assembly.Currency(total_D), 
                 new Assembly.Currency(netChange), null,
                 ConChangeOrdersCurrent, ConChangeOrdersItemsPrevious, ConChangeOrdersNetTotal);
-            Assembly.IConstructionContract costructionContract = new Assembly.ConstructionContract(
+            Assembly.IConstructionContract constructionContract = new Assembly.ConstructionContract(
                 ConChangeOrdersItemsPrevious, 
                 new Assembly.Currency(originalContractSum),
-                new Assembly.Currency(contractSumToDate), true, FullRetantage, false, contractFor);
+                new Assembly.Currency(contractSumToDate), true, fullRetainage, false, contractFor);
             Assembly.INotarization notarization = new Assembly.Notarization(
                 county, 
                 new Assembly.USState(state),
@@ -229,7 +229,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
                 new Assembly.Date(signatureDate), new Assembly.Currency(balanceToFinish),
                 new Assembly.Currency(currentDue), prev,
                 new Assembly.Currency(totalEarned), new Assembly.Currency(totalRetainage), notarization,
-                null, certificateBodyRTF,FullRetantage, new Assembly.Number(storedPercentage),
+                null, certificateBodyRTF,fullRetainage, new Assembly.Number(storedPercentage),
                 new Assembly.Number(workCompletePercentage), null, null, null, null, null);
 
             if (wOtherDescription.Trim() == "")
@@ -242,7 +242,7 @@ namespace Oblavel.BRIDATO.Plugins.G702S_2017.Draft
             var project = new Assembly.Project(projectName, blank, null, projectLocation, new Assembly.Blank(' '),
                 null, null, null);
             
-            var dmProvider = new Assembly.DMProvider(project, null, contract, null, costructionContract, current,
+            var dmProvider = new Assembly.DMProvider(project, null, contract, null, constructionContract, current,
                 distributionList, changeOrders,
                 cs, wOwnerParty, wArchitectParty, wContractorParty, wContractorParty1,
                 null, null);
