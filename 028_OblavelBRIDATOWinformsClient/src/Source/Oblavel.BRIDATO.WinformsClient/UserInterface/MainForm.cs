@@ -198,10 +198,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             {
                 this.ShowProjectListExpanded();
                 if (this.ProjectListCollapseChanged != null)
-                    this.ProjectListCollapseChanged((object)this, (EventArgs)null);
+                    this.ProjectListCollapseChanged(this, null);
             }
             if (this.ProjectListWidthChanged != null && !this.ProjectListCollapsed)
-                this.ProjectListWidthChanged(sender, (EventArgs)e);
+                this.ProjectListWidthChanged(sender, e);
         }
 
         public event EventHandler ProjectListWidthChanged;
@@ -239,8 +239,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     this._projectListWidth = this.splitter.SplitPosition;
                     this.splitter.Width = 0;
                     this.splitter.SplitPosition = 20;
-                    this.pbxProjectDock.Image = (Image)Oblavel.BRIDATO.WinformsClient.Properties.Resources.ListExpand;
-                    this.toolTipProjectTree.SetToolTip((Control)this.pbxProjectDock, "Open Project List");
+                    this.pbxProjectDock.Image = Oblavel.BRIDATO.WinformsClient.Properties.Resources.ListExpand;
+                    this.toolTipProjectTree.SetToolTip(this.pbxProjectDock, "Open Project List");
                 }
                 else
                 {
@@ -249,15 +249,15 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 }
                 if (this.ProjectListCollapseChanged == null)
                     return;
-                this.ProjectListCollapseChanged((object)this, (EventArgs)null);
+                this.ProjectListCollapseChanged(this, null);
             }
         }
 
         private void ShowProjectListExpanded()
         {
             this.splitter.Width = 2;
-            this.pbxProjectDock.Image = (Image)Oblavel.BRIDATO.WinformsClient.Properties.Resources.ListCollapse;
-            this.toolTipProjectTree.SetToolTip((Control)this.pbxProjectDock, "Close Project List");
+            this.pbxProjectDock.Image = Oblavel.BRIDATO.WinformsClient.Properties.Resources.ListCollapse;
+            this.toolTipProjectTree.SetToolTip(this.pbxProjectDock, "Close Project List");
         }
 
         private void pbxProjectDock_Click(object sender, EventArgs e)
@@ -269,7 +269,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         {
             if (this.ProjectTreeSelectionChanged == null)
                 return;
-            this.ProjectTreeSelectionChanged((object)this, e);
+            this.ProjectTreeSelectionChanged(this, e);
         }
 
         public void SelectProjectTreeNode(global::BRIDATO.UI.State.ProjectTreeNodeState state)
@@ -290,7 +290,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             {
                 if (state.Type != global::BRIDATO.UI.State.ProjectTreeNodeType.FolderNode)
                     return;
-                this.SelectProjectFolder(state, (TreeNodeCollection)this.DocumentProjects.Nodes);
+                this.SelectProjectFolder(state, this.DocumentProjects.Nodes);
             }
         }
 
@@ -328,9 +328,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         private void InitializeActionSupport()
         {
             this._updateCache = new MainFormNew.ActionUpdateCache(this);
-            this.AssignActionGroups((ActionHandler)this.acCopyToClipboard, "DocumentGroup");
-            this.AssignActionGroups((ActionHandler)this.acCutToClipboard, "DocumentGroup");
-            this.AssignActionGroups((ActionHandler)this.acPasteFromClipboard, "ProjectGroup", "DocumentGroup");
+            this.AssignActionGroups(this.acCopyToClipboard, "DocumentGroup");
+            this.AssignActionGroups(this.acCutToClipboard, "DocumentGroup");
+            this.AssignActionGroups(this.acPasteFromClipboard, "ProjectGroup", "DocumentGroup");
             this._actionsInitialized = true;
         }
 
@@ -347,7 +347,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             foreach (string str in groups)
                 groups1.Add(str);
             if (groups.Length == 0)
-                action.ActionGroup = (string)null;
+                action.ActionGroup = null;
             else
                 action.ActionGroup = groups[0];
         }
@@ -368,11 +368,11 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     foreach (string name in this.actionManager.ActionList.ActionNames)
                     {
                         IAction action = this.actionManager.ActionList[name];
-                        foreach (string key in (IEnumerable<string>)action.Groups)
-                            hashtable[(object)key] = (object)new object();
+                        foreach (string key in action.Groups)
+                            hashtable[key] = new object();
                     }
                     groups = new string[hashtable.Keys.Count];
-                    hashtable.Keys.CopyTo((Array)groups, 0);
+                    hashtable.Keys.CopyTo(groups, 0);
                 }
                 if (this._updateCache == null)
                     return;
@@ -392,74 +392,74 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         private void AddDocumentGridActions()
         {
-            this.acDeleteProjectFolder.ActionShortCuts = (string)null;
+            this.acDeleteProjectFolder.ActionShortCuts = null;
             this.acDeleteDocument.ActionShortCuts = "Del";
-            this.acDeleteTemplate.ActionShortCuts = (string)null;
-            this.acDeleteContact.ActionShortCuts = (string)null;
+            this.acDeleteTemplate.ActionShortCuts = null;
+            this.acDeleteContact.ActionShortCuts = null;
             this.acCopyToClipboard.ActionShortCuts = _shortcutCopyToClipboard;
             this.acCutToClipboard.ActionShortCuts = _shortcutCutToClipboard;
             this.acPasteFromClipboard.ActionShortCuts = _shortcutPasteFromClipboard;
-            this.acRenameProjectOrFolder.ActionShortCuts = (string)null;
+            this.acRenameProjectOrFolder.ActionShortCuts = null;
             this.acRenameDocument.ActionShortCuts = "F2";
-            this.acRenameTemplate.ActionShortCuts = (string)null;
+            this.acRenameTemplate.ActionShortCuts = null;
         }
 
         private void AddProjectTreeActions()
         {
             this.acDeleteProjectFolder.ActionShortCuts = "Del";
-            this.acDeleteDocument.ActionShortCuts = (string)null;
-            this.acDeleteTemplate.ActionShortCuts = (string)null;
-            this.acDeleteContact.ActionShortCuts = (string)null;
+            this.acDeleteDocument.ActionShortCuts = null;
+            this.acDeleteTemplate.ActionShortCuts = null;
+            this.acDeleteContact.ActionShortCuts = null;
             this.acPasteFromClipboard.ActionShortCuts = _shortcutPasteFromClipboard;
             this.acRenameProjectOrFolder.ActionShortCuts = "F2";
-            this.acRenameDocument.ActionShortCuts = (string)null;
-            this.acRenameTemplate.ActionShortCuts = (string)null;
+            this.acRenameDocument.ActionShortCuts = null;
+            this.acRenameTemplate.ActionShortCuts = null;
         }
 
         private void AddTemplateGridActions()
         {
-            this.acDeleteProjectFolder.ActionShortCuts = (string)null;
-            this.acDeleteDocument.ActionShortCuts = (string)null;
+            this.acDeleteProjectFolder.ActionShortCuts = null;
+            this.acDeleteDocument.ActionShortCuts = null;
             this.acDeleteTemplate.ActionShortCuts = "Del";
-            this.acDeleteContact.ActionShortCuts = (string)null;
-            this.acRenameProjectOrFolder.ActionShortCuts = (string)null;
-            this.acRenameDocument.ActionShortCuts = (string)null;
+            this.acDeleteContact.ActionShortCuts = null;
+            this.acRenameProjectOrFolder.ActionShortCuts = null;
+            this.acRenameDocument.ActionShortCuts = null;
             this.acRenameTemplate.ActionShortCuts = "F2";
         }
 
         private void AddContactGridActions()
         {
-            this.acDeleteProjectFolder.ActionShortCuts = (string)null;
-            this.acDeleteDocument.ActionShortCuts = (string)null;
-            this.acDeleteTemplate.ActionShortCuts = (string)null;
+            this.acDeleteProjectFolder.ActionShortCuts = null;
+            this.acDeleteDocument.ActionShortCuts = null;
+            this.acDeleteTemplate.ActionShortCuts = null;
             this.acDeleteContact.ActionShortCuts = "Del";
         }
 
         private void RemoveDocumentGridActions()
         {
-            this.acDeleteDocument.ActionShortCuts = (string)null;
-            this.acRenameDocument.ActionShortCuts = (string)null;
-            this.acCopyToClipboard.ActionShortCuts = (string)null;
-            this.acCutToClipboard.ActionShortCuts = (string)null;
-            this.acPasteFromClipboard.ActionShortCuts = (string)null;
+            this.acDeleteDocument.ActionShortCuts = null;
+            this.acRenameDocument.ActionShortCuts = null;
+            this.acCopyToClipboard.ActionShortCuts = null;
+            this.acCutToClipboard.ActionShortCuts = null;
+            this.acPasteFromClipboard.ActionShortCuts = null;
         }
 
         private void RemoveProjectTreeActions()
         {
-            this.acDeleteProjectFolder.ActionShortCuts = (string)null;
-            this.acRenameProjectOrFolder.ActionShortCuts = (string)null;
-            this.acPasteFromClipboard.ActionShortCuts = (string)null;
+            this.acDeleteProjectFolder.ActionShortCuts = null;
+            this.acRenameProjectOrFolder.ActionShortCuts = null;
+            this.acPasteFromClipboard.ActionShortCuts = null;
         }
 
         private void RemoveTemplateGridActions()
         {
-            this.acDeleteTemplate.ActionShortCuts = (string)null;
-            this.acRenameTemplate.ActionShortCuts = (string)null;
+            this.acDeleteTemplate.ActionShortCuts = null;
+            this.acRenameTemplate.ActionShortCuts = null;
         }
 
         private void RemoveContactGridActions()
         {
-            this.acDeleteContact.ActionShortCuts = (string)null;
+            this.acDeleteContact.ActionShortCuts = null;
         }
 
         private void actionManager_GetSetViewValue(object sender, ViewValueEventArgs e)
@@ -482,7 +482,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     }
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     this.ArchiveProject();
@@ -506,7 +506,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     }
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     this.ActivateProject();
@@ -524,7 +524,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = this._updateCache.SelectedTab == MainFormNew.SelectedTab.Documents && this.DocumentProjects.Focused && this.DocumentProjects.SelectedNode != null;
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     this.DocumentProjects.SelectedNode.BeginEdit();
@@ -543,7 +543,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     this.SetDocDocumentNewButtonEnabled(e.Enabled);
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     this.NewDocument();
@@ -577,7 +577,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 case ProcessActionRequestedTask.GetViewValue:
                     break;
                 case ProcessActionRequestedTask.Execute:
-                    object obj = (object)null;
+                    object obj = null;
                     if (this.tbsMain.SelectedTab == this.tbTemplates && this._updateCache.CurrentTemplate != null)
                         obj = this.CurrentSelectedTemplate;
                     if (this.tbsMain.SelectedTab == this.tbDocuments && this._updateCache.CurrentProjectIsActive)
@@ -598,7 +598,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = true;
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     PmodProjectManager.SaveProjectSet(this._pModProject.ActiveProjectSet, ProjectManager.Instance.ActiveProjectSetProviders);
@@ -625,7 +625,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     this.SetDocDocumentImportButtonEnabled(e.Enabled);
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     if (!ProjectIsVersion4(this.GetSelectedProject(true), "Import Document"))
@@ -633,9 +633,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     IDocument[] documentArray = this._documentsProjectTreeView.ImportDocuments(this.DocumentProjects.SelectedNode);
                     if (documentArray != null && documentArray.Length > 0)
                     {
-                        this.documentsList.AddRange((IEnumerable<IDocument>)documentArray);
+                        this.documentsList.AddRange(documentArray);
                         this.grdDocuments.Reconcile();
-                        this.grdDocuments.SelectedRow = (object)documentArray[0];
+                        this.grdDocuments.SelectedRow = documentArray[0];
                         break;
                     }
                     SystemSounds.Beep.Play();
@@ -645,7 +645,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         private static MainFormNew.PrintCapability CanPrintFile(string filename)
         {
-            if (filename == (string)null)
+            if (filename == null)
                 throw new ArgumentNullException(nameof(filename));
             string extension = System.IO.Path.GetExtension(filename);
             MainFormNew.PrintCapability printCapability;
@@ -676,7 +676,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     this.SetDocDocumentPrintButtonEnabled(e.Enabled);
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     this.PrintDocument(this.grdDocuments.SelectedRow as IDocument);
@@ -692,7 +692,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = this._updateCache.SelectedTab == MainFormNew.SelectedTab.Documents && (this.grdDocuments.SelectedRow is IDocument || this.acOpenProjectInExplorer.Action.Enabled);
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     if (!(this.grdDocuments.SelectedRow is IDocument selectedRow))
@@ -715,7 +715,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = this._updateCache.SelectedTab == MainFormNew.SelectedTab.Documents && this._updateCache.HasCurrentProject && this.DocumentProjects.SelectedNode != null;
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     if (this._documentsProjectTreeView.Open(this.DocumentProjects.SelectedNode))
@@ -733,7 +733,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = this._updateCache.SelectedTab == MainFormNew.SelectedTab.Documents && this._updateCache.HasCurrentDocument;
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     if (!(this.grdDocuments.SelectedRow is IDocument selectedRow))
@@ -742,10 +742,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     provideNameForm.Name = selectedRow.Comments;
                     provideNameForm.Prompt = "Comment:";
                     provideNameForm.Title = "Add Comment";
-                    if (provideNameForm.ShowDialog((IWin32Window)this) != DialogResult.OK)
+                    if (provideNameForm.ShowDialog(this) != DialogResult.OK)
                         break;
                     selectedRow.Comments = provideNameForm.Name;
-                    ((Control)this.grdDocuments).Refresh();
+                    this.grdDocuments.Refresh();
                     break;
             }
         }
@@ -763,7 +763,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     }
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     switch (ProjectTreeViewWrapper.GetNodeType(this.DocumentProjects.SelectedNode))
@@ -787,7 +787,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = this._updateCache.SelectedTab == MainFormNew.SelectedTab.Documents && this.grdDocuments.SelectedRow is IDocument;
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     IDocument selectedRow = this.grdDocuments.SelectedRow as IDocument;
@@ -795,8 +795,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                         break;
                     this.RemoveRecentlyAccessedDocument(this._updateCache.CurrentProjectItem, selectedRow.Filename);
                     this.documentsList.Remove(selectedRow);
-                    this.grdDocuments.Delete((object)selectedRow);
-                    ((Control)this.grdDocuments).Refresh();
+                    this.grdDocuments.Delete(selectedRow);
+                    this.grdDocuments.Refresh();
                     break;
             }
         }
@@ -809,7 +809,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     e.Enabled = this._updateCache.SelectedTab == MainFormNew.SelectedTab.Documents && this.grdDocuments.SelectedRow is IDocument;
                     break;
                 case ProcessActionRequestedTask.GetViewValue:
-                    e.Value = (object)sender;
+                    e.Value = sender;
                     break;
                 case ProcessActionRequestedTask.Execute:
                     IDocument selectedRow = this.grdDocuments.SelectedRow as IDocument;
