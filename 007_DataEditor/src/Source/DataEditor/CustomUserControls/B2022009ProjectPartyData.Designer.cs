@@ -463,14 +463,14 @@ namespace Oblavel.BRIDATO.DataEditor
             this.AutoSize = true;
             this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.BackColor = Color.WhiteSmoke;
-            this.Controls.Add((Control)this.Item44);
-            this.Controls.Add((Control)this.Item43);
-            this.Controls.Add((Control)this.Item42);
-            this.Controls.Add((Control)this.Item41);
-            this.Controls.Add((Control)this.Item40);
-            this.Controls.Add((Control)this.Item39);
-            this.Controls.Add((Control)this.Item38);
-            this.Controls.Add((Control)this.Item37);
+            this.Controls.Add(this.Item44);
+            this.Controls.Add(this.Item43);
+            this.Controls.Add(this.Item42);
+            this.Controls.Add(this.Item41);
+            this.Controls.Add(this.Item40);
+            this.Controls.Add(this.Item39);
+            this.Controls.Add(this.Item38);
+            this.Controls.Add(this.Item37);
             this.Name = "B2022009ProjectPartyData";
             this.Size = new System.Drawing.Size(463, 2353);
 

@@ -1164,7 +1164,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item43.Size = new System.Drawing.Size(463, 38);
             this.Item43.TabIndex = 43;
             this.Item43.TabStop = true;
-            this.Item43.Tag = (object)"43";
+            this.Item43.Tag = "43";
             this.Item43.HelpButtonClicked += new HelpButtonClickedHandler(this.HelpButton_Clicked);
             this.Item43.Active = true;
             // 
