@@ -771,12 +771,12 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 			if (result == DialogResult.OK)
 			{
                 cancelled = false;
-                IProjectData data2 = new ProjectData();
-                dlg.CollectFormProjectData(data2);
+                IProjectData newProjectData = new ProjectData();
+                dlg.CollectFormProjectData(newProjectData);
 
                 RefreshContacts();
 
-                return data2;
+                return newProjectData;
 			}
 			else
 			{

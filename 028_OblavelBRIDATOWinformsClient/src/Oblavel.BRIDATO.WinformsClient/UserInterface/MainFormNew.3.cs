@@ -621,24 +621,24 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
             public void Validate(object sender, ValidationEventArgs args)
             {
-                string name2 = args.Name.Trim();
-                if (string.IsNullOrEmpty(name2))
+                string name = args.Name.Trim();
+                if (string.IsNullOrEmpty(name))
                 {
                     args.IsValid = false;
                     args.Error = "You must type a file name.";
                 }
-                else if (!FileName.IsValid(name2))
+                else if (!FileName.IsValid(name))
                 {
                     args.IsValid = false;
                     args.Error = GetInvalidFileNameString();
                 }
                 else
                 {
-                    if (string.Equals(this.oldName, name2, StringComparison.CurrentCultureIgnoreCase))
+                    if (string.Equals(this.oldName, name, StringComparison.CurrentCultureIgnoreCase))
                     {
                         return;
                     }
-                    string path = Path.Combine(this.directory, name2 + this.@extension);
+                    string path = Path.Combine(this.directory, name + this.@extension);
                     if (File.Exists(path) || Directory.Exists(path))
                     {
                         args.IsValid = false;

@@ -335,12 +335,12 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
         Directory.CreateDirectory(tempLocation);
 
         ITemplate template = plugin.Template;
-        bool isB162 = false;
+        bool isHybrid = false;
         if ((template.TemplateCode.StartsWith("B161") ||
                 template.TemplateCode.StartsWith("B163") ||
                 template.TemplateCode.StartsWith("B611")))
         {
-            isB162 = true;
+            isHybrid = true;
         }
 
         string liveryName = System.IO.Path.Combine(Oblavel.BRIDATO.Utilities.Paths.LiveryPath,
@@ -379,7 +379,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
             using (FileStream fs = new FileStream(tempDocx, FileMode.Open))
             {
                 wordOutputFilename =
-                    plugin.AssembleCustomDraftWA(fs, team, isB162);
+                    plugin.AssembleCustomDraftWA(fs, team, isHybrid);
 
                 if (wordOutputFilename == null)
                 {
@@ -394,13 +394,13 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
         }
 
         Microsoft.Office.Word.WordDocument.SaveFormat wdformat = FileFormatProvider.GetWordSaveFormat(this.Context.SaveFormat);
-        string str_temp = File.ReadAllText(wordOutputFilename);
-        str_temp = Oblavel.BRIDATO.RTF.Rtf.RemoveFirstSection(str_temp);
-        File.WriteAllText(wordOutputFilename, str_temp);
+        string rtfText = File.ReadAllText(wordOutputFilename);
+        rtfText = Oblavel.BRIDATO.RTF.Rtf.RemoveFirstSection(rtfText);
+        File.WriteAllText(wordOutputFilename, rtfText);
 
-        bool b160 = Oblavel.BRIDATO.Settings.CustomUserSettings.Instance.VarianceCheckAllDraftsFromCustomTemplates;
+        bool varianceCheckCustomDrafts = Oblavel.BRIDATO.Settings.CustomUserSettings.Instance.VarianceCheckAllDraftsFromCustomTemplates;
         string vcFile = System.IO.Path.GetTempFileName();
-        if (b160)
+        if (varianceCheckCustomDrafts)
         {
             bool ignoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
             if (!ignoreSection)
@@ -437,7 +437,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
             template.IsForm(),
             isExcel,
             autoNumber);
-        string inputFile = b160 ? vcFile : wordOutputFilename;
+        string inputFile = varianceCheckCustomDrafts ? vcFile : wordOutputFilename;
         bool trackChangesPreference = Oblavel.BRIDATO.Settings.CustomUserSettings.Instance.DefaultTrackChangesForNewDocuments;
 
         MergeLivery(
@@ -554,14 +554,14 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
             Oblavel.BRIDATO.Word.WordAutomation.SaveRtfNoLivery(document.Filename, tempFilename);
             using (FileStream fs = new FileStream(tempFilename, FileMode.Open))
             {
-                bool b162 = false;
+                bool isHybrid = false;
                 if ((template.TemplateCode.StartsWith("B161") ||
                      template.TemplateCode.StartsWith("B163") ||
                      template.TemplateCode.StartsWith("B611")))
                 {
-                    b162 = true;
+                    isHybrid = true;
                 }
-                customTemplateRtf = plugin.CreateCustomTemplatefromDraft(fs, b162);
+                customTemplateRtf = plugin.CreateCustomTemplatefromDraft(fs, isHybrid);
             }
         }
         finally
@@ -1190,7 +1190,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
             throw new ArgumentNullException("template");
 
         string originalFile = document.Filename;
-        String tempJunkie = Path.GetTempFileName();
+        String tempVariantFile = Path.GetTempFileName();
         String tempVCFilename = Path.GetTempFileName();
         String tempOptionalFinalOutput = Path.GetTempFileName();
 
@@ -1221,12 +1221,12 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                                 }
                                 variantDocument.AcceptAllChanges();
                             }
-                            variantDocument.SaveAs(tempJunkie, WordDocument.SaveFormat.Format2003DocXml);
+                            variantDocument.SaveAs(tempVariantFile, WordDocument.SaveFormat.Format2003DocXml);
                         }
                     }
                 }
 
-                PageSizeCorrector.Fixup(tempJunkie, true);
+                PageSizeCorrector.Fixup(tempVariantFile, true);
 
                 bool isIgnoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
 
@@ -1235,7 +1235,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                     if (!isIgnoreSection)
                         ProgressPanelUtils.SetProgressText(ProgressPanelText.Dealing_with_locked_variables);
 
-                    if (!DoCheckedDraftVarianceCheck(tfEnd.Name, tempJunkie, template, isClean, tempVCFilename, isWordOutput, true, true))
+                    if (!DoCheckedDraftVarianceCheck(tfEnd.Name, tempVariantFile, template, isClean, tempVCFilename, isWordOutput, true, true))
                     {
                         return;
                     }
@@ -1368,7 +1368,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
         finally
         {
             File.Delete(tempVCFilename);
-            File.Delete(tempJunkie);
+            File.Delete(tempVariantFile);
             File.Delete(tempOptionalFinalOutput);
         }
     }

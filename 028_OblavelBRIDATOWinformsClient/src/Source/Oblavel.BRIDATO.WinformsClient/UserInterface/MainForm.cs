@@ -342,10 +342,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 throw new ArgumentNullException("groups");
             if (action.Action == null)
                 throw new ArgumentException("action handler has no associated action");
-            IList<string> groups1 = action.Action.Groups;
-            groups1.Clear();
-            foreach (string str in groups)
-                groups1.Add(str);
+            IList<string> actionGroups = action.Action.Groups;
+            actionGroups.Clear();
+            foreach (string group in groups)
+                actionGroups.Add(group);
             if (groups.Length == 0)
                 action.ActionGroup = null;
             else
@@ -577,15 +577,15 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 case ProcessActionRequestedTask.GetViewValue:
                     break;
                 case ProcessActionRequestedTask.Execute:
-                    object obj = null;
+                    object selectedTemplate = null;
                     if (this.tbsMain.SelectedTab == this.tbTemplates && this._updateCache.CurrentTemplate != null)
-                        obj = this.CurrentSelectedTemplate;
+                        selectedTemplate = this.CurrentSelectedTemplate;
                     if (this.tbsMain.SelectedTab == this.tbDocuments && this._updateCache.CurrentProjectIsActive)
                     {
-                        this.NewDocument(obj, false);
+                        this.NewDocument(selectedTemplate, false);
                         break;
                     }
-                    this.NewDocument(obj, true);
+                    this.NewDocument(selectedTemplate, true);
                     break;
             }
         }
@@ -655,11 +655,11 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 processStartInfo.FileName = filename;
                 string[] verbs = processStartInfo.Verbs;
                 printCapability = MainFormNew.PrintCapability.None;
-                foreach (string str in verbs)
+                foreach (string verb in verbs)
                 {
-                    if (string.Compare(str, "print", true) == 0)
+                    if (string.Compare(verb, "print", true) == 0)
                         printCapability |= MainFormNew.PrintCapability.CanPrint;
-                    else if (string.Compare(str, "printto", true) == 0)
+                    else if (string.Compare(verb, "printto", true) == 0)
                         printCapability |= MainFormNew.PrintCapability.CanPrintTo;
                 }
                 MainFormNew._printableDocuments[extension] = printCapability;

@@ -69,13 +69,13 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface.Party
         public delegate void ExitEventHandler(object sender, ExitEventArgs e);
 
         
-        ExitEventHandler dh = null;
+        ExitEventHandler exitRequested = null;
         [Category("Action"),
         Description("Fires when a button is clicked")]
         public event ExitEventHandler ExitRequested
         {
-            add { dh = (ExitEventHandler)Delegate.Combine(dh, value); }
-            remove { dh = (ExitEventHandler)Delegate.Remove(dh, value); }
+            add { exitRequested = (ExitEventHandler)Delegate.Combine(exitRequested, value); }
+            remove { exitRequested = (ExitEventHandler)Delegate.Remove(exitRequested, value); }
         }
 
         private void PartySelector_Enter(object sender, EventArgs e)
@@ -112,9 +112,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface.Party
                 }
             }
 
-			if (dh != null)
+			if (exitRequested != null)
 			{
-				dh(sender, new ExitEventArgs(Ranking));
+				exitRequested(sender, new ExitEventArgs(Ranking));
 			}
             
 			enterPressed = false;
@@ -176,9 +176,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface.Party
         private void dataGridParties_DoubleClick(object sender, EventArgs e)
         {
             SelectParty();
-            if (dh != null)
+            if (exitRequested != null)
             {
-                dh(sender, new ExitEventArgs(Ranking));
+                exitRequested(sender, new ExitEventArgs(Ranking));
             }
         }
 
