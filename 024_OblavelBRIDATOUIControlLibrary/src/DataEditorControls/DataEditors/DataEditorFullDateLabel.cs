@@ -243,14 +243,14 @@ namespace Oblavel.BRIDATO.UIControlLibrary
         {
             base.OnResize(e);
             lblHeading.Left = richTextBox.Left = StandardIndent;
-            var flags2 = TextFormatFlags.WordBreak;
+            var flags = TextFormatFlags.WordBreak;
 
-            var reSizeTemp = TextRenderer.MeasureText(lblHeading.Text, lblHeading.Font,
+            var headingSize = TextRenderer.MeasureText(lblHeading.Text, lblHeading.Font,
                 new System.Drawing.Size(Width - 16 - btnHelp.Width, 0),
-                    flags2);
+                    flags);
             
-            lblHeading.Height = reSizeTemp.Height + 4;
-            lblHeading.Width = reSizeTemp.Width;
+            lblHeading.Height = headingSize.Height + 4;
+            lblHeading.Width = headingSize.Width;
 
             richTextBox.Top = lblHeading.Top + lblHeading.Height + 4;
             btnPickDate.Left = richTextBox.Right + 8;
