@@ -70,17 +70,17 @@ namespace Oblavel.Forms
         /// <param name="match">The predicate.</param>
         internal void Filter(Predicate<Key> match)
         {
-            SortedDictionary<Key, byte> filtratedKeys = new SortedDictionary<Key, byte>();
+            SortedDictionary<Key, byte> filteredKeys = new SortedDictionary<Key, byte>();
 
             foreach (Key key in _keys.Keys)
             {
                 if (match(key))
                 {
-                    filtratedKeys.Add(key, _dummyValue);
+                    filteredKeys.Add(key, _dummyValue);
                 }
             }
 
-            _keys = filtratedKeys;
+            _keys = filteredKeys;
             _hashCodeReady = false;
         }
 

@@ -13,7 +13,7 @@ namespace Oblavel.Controls
 	public delegate void FilteredHandler(Object sender, FilteredEventArgs e);
 	public delegate void GroupedHandler(Object sender, GroupedEventArgs e);
 	public delegate void GroupSortEventHandler(object sender, GroupSortHandlerEventArgs e);
-	public delegate bool? GroupingGridCellValueMatch(FilterExpression filterExpresssion, IComparable comparer);
+	public delegate bool? GroupingGridCellValueMatch(FilterExpression filterExpression, IComparable comparer);
 	public delegate DisplayMode GroupingGridGetCellDisplayMode<CellType, RowType>(CellType cell, RowType row);
 	public delegate string GroupingGridGetCellToolTip<CellType, RowType>(CellType cell, RowType row);
 	public delegate CellType GroupingGridGetCellValue<CellType, RowType>(RowType row);

@@ -210,7 +210,7 @@ namespace Oblavel.Controls
 
 		#region Protected Methods
 
-		protected virtual bool? GroupingGridCellValueMatch(FilterExpression filterExpresssion, IComparable comparer)
+		protected virtual bool? GroupingGridCellValueMatch(FilterExpression filterExpression, IComparable comparer)
 		{
 			return null;
 		}

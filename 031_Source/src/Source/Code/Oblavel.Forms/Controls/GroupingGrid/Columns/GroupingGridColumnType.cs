@@ -249,18 +249,18 @@ namespace Oblavel.Controls
 			return filterExpression.TokenAsType(GetCellType(), out value);
 		}
 
-		protected override bool? GroupingGridCellValueMatch(FilterExpression filterExpresssion, IComparable comparer)
+		protected override bool? GroupingGridCellValueMatch(FilterExpression filterExpression, IComparable comparer)
 		{
 			object typedValue;
 
-			if (comparer == null || !ParseFilterExpressionTokenToCellType(filterExpresssion, out typedValue))
+			if (comparer == null || !ParseFilterExpressionTokenToCellType(filterExpression, out typedValue))
 			{
 				return null;
 			}
 
 			if (typedValue == null) return false;
 			
-			switch (filterExpresssion.FilterExpressionType)
+			switch (filterExpression.FilterExpressionType)
 			{
 				case FilterExpressionType.Equal:
 					return comparer.CompareTo(typedValue) == 0;
