@@ -1055,15 +1055,12 @@ namespace Oblavel.BRIDATO.DataEditor.Forms
                     Word.View view = window.View;
                     if (view != null)
                     {
-                        object objb = view.GetType().InvokeMember(
+                        return (bool)view.GetType().InvokeMember(
                             "ReadingLayout",
                             System.Reflection.BindingFlags.GetProperty,
                             null,
                             view,
                             null);
-
-                        bool b = (bool)objb;
-                        return b;
                     }
                 }
             }
