@@ -381,8 +381,7 @@ namespace MyBRIDATO.UI
                         IFolderProvider fp;
                         if (projectData != null && ProjectHelpers.GetProvider(projectData, out fp))
                         {
-                            string s = Path.Combine(fp.FilePath, XmlUri);
-                            return s;
+                            return Path.Combine(fp.FilePath, XmlUri);
                         }
                     }
                 }
