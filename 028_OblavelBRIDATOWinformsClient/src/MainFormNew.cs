@@ -706,8 +706,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 		[Obsolete("[JD] I'm hoping to phase this out so that all MenuItems use ActionHandlers instead of OnClick event handlers", false)]
         private static ToolStripMenuItem CreateMenuItem(string text, EventHandler onClick)
         {
-            ToolStripMenuItem item = new ToolStripMenuItem(text, null, onClick);
-            return item;
+            return new ToolStripMenuItem(text, null, onClick);
         }
 
         private static void NotImplementedEventHandler(object sender, EventArgs e)

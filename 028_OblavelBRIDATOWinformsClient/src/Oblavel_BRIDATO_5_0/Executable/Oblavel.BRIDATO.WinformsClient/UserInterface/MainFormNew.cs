@@ -909,8 +909,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
             foreach(ProjectItem item in projectsToKeep)
             {
-                ProjectItem pi = item;
-                activeSetRefreshed.Add(pi);
+                activeSetRefreshed.Add(item);
             }
 
             #endregion
