@@ -102,8 +102,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item5.BookmarkReplacementText = "";
             this.Item5.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)this.Item4).CheckedChanged += this.Item4_CheckedChanged;
-            ((RadioButton)this.Item5).CheckedChanged += this.Item5_CheckedChanged;
+            this.Item4.CheckedChanged += this.Item4_CheckedChanged;
+            this.Item5.CheckedChanged += this.Item5_CheckedChanged;
 
             this.Item3.AddRadioButtons(
                 this.Item4,
@@ -114,7 +114,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item4_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item4).Checked)
+            if (this.Item4.Checked)
             {
                 ((UIC.DataEditorControl)this.Item6).Active = true;
                 ((UIC.DataEditorControl)this.Item7).Active = false;
@@ -129,7 +129,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item5_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item5).Checked)
+            if (this.Item5.Checked)
             {
                 ((UIC.DataEditorControl)this.Item7).Active = true;
                 ((UIC.DataEditorControl)this.Item6).Active = false;
@@ -153,8 +153,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item46.BookmarkReplacementText = "";
             this.Item46.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)this.Item45).CheckedChanged += this.Item45_CheckedChanged;
-            ((RadioButton)this.Item46).CheckedChanged += this.Item46_CheckedChanged;
+            this.Item45.CheckedChanged += this.Item45_CheckedChanged;
+            this.Item46.CheckedChanged += this.Item46_CheckedChanged;
 
             this.Item44.AddRadioButtons(
                 this.Item45,
@@ -165,7 +165,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item45_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item45).Checked)
+            if (this.Item45.Checked)
             {
                 ((UIC.DataEditorControl)this.Item47).Active = true;
                 ((UIC.DataEditorControl)this.Item48).Active = false;
@@ -179,7 +179,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
          private void Item46_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item46).Checked)
+            if (this.Item46.Checked)
             {
                 ((UIC.DataEditorControl)this.Item48).Active = true;
                 ((UIC.DataEditorControl)this.Item49).Active = true;
@@ -204,8 +204,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item53.BookmarkReplacementText = "";
             this.Item53.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)this.Item52).CheckedChanged += this.Item52_CheckedChanged;
-            ((RadioButton)this.Item53).CheckedChanged += this.Item53_CheckedChanged;
+            this.Item52.CheckedChanged += this.Item52_CheckedChanged;
+            this.Item53.CheckedChanged += this.Item53_CheckedChanged;
 
             this.Item51.AddRadioButtons(
                 this.Item52,
@@ -216,7 +216,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item52_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item52).Checked)
+            if (this.Item52.Checked)
             {
                 ((UIC.DataEditorControl)this.Item54).Active = true;
                 ((UIC.DataEditorControl)this.Item55).Active = false;
@@ -230,7 +230,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
          private void Item53_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item53).Checked)
+            if (this.Item53.Checked)
             {
                 ((UIC.DataEditorControl)this.Item55).Active = true;
                 ((UIC.DataEditorControl)this.Item56).Active = true;

@@ -1543,8 +1543,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item31.BookmarkReplacementText = "";
             this.Item31.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((System.Windows.Forms.RadioButton)this.Item30).CheckedChanged += new System.EventHandler(this.Item30_CheckedChanged);
-            ((System.Windows.Forms.RadioButton)this.Item31).CheckedChanged += new System.EventHandler(this.Item31_CheckedChanged);
+            this.Item30.CheckedChanged += new System.EventHandler(this.Item30_CheckedChanged);
+            this.Item31.CheckedChanged += new System.EventHandler(this.Item31_CheckedChanged);
 
             this.Item29.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[]{this.Item30, this.Item31});
             this.Item29.DependentControls.AddRange(new System.Windows.Forms.Control[]{this.Item32, this.Item33, this.Item34});
@@ -1552,7 +1552,7 @@ namespace Oblavel.BRIDATO.DataEditor
         }
         private void Item30_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item30).Checked)
+            if (this.Item30.Checked)
             {
                 ((DataEditorControl)this.Item32).Active = true;
                 ((DataEditorControl)this.Item33).Active = false;
@@ -1565,7 +1565,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item31_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item31).Checked)
+            if (this.Item31.Checked)
             {
                 ((DataEditorControl)this.Item33).Active = true;
                 ((DataEditorControl)this.Item34).Active = true;
@@ -1586,8 +1586,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item44.BookmarkReplacementText = "monthly";
             this.Item44.ExpectedBookmarkValue = "monthly";
 
-            ((System.Windows.Forms.RadioButton)this.Item43).CheckedChanged += new System.EventHandler(this.Item43_CheckedChanged);
-            ((System.Windows.Forms.RadioButton)this.Item44).CheckedChanged += new System.EventHandler(this.Item44_CheckedChanged);
+            this.Item43.CheckedChanged += new System.EventHandler(this.Item43_CheckedChanged);
+            this.Item44.CheckedChanged += new System.EventHandler(this.Item44_CheckedChanged);
 
             this.Item42.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[]{this.Item43, this.Item44});
             this.Item42.DependentControls.AddRange(new System.Windows.Forms.Control[]{});
@@ -1595,7 +1595,7 @@ namespace Oblavel.BRIDATO.DataEditor
         }
         private void Item43_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item43).Checked)
+            if (this.Item43.Checked)
             {
                 if(!this.Item43.InternalUpdate)FirePushControlValue(this.Item43);
                 if(!this.Item43.InternalUpdate)FireSelectBookmark(this.Item43.Bookmark);
@@ -1605,7 +1605,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item44_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item44).Checked)
+            if (this.Item44.Checked)
             {
                 if(!this.Item44.InternalUpdate)FirePushControlValue(this.Item44);
                 if(!this.Item44.InternalUpdate)FireSelectBookmark(this.Item44.Bookmark);

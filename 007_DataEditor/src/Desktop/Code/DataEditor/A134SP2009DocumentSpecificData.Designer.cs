@@ -96,15 +96,15 @@ LinkRadioGroup67();
                 Item12.BookmarkReplacementText = "monthly";
                 Item12.ExpectedBookmarkValue = "monthly";
 
-                ((System.Windows.Forms.RadioButton)Item11).CheckedChanged += new System.EventHandler(Item11_CheckedChanged);
-    ((System.Windows.Forms.RadioButton)Item12).CheckedChanged += new System.EventHandler(Item12_CheckedChanged);
+                Item11.CheckedChanged += new System.EventHandler(Item11_CheckedChanged);
+    Item12.CheckedChanged += new System.EventHandler(Item12_CheckedChanged);
 
                 this.Item10.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[]{Item11, Item12});
                 this.Item10.DependentControls.AddRange(new System.Windows.Forms.Control[]{});
             }
             private void Item11_CheckedChanged(object sender, System.EventArgs e)
     {
-        if (((System.Windows.Forms.RadioButton)Item11).Checked)
+        if (Item11.Checked)
         {
             if (!Item11.InternalUpdate) FirePushControlValue(Item11);if (!Item11.InternalUpdate) FireSelectBookmark(Item11.Bookmark);if (!Item11.InternalUpdate) FirePushControlValue(null);
         }
@@ -112,7 +112,7 @@ LinkRadioGroup67();
     
     private void Item12_CheckedChanged(object sender, System.EventArgs e)
     {
-        if (((System.Windows.Forms.RadioButton)Item12).Checked)
+        if (Item12.Checked)
         {
             if (!Item12.InternalUpdate) FirePushControlValue(Item12);if (!Item12.InternalUpdate) FireSelectBookmark(Item12.Bookmark);if (!Item12.InternalUpdate) FirePushControlValue(null);
         }
@@ -127,15 +127,15 @@ LinkRadioGroup67();
                     Item33.BookmarkReplacementText = "following";
                     Item33.ExpectedBookmarkValue = "following";
 
-                    ((System.Windows.Forms.RadioButton)Item32).CheckedChanged += new System.EventHandler(Item32_CheckedChanged);
-        ((System.Windows.Forms.RadioButton)Item33).CheckedChanged += new System.EventHandler(Item33_CheckedChanged);
+                    Item32.CheckedChanged += new System.EventHandler(Item32_CheckedChanged);
+        Item33.CheckedChanged += new System.EventHandler(Item33_CheckedChanged);
 
                     this.Item31.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[]{Item32, Item33});
                     this.Item31.DependentControls.AddRange(new System.Windows.Forms.Control[]{});
                 }
                 private void Item32_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item32).Checked)
+            if (Item32.Checked)
             {
                 if (!Item32.InternalUpdate) FirePushControlValue(Item32);if (!Item32.InternalUpdate) FireSelectBookmark(Item32.Bookmark);if (!Item32.InternalUpdate) FirePushControlValue(null);
             }
@@ -143,7 +143,7 @@ LinkRadioGroup67();
 
         private void Item33_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item33).Checked)
+            if (Item33.Checked)
             {
                 if (!Item33.InternalUpdate) FirePushControlValue(Item33);if (!Item33.InternalUpdate) FireSelectBookmark(Item33.Bookmark);if (!Item33.InternalUpdate) FirePushControlValue(null);
             }
@@ -161,16 +161,16 @@ LinkRadioGroup67();
                     Item49.BookmarkReplacementText = "X";
                     Item49.ExpectedBookmarkValue = "X";
 
-                    ((System.Windows.Forms.RadioButton)Item47).CheckedChanged += new System.EventHandler(Item47_CheckedChanged);
-        ((System.Windows.Forms.RadioButton)Item48).CheckedChanged += new System.EventHandler(Item48_CheckedChanged);
-        ((System.Windows.Forms.RadioButton)Item49).CheckedChanged += new System.EventHandler(Item49_CheckedChanged);
+                    Item47.CheckedChanged += new System.EventHandler(Item47_CheckedChanged);
+        Item48.CheckedChanged += new System.EventHandler(Item48_CheckedChanged);
+        Item49.CheckedChanged += new System.EventHandler(Item49_CheckedChanged);
 
                     this.Item46.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[]{Item47, Item48, Item49});
                     this.Item46.DependentControls.AddRange(new System.Windows.Forms.Control[]{Item50});
                 }
                 private void Item47_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item47).Checked)
+            if (Item47.Checked)
             {
             
                 this.Item50.Active = false;
@@ -185,7 +185,7 @@ LinkRadioGroup67();
 
         private void Item48_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item48).Checked)
+            if (Item48.Checked)
             {
             
                 this.Item50.Active = false;
@@ -200,7 +200,7 @@ LinkRadioGroup67();
 
         private void Item49_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item49).Checked)
+            if (Item49.Checked)
             {
             
                 this.Item50.Active = true;
@@ -224,15 +224,15 @@ if (!Item49.InternalUpdate) FireSelectBookmark(Item49.Bookmark);if (!Item49.Inte
                     Item64.BookmarkReplacementText = "";
                     Item64.ExpectedBookmarkValue = "!NotEmpty";
 
-                    ((System.Windows.Forms.RadioButton)Item63).CheckedChanged += new System.EventHandler(Item63_CheckedChanged);
-        ((System.Windows.Forms.RadioButton)Item64).CheckedChanged += new System.EventHandler(Item64_CheckedChanged);
+                    Item63.CheckedChanged += new System.EventHandler(Item63_CheckedChanged);
+        Item64.CheckedChanged += new System.EventHandler(Item64_CheckedChanged);
 
                     this.Item62.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[]{Item63, Item64});
                     this.Item62.DependentControls.AddRange(new System.Windows.Forms.Control[]{Item65});
                 }
                 private void Item63_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item63).Checked)
+            if (Item63.Checked)
             {
             
                 this.Item65.Active = false;
@@ -242,7 +242,7 @@ if (!Item49.InternalUpdate) FireSelectBookmark(Item49.Bookmark);if (!Item49.Inte
 
         private void Item64_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item64).Checked)
+            if (Item64.Checked)
             {
             
                 this.Item65.Active = true;
@@ -260,15 +260,15 @@ if (!Item49.InternalUpdate) FireSelectBookmark(Item49.Bookmark);if (!Item49.Inte
                     Item69.BookmarkReplacementText = "";
                     Item69.ExpectedBookmarkValue = "!NotEmpty";
 
-                    ((System.Windows.Forms.RadioButton)Item68).CheckedChanged += new System.EventHandler(Item68_CheckedChanged);
-        ((System.Windows.Forms.RadioButton)Item69).CheckedChanged += new System.EventHandler(Item69_CheckedChanged);
+                    Item68.CheckedChanged += new System.EventHandler(Item68_CheckedChanged);
+        Item69.CheckedChanged += new System.EventHandler(Item69_CheckedChanged);
 
                     this.Item67.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[]{Item68, Item69});
                     this.Item67.DependentControls.AddRange(new System.Windows.Forms.Control[]{Item70});
                 }
                 private void Item68_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item68).Checked)
+            if (Item68.Checked)
             {
             
                 this.Item70.Active = false;
@@ -278,7 +278,7 @@ if (!Item49.InternalUpdate) FireSelectBookmark(Item49.Bookmark);if (!Item49.Inte
 
         private void Item69_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item69).Checked)
+            if (Item69.Checked)
             {
             
                 this.Item70.Active = true;

@@ -65,9 +65,9 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item46 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("Other:", "bm_OtherDisputeResolution");
             this.Item46.BookmarkReplacementText = "X";
             this.Item46.ExpectedBookmarkValue = "X";
-            ((System.Windows.Forms.RadioButton)this.Item44).CheckedChanged += new EventHandler(Item44_CheckedChanged);
-            ((System.Windows.Forms.RadioButton)this.Item45).CheckedChanged += new EventHandler(Item45_CheckedChanged);
-            ((System.Windows.Forms.RadioButton)this.Item46).CheckedChanged += new EventHandler(Item46_CheckedChanged);
+            this.Item44.CheckedChanged += new EventHandler(Item44_CheckedChanged);
+            this.Item45.CheckedChanged += new EventHandler(Item45_CheckedChanged);
+            this.Item46.CheckedChanged += new EventHandler(Item46_CheckedChanged);
 
             this.Item43.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] { this.Item44, this.Item45, this.Item46 });
 
@@ -76,7 +76,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item44_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item44).Checked)
+            if (this.Item44.Checked)
             {
                 ((DataEditorControl)this.Item47).Active = false;
                 this.FireClearBookmark(this.Item45);
@@ -91,7 +91,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item45_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item45).Checked)
+            if (this.Item45.Checked)
             {
                 ((DataEditorControl)this.Item47).Active = false;
                 this.FireClearBookmark(this.Item44);
@@ -106,7 +106,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item46_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item46).Checked)
+            if (this.Item46.Checked)
             {
                 ((DataEditorControl)this.Item47).Active = true;
                 this.FireClearBookmark(this.Item44);
@@ -127,8 +127,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item56 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("Listed as follows:", "bm_HourlyRatesTable");
             this.Item56.BookmarkReplacementText = "";
             this.Item56.ExpectedBookmarkValue = "!NotEmpty";
-            ((System.Windows.Forms.RadioButton)this.Item55).CheckedChanged += new EventHandler(Item55_CheckedChanged);
-            ((System.Windows.Forms.RadioButton)this.Item56).CheckedChanged += new EventHandler(Item56_CheckedChanged);
+            this.Item55.CheckedChanged += new EventHandler(Item55_CheckedChanged);
+            this.Item56.CheckedChanged += new EventHandler(Item56_CheckedChanged);
 
             this.Item54.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] { this.Item55, this.Item56 });
 
@@ -137,7 +137,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item55_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item55).Checked)
+            if (this.Item55.Checked)
             {
                 ((DataEditorControl)this.Item57).Active = true;
                 ((DataEditorControl)this.Item58).Active = false;
@@ -151,7 +151,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item56_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item56).Checked)
+            if (this.Item56.Checked)
             {
                 ((DataEditorControl)this.Item58).Active = true;
                 ((DataEditorControl)this.Item59).Active = true;
@@ -172,8 +172,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item67 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("monthly", "bm_BasisForInterest");
             this.Item67.BookmarkReplacementText = "monthly";
             this.Item67.ExpectedBookmarkValue = "monthly";
-            ((System.Windows.Forms.RadioButton)this.Item66).CheckedChanged += new EventHandler(Item66_CheckedChanged);
-            ((System.Windows.Forms.RadioButton)this.Item67).CheckedChanged += new EventHandler(Item67_CheckedChanged);
+            this.Item66.CheckedChanged += new EventHandler(Item66_CheckedChanged);
+            this.Item67.CheckedChanged += new EventHandler(Item67_CheckedChanged);
 
             this.Item65.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] { this.Item66, this.Item67 });
 
@@ -182,7 +182,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item66_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item66).Checked)
+            if (this.Item66.Checked)
             {
                 if (!this.Item66.InternalUpdate) this.FirePushControlValue(this.Item66);
                 if (!this.Item66.InternalUpdate) this.FireSelectBookmark(this.Item66.Bookmark);
@@ -192,7 +192,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item67_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item67).Checked)
+            if (this.Item67.Checked)
             {
                 if (!this.Item67.InternalUpdate) this.FirePushControlValue(this.Item67);
                 if (!this.Item67.InternalUpdate) this.FireSelectBookmark(this.Item67.Bookmark);
@@ -208,8 +208,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item74 = Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup.CreateRadioButton("Other", "bm_OtherDigitalDataProtocol");
             this.Item74.BookmarkReplacementText = "";
             this.Item74.ExpectedBookmarkValue = "!NotEmpty";
-            ((System.Windows.Forms.RadioButton)this.Item73).CheckedChanged += new EventHandler(Item73_CheckedChanged);
-            ((System.Windows.Forms.RadioButton)this.Item74).CheckedChanged += new EventHandler(Item74_CheckedChanged);
+            this.Item73.CheckedChanged += new EventHandler(Item73_CheckedChanged);
+            this.Item74.CheckedChanged += new EventHandler(Item74_CheckedChanged);
 
             this.Item72.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] { this.Item73, this.Item74 });
 
@@ -218,7 +218,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item73_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item73).Checked)
+            if (this.Item73.Checked)
             {
                 ((DataEditorControl)this.Item75).Active = false;
 
@@ -230,7 +230,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item74_CheckedChanged(object sender, EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)this.Item74).Checked)
+            if (this.Item74.Checked)
             {
                 ((DataEditorControl)this.Item75).Active = true;
                 if (!this.Item74.InternalUpdate) this.FirePushControlValue(this.Item75);

@@ -151,9 +151,9 @@ namespace Oblavel.BRIDATO.DataEditor
             Item19.BookmarkReplacementText = "X";
             Item19.ExpectedBookmarkValue = "X";
             // DORVIVIO Doc A133–2009 - Events
-            ((System.Windows.Forms.RadioButton)Item18).CheckedChanged += Item18_CheckedChanged;
+            Item18.CheckedChanged += Item18_CheckedChanged;
             // DORVIVIO Doc A134–2009 - Events
-            ((System.Windows.Forms.RadioButton)Item19).CheckedChanged += Item19_CheckedChanged;
+            Item19.CheckedChanged += Item19_CheckedChanged;
             /* Group it */
             Item17.AddRadioButtons(new RadioButton[] { Item18, Item19 });
             Item17.DependentControls.AddRange(new Control[] { });
@@ -161,7 +161,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item18_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item18).Checked == true)
+            if (Item18.Checked == true)
             {
                 // Clear out other bookmarks first
                 FireClearBookmark(Item19);
@@ -173,7 +173,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item19_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item19).Checked == true)
+            if (Item19.Checked == true)
             {
                 // Clear out other bookmarks first
                 FireClearBookmark(Item18);
@@ -201,11 +201,11 @@ namespace Oblavel.BRIDATO.DataEditor
             Item67.BookmarkReplacementText = "X";
             Item67.ExpectedBookmarkValue = "X";
             // Arbitration - Events
-            ((System.Windows.Forms.RadioButton)Item65).CheckedChanged += Item65_CheckedChanged;
+            Item65.CheckedChanged += Item65_CheckedChanged;
             // Litigation - Events
-            ((System.Windows.Forms.RadioButton)Item66).CheckedChanged += Item66_CheckedChanged;
+            Item66.CheckedChanged += Item66_CheckedChanged;
             // Other - Events
-            ((System.Windows.Forms.RadioButton)Item67).CheckedChanged += Item67_CheckedChanged;
+            Item67.CheckedChanged += Item67_CheckedChanged;
             /* Group it */
             Item64.AddRadioButtons(new RadioButton[] { Item65, Item66, Item67 });
             Item64.DependentControls.AddRange(new Control[] { Item68 });
@@ -213,7 +213,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item65_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item65).Checked == true)
+            if (Item65.Checked == true)
             {
                 ((DataEditorControl)Item68).Active = false;
                 // Clear out other bookmarks first
@@ -228,7 +228,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item66_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item66).Checked == true)
+            if (Item66.Checked == true)
             {
                 ((DataEditorControl)Item68).Active = false;
                 // Clear out other bookmarks first
@@ -243,7 +243,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item67_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item67).Checked == true)
+            if (Item67.Checked == true)
             {
                 ((DataEditorControl)Item68).Active = true;
                 // Clear out other bookmarks first
@@ -269,9 +269,9 @@ namespace Oblavel.BRIDATO.DataEditor
             Item79.BookmarkReplacementText = "";
             Item79.ExpectedBookmarkValue = "!NotEmpty";
             // Amount invoiced (BillingAndPayment) - Events
-            ((System.Windows.Forms.RadioButton)Item78).CheckedChanged += Item78_CheckedChanged;
+            Item78.CheckedChanged += Item78_CheckedChanged;
             // Other - Events
-            ((System.Windows.Forms.RadioButton)Item79).CheckedChanged += Item79_CheckedChanged;
+            Item79.CheckedChanged += Item79_CheckedChanged;
             /* Group it */
             Item77.AddRadioButtons(new RadioButton[] { Item78, Item79 });
             Item77.DependentControls.AddRange(new Control[] { Item80, Item81 });
@@ -279,7 +279,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item78_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item78).Checked == true)
+            if (Item78.Checked == true)
             {
                 ((DataEditorControl)Item80).Active = true;
                 ((DataEditorControl)Item81).Active = false;
@@ -293,7 +293,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item79_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item79).Checked == true)
+            if (Item79.Checked == true)
             {
                 ((DataEditorControl)Item81).Active = true;
                 ((DataEditorControl)Item80).Active = false;
@@ -317,9 +317,9 @@ namespace Oblavel.BRIDATO.DataEditor
             Item93.BookmarkReplacementText = "";
             Item93.ExpectedBookmarkValue = "!NotEmpty";
             // attached as an exhibit - Events
-            ((System.Windows.Forms.RadioButton)Item92).CheckedChanged += Item92_CheckedChanged;
+            Item92.CheckedChanged += Item92_CheckedChanged;
             // listed as follows - Events
-            ((System.Windows.Forms.RadioButton)Item93).CheckedChanged += Item93_CheckedChanged;
+            Item93.CheckedChanged += Item93_CheckedChanged;
             /* Group it */
             Item91.AddRadioButtons(new RadioButton[] { Item92, Item93 });
             Item91.DependentControls.AddRange(new Control[] { Item94, Item95, Item96 });
@@ -327,7 +327,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item92_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item92).Checked == true)
+            if (Item92.Checked == true)
             {
                 ((DataEditorControl)Item94).Active = true;
                 ((DataEditorControl)Item95).Active = false;
@@ -340,7 +340,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item93_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item93).Checked == true)
+            if (Item93.Checked == true)
             {
                 ((DataEditorControl)Item95).Active = true;
                 ((DataEditorControl)Item96).Active = true;
@@ -365,9 +365,9 @@ namespace Oblavel.BRIDATO.DataEditor
             Item110.BookmarkReplacementText = "monthly";
             Item110.ExpectedBookmarkValue = "monthly";
             // annual - Events
-            ((System.Windows.Forms.RadioButton)Item109).CheckedChanged += Item109_CheckedChanged;
+            Item109.CheckedChanged += Item109_CheckedChanged;
             // monthly - Events
-            ((System.Windows.Forms.RadioButton)Item110).CheckedChanged += Item110_CheckedChanged;
+            Item110.CheckedChanged += Item110_CheckedChanged;
             /* Group it */
             Item108.AddRadioButtons(new RadioButton[] { Item109, Item110 });
             Item108.DependentControls.AddRange(new Control[] { });
@@ -375,7 +375,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item109_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item109).Checked == true)
+            if (Item109.Checked == true)
             {
                 if (!Item109.InternalUpdate) FirePushControlValue(Item109);
                 if (!Item109.InternalUpdate) FireSelectBookmark(Item109.Bookmark);
@@ -385,7 +385,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item110_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item110).Checked == true)
+            if (Item110.Checked == true)
             {
                 if (!Item110.InternalUpdate) FirePushControlValue(Item110);
                 if (!Item110.InternalUpdate) FireSelectBookmark(Item110.Bookmark);
@@ -406,9 +406,9 @@ namespace Oblavel.BRIDATO.DataEditor
             Item117.BookmarkReplacementText = "";
             Item117.ExpectedBookmarkValue = "!NotEmpty";
             // DORVIVIO E203–2013 - Events
-            ((System.Windows.Forms.RadioButton)Item116).CheckedChanged += Item116_CheckedChanged;
+            Item116.CheckedChanged += Item116_CheckedChanged;
             // Other - Events
-            ((System.Windows.Forms.RadioButton)Item117).CheckedChanged += Item117_CheckedChanged;
+            Item117.CheckedChanged += Item117_CheckedChanged;
             /* Group it */
             Item115.AddRadioButtons(new RadioButton[] { Item116, Item117 });
             Item115.DependentControls.AddRange(new Control[] { Item118 });
@@ -416,7 +416,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item116_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item116).Checked == true)
+            if (Item116.Checked == true)
             {
                 ((DataEditorControl)Item118).Active = false;
                 if (!Item116.InternalUpdate) FirePushControlValue(Item116);
@@ -427,7 +427,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item117_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (((System.Windows.Forms.RadioButton)Item117).Checked == true)
+            if (Item117.Checked == true)
             {
                 ((DataEditorControl)Item118).Active = true;
                 if (!Item117.InternalUpdate) FirePushControlValue(Item118);

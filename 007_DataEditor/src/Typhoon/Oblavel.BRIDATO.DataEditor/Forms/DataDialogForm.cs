@@ -838,7 +838,7 @@ namespace Oblavel.BRIDATO.DataEditor.Forms
                 catch
                 {
                     revisions.Clear();
-                    EnumerateRevisions(revisions, (object)_wordDoc.FullName);
+                    EnumerateRevisions(revisions, _wordDoc.FullName);
                 }
             }
 

@@ -105,9 +105,9 @@ namespace Oblavel.BRIDATO.DataEditor
             Item8.BookmarkReplacementText = "X";
             Item8.ExpectedBookmarkValue = "X";
 
-            ((RadioButton)Item6).CheckedChanged += new EventHandler(Item6_CheckedChanged);
-            ((RadioButton)Item7).CheckedChanged += new EventHandler(Item7_CheckedChanged);
-            ((RadioButton)Item8).CheckedChanged += new EventHandler(Item8_CheckedChanged);
+            Item6.CheckedChanged += new EventHandler(Item6_CheckedChanged);
+            Item7.CheckedChanged += new EventHandler(Item7_CheckedChanged);
+            Item8.CheckedChanged += new EventHandler(Item8_CheckedChanged);
 
             Item5.AddRadioButtons(new DataEditorRadioButton[] { Item6, Item7, Item8 });
 
@@ -118,7 +118,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item6_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item6).Checked)
+            if (Item6.Checked)
             {
                 ((DataEditorControl)Item9).Active = false;
 
@@ -133,7 +133,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item7_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item7).Checked)
+            if (Item7.Checked)
             {
                 ((DataEditorControl)Item9).Active = false;
 
@@ -148,7 +148,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item8_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item8).Checked)
+            if (Item8.Checked)
             {
                 ((DataEditorControl)Item9).Active = true;
 
@@ -177,8 +177,8 @@ namespace Oblavel.BRIDATO.DataEditor
             Item14.BookmarkReplacementText = "";
             Item14.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)Item13).CheckedChanged += new EventHandler(Item13_CheckedChanged);
-            ((RadioButton)Item14).CheckedChanged += new EventHandler(Item14_CheckedChanged);
+            Item13.CheckedChanged += new EventHandler(Item13_CheckedChanged);
+            Item14.CheckedChanged += new EventHandler(Item14_CheckedChanged);
 
             Item12.AddRadioButtons(new DataEditorRadioButton[] { Item13, Item14 });
 
@@ -187,7 +187,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item13_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item13).Checked)
+            if (Item13.Checked)
             {
                 ((DataEditorControl)Item15).Active = false;
                 if (!Item13.InternalUpdate) FirePushControlValue(Item13);
@@ -198,7 +198,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item14_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item14).Checked)
+            if (Item14.Checked)
             {
                 ((DataEditorControl)Item15).Active = true;
                 if (!Item14.InternalUpdate) FirePushControlValue(Item15);
@@ -216,8 +216,8 @@ namespace Oblavel.BRIDATO.DataEditor
             Item19.BookmarkReplacementText = "";
             Item19.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)Item18).CheckedChanged += new EventHandler(Item18_CheckedChanged);
-            ((RadioButton)Item19).CheckedChanged += new EventHandler(Item19_CheckedChanged);
+            Item18.CheckedChanged += new EventHandler(Item18_CheckedChanged);
+            Item19.CheckedChanged += new EventHandler(Item19_CheckedChanged);
 
             Item17.AddRadioButtons(new DataEditorRadioButton[] { Item18, Item19 });
 
@@ -226,7 +226,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item18_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item18).Checked)
+            if (Item18.Checked)
             {
                 ((DataEditorControl)Item20).Active = false;
                 if (!Item18.InternalUpdate) FirePushControlValue(Item18);
@@ -237,7 +237,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item19_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item19).Checked)
+            if (Item19.Checked)
             {
                 ((DataEditorControl)Item20).Active = true;
                 if (!Item19.InternalUpdate) FirePushControlValue(Item20);
@@ -260,8 +260,8 @@ namespace Oblavel.BRIDATO.DataEditor
             Item44.BookmarkReplacementText = "monthly";
             Item44.ExpectedBookmarkValue = "monthly";
 
-            ((RadioButton)Item43).CheckedChanged += new EventHandler(Item43_CheckedChanged);
-            ((RadioButton)Item44).CheckedChanged += new EventHandler(Item44_CheckedChanged);
+            Item43.CheckedChanged += new EventHandler(Item43_CheckedChanged);
+            Item44.CheckedChanged += new EventHandler(Item44_CheckedChanged);
 
             Item42.AddRadioButtons(new DataEditorRadioButton[] { Item43, Item44 });
 
@@ -270,7 +270,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item43_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item43).Checked)
+            if (Item43.Checked)
             {
                 if (!Item43.InternalUpdate) FirePushControlValue(Item43);
                 if (!Item43.InternalUpdate) FireSelectBookmark(Item43.Bookmark);
@@ -280,7 +280,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         void Item44_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)Item44).Checked)
+            if (Item44.Checked)
             {
                 if (!Item44.InternalUpdate) FirePushControlValue(Item44);
                 if (!Item44.InternalUpdate) FireSelectBookmark(Item44.Bookmark);
