@@ -148,7 +148,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item4).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item6).Active = false;	//This radio controls the current DataEditor Control.
+                Item6.Active = false;	//This radio controls the current DataEditor Control.
                 if (!Item4.InternalUpdate) FirePushControlValue(Item4);
                 if (!Item4.InternalUpdate) FireSelectBookmark(Item4.Bookmark);
                 if (!Item4.InternalUpdate) FirePushControlValue(null);
@@ -159,9 +159,9 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item5).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item6).Active = true;	//This radio controls the current DataEditor Control.
+                Item6.Active = true;	//This radio controls the current DataEditor Control.
                 if (!Item5.InternalUpdate) FirePushControlValue(Item6);
-                if (!Item5.InternalUpdate) FireSelectBookmark(((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item6).Bookmark);
+                if (!Item5.InternalUpdate) FireSelectBookmark(Item6.Bookmark);
                 if (!Item5.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -192,7 +192,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item35).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item38).Active = false;	//This radio controls the current DataEditor Control.
+                Item38.Active = false;	//This radio controls the current DataEditor Control.
                 FireClearBookmark(Item36);
                 FireClearBookmark(Item37);
                 FireClearBookmark(Item38);
@@ -206,7 +206,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item36).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item38).Active = false;	//This radio controls the current DataEditor Control.
+                Item38.Active = false;	//This radio controls the current DataEditor Control.
                 FireClearBookmark(Item35);
                 FireClearBookmark(Item37);
                 FireClearBookmark(Item38);
@@ -220,7 +220,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item37).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item38).Active = true;	//This radio controls the current DataEditor Control.
+                Item38.Active = true;	//This radio controls the current DataEditor Control.
                 FireClearBookmark(Item35);
                 FireClearBookmark(Item36);
                 if (!Item37.InternalUpdate) FirePushControlValue(Item37);
@@ -252,11 +252,11 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item48).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item50).Active = true;	//This radio controls the current DataEditor Control.
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item51).Active = false;	//This radio controls the current DataEditor Control.
+                Item50.Active = true;	//This radio controls the current DataEditor Control.
+                Item51.Active = false;	//This radio controls the current DataEditor Control.
                 FireClearBookmark(Item51);
                 if (!Item48.InternalUpdate) FirePushControlValue(Item50);
-                if (!Item48.InternalUpdate) FireSelectBookmark(((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item50).Bookmark);
+                if (!Item48.InternalUpdate) FireSelectBookmark(Item50.Bookmark);
                 if (!Item48.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -265,11 +265,11 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item49).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item51).Active = true;	//This radio controls the current DataEditor Control.
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item50).Active = false;	//This radio controls the current DataEditor Control.
+                Item51.Active = true;	//This radio controls the current DataEditor Control.
+                Item50.Active = false;	//This radio controls the current DataEditor Control.
                 FireClearBookmark(Item50);
                 if (!Item49.InternalUpdate) FirePushControlValue(Item51);
-                if (!Item49.InternalUpdate) FireSelectBookmark(((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item51).Bookmark);
+                if (!Item49.InternalUpdate) FireSelectBookmark(Item51.Bookmark);
                 if (!Item49.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -296,11 +296,11 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item63).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item65).Active = true;	//This radio controls the current DataEditor Control.
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item66).Active = false;	//This radio controls the current DataEditor Control.
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item67).Active = false;	//This radio controls the current DataEditor Control.
+                Item65.Active = true;	//This radio controls the current DataEditor Control.
+                Item66.Active = false;	//This radio controls the current DataEditor Control.
+                Item67.Active = false;	//This radio controls the current DataEditor Control.
                 if (!Item63.InternalUpdate) FirePushControlValue(Item65);
-                if (!Item63.InternalUpdate) FireSelectBookmark(((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item65).Bookmark);
+                if (!Item63.InternalUpdate) FireSelectBookmark(Item65.Bookmark);
                 if (!Item63.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -309,12 +309,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item64).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item66).Active = true;	//This radio controls the current DataEditor Control.
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item67).Active = true;	//This radio controls the current DataEditor Control.
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item65).Active = false;	//This radio controls the current DataEditor Control.
+                Item66.Active = true;	//This radio controls the current DataEditor Control.
+                Item67.Active = true;	//This radio controls the current DataEditor Control.
+                Item65.Active = false;	//This radio controls the current DataEditor Control.
                 FireClearBookmark(Item65);
                 if (!Item64.InternalUpdate) FirePushControlValue(Item67);
-                if (!Item64.InternalUpdate) FireSelectBookmark(((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item67).Bookmark);
+                if (!Item64.InternalUpdate) FireSelectBookmark(Item67.Bookmark);
                 if (!Item64.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -379,7 +379,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item85).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item87).Active = false;	//This radio controls the current DataEditor Control.
+                Item87.Active = false;	//This radio controls the current DataEditor Control.
                 if (!Item85.InternalUpdate) FirePushControlValue(Item85);
                 if (!Item85.InternalUpdate) FireSelectBookmark(Item85.Bookmark);
                 if (!Item85.InternalUpdate) FirePushControlValue(null);
@@ -390,9 +390,9 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if ((Item86).Checked)
             {
-                ((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item87).Active = true;	//This radio controls the current DataEditor Control.
+                Item87.Active = true;	//This radio controls the current DataEditor Control.
                 if (!Item86.InternalUpdate) FirePushControlValue(Item87);
-                if (!Item86.InternalUpdate) FireSelectBookmark(((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)Item87).Bookmark);
+                if (!Item86.InternalUpdate) FireSelectBookmark(Item87.Bookmark);
                 if (!Item86.InternalUpdate) FirePushControlValue(null);
             }
         }

@@ -116,13 +116,13 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item4.Checked)
             {
-                ((UIC.DataEditorControl)this.Item6).Active = true;
-                ((UIC.DataEditorControl)this.Item7).Active = false;
+                this.Item6.Active = true;
+                this.Item7.Active = false;
 
                 this.FireClearBookmark(this.Item7);
 
                 if (!this.Item4.InternalUpdate) this.FirePushControlValue(this.Item6);
-            if (!this.Item4.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item6).Bookmark);
+            if (!this.Item4.InternalUpdate) this.FireSelectBookmark(this.Item6.Bookmark);
             if (!this.Item4.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -131,13 +131,13 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item5.Checked)
             {
-                ((UIC.DataEditorControl)this.Item7).Active = true;
-                ((UIC.DataEditorControl)this.Item6).Active = false;
+                this.Item7.Active = true;
+                this.Item6.Active = false;
 
                 this.FireClearBookmark(this.Item6);
 
                 if (!this.Item5.InternalUpdate) this.FirePushControlValue(this.Item7);
-            if (!this.Item5.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item7).Bookmark);
+            if (!this.Item5.InternalUpdate) this.FireSelectBookmark(this.Item7.Bookmark);
             if (!this.Item5.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -167,12 +167,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item45.Checked)
             {
-                ((UIC.DataEditorControl)this.Item47).Active = true;
-                ((UIC.DataEditorControl)this.Item48).Active = false;
-                ((UIC.DataEditorControl)this.Item49).Active = false;
+                this.Item47.Active = true;
+                this.Item48.Active = false;
+                this.Item49.Active = false;
 
                 if (!this.Item45.InternalUpdate) this.FirePushControlValue(this.Item47);
-            if (!this.Item45.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item47).Bookmark);
+            if (!this.Item45.InternalUpdate) this.FireSelectBookmark(this.Item47.Bookmark);
             if (!this.Item45.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -181,14 +181,14 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item46.Checked)
             {
-                ((UIC.DataEditorControl)this.Item48).Active = true;
-                ((UIC.DataEditorControl)this.Item49).Active = true;
-                ((UIC.DataEditorControl)this.Item47).Active = false;
+                this.Item48.Active = true;
+                this.Item49.Active = true;
+                this.Item47.Active = false;
 
                 this.FireClearBookmark(this.Item47);
 
                 if (!this.Item46.InternalUpdate) this.FirePushControlValue(this.Item49);
-            if (!this.Item46.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item49).Bookmark);
+            if (!this.Item46.InternalUpdate) this.FireSelectBookmark(this.Item49.Bookmark);
             if (!this.Item46.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -218,12 +218,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item52.Checked)
             {
-                ((UIC.DataEditorControl)this.Item54).Active = true;
-                ((UIC.DataEditorControl)this.Item55).Active = false;
-                ((UIC.DataEditorControl)this.Item56).Active = false;
+                this.Item54.Active = true;
+                this.Item55.Active = false;
+                this.Item56.Active = false;
 
                 if (!this.Item52.InternalUpdate) this.FirePushControlValue(this.Item54);
-            if (!this.Item52.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item54).Bookmark);
+            if (!this.Item52.InternalUpdate) this.FireSelectBookmark(this.Item54.Bookmark);
             if (!this.Item52.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -232,14 +232,14 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item53.Checked)
             {
-                ((UIC.DataEditorControl)this.Item55).Active = true;
-                ((UIC.DataEditorControl)this.Item56).Active = true;
-                ((UIC.DataEditorControl)this.Item54).Active = false;
+                this.Item55.Active = true;
+                this.Item56.Active = true;
+                this.Item54.Active = false;
 
                 this.FireClearBookmark(this.Item54);
 
                 if (!this.Item53.InternalUpdate) this.FirePushControlValue(this.Item56);
-            if (!this.Item53.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item56).Bookmark);
+            if (!this.Item53.InternalUpdate) this.FireSelectBookmark(this.Item56.Bookmark);
             if (!this.Item53.InternalUpdate) this.FirePushControlValue(null);
             }
         }

@@ -1554,11 +1554,11 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item30.Checked)
             {
-                ((DataEditorControl)this.Item32).Active = true;
-                ((DataEditorControl)this.Item33).Active = false;
-                ((DataEditorControl)this.Item34).Active = false;
+                this.Item32.Active = true;
+                this.Item33.Active = false;
+                this.Item34.Active = false;
                 if(!this.Item30.InternalUpdate)FirePushControlValue(this.Item32);
-                if(!this.Item30.InternalUpdate)FireSelectBookmark(((DataEditorControl)this.Item32).Bookmark);
+                if(!this.Item30.InternalUpdate)FireSelectBookmark(this.Item32.Bookmark);
                 if(!this.Item30.InternalUpdate)FirePushControlValue(null);
             }
         }
@@ -1567,12 +1567,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item31.Checked)
             {
-                ((DataEditorControl)this.Item33).Active = true;
-                ((DataEditorControl)this.Item34).Active = true;
-                ((DataEditorControl)this.Item32).Active = false;
+                this.Item33.Active = true;
+                this.Item34.Active = true;
+                this.Item32.Active = false;
                 FireClearBookmark(this.Item32);
                 if(!this.Item31.InternalUpdate)FirePushControlValue(this.Item34);
-                if(!this.Item31.InternalUpdate)FireSelectBookmark(((DataEditorControl)this.Item34).Bookmark);
+                if(!this.Item31.InternalUpdate)FireSelectBookmark(this.Item34.Bookmark);
                 if(!this.Item31.InternalUpdate)FirePushControlValue(null);
             }
         }

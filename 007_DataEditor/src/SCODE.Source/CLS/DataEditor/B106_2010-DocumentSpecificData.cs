@@ -78,7 +78,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item44.Checked)
             {
-                ((DataEditorControl)this.Item47).Active = false;
+                this.Item47.Active = false;
                 this.FireClearBookmark(this.Item45);
                 this.FireClearBookmark(this.Item46);
                 this.FireClearBookmark(this.Item47);
@@ -93,7 +93,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item45.Checked)
             {
-                ((DataEditorControl)this.Item47).Active = false;
+                this.Item47.Active = false;
                 this.FireClearBookmark(this.Item44);
                 this.FireClearBookmark(this.Item46);
                 this.FireClearBookmark(this.Item47);
@@ -108,7 +108,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item46.Checked)
             {
-                ((DataEditorControl)this.Item47).Active = true;
+                this.Item47.Active = true;
                 this.FireClearBookmark(this.Item44);
                 this.FireClearBookmark(this.Item45);
 
@@ -139,12 +139,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item55.Checked)
             {
-                ((DataEditorControl)this.Item57).Active = true;
-                ((DataEditorControl)this.Item58).Active = false;
-                ((DataEditorControl)this.Item59).Active = false;
+                this.Item57.Active = true;
+                this.Item58.Active = false;
+                this.Item59.Active = false;
 
                 if (!this.Item55.InternalUpdate) this.FirePushControlValue(this.Item57);
-                if (!this.Item55.InternalUpdate) this.FireSelectBookmark(((DataEditorControl)this.Item57).Bookmark);
+                if (!this.Item55.InternalUpdate) this.FireSelectBookmark(this.Item57.Bookmark);
                 if (!this.Item55.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -153,13 +153,13 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item56.Checked)
             {
-                ((DataEditorControl)this.Item58).Active = true;
-                ((DataEditorControl)this.Item59).Active = true;
-                ((DataEditorControl)this.Item57).Active = false;
+                this.Item58.Active = true;
+                this.Item59.Active = true;
+                this.Item57.Active = false;
                 this.FireClearBookmark(this.Item57);
 
                 if (!this.Item56.InternalUpdate) this.FirePushControlValue(this.Item59);
-                if (!this.Item56.InternalUpdate) this.FireSelectBookmark(((DataEditorControl)this.Item59).Bookmark);
+                if (!this.Item56.InternalUpdate) this.FireSelectBookmark(this.Item59.Bookmark);
                 if (!this.Item56.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -220,7 +220,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item73.Checked)
             {
-                ((DataEditorControl)this.Item75).Active = false;
+                this.Item75.Active = false;
 
                 if (!this.Item73.InternalUpdate) this.FirePushControlValue(this.Item73);
                 if (!this.Item73.InternalUpdate) this.FireSelectBookmark(this.Item73.Bookmark);
@@ -232,9 +232,9 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (this.Item74.Checked)
             {
-                ((DataEditorControl)this.Item75).Active = true;
+                this.Item75.Active = true;
                 if (!this.Item74.InternalUpdate) this.FirePushControlValue(this.Item75);
-                if (!this.Item74.InternalUpdate) this.FireSelectBookmark(((DataEditorControl)this.Item75).Bookmark);
+                if (!this.Item74.InternalUpdate) this.FireSelectBookmark(this.Item75.Bookmark);
                 if (!this.Item74.InternalUpdate) this.FirePushControlValue(null);
             }
         }

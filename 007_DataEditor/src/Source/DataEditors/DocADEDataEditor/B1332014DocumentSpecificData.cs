@@ -215,7 +215,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item65.Checked == true)
             {
-                ((DataEditorControl)Item68).Active = false;
+                Item68.Active = false;
                 // Clear out other bookmarks first
                 FireClearBookmark(Item66);
                 FireClearBookmark(Item67);
@@ -230,7 +230,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item66.Checked == true)
             {
-                ((DataEditorControl)Item68).Active = false;
+                Item68.Active = false;
                 // Clear out other bookmarks first
                 FireClearBookmark(Item65);
                 FireClearBookmark(Item67);
@@ -245,7 +245,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item67.Checked == true)
             {
-                ((DataEditorControl)Item68).Active = true;
+                Item68.Active = true;
                 // Clear out other bookmarks first
                 FireClearBookmark(Item65);
                 FireClearBookmark(Item66);
@@ -281,12 +281,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item78.Checked == true)
             {
-                ((DataEditorControl)Item80).Active = true;
-                ((DataEditorControl)Item81).Active = false;
+                Item80.Active = true;
+                Item81.Active = false;
                 // Clear out other bookmarks first
                 FireClearBookmark(Item81);
                 if (!Item78.InternalUpdate) FirePushControlValue(Item80);
-                if (!Item78.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item80).Bookmark);
+                if (!Item78.InternalUpdate) FireSelectBookmark(Item80.Bookmark);
                 if (!Item78.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -295,12 +295,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item79.Checked == true)
             {
-                ((DataEditorControl)Item81).Active = true;
-                ((DataEditorControl)Item80).Active = false;
+                Item81.Active = true;
+                Item80.Active = false;
                 // Clear out other bookmarks first
                 FireClearBookmark(Item80);
                 if (!Item79.InternalUpdate) FirePushControlValue(Item81);
-                if (!Item79.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item81).Bookmark);
+                if (!Item79.InternalUpdate) FireSelectBookmark(Item81.Bookmark);
                 if (!Item79.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -329,11 +329,11 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item92.Checked == true)
             {
-                ((DataEditorControl)Item94).Active = true;
-                ((DataEditorControl)Item95).Active = false;
-                ((DataEditorControl)Item96).Active = false;
+                Item94.Active = true;
+                Item95.Active = false;
+                Item96.Active = false;
                 if (!Item92.InternalUpdate) FirePushControlValue(Item94);
-                if (!Item92.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item94).Bookmark);
+                if (!Item92.InternalUpdate) FireSelectBookmark(Item94.Bookmark);
                 if (!Item92.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -342,13 +342,13 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item93.Checked == true)
             {
-                ((DataEditorControl)Item95).Active = true;
-                ((DataEditorControl)Item96).Active = true;
-                ((DataEditorControl)Item94).Active = false;
+                Item95.Active = true;
+                Item96.Active = true;
+                Item94.Active = false;
                 // Clear out other bookmarks first
                 FireClearBookmark(Item94);
                 if (!Item93.InternalUpdate) FirePushControlValue(Item96);
-                if (!Item93.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item96).Bookmark);
+                if (!Item93.InternalUpdate) FireSelectBookmark(Item96.Bookmark);
                 if (!Item93.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -418,7 +418,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item116.Checked == true)
             {
-                ((DataEditorControl)Item118).Active = false;
+                Item118.Active = false;
                 if (!Item116.InternalUpdate) FirePushControlValue(Item116);
                 if (!Item116.InternalUpdate) FireSelectBookmark(Item116.Bookmark);
                 if (!Item116.InternalUpdate) FirePushControlValue(null);
@@ -429,9 +429,9 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item117.Checked == true)
             {
-                ((DataEditorControl)Item118).Active = true;
+                Item118.Active = true;
                 if (!Item117.InternalUpdate) FirePushControlValue(Item118);
-                if (!Item117.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item118).Bookmark);
+                if (!Item117.InternalUpdate) FireSelectBookmark(Item118.Bookmark);
                 if (!Item117.InternalUpdate) FirePushControlValue(null);
             }
         }

@@ -120,7 +120,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item6.Checked)
             {
-                ((DataEditorControl)Item9).Active = false;
+                Item9.Active = false;
 
                 FireClearBookmark(Item7);
                 FireClearBookmark(Item8);
@@ -135,7 +135,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item7.Checked)
             {
-                ((DataEditorControl)Item9).Active = false;
+                Item9.Active = false;
 
                 FireClearBookmark(Item6);
                 FireClearBookmark(Item8);
@@ -150,7 +150,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item8.Checked)
             {
-                ((DataEditorControl)Item9).Active = true;
+                Item9.Active = true;
 
                 FireClearBookmark(Item6);
                 FireClearBookmark(Item7);
@@ -189,7 +189,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item13.Checked)
             {
-                ((DataEditorControl)Item15).Active = false;
+                Item15.Active = false;
                 if (!Item13.InternalUpdate) FirePushControlValue(Item13);
                 if (!Item13.InternalUpdate) FireSelectBookmark(Item13.Bookmark);
                 if (!Item13.InternalUpdate) FirePushControlValue(null);
@@ -200,7 +200,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item14.Checked)
             {
-                ((DataEditorControl)Item15).Active = true;
+                Item15.Active = true;
                 if (!Item14.InternalUpdate) FirePushControlValue(Item15);
                 if (!Item14.InternalUpdate) FireSelectBookmark(Item15.Bookmark);
                 if (!Item14.InternalUpdate) FirePushControlValue(null);
@@ -228,7 +228,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item18.Checked)
             {
-                ((DataEditorControl)Item20).Active = false;
+                Item20.Active = false;
                 if (!Item18.InternalUpdate) FirePushControlValue(Item18);
                 if (!Item18.InternalUpdate) FireSelectBookmark(Item18.Bookmark);
                 if (!Item18.InternalUpdate) FirePushControlValue(null);
@@ -239,7 +239,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item19.Checked)
             {
-                ((DataEditorControl)Item20).Active = true;
+                Item20.Active = true;
                 if (!Item19.InternalUpdate) FirePushControlValue(Item20);
                 if (!Item19.InternalUpdate) FireSelectBookmark(Item20.Bookmark);
                 if (!Item19.InternalUpdate) FirePushControlValue(null);
