@@ -7,7 +7,7 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class B132SP2009DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 146, 149: those of the fields in the same place of B1322009DocumentSpecificData, items 118, 121.
         /// </summary>

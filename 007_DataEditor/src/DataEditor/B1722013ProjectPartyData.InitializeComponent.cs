@@ -7,11 +7,11 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class B1722013ProjectPartyData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 123-128, 136-141, 149-155, 163-183, 191-218: those of the fields in the same place of
         /// B1032017ProjectPartyData, items 137-148, 149-155, 163-183, 191-218;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

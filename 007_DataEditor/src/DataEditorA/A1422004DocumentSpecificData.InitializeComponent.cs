@@ -24,7 +24,7 @@ namespace Oblavel.BRIDATO.DataEditor
         }
 
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-2: those of the fields in the same place of B1432004DocumentSpecificData, items 1-2;
         /// - items 3-5, 9, 12-13, 16-22, 27-38, 46-65, 68, 95-96, 100-104, 116-117, 120-124, 127-129: those of the fields
@@ -37,7 +37,7 @@ namespace Oblavel.BRIDATO.DataEditor
         /// of Work, A142-ExhibitE-2004 Insurance and Bonds), an exhibit's title as those of the Specifications and Drawings;
         /// - items 136, 143: jump buttons to the list that the "listed as follows:" choice selects (bm_OtherDocuments,
         /// bm_ScopeOfWork);
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

@@ -7,12 +7,12 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class C132SP2009DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-35, 48-58, 67-71, 75, 76-86, 89-92, 95-105, 108-112, 115-117, 120-122: those of the fields in the
         /// same place of C1322009DocumentSpecificData, items 1-35, 44-59, 63, 64-74, 77-80, 83-93, 96-100, 103-105,
         /// 108-110;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

@@ -7,14 +7,14 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class A1042017DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-3, 7-9, 12-16, 79-80, 101-102, 104-111: those of the fields in the same place of
         /// A1032017DocumentSpecificData, items 1-3, 7-9, 12-16, 83-84, 94-103;
         /// - items 17-19, 23-49, 52-58, 61-66, 69-73, 77-78, 81-85, 88-92, 95-100: those of the fields in the same place
         /// of A1072007DocumentSpecificData, items 17-19, 23-49, 50-56, 59-64, 67-71, 75-76, 77-81, 84-88, 91-96;
         /// - items 115-136: those of the fields in the same place of A101ExhibitA2017DocumentSpecificData, items 31-52;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

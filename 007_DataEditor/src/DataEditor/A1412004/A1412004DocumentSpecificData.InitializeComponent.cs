@@ -7,14 +7,14 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class A1412004DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 165, 166: bound to the bookmark the radio button choosing the field writes (PopulateRadioGroups),
         /// captioned as the exhibit titles of A142-2004's Specifications and Drawings, and as A1412014DocumentSpecificData's
         /// field of the same bookmark (bm_OtherDocuments);
         /// - items 158, 162: bound to the bookmarks of their radio buttons (PopulateRadioGroups), captioned as the document
         /// A141-ExhibitC-2004 (bm_ExCInsuranceAndBonds) and as the other panels' "Other documents:";
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

@@ -7,12 +7,12 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class B1722013DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-13, 48-59, 64-66, 70-79, 82-83, 92-93, 96-110, 113-117, 120-122: those of the fields in the same
         /// place of B1712013DocumentSpecificData, items 1-13, 40-54, 58, 62-70, 73-76, 79-93, 96-100, 103-105;
         /// - items 84-91: those of the fields in the same place of B1332014DocumentSpecificData, items 82-89;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

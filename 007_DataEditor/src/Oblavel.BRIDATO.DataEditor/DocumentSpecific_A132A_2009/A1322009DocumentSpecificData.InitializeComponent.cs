@@ -24,7 +24,7 @@ namespace Oblavel.BRIDATO.DataEditor
         }
 
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-3, 7-10, 13-18, 66-72, 75, 92-93, 94-102, 106-110, 113-120, 123-127, 130-137, 140, 146-150: those of
         /// the fields in the same place of A1012007DocumentSpecificData, items 1-3, 7-10, 13-18, 27-33, 36, 43-44, 45-53,
@@ -32,7 +32,7 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 20, 24-39: those of the fields in the same place of A1072007DocumentSpecificData, items 19, 23-38;
         /// - items 141-142, 145: those of the fields in the same place of A1332009DocumentSpecificData, items 68-69, 72;
         /// - but the bookmark of items 7, 123: the one the radio button choosing the field writes (PopulateRadioGroups);
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

@@ -7,14 +7,14 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class B1432014DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-2: those of the fields in the same place of B1432004DocumentSpecificData, items 1-2;
         /// - items 3-22: those of the fields in the same place of C1412014DocumentSpecificData, items 2-21;
         /// - items 46-57, 59-70, 95-97, 101-110, 113-124, 127-133, 140-147, 150-154, 157-159: those of the fields in the
         /// same place of B1332014DocumentSpecificData, items 34-45, 48-59, 62-64, 68-77, 80-91, 94-108, 111-115, 118-120;
         /// - but the bookmark of items 127: the one the radio button choosing the field writes (PopulateRadioGroups);
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

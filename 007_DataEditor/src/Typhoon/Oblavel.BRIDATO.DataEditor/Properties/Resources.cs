@@ -3,7 +3,7 @@ using System.Drawing;
 namespace Oblavel.BRIDATO.DataEditor.Properties
 {
     /// <summary>
-    /// The Data Editor's images. The tree holds none: each is a blank placeholder of the size the window shows it at.
+    /// The Data Editor's images. There are no image files: each is a blank placeholder of the size the window shows it at.
     /// </summary>
     internal static class Resources
     {

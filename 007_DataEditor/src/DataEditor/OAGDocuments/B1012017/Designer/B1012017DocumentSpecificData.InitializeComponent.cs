@@ -7,7 +7,7 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class B1012017DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1, 4-29, 50: those of the fields in the same place of B2012017DocumentSpecificData, items 1-27, 35;
         /// - items 30-32, 34-37, 40-41: those of the fields in the same place of B1032007DocumentSpecificData, items
@@ -17,7 +17,7 @@ namespace Oblavel.BRIDATO.DataEditor
         /// - items 68-85, 88-89, 99-100, 103-105, 124-125, 130-132: those of the fields in the same place of
         /// B1042017DocumentSpecificData, items 27-44, 47-48, 56-57, 60-62, 77-81;
         /// - items 126-128: those of the fields in the same place of A1032017DocumentSpecificData, items 95-97;
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()

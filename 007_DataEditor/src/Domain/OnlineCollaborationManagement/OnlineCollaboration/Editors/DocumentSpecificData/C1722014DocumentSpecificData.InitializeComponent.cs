@@ -7,12 +7,12 @@ namespace Oblavel.BRIDATO.DataEditor
     partial class C1722014DocumentSpecificData
     {
         /// <summary>
-        /// Creates the fields of the panel (its designer code was not in the tree), each with what the first-commit
+        /// Creates the fields of the panel, each with what the other panels'
         /// designers give a field of its kind. Its caption, bookmark and help are:
         /// - items 1-2, 80-82, 86-92, 94, 97-99, 105, 108-121, 124-128, 131-133: those of the fields in the same place of
         /// B1712013DocumentSpecificData, items 1, 3, 52-54, 58-64, 76, 79-81, 70, 73-74, 82-93, 96-100, 103-105;
         /// - item 55: captioned as its radio buttons name the system ("Other Information Management System", PopulateRadioGroups);
-        /// - the other fields, of which the tree says nothing: unbound (Bookmark "".Trim()) and without caption: created, as
+        /// - the other fields: unbound (Bookmark "".Trim()) and without caption: created, as
         /// the panel's code uses them, but not added to the panel (not shown).
         /// </summary>
         private void InitializeComponent()
