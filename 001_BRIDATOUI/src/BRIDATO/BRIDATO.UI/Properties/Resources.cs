@@ -3,7 +3,7 @@ using System.Drawing;
 namespace BRIDATO.UI.Properties
 {
     /// <summary>
-    /// The grid icons (the tree has no image files: each is a blank 16x16 placeholder of the icon's colour).
+    /// The grid icons (there are no image files: each is a blank 16x16 placeholder of the icon's colour).
     /// </summary>
     internal static class Resources
     {
