@@ -3,7 +3,7 @@ using System.Drawing;
 namespace Oblavel.BRIDATO.WinformsClient.Properties
 {
     /// <summary>
-    /// The client's images (the tree holds no image files): blank placeholders of the size the main window shows,
+    /// The client's images (there are no image files): blank placeholders of the size the main window shows,
     /// the tab images 24x24 and the project list's collapse/expand arrows 16x16.
     /// </summary>
     internal static class Resources

@@ -1,6 +1,6 @@
 // The main window's designer part: creates the controls that MainFormNew declares (menus, tabs, grids, project tree,
 // navigation buttons, context menus, action handlers), lays them out and wires their events and actions.
-// Written in the plainest working form: no resx; "$this.Icon" and the Properties.Resources images are blank placeholders.
+// No resx: "$this.Icon" and the Properties.Resources images are blank placeholders.
 namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 {
     partial class MainFormNew
