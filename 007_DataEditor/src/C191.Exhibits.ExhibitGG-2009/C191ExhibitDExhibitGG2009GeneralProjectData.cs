@@ -9,23 +9,23 @@ namespace Oblavel.BRIDATO.DataEditor {
     
     public class C191ExhibitDExhibitGG2009GeneralProjectData : DataEditorPanel, IGeneralProjectData {
         
-        private EventHandler dtm;
+        private EventHandler controlEdited;
         
-        private TextboxSelectedHandler dtn;
+        private TextboxSelectedHandler textBoxSelected;
         
-        private CheckBoxSelectedHandler dto;
+        private CheckBoxSelectedHandler checkBoxSelected;
         
-        private EventHandler dtp;
+        private EventHandler textBoxLeave;
         
-        private JumpButtonClickedHandler dtq;
+        private JumpButtonClickedHandler jumpButtonClicked;
         
-        private PartyButtonClickedHandler dtr;
+        private PartyButtonClickedHandler partyButtonClicked;
         
-        private EventHandler dts;
+        private EventHandler heightChanged;
         
-        private SynchButtonClickedHandler dtt;
+        private SynchButtonClickedHandler synchButtonClicked;
         
-        private HelpButtonClickedHandler dtu;
+        private HelpButtonClickedHandler helpButtonClicked;
         
         private DataEditorDateLabel Item3;
         
@@ -44,11 +44,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event EventHandler ControlEdited {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dtm = ((EventHandler)(Delegate.Combine(this.dtm, value)));
+                this.controlEdited = ((EventHandler)(Delegate.Combine(this.controlEdited, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dtm = ((EventHandler)(Delegate.Remove(this.dtm, value)));
+                this.controlEdited = ((EventHandler)(Delegate.Remove(this.controlEdited, value)));
             }
         }
         
@@ -57,11 +57,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event TextboxSelectedHandler TextBoxSelected {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dtn = ((TextboxSelectedHandler)(Delegate.Combine(this.dtn, value)));
+                this.textBoxSelected = ((TextboxSelectedHandler)(Delegate.Combine(this.textBoxSelected, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dtn = ((TextboxSelectedHandler)(Delegate.Remove(this.dtn, value)));
+                this.textBoxSelected = ((TextboxSelectedHandler)(Delegate.Remove(this.textBoxSelected, value)));
             }
         }
         
@@ -70,11 +70,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event CheckBoxSelectedHandler CheckBoxSelected {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dto = ((CheckBoxSelectedHandler)(Delegate.Combine(this.dto, value)));
+                this.checkBoxSelected = ((CheckBoxSelectedHandler)(Delegate.Combine(this.checkBoxSelected, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dto = ((CheckBoxSelectedHandler)(Delegate.Remove(this.dto, value)));
+                this.checkBoxSelected = ((CheckBoxSelectedHandler)(Delegate.Remove(this.checkBoxSelected, value)));
             }
         }
         
@@ -83,11 +83,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event EventHandler TextBoxLeave {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dtp = ((EventHandler)(Delegate.Combine(this.dtp, value)));
+                this.textBoxLeave = ((EventHandler)(Delegate.Combine(this.textBoxLeave, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dtp = ((EventHandler)(Delegate.Remove(this.dtp, value)));
+                this.textBoxLeave = ((EventHandler)(Delegate.Remove(this.textBoxLeave, value)));
             }
         }
         
@@ -96,11 +96,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event JumpButtonClickedHandler JumpButtonClicked {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dtq = ((JumpButtonClickedHandler)(Delegate.Combine(this.dtq, value)));
+                this.jumpButtonClicked = ((JumpButtonClickedHandler)(Delegate.Combine(this.jumpButtonClicked, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dtq = ((JumpButtonClickedHandler)(Delegate.Remove(this.dtq, value)));
+                this.jumpButtonClicked = ((JumpButtonClickedHandler)(Delegate.Remove(this.jumpButtonClicked, value)));
             }
         }
         
@@ -109,11 +109,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event PartyButtonClickedHandler PartyButtonClicked {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dtr = ((PartyButtonClickedHandler)(Delegate.Combine(this.dtr, value)));
+                this.partyButtonClicked = ((PartyButtonClickedHandler)(Delegate.Combine(this.partyButtonClicked, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dtr = ((PartyButtonClickedHandler)(Delegate.Remove(this.dtr, value)));
+                this.partyButtonClicked = ((PartyButtonClickedHandler)(Delegate.Remove(this.partyButtonClicked, value)));
             }
         }
         
@@ -122,11 +122,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event EventHandler HeightChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dts = ((EventHandler)(Delegate.Combine(this.dts, value)));
+                this.heightChanged = ((EventHandler)(Delegate.Combine(this.heightChanged, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dts = ((EventHandler)(Delegate.Remove(this.dts, value)));
+                this.heightChanged = ((EventHandler)(Delegate.Remove(this.heightChanged, value)));
             }
         }
         
@@ -135,11 +135,11 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event SynchButtonClickedHandler SynchButtonClicked {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dtt = ((SynchButtonClickedHandler)(Delegate.Combine(this.dtt, value)));
+                this.synchButtonClicked = ((SynchButtonClickedHandler)(Delegate.Combine(this.synchButtonClicked, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dtt = ((SynchButtonClickedHandler)(Delegate.Remove(this.dtt, value)));
+                this.synchButtonClicked = ((SynchButtonClickedHandler)(Delegate.Remove(this.synchButtonClicked, value)));
             }
         }
         
@@ -148,65 +148,65 @@ namespace Oblavel.BRIDATO.DataEditor {
         public event HelpButtonClickedHandler HelpButtonClicked {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dtu = ((HelpButtonClickedHandler)(Delegate.Combine(this.dtu, value)));
+                this.helpButtonClicked = ((HelpButtonClickedHandler)(Delegate.Combine(this.helpButtonClicked, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dtu = ((HelpButtonClickedHandler)(Delegate.Remove(this.dtu, value)));
+                this.helpButtonClicked = ((HelpButtonClickedHandler)(Delegate.Remove(this.helpButtonClicked, value)));
             }
         }
         
         private void TextBox_HeightChanged(object sender, EventArgs e) {
-            if ((this.dts != null)) {
-                this.dts(sender, e);
+            if ((this.heightChanged != null)) {
+                this.heightChanged(sender, e);
             }
         }
         
         private void TextBox_Leave(object sender, EventArgs e) {
-            if ((this.dtp != null)) {
-                this.dtp(sender, e);
+            if ((this.textBoxLeave != null)) {
+                this.textBoxLeave(sender, e);
             }
         }
         
         private void Control_Edited(object sender, EventArgs e) {
-            if ((this.dtm != null)) {
-                this.dtm(sender, e);
+            if ((this.controlEdited != null)) {
+                this.controlEdited(sender, e);
             }
         }
         
         private void Textbox_Selected(object sender, BookmarkNameEventArgs bookmarkName) {
-            if ((this.dtn != null)) {
-                this.dtn(sender, bookmarkName);
+            if ((this.textBoxSelected != null)) {
+                this.textBoxSelected(sender, bookmarkName);
             }
         }
         
         private void JumpButton_ButtonClicked(object sender, BookmarkNameEventArgs bookmarkName) {
-            if ((this.dtq != null)) {
-                this.dtq(sender, bookmarkName);
+            if ((this.jumpButtonClicked != null)) {
+                this.jumpButtonClicked(sender, bookmarkName);
             }
         }
         
         private void CheckBox_CheckBoxSelected(object sender, BookmarkNameEventArgs bookmarkName) {
-            if ((this.dto != null)) {
-                this.dto(sender, bookmarkName);
+            if ((this.checkBoxSelected != null)) {
+                this.checkBoxSelected(sender, bookmarkName);
             }
         }
         
         private void PartyButton_Clicked(object sender, PartyButtonEventArgs category) {
-            if ((this.dtr != null)) {
-                this.dtr(sender, category);
+            if ((this.partyButtonClicked != null)) {
+                this.partyButtonClicked(sender, category);
             }
         }
         
         private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e) {
-            if ((this.dtt != null)) {
-                this.dtt(sender, e);
+            if ((this.synchButtonClicked != null)) {
+                this.synchButtonClicked(sender, e);
             }
         }
         
         private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText) {
-            if ((this.dtu != null)) {
-                this.dtu(sender, helpText);
+            if ((this.helpButtonClicked != null)) {
+                this.helpButtonClicked(sender, helpText);
             }
         }
         

@@ -1257,54 +1257,54 @@ namespace Oblavel.BRIDATO.DataEditor.Forms
         }
 
         #region Event Handler wireup
-        void PerformEventHandlerWireup(bool isCustomerTemplate)
+        void PerformEventHandlerWireup(bool isCustomTemplate)
         {
-            var dbase = _pnlDocumentData as DocumentSpecificDataBase;
-            if (dbase != null)
+            var documentPanel = _pnlDocumentData as DocumentSpecificDataBase;
+            if (documentPanel != null)
             {
-                dbase.CheckBoxSelected += CheckBox_Selected;
-                dbase.TextBoxSelected += Textbox_Selected;
-                dbase.HelpButtonClicked += HelpButton_Clicked;
-                dbase.TextBoxLeave += TextBox_Leave;
-                dbase.JumpButtonClicked += JumpButton_Clicked;
-                dbase.SynchButtonClicked += SynchButton_Clicked;
-                dbase.PartyButtonClicked += PartyButton_Clicked;
-                dbase.ControlEdited += Control_Edited;
-                dbase.SelectBookmark += SelectBookmarkEventFired;
-                dbase.PushControlValue += PushControlValueEventFired;
-                dbase.ClearBookmark += ClearBookmarkFired;
-                dbase.ShowDateTimePicker += ShowDateTimePicker_Requested;
-                dbase.ShowDatePartTimePicker += ShowDatePartTimePicker_Requested;
+                documentPanel.CheckBoxSelected += CheckBox_Selected;
+                documentPanel.TextBoxSelected += Textbox_Selected;
+                documentPanel.HelpButtonClicked += HelpButton_Clicked;
+                documentPanel.TextBoxLeave += TextBox_Leave;
+                documentPanel.JumpButtonClicked += JumpButton_Clicked;
+                documentPanel.SynchButtonClicked += SynchButton_Clicked;
+                documentPanel.PartyButtonClicked += PartyButton_Clicked;
+                documentPanel.ControlEdited += Control_Edited;
+                documentPanel.SelectBookmark += SelectBookmarkEventFired;
+                documentPanel.PushControlValue += PushControlValueEventFired;
+                documentPanel.ClearBookmark += ClearBookmarkFired;
+                documentPanel.ShowDateTimePicker += ShowDateTimePicker_Requested;
+                documentPanel.ShowDatePartTimePicker += ShowDatePartTimePicker_Requested;
             }
 
-            if (!isCustomerTemplate)
+            if (!isCustomTemplate)
             {
-                var dbase2 = _pnlProjectData as IGeneralProjectData;
-                if (dbase2 != null)
+                var projectPanel = _pnlProjectData as IGeneralProjectData;
+                if (projectPanel != null)
                 {
-                    dbase2.CheckBoxSelected += CheckBox_Selected;
-                    dbase2.TextBoxSelected += Textbox_Selected;
-                    dbase2.HelpButtonClicked += HelpButton_Clicked;
-                    dbase2.TextBoxLeave += TextBox_Leave;
-                    dbase2.JumpButtonClicked += JumpButton_Clicked;
-                    dbase2.SynchButtonClicked += SynchButton_Clicked;
-                    dbase2.PartyButtonClicked += PartyButton_Clicked;
-                    dbase2.ControlEdited += Control_Edited;
-                    dbase2.ShowDateTimePicker += ShowDateTimePicker_Requested;
-                    dbase2.ShowDatePartTimePicker += ShowDatePartTimePicker_Requested;
+                    projectPanel.CheckBoxSelected += CheckBox_Selected;
+                    projectPanel.TextBoxSelected += Textbox_Selected;
+                    projectPanel.HelpButtonClicked += HelpButton_Clicked;
+                    projectPanel.TextBoxLeave += TextBox_Leave;
+                    projectPanel.JumpButtonClicked += JumpButton_Clicked;
+                    projectPanel.SynchButtonClicked += SynchButton_Clicked;
+                    projectPanel.PartyButtonClicked += PartyButton_Clicked;
+                    projectPanel.ControlEdited += Control_Edited;
+                    projectPanel.ShowDateTimePicker += ShowDateTimePicker_Requested;
+                    projectPanel.ShowDatePartTimePicker += ShowDatePartTimePicker_Requested;
                 }
 
-                var dbase3 = _pnlProjectParties as IContactData;
-                if (dbase3 != null)
+                var partiesPanel = _pnlProjectParties as IContactData;
+                if (partiesPanel != null)
                 {
-                    dbase3.CheckBoxSelected += CheckBox_Selected;
-                    dbase3.TextBoxSelected += Textbox_Selected;
-                    dbase3.HelpButtonClicked += HelpButton_Clicked;
-                    dbase3.TextBoxLeave += TextBox_Leave;
-                    dbase3.JumpButtonClicked += JumpButton_Clicked;
-                    dbase3.SynchButtonClicked += SynchButton_Clicked;
-                    dbase3.PartyButtonClicked += PartyButton_Clicked;
-                    dbase3.ControlEdited += Control_Edited;
+                    partiesPanel.CheckBoxSelected += CheckBox_Selected;
+                    partiesPanel.TextBoxSelected += Textbox_Selected;
+                    partiesPanel.HelpButtonClicked += HelpButton_Clicked;
+                    partiesPanel.TextBoxLeave += TextBox_Leave;
+                    partiesPanel.JumpButtonClicked += JumpButton_Clicked;
+                    partiesPanel.SynchButtonClicked += SynchButton_Clicked;
+                    partiesPanel.PartyButtonClicked += PartyButton_Clicked;
+                    partiesPanel.ControlEdited += Control_Edited;
                 }
             }
         }
