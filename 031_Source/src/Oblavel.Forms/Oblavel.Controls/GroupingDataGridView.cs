@@ -2277,7 +2277,7 @@ namespace Oblavel.Controls
 
                     // if we have a partial row at the bottom then it's not really visible
                     // due to the way the headers ignore the PaintContent() instructions.
-                    if (HasParialRows())
+                    if (HasPartialRows())
                     {
                         lastRow--;
                     }
@@ -2342,7 +2342,7 @@ namespace Oblavel.Controls
 
             FirstVisibleRowIndex = firstRow;
 
-            if (HasParialRows() &&
+            if (HasPartialRows() &&
                 Rows.GetFirstRow(DataGridViewElementStates.Displayed) != index &&
                 Rows.GetLastRow(DataGridViewElementStates.Displayed) == index)
             {
@@ -2379,7 +2379,7 @@ namespace Oblavel.Controls
             }
         }
 
-        bool HasParialRows()
+        bool HasPartialRows()
         {
             return !(DisplayedRowCount(false) == DisplayedRowCount(true));
         }
