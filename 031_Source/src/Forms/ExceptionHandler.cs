@@ -200,7 +200,7 @@ namespace Oblavel.Forms
             }
             else
             {
-                return new Exception(string.Format("An unknown object exception of type \"{0}\" has occurred. The string value of the object is: {1}", except.GetType().Name.ToString(), except.ToString()));
+                return new Exception(string.Format("An unknown object exception of type \"{0}\" has occurred. The string value of the object is: {1}", except.GetType().Name, except.ToString()));
             }
         }
 
