@@ -617,7 +617,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         {
             public string directory;
             public string oldName;
-            public string @extension;
+            public string extension;
 
             public void Validate(object sender, ValidationEventArgs args)
             {
@@ -638,7 +638,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     {
                         return;
                     }
-                    string path = Path.Combine(this.directory, name + this.@extension);
+                    string path = Path.Combine(this.directory, name + this.extension);
                     if (File.Exists(path) || Directory.Exists(path))
                     {
                         args.IsValid = false;
