@@ -22,11 +22,11 @@ namespace Oblavel.BRIDATO.DataEditor
 			Item29.ExpectedBookmarkValue = "!NotEmpty";
 			Item28.CheckedChanged += Item28_CheckedChanged;
 			Item29.CheckedChanged += Item29_CheckedChanged;
-			((Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup)Item27).AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
+			Item27.AddRadioButtons(new Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton[] {
 				Item28,
 				Item29
 			});
-			((Oblavel.BRIDATO.UIControlLibrary.DataEditorRadioGroup)Item27).DependentControls.AddRange(new System.Windows.Forms.Control[] {
+			Item27.DependentControls.AddRange(new System.Windows.Forms.Control[] {
 				Item30,
 				Item31
 			});
