@@ -191,7 +191,7 @@ namespace BRIDATO.UI.State
         {
             if (_grid != null)
             {
-                ((UserControl)_grid).Load -= Load;
+                _grid.Load -= Load;
                 _grid.ColumnWidthsChanged -= ColumnWidthsChanged;
                 SaveBeforeClose();
             }
@@ -202,7 +202,7 @@ namespace BRIDATO.UI.State
             
             _grid = gridInfo.Grid;
             _combo = gridInfo.GroupByComboBox;
-            ((UserControl)_grid).Load += Load;
+            _grid.Load += Load;
             _grid.ColumnWidthsChanged += ColumnWidthsChanged;
         }
 
@@ -223,7 +223,7 @@ namespace BRIDATO.UI.State
 
         private void Load(object sender, System.EventArgs e)
         {
-            ((UserControl)_grid).Load -= Load;
+            _grid.Load -= Load;
             ApplySettings();
 
             _grid.Grouped += Grouped;
