@@ -1006,13 +1006,13 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
 
                 PageSizeCorrector.Fixup(tempFinalFile, true);
 
-                using (TemporaryFile tfEnd = GetRTFFromPlugin(template.TemplateCode))
+                using (TemporaryFile originalRtf = GetRTFFromPlugin(template.TemplateCode))
                 {
                     bool isIgnoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
                     if (!isIgnoreSection)
                         ProgressPanelUtils.SetProgressText(ProgressPanelText.Dealing_with_locked_variables);
 
-                    if (!DoVarianceCheck(tfEnd.Name, tempFinalFile, template, VCfmt, tempRtfFile))
+                    if (!DoVarianceCheck(originalRtf.Name, tempFinalFile, template, VCfmt, tempRtfFile))
                     {
                         return;
                     }
@@ -1230,12 +1230,12 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
 
                 bool isIgnoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
 
-                using (var tfEnd = GetRTFFromPlugin(template.TemplateCode))
+                using (var originalRtf = GetRTFFromPlugin(template.TemplateCode))
                 {
                     if (!isIgnoreSection)
                         ProgressPanelUtils.SetProgressText(ProgressPanelText.Dealing_with_locked_variables);
 
-                    if (!DoCheckedDraftVarianceCheck(tfEnd.Name, tempVariantFile, template, isClean, tempVCFilename, isWordOutput, true, true))
+                    if (!DoCheckedDraftVarianceCheck(originalRtf.Name, tempVariantFile, template, isClean, tempVCFilename, isWordOutput, true, true))
                     {
                         return;
                     }
