@@ -38,43 +38,43 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item26.Checked)
             {
-                ((DataEditorControl)Item62).Active = true;
-                ((DataEditorControl)Item63).Active = true;
-                ((DataEditorControl)Item27).Active = false;
-                ((DataEditorControl)Item28).Active = false;
-                ((DataEditorControl)Item29).Active = false;
-                ((DataEditorControl)Item30).Active = false;
-                ((DataEditorControl)Item31).Active = false;
-                ((DataEditorControl)Item32).Active = false;
-                ((DataEditorControl)Item33).Active = false;
-                ((DataEditorControl)Item34).Active = false;
-                ((DataEditorControl)Item35).Active = false;
-                ((DataEditorControl)Item36).Active = false;
-                ((DataEditorControl)Item37).Active = false;
-                ((DataEditorControl)Item38).Active = false;
-                ((DataEditorControl)Item39).Active = false;
-                ((DataEditorControl)Item40).Active = false;
-                ((DataEditorControl)Item41).Active = false;
-                ((DataEditorControl)Item42).Active = false;
-                ((DataEditorControl)Item43).Active = false;
-                ((DataEditorControl)Item44).Active = false;
-                ((DataEditorControl)Item45).Active = false;
-                ((DataEditorControl)Item46).Active = false;
-                ((DataEditorControl)Item47).Active = false;
-                ((DataEditorControl)Item48).Active = false;
-                ((DataEditorControl)Item49).Active = false;
-                ((DataEditorControl)Item50).Active = false;
-                ((DataEditorControl)Item51).Active = false;
-                ((DataEditorControl)Item52).Active = false;
-                ((DataEditorControl)Item53).Active = false;
-                ((DataEditorControl)Item54).Active = false;
-                ((DataEditorControl)Item55).Active = false;
-                ((DataEditorControl)Item56).Active = false;
-                ((DataEditorControl)Item57).Active = false;
-                ((DataEditorControl)Item58).Active = false;
-                ((DataEditorControl)Item59).Active = false;
-                ((DataEditorControl)Item60).Active = false;
-                ((DataEditorControl)Item61).Active = false;
+                Item62.Active = true;
+                Item63.Active = true;
+                Item27.Active = false;
+                Item28.Active = false;
+                Item29.Active = false;
+                Item30.Active = false;
+                Item31.Active = false;
+                Item32.Active = false;
+                Item33.Active = false;
+                Item34.Active = false;
+                Item35.Active = false;
+                Item36.Active = false;
+                Item37.Active = false;
+                Item38.Active = false;
+                Item39.Active = false;
+                Item40.Active = false;
+                Item41.Active = false;
+                Item42.Active = false;
+                Item43.Active = false;
+                Item44.Active = false;
+                Item45.Active = false;
+                Item46.Active = false;
+                Item47.Active = false;
+                Item48.Active = false;
+                Item49.Active = false;
+                Item50.Active = false;
+                Item51.Active = false;
+                Item52.Active = false;
+                Item53.Active = false;
+                Item54.Active = false;
+                Item55.Active = false;
+                Item56.Active = false;
+                Item57.Active = false;
+                Item58.Active = false;
+                Item59.Active = false;
+                Item60.Active = false;
+                Item61.Active = false;
                 FireClearBookmark(Item23);
                 FireClearBookmark(Item24);
                 FireClearBookmark(Item25);
@@ -119,11 +119,11 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item70.Checked)
             {
-                ((DataEditorControl)Item72).Active = true;
-                ((DataEditorControl)Item73).Active = false;
-                ((DataEditorControl)Item74).Active = false;
+                Item72.Active = true;
+                Item73.Active = false;
+                Item74.Active = false;
                 if (!Item70.InternalUpdate) FirePushControlValue(Item72);
-                if (!Item70.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item72).Bookmark);
+                if (!Item70.InternalUpdate) FireSelectBookmark(Item72.Bookmark);
                 if(!Item70.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -132,12 +132,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item71.Checked)
             {
-                ((DataEditorControl)Item73).Active = true;
-                ((DataEditorControl)Item74).Active = true;
-                ((DataEditorControl)Item72).Active = false;
+                Item73.Active = true;
+                Item74.Active = true;
+                Item72.Active = false;
                 FireClearBookmark(Item72);
                 if (!Item71.InternalUpdate) FirePushControlValue(Item74);
-                if (!Item71.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item74).Bookmark);
+                if (!Item71.InternalUpdate) FireSelectBookmark(Item74.Bookmark);
                 if (!Item71.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -160,11 +160,11 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item77.Checked)
             {
-                ((DataEditorControl)Item79).Active = true;
-                ((DataEditorControl)Item80).Active = false;
-                ((DataEditorControl)Item81).Active = false;
+                Item79.Active = true;
+                Item80.Active = false;
+                Item81.Active = false;
                 if (!Item77.InternalUpdate) FirePushControlValue(Item79);
-                if (!Item77.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item79).Bookmark);
+                if (!Item77.InternalUpdate) FireSelectBookmark(Item79.Bookmark);
                 if (!Item77.InternalUpdate) FirePushControlValue(null);
             }
         }
@@ -173,12 +173,12 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item78.Checked)
             {
-                ((DataEditorControl)Item80).Active = true;
-                ((DataEditorControl)Item81).Active = true;
-                ((DataEditorControl)Item79).Active = false;
+                Item80.Active = true;
+                Item81.Active = true;
+                Item79.Active = false;
                 FireClearBookmark(Item79);
                 if (!Item78.InternalUpdate) FirePushControlValue(Item81);
-                if (!Item78.InternalUpdate) FireSelectBookmark(((DataEditorControl)Item81).Bookmark);
+                if (!Item78.InternalUpdate) FireSelectBookmark(Item81.Bookmark);
                 if (!Item78.InternalUpdate) FirePushControlValue(null);
             }
         }

@@ -60,7 +60,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item10.Checked)
             {
-                if (!Item10.InternalUpdate) FirePushControlValue((Control)Item10);
+                if (!Item10.InternalUpdate) FirePushControlValue(Item10);
                 if (!Item10.InternalUpdate) FireSelectBookmark((Item10.Bookmark));
                 if (!Item10.InternalUpdate) FirePushControlValue(null);
             }
@@ -70,7 +70,7 @@ namespace Oblavel.BRIDATO.DataEditor
         {
             if (Item11.Checked)
             {
-                if (!Item11.InternalUpdate) FirePushControlValue((Control)Item11);
+                if (!Item11.InternalUpdate) FirePushControlValue(Item11);
                 if (!Item11.InternalUpdate) FireSelectBookmark((Item11.Bookmark));
                 if (!Item11.InternalUpdate) FirePushControlValue(null);
             }

@@ -143,8 +143,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item107.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item107.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item107.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item107).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item107).Active = true;
+            this.Item107.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item107.Active = true;
 			// Item108
 			this.Item108.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item108.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -171,8 +171,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item108.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item108.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item108.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item108).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item108).Active = true;
+            this.Item108.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item108.Active = true;
 			// Item109
 			this.Item109.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item109.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -199,8 +199,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item109.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item109.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item109.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item109).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item109).Active = true;
+            this.Item109.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item109.Active = true;
 			// Item110
 			this.Item110.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item110.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -227,9 +227,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item110.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item110.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item110.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item110).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item110).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item110).Active = true;
+            this.Item110.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item110.PrefixedText = "Telephone Number: ";
+            this.Item110.Active = true;
 			// Item111
 			this.Item111.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item111.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -256,9 +256,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item111.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item111.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item111.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item111).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item111).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item111).Active = true;
+            this.Item111.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item111.PrefixedText = "Fax Number: ";
+            this.Item111.Active = true;
 			// Item112
 			this.Item112.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item112.BackColor = Color.WhiteSmoke;
@@ -272,8 +272,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item112.TabIndex = 112;
 			this.Item112.TabStop = false;
             this.Item112.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Subheading;
-            ((DataEditorControl)this.Item112).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item112).Active = true;
+            this.Item112.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item112.Active = true;
 			// Item113
 			this.Item113.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item113.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -300,8 +300,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item113.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item113.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item113.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item113).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item113).Active = true;
+            this.Item113.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item113.Active = true;
 			// Item114
 			this.Item114.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item114.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -328,8 +328,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item114.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item114.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item114.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item114).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item114).Active = true;
+            this.Item114.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item114.Active = true;
 			// Item115
 			this.Item115.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item115.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -356,8 +356,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item115.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item115.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item115.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item115).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item115).Active = true;
+            this.Item115.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item115.Active = true;
 			// Item116
 			this.Item116.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item116.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -384,9 +384,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item116.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item116.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item116.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item116).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item116).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item116).Active = true;
+            this.Item116.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item116.PrefixedText = "Telephone Number: ";
+            this.Item116.Active = true;
 			// Item117
 			this.Item117.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item117.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -413,9 +413,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item117.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item117.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item117.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item117).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item117).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item117).Active = true;
+            this.Item117.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item117.PrefixedText = "Fax Number: ";
+            this.Item117.Active = true;
 			// Item118
 			this.Item118.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item118.BackColor = Color.WhiteSmoke;
@@ -429,8 +429,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item118.TabIndex = 118;
 			this.Item118.TabStop = false;
             this.Item118.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Subheading;
-            ((DataEditorControl)this.Item118).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item118).Active = true;
+            this.Item118.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item118.Active = true;
 			// Item119
 			this.Item119.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item119.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -457,8 +457,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item119.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item119.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item119.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item119).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item119).Active = true;
+            this.Item119.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item119.Active = true;
 			// Item120
 			this.Item120.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item120.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -485,8 +485,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item120.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item120.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item120.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item120).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item120).Active = true;
+            this.Item120.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item120.Active = true;
 			// Item121
 			this.Item121.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item121.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -513,8 +513,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item121.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item121.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item121.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item121).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item121).Active = true;
+            this.Item121.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item121.Active = true;
 			// Item122
 			this.Item122.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item122.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -541,9 +541,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item122.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item122.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item122.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item122).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item122).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item122).Active = true;
+            this.Item122.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item122.PrefixedText = "Telephone Number: ";
+            this.Item122.Active = true;
 			// Item123
 			this.Item123.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item123.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -570,9 +570,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item123.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item123.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item123.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item123).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item123).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item123).Active = true;
+            this.Item123.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item123.PrefixedText = "Fax Number: ";
+            this.Item123.Active = true;
 			// Item124
 			this.Item124.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item124.BackColor = Color.WhiteSmoke;
@@ -586,8 +586,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item124.TabIndex = 124;
 			this.Item124.TabStop = false;
             this.Item124.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Subheading;
-            ((DataEditorControl)this.Item124).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item124).Active = true;
+            this.Item124.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item124.Active = true;
 			// Item125
 			this.Item125.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item125.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -614,8 +614,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item125.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item125.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item125.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item125).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item125).Active = true;
+            this.Item125.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item125.Active = true;
 			// Item126
 			this.Item126.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item126.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -642,8 +642,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item126.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item126.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item126.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item126).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item126).Active = true;
+            this.Item126.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item126.Active = true;
 			// Item127
 			this.Item127.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item127.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -670,9 +670,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item127.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item127.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item127.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item127).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item127).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item127).Active = true;
+            this.Item127.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item127.PrefixedText = "Telephone Number: ";
+            this.Item127.Active = true;
 			// Item128
 			this.Item128.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item128.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -699,9 +699,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item128.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item128.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item128.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item128).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item128).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item128).Active = true;
+            this.Item128.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item128.PrefixedText = "Fax Number: ";
+            this.Item128.Active = true;
 			// Item129
 			this.Item129.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item129.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -728,9 +728,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item129.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item129.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item129.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item129).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item129).PrefixedText = "Mobile Number: ";
-            ((DataEditorControl)this.Item129).Active = true;
+            this.Item129.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item129.PrefixedText = "Mobile Number: ";
+            this.Item129.Active = true;
 			// Item130
 			this.Item130.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item130.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -757,9 +757,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item130.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item130.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item130.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item130).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item130).PrefixedText = "Email Address: ";
-            ((DataEditorControl)this.Item130).Active = true;
+            this.Item130.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item130.PrefixedText = "Email Address: ";
+            this.Item130.Active = true;
 			// Item131
 			this.Item131.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item131.BackColor = Color.WhiteSmoke;
@@ -773,8 +773,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item131.TabIndex = 131;
 			this.Item131.TabStop = false;
             this.Item131.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Subheading;
-            ((DataEditorControl)this.Item131).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item131).Active = true;
+            this.Item131.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item131.Active = true;
 			// Item132
 			this.Item132.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item132.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -801,8 +801,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item132.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item132.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item132.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item132).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item132).Active = true;
+            this.Item132.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item132.Active = true;
 			// Item133
 			this.Item133.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item133.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -829,8 +829,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item133.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item133.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item133.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item133).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item133).Active = true;
+            this.Item133.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item133.Active = true;
 			// Item134
 			this.Item134.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item134.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -857,9 +857,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item134.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item134.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item134.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item134).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item134).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item134).Active = true;
+            this.Item134.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item134.PrefixedText = "Telephone Number: ";
+            this.Item134.Active = true;
 			// Item135
 			this.Item135.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item135.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -886,9 +886,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item135.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item135.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item135.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item135).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item135).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item135).Active = true;
+            this.Item135.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item135.PrefixedText = "Fax Number: ";
+            this.Item135.Active = true;
 			// Item136
 			this.Item136.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item136.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -915,9 +915,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item136.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item136.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item136.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item136).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item136).PrefixedText = "Mobile Number: ";
-            ((DataEditorControl)this.Item136).Active = true;
+            this.Item136.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item136.PrefixedText = "Mobile Number: ";
+            this.Item136.Active = true;
 			// Item137
 			this.Item137.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item137.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -944,9 +944,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item137.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item137.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item137.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item137).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item137).PrefixedText = "Email Address: ";
-            ((DataEditorControl)this.Item137).Active = true;
+            this.Item137.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item137.PrefixedText = "Email Address: ";
+            this.Item137.Active = true;
 			// Item138
 			this.Item138.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item138.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -987,8 +987,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item139.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item139.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item139.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item139).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item139).Active = true;
+            this.Item139.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item139.Active = true;
 			// Item140
 			this.Item140.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item140.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1015,8 +1015,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item140.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item140.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item140.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item140).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item140).Active = true;
+            this.Item140.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item140.Active = true;
 			// Item141
 			this.Item141.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item141.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1043,8 +1043,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item141.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item141.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item141.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item141).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item141).Active = true;
+            this.Item141.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item141.Active = true;
 			// Item142
 			this.Item142.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item142.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1071,8 +1071,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item142.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item142.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item142.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item142).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item142).Active = true;
+            this.Item142.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item142.Active = true;
 			// Item143
 			this.Item143.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item143.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1099,9 +1099,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item143.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item143.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item143.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item143).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item143).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item143).Active = true;
+            this.Item143.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item143.PrefixedText = "Telephone Number: ";
+            this.Item143.Active = true;
 			// Item144
 			this.Item144.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item144.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1128,9 +1128,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item144.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item144.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item144.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item144).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item144).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item144).Active = true;
+            this.Item144.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item144.PrefixedText = "Fax Number: ";
+            this.Item144.Active = true;
 			// Item145
 			this.Item145.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item145.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1171,8 +1171,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item146.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item146.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item146.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item146).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item146).Active = true;
+            this.Item146.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item146.Active = true;
 			// Item147
 			this.Item147.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item147.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1199,8 +1199,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item147.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item147.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item147.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item147).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item147).Active = true;
+            this.Item147.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item147.Active = true;
 			// Item148
 			this.Item148.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item148.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1227,8 +1227,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item148.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item148.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item148.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item148).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item148).Active = true;
+            this.Item148.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item148.Active = true;
 			// Item149
 			this.Item149.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item149.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1255,8 +1255,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item149.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item149.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item149.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item149).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item149).Active = true;
+            this.Item149.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item149.Active = true;
 			// Item150
 			this.Item150.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item150.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1283,9 +1283,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item150.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item150.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item150.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item150).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item150).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item150).Active = true;
+            this.Item150.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item150.PrefixedText = "Telephone Number: ";
+            this.Item150.Active = true;
 			// Item151
 			this.Item151.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item151.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1312,9 +1312,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item151.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item151.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item151.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item151).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item151).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item151).Active = true;
+            this.Item151.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item151.PrefixedText = "Fax Number: ";
+            this.Item151.Active = true;
 			// Item152
 			this.Item152.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item152.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1355,8 +1355,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item153.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item153.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item153.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item153).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item153).Active = true;
+            this.Item153.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item153.Active = true;
 			// Item154
 			this.Item154.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item154.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1383,8 +1383,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item154.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item154.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item154.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item154).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item154).Active = true;
+            this.Item154.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item154.Active = true;
 			// Item155
 			this.Item155.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item155.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1411,8 +1411,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item155.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item155.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item155.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item155).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item155).Active = true;
+            this.Item155.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item155.Active = true;
 			// Item156
 			this.Item156.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item156.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1439,8 +1439,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item156.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item156.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item156.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item156).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item156).Active = true;
+            this.Item156.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item156.Active = true;
 			// Item157
 			this.Item157.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item157.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1467,9 +1467,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item157.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item157.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item157.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item157).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item157).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item157).Active = true;
+            this.Item157.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item157.PrefixedText = "Telephone Number: ";
+            this.Item157.Active = true;
 			// Item158
 			this.Item158.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item158.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1496,9 +1496,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item158.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item158.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item158.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item158).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item158).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item158).Active = true;
+            this.Item158.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item158.PrefixedText = "Fax Number: ";
+            this.Item158.Active = true;
 			// Item159
 			this.Item159.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item159.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1539,8 +1539,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item160.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item160.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item160.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item160).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item160).Active = true;
+            this.Item160.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item160.Active = true;
 			// Item161
 			this.Item161.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item161.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1567,8 +1567,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item161.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item161.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item161.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item161).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item161).Active = true;
+            this.Item161.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item161.Active = true;
 			// Item162
 			this.Item162.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item162.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1595,8 +1595,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item162.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item162.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item162.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item162).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item162).Active = true;
+            this.Item162.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item162.Active = true;
 			// Item163
 			this.Item163.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item163.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1623,8 +1623,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item163.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item163.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item163.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item163).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item163).Active = true;
+            this.Item163.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item163.Active = true;
 			// Item164
 			this.Item164.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item164.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1651,9 +1651,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item164.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item164.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item164.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item164).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item164).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item164).Active = true;
+            this.Item164.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item164.PrefixedText = "Telephone Number: ";
+            this.Item164.Active = true;
 			// Item165
 			this.Item165.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item165.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1680,9 +1680,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item165.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item165.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item165.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item165).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item165).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item165).Active = true;
+            this.Item165.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item165.PrefixedText = "Fax Number: ";
+            this.Item165.Active = true;
 			// Item166
 			this.Item166.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item166.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1723,8 +1723,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item167.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item167.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item167.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item167).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item167).Active = true;
+            this.Item167.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item167.Active = true;
 			// Item168
 			this.Item168.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item168.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1751,8 +1751,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item168.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item168.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item168.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item168).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item168).Active = true;
+            this.Item168.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item168.Active = true;
 			// Item169
 			this.Item169.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item169.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1779,8 +1779,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item169.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item169.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item169.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item169).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item169).Active = true;
+            this.Item169.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item169.Active = true;
 			// Item170
 			this.Item170.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item170.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1807,8 +1807,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item170.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item170.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item170.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item170).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item170).Active = true;
+            this.Item170.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item170.Active = true;
 			// Item171
 			this.Item171.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item171.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1835,9 +1835,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item171.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item171.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item171.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item171).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item171).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item171).Active = true;
+            this.Item171.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item171.PrefixedText = "Telephone Number: ";
+            this.Item171.Active = true;
 			// Item172
 			this.Item172.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item172.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1864,9 +1864,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item172.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item172.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item172.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item172).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item172).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item172).Active = true;
+            this.Item172.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item172.PrefixedText = "Fax Number: ";
+            this.Item172.Active = true;
 			// Item173
 			this.Item173.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item173.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1907,8 +1907,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item174.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item174.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item174.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item174).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item174).Active = true;
+            this.Item174.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item174.Active = true;
 			// Item175
 			this.Item175.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item175.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1935,8 +1935,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item175.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item175.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item175.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item175).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item175).Active = true;
+            this.Item175.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item175.Active = true;
 			// Item176
 			this.Item176.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item176.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1963,8 +1963,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item176.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item176.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item176.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item176).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item176).Active = true;
+            this.Item176.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item176.Active = true;
 			// Item177
 			this.Item177.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item177.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -1991,8 +1991,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item177.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item177.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item177.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item177).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item177).Active = true;
+            this.Item177.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item177.Active = true;
 			// Item178
 			this.Item178.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item178.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2019,9 +2019,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item178.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item178.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item178.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item178).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item178).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item178).Active = true;
+            this.Item178.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item178.PrefixedText = "Telephone Number: ";
+            this.Item178.Active = true;
 			// Item179
 			this.Item179.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item179.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2048,9 +2048,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item179.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item179.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item179.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item179).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item179).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item179).Active = true;
+            this.Item179.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item179.PrefixedText = "Fax Number: ";
+            this.Item179.Active = true;
 			// Item180
 			this.Item180.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item180.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2091,8 +2091,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item181.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item181.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item181.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item181).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item181).Active = true;
+            this.Item181.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item181.Active = true;
 			// Item182
 			this.Item182.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item182.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2119,8 +2119,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item182.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item182.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item182.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item182).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item182).Active = true;
+            this.Item182.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item182.Active = true;
 			// Item183
 			this.Item183.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item183.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2147,8 +2147,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item183.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item183.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item183.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item183).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item183).Active = true;
+            this.Item183.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item183.Active = true;
 			// Item184
 			this.Item184.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item184.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2175,8 +2175,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item184.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item184.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item184.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item184).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item184).Active = true;
+            this.Item184.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item184.Active = true;
 			// Item185
 			this.Item185.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item185.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2203,9 +2203,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item185.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item185.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item185.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item185).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item185).PrefixedText = "Telephone Number: ";
-            ((DataEditorControl)this.Item185).Active = true;
+            this.Item185.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item185.PrefixedText = "Telephone Number: ";
+            this.Item185.Active = true;
 			// Item186
 			this.Item186.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item186.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2232,9 +2232,9 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item186.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item186.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item186.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item186).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item186).PrefixedText = "Fax Number: ";
-            ((DataEditorControl)this.Item186).Active = true;
+            this.Item186.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item186.PrefixedText = "Fax Number: ";
+            this.Item186.Active = true;
 			// Item187
 			this.Item187.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item187.BackColor = Color.WhiteSmoke;
@@ -2248,8 +2248,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item187.TabIndex = 187;
 			this.Item187.TabStop = false;
             this.Item187.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Subheading;
-            ((DataEditorControl)this.Item187).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item187).Active = true;
+            this.Item187.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item187.Active = true;
 			// Item188
 			this.Item188.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item188.BackColor = Color.WhiteSmoke;
@@ -2263,8 +2263,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item188.TabIndex = 188;
 			this.Item188.TabStop = false;
             this.Item188.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Subheading;
-            ((DataEditorControl)this.Item188).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item188).Active = true;
+            this.Item188.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item188.Active = true;
 			// Item189
 			this.Item189.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item189.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2291,8 +2291,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item189.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item189.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item189.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item189).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item189).Active = true;
+            this.Item189.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item189.Active = true;
 			// Item190
 			this.Item190.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item190.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2319,8 +2319,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item190.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item190.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item190.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item190).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item190).Active = true;
+            this.Item190.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item190.Active = true;
 			// Item191
 			this.Item191.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item191.BackColor = Color.WhiteSmoke;
@@ -2334,8 +2334,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item191.TabIndex = 191;
 			this.Item191.TabStop = false;
             this.Item191.LabelType = Oblavel.BRIDATO.UIControlLibrary.LabelType.Subheading;
-            ((DataEditorControl)this.Item191).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item191).Active = true;
+            this.Item191.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item191.Active = true;
 			// Item192
 			this.Item192.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item192.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2362,8 +2362,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item192.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item192.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item192.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item192).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item192).Active = true;
+            this.Item192.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item192.Active = true;
 			// Item193
 			this.Item193.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			this.Item193.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -2390,8 +2390,8 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item193.TextboxSelected += new Oblavel.BRIDATO.UIControlLibrary.TextboxSelectedHandler(this.Textbox_Selected);
 			this.Item193.Leave += new System.EventHandler(this.TextBox_Leave);
 			this.Item193.SynchButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.SynchButtonClickedHandler(this.SynchButton_Clicked);
-            ((DataEditorControl)this.Item193).HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
-            ((DataEditorControl)this.Item193).Active = true;
+            this.Item193.HelpButtonClicked += new Oblavel.BRIDATO.UIControlLibrary.HelpButtonClickedHandler(this.HelpButton_Clicked);
+            this.Item193.Active = true;
 			// ProjectPartyData
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
