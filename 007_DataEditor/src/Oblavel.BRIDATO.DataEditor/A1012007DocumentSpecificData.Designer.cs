@@ -160,7 +160,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item4.InternalUpdate)
                 FireSelectBookmark(Item4.Bookmark);
                 if (!Item4.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -177,7 +177,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item5.InternalUpdate)
                 FireSelectBookmark(Item5.Bookmark);
                 if (!Item5.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -194,7 +194,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item6.InternalUpdate)
                 FireSelectBookmark(Item7.Bookmark);
                 if (!Item6.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -240,7 +240,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item11.InternalUpdate)
                 FireSelectBookmark(Item13.Bookmark);
                 if (!Item11.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -259,7 +259,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item12.InternalUpdate)
                 FireSelectBookmark(Item14.Bookmark);
                 if (!Item12.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -300,7 +300,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item34.InternalUpdate)
                 FireSelectBookmark(Item34.Bookmark);
                 if (!Item34.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -316,7 +316,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item35.InternalUpdate)
                 FireSelectBookmark(Item35.Bookmark);
                 if (!Item35.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -368,7 +368,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item54.InternalUpdate)
                 FireSelectBookmark(Item54.Bookmark);
                 if (!Item54.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -388,7 +388,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item55.InternalUpdate)
                 FireSelectBookmark(Item55.Bookmark);
                 if (!Item55.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -408,7 +408,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item56.InternalUpdate)
                 FireSelectBookmark(Item56.Bookmark);
                 if (!Item56.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -449,7 +449,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item62.InternalUpdate)
                 FireSelectBookmark(Item62.Bookmark);
                 if (!Item62.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -465,7 +465,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item63.InternalUpdate)
                 FireSelectBookmark(Item63.Bookmark);
                 if (!Item63.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -512,7 +512,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item72.InternalUpdate)
                 FireSelectBookmark(Item74.Bookmark);
                 if (!Item72.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -532,7 +532,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item73.InternalUpdate)
                 FireSelectBookmark(Item76.Bookmark);
                 if (!Item73.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -579,7 +579,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item79.InternalUpdate)
                 FireSelectBookmark(Item81.Bookmark);
                 if (!Item79.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -599,7 +599,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item80.InternalUpdate)
                 FireSelectBookmark(Item83.Bookmark);
                 if (!Item80.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -642,7 +642,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item89.InternalUpdate)
                 FireSelectBookmark(Item89.Bookmark);
                 if (!Item89.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 
@@ -659,7 +659,7 @@ namespace Oblavel.BRIDATO.DataEditor
                 if (!Item90.InternalUpdate)
                 FireSelectBookmark(Item91.Bookmark);
                 if (!Item90.InternalUpdate)
-                FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+                FirePushControlValue(null);
             }
         }
 

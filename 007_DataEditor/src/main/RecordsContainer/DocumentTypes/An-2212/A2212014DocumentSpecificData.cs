@@ -63,7 +63,7 @@ namespace Oblavel.BRIDATO.DataEditor
 				if (!Item7.InternalUpdate)
 					FireSelectBookmark(Item7.Bookmark);
 				if (!Item7.InternalUpdate)
-					FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+					FirePushControlValue(null);
 
 			}
 		}
@@ -77,7 +77,7 @@ namespace Oblavel.BRIDATO.DataEditor
 				if (!Item8.InternalUpdate)
 					FireSelectBookmark(Item8.Bookmark);
 				if (!Item8.InternalUpdate)
-					FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+					FirePushControlValue(null);
 
 			}
 		}
@@ -91,7 +91,7 @@ namespace Oblavel.BRIDATO.DataEditor
 				if (!Item9.InternalUpdate)
 					FireSelectBookmark(Item10.Bookmark);
 				if (!Item9.InternalUpdate)
-					FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+					FirePushControlValue(null);
 
 			}
 		}
@@ -133,7 +133,7 @@ Item10});
 				if (!Item13.InternalUpdate)
 					FireSelectBookmark(Item15.Bookmark);
 				if (!Item13.InternalUpdate)
-					FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+					FirePushControlValue(null);
 
 			}
 		}
@@ -149,7 +149,7 @@ Item10});
 				if (!Item14.InternalUpdate)
 					FireSelectBookmark(Item16.Bookmark);
 				if (!Item14.InternalUpdate)
-					FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+					FirePushControlValue(null);
 
 			}
 		}
@@ -254,7 +254,7 @@ FirePushControlValue(Item36);
 FireSelectBookmark(Item23.Bookmark);
 
 				if (!Item23.InternalUpdate)
-FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+FirePushControlValue(null);
 
 			}
 		}
@@ -334,7 +334,7 @@ FirePushControlValue(Item42);
 FireSelectBookmark(Item24.Bookmark);
 
 				if (!Item24.InternalUpdate)
-FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+FirePushControlValue(null);
 
 			}
 		}
@@ -420,7 +420,7 @@ FirePushControlValue(Item56);
 FirePushControlValue(Item59);
 
 				if (!Item25.InternalUpdate)
-FirePushControlValue((Oblavel.BRIDATO.UIControlLibrary.DataEditorControl)null);
+FirePushControlValue(null);
 
 			}
 		}
