@@ -80,8 +80,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         private bool TryISEDQuickPdf(string targetFile, string[] sourceFiles)
         {
 
-            DORVIVIOContractDocuments.IPDF obj = new DORVIVIOContractDocuments.PDF();
-            DORVIVIOContractDocuments.PDFError result = obj.AssembleProjectManual(
+            DORVIVIOContractDocuments.IPDF pdf = new DORVIVIOContractDocuments.PDF();
+            DORVIVIOContractDocuments.PDFError result = pdf.AssembleProjectManual(
                 Oblavel.Collections.CommaDelimitedStringCollection.SafeToString(sourceFiles),
                 targetFile);
 
@@ -138,10 +138,10 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 string msg = ex.Message;
                 if (ex is PDF.PdfReaderException)
                 {
-                    PDF.PdfReaderException ex2 = (PDF.PdfReaderException)ex;
+                    PDF.PdfReaderException readerException = (PDF.PdfReaderException)ex;
                     string debugFile = System.IO.Path.ChangeExtension(targetFile, ProcessHandler.DebugExtension);
-                    System.IO.File.Copy(ex2.DebugLog.FileName, FileName.GetUniqueName(debugFile, FileName.Type.StandardTimestamp), true);
-                    System.IO.File.Delete(ex2.DebugLog.FileName);
+                    System.IO.File.Copy(readerException.DebugLog.FileName, FileName.GetUniqueName(debugFile, FileName.Type.StandardTimestamp), true);
+                    System.IO.File.Delete(readerException.DebugLog.FileName);
 
                     msg = "An unexpected error occurred while creating the Project Manual.\r\n\r\nThe DORVIVIO Contract Documents software created an error log at \"" + debugFile + "\".\r\n\r\nPlease contact DORVIVIO Technical Support.";
                 }
