@@ -102,8 +102,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item5.BookmarkReplacementText = "";
             this.Item5.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)this.Item4).CheckedChanged += this.Item4_CheckedChanged;
-            ((RadioButton)this.Item5).CheckedChanged += this.Item5_CheckedChanged;
+            this.Item4.CheckedChanged += this.Item4_CheckedChanged;
+            this.Item5.CheckedChanged += this.Item5_CheckedChanged;
 
             this.Item3.AddRadioButtons(
                 this.Item4,
@@ -114,30 +114,30 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item4_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item4).Checked)
+            if (this.Item4.Checked)
             {
-                ((UIC.DataEditorControl)this.Item6).Active = true;
-                ((UIC.DataEditorControl)this.Item7).Active = false;
+                this.Item6.Active = true;
+                this.Item7.Active = false;
 
                 this.FireClearBookmark(this.Item7);
 
                 if (!this.Item4.InternalUpdate) this.FirePushControlValue(this.Item6);
-            if (!this.Item4.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item6).Bookmark);
+            if (!this.Item4.InternalUpdate) this.FireSelectBookmark(this.Item6.Bookmark);
             if (!this.Item4.InternalUpdate) this.FirePushControlValue(null);
             }
         }
 
         private void Item5_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item5).Checked)
+            if (this.Item5.Checked)
             {
-                ((UIC.DataEditorControl)this.Item7).Active = true;
-                ((UIC.DataEditorControl)this.Item6).Active = false;
+                this.Item7.Active = true;
+                this.Item6.Active = false;
 
                 this.FireClearBookmark(this.Item6);
 
                 if (!this.Item5.InternalUpdate) this.FirePushControlValue(this.Item7);
-            if (!this.Item5.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item7).Bookmark);
+            if (!this.Item5.InternalUpdate) this.FireSelectBookmark(this.Item7.Bookmark);
             if (!this.Item5.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -153,8 +153,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item46.BookmarkReplacementText = "";
             this.Item46.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)this.Item45).CheckedChanged += this.Item45_CheckedChanged;
-            ((RadioButton)this.Item46).CheckedChanged += this.Item46_CheckedChanged;
+            this.Item45.CheckedChanged += this.Item45_CheckedChanged;
+            this.Item46.CheckedChanged += this.Item46_CheckedChanged;
 
             this.Item44.AddRadioButtons(
                 this.Item45,
@@ -165,30 +165,30 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item45_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item45).Checked)
+            if (this.Item45.Checked)
             {
-                ((UIC.DataEditorControl)this.Item47).Active = true;
-                ((UIC.DataEditorControl)this.Item48).Active = false;
-                ((UIC.DataEditorControl)this.Item49).Active = false;
+                this.Item47.Active = true;
+                this.Item48.Active = false;
+                this.Item49.Active = false;
 
                 if (!this.Item45.InternalUpdate) this.FirePushControlValue(this.Item47);
-            if (!this.Item45.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item47).Bookmark);
+            if (!this.Item45.InternalUpdate) this.FireSelectBookmark(this.Item47.Bookmark);
             if (!this.Item45.InternalUpdate) this.FirePushControlValue(null);
             }
         }
 
          private void Item46_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item46).Checked)
+            if (this.Item46.Checked)
             {
-                ((UIC.DataEditorControl)this.Item48).Active = true;
-                ((UIC.DataEditorControl)this.Item49).Active = true;
-                ((UIC.DataEditorControl)this.Item47).Active = false;
+                this.Item48.Active = true;
+                this.Item49.Active = true;
+                this.Item47.Active = false;
 
                 this.FireClearBookmark(this.Item47);
 
                 if (!this.Item46.InternalUpdate) this.FirePushControlValue(this.Item49);
-            if (!this.Item46.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item49).Bookmark);
+            if (!this.Item46.InternalUpdate) this.FireSelectBookmark(this.Item49.Bookmark);
             if (!this.Item46.InternalUpdate) this.FirePushControlValue(null);
             }
         }
@@ -204,8 +204,8 @@ namespace Oblavel.BRIDATO.DataEditor
             this.Item53.BookmarkReplacementText = "";
             this.Item53.ExpectedBookmarkValue = "!NotEmpty";
 
-            ((RadioButton)this.Item52).CheckedChanged += this.Item52_CheckedChanged;
-            ((RadioButton)this.Item53).CheckedChanged += this.Item53_CheckedChanged;
+            this.Item52.CheckedChanged += this.Item52_CheckedChanged;
+            this.Item53.CheckedChanged += this.Item53_CheckedChanged;
 
             this.Item51.AddRadioButtons(
                 this.Item52,
@@ -216,30 +216,30 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void Item52_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item52).Checked)
+            if (this.Item52.Checked)
             {
-                ((UIC.DataEditorControl)this.Item54).Active = true;
-                ((UIC.DataEditorControl)this.Item55).Active = false;
-                ((UIC.DataEditorControl)this.Item56).Active = false;
+                this.Item54.Active = true;
+                this.Item55.Active = false;
+                this.Item56.Active = false;
 
                 if (!this.Item52.InternalUpdate) this.FirePushControlValue(this.Item54);
-            if (!this.Item52.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item54).Bookmark);
+            if (!this.Item52.InternalUpdate) this.FireSelectBookmark(this.Item54.Bookmark);
             if (!this.Item52.InternalUpdate) this.FirePushControlValue(null);
             }
         }
 
          private void Item53_CheckedChanged(Object sender, EventArgs e)
         {
-            if (((RadioButton)this.Item53).Checked)
+            if (this.Item53.Checked)
             {
-                ((UIC.DataEditorControl)this.Item55).Active = true;
-                ((UIC.DataEditorControl)this.Item56).Active = true;
-                ((UIC.DataEditorControl)this.Item54).Active = false;
+                this.Item55.Active = true;
+                this.Item56.Active = true;
+                this.Item54.Active = false;
 
                 this.FireClearBookmark(this.Item54);
 
                 if (!this.Item53.InternalUpdate) this.FirePushControlValue(this.Item56);
-            if (!this.Item53.InternalUpdate) this.FireSelectBookmark(((UIC.DataEditorControl)this.Item56).Bookmark);
+            if (!this.Item53.InternalUpdate) this.FireSelectBookmark(this.Item56.Bookmark);
             if (!this.Item53.InternalUpdate) this.FirePushControlValue(null);
             }
         }
