@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Oblavel.BRIDATO.Tests
 {
-    /// <summary>The liveries the build ships (013_Source/Liveries), as a draft and Customize Standard Template use them.</summary>
+    /// <summary>The liveries the build ships (src/Oblavel/BRIDATO/IO/Livery/Liveries), as a draft and Customize Standard Template use them.</summary>
     public partial class ClientTests
     {
         private object _liveriesSetting;

@@ -1,0 +1,87 @@
+// Makes G743-2015.xls, the G743-2015 plug-in's draft workbook in its plainest working form: one sheet, a caption in
+// column A and beside it in column B a cell named after each value the plug-in's fill list, its draft assembler and
+// the footer read or write; below them the continuation table: Header (a caption), TableStart (the column headings),
+// the column letters, three item rows and the totals row (Totals, TableEnd), where the plug-in writes the rows of an
+// imported G743 (SetMatrixCells, from Header's row + 3, rows added before TableEnd) and the draft assembler reads
+// TableStart:TableEnd. The cells a user fills in, the values (not the footer, which the program writes) and the item
+// rows' columns but the formulas' (G, H, I, which the Excel add-in writes into a line it adds: the item rows hold them,
+// as the form), are unlocked; the totals row holds the sums the add-in writes (UpdateG703Sums). The sheet is protected
+// with the document password (SecurityUtilities.DocPassword(), empty as shipped), which the program and the add-in
+// unprotect with for each change they make. Run with the Excel stand-in (from the repository root, after a build):
+//   mcs -r:stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48/Microsoft.Office.Interop.Excel.dll \
+//       -r:stubs/Office/bin/Debug/net48/Office.dll -out:/tmp/MakeG743Workbook.exe \
+//       src/Oblavel/BRIDATO/Plugins/Templates/Workbooks/MakeG743Workbook.csx
+//   MONO_PATH=stubs/Microsoft.Office.Interop.Excel/bin/Debug/net48 mono /tmp/MakeG743Workbook.exe \
+//       src/Oblavel/BRIDATO/Plugins/Templates/Workbooks/G743-2015.xls
+using Excel = Microsoft.Office.Interop.Excel;
+
+public static class MakeG743Workbook
+{
+    private static readonly string[] Names =
+    {
+        // the application (GetSheetFillList, the draft assembler)
+        "ApplicationNumber", "ApplicationDate", "PeriodTo", "OwnerProjectNumber",
+        // the footer (010 ExcelAutomation.SetFooter)
+        "FooterTarget", "DORVIVIO_DocCopyright", "DORVIVIO_DocGenDate", "DORVIVIO_DocGenTime", "DORVIVIO_DocNoPrefix",
+        "DORVIVIO_DocNoSuffix", "DORVIVIO_DocYear", "DORVIVIO_DocYearSuffix", "DORVIVIO_ExtraInfo", "DORVIVIO_Hashcode",
+        "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes",
+    };
+
+    private static readonly string[] Headings =
+    {
+        "ITEM NO.", "DESCRIPTION OF WORK", "SCHEDULED VALUE", "FROM PREVIOUS APPLICATION (D + E)", "THIS PERIOD",
+        "MATERIALS PRESENTLY STORED (NOT IN D OR E)", "TOTAL COMPLETED AND STORED TO DATE (D + E + F)", "% (G / C)",
+        "BALANCE TO FINISH (C - G)", "RETAINAGE (IF VARIABLE RATE)",
+    };
+
+    public static void Main(string[] args)
+    {
+        Excel.Application excel = new Excel.ApplicationClass();
+        Excel.Workbook book = excel.Workbooks.Add();
+        Excel.Worksheet sheet = (Excel.Worksheet)book.ActiveSheet;
+        for (int i = 0; i < Names.Length; i++)
+        {
+            int row = i + 1;
+            sheet.Range["A" + row].Value = Names[i];
+            book.Names.Add(Names[i], "=" + sheet.Name + "!$B$" + row);
+            if (i < System.Array.IndexOf(Names, "FooterTarget"))
+                sheet.Range[Names[i]].Locked = false;
+            if (Names[i].EndsWith("Number"))     // shown as typed ("004"): a Text cell, where Excel keeps a number typed as text
+                sheet.Range[Names[i]].NumberFormat = "@";
+        }
+
+        int header = Names.Length + 2;
+        sheet.Range["A" + header].Value = "CONTINUATION SHEET";
+        book.Names.Add("Header", "=" + sheet.Name + "!$A$" + header);
+        for (int column = 0; column < Headings.Length; column++)
+        {
+            string letter = ((char)('A' + column)).ToString();
+            sheet.Range[letter + (header + 1)].Value = Headings[column];
+            sheet.Range[letter + (header + 2)].Value = letter;
+        }
+        book.Names.Add("TableStart", "=" + sheet.Name + "!$A$" + (header + 1));
+        int totals = header + 6;
+        sheet.Range["A" + (header + 3) + ":F" + (totals - 1)].Locked = false;
+        sheet.Range["J" + (header + 3) + ":J" + (totals - 1)].Locked = false;
+        sheet.Range["A" + (header + 3) + ":A" + (totals - 1)].NumberFormat = "@";     // the item numbers, shown as typed
+        for (int row = header + 3; row < totals; row++)
+        {
+            sheet.Range["G" + row].Value = "=D" + row + "+E" + row + "+F" + row;
+            sheet.Range["H" + row].Value = "=IF(C" + row + " = 0,0,(G" + row + "/C" + row + "))";
+            sheet.Range["I" + row].Value = "=C" + row + "-G" + row;
+        }
+        sheet.Range["B" + totals].Value = "GRAND TOTAL";
+        // the totals' sums, as the add-in's UpdateG703Sums writes them after a line is added or deleted
+        sheet.Range["C" + totals + ":G" + totals].FormulaR1C1 = "=Sum(R[-3]C:R[-1]C)";
+        sheet.Range["I" + totals + ":J" + totals].FormulaR1C1 = "=Sum(R[-3]C:R[-1]C)";
+        sheet.Range["H" + totals].Formula = "=IF(C" + totals + "=0,0,G" + totals + "/C" + totals + ")";
+        book.Names.Add("Totals", "=" + sheet.Name + "!$A$" + totals);
+        book.Names.Add("TableEnd", "=" + sheet.Name + "!$J$" + totals);
+        // the template code the Excel add-in reads from the draft (a draft is a copy of this workbook)
+        ((Microsoft.Office.Core.DocumentProperties)book.CustomDocumentProperties).Add("DORVIVIO_TemplateCode", false,
+            Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString, System.IO.Path.GetFileNameWithoutExtension(args[0]));
+        sheet.Protect("");
+        book.SaveAs(args[0]);
+        excel.Quit();
+    }
+}
