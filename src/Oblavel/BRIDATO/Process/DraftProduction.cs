@@ -54,7 +54,7 @@ namespace Oblavel.BRIDATO.Process
 			plugin.AddProjectData(project);
 
             ITemplate template = plugin.Template;
-            if (template.AssemblyCode == 3 || template.AssemblyCode == 5)
+            if (template.IsForm())
                 isB2017Assembly = true;
 
             if (template.TemplateCode.StartsWith("B161") || template.TemplateCode.StartsWith("B163") || template.TemplateCode.StartsWith("B611"))

@@ -180,9 +180,9 @@ namespace Oblavel.BRIDATO.Process
 			if (template == null)
 				throw new System.ArgumentNullException("template");
 
-			if (template.AssemblyCode != 1
-				&& template.AssemblyCode != 3
-				&& template.AssemblyCode != 5)
+			if (template.AssemblyCode != (int)Oblavel.BRIDATO.Utilities.Constants.AssemblyType.WordDraft
+				&& template.AssemblyCode != (int)Oblavel.BRIDATO.Utilities.Constants.AssemblyType.WordForm
+				&& template.AssemblyCode != (int)Oblavel.BRIDATO.Utilities.Constants.AssemblyType.WordFormLandscape)
 			{
 				throw new System.InvalidOperationException("Invalid assembly code: " + template.AssemblyCode.ToString());
 			}
@@ -307,11 +307,11 @@ namespace Oblavel.BRIDATO.Process
 							using (System.IDisposable trackChangesPromptHelper = wa.Options.SuppressWarnBeforeSavingPrintingSendingMarkup())
 							{
 								Oblavel.BRIDATO.Utilities.Constants.DocumentType workingDocType;
-								if (template.AssemblyCode == 3)
+								if (template.AssemblyCode == (int)Oblavel.BRIDATO.Utilities.Constants.AssemblyType.WordForm)
 								{
 									workingDocType = Oblavel.BRIDATO.Utilities.Constants.DocumentType.FACILITIESMANAGEMENTPROTOCOL;
 								}
-								else if (template.AssemblyCode == 5)
+								else if (template.AssemblyCode == (int)Oblavel.BRIDATO.Utilities.Constants.AssemblyType.WordFormLandscape)
 								{
 									workingDocType = Oblavel.BRIDATO.Utilities.Constants.DocumentType.OWNERARCHITECTPROTOCOL;
 								}

@@ -80,7 +80,7 @@ public static class MakeWordTemplates
                 count++;
                 continue;
             }
-            bool isForm = template.AssemblyCode == 3 || template.AssemblyCode == 5;
+            bool isForm = template.IsForm();
             bool isHybrid = !isForm && Regex.IsMatch(template.TemplateCode, "^(B161|B163|B611)");
 
             StringBuilder rtf = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}").Append("\r\n");

@@ -402,7 +402,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
         string vcFile = System.IO.Path.GetTempFileName();
         if (varianceCheckCustomDrafts)
         {
-            bool ignoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
+            bool ignoreSection = template.IsForm();
             if (!ignoreSection)
                 ProgressPanelUtils.SetProgressText(ProgressPanelText.Dealing_with_locked_variables);
             using (Oblavel.BRIDATO.Utilities.TemporaryFile tempRtfFile = GetRTFFromPlugin(template.TemplateCode))
@@ -776,7 +776,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                     }
                 }
 
-                bool isIgnoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
+                bool isIgnoreSection = template.IsForm();
                 if (!isIgnoreSection)
                     ProgressPanelUtils.SetProgressText(ProgressPanelText.Dealing_with_locked_variables);
 
@@ -1008,7 +1008,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
 
                 using (TemporaryFile originalRtf = GetRTFFromPlugin(template.TemplateCode))
                 {
-                    bool isIgnoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
+                    bool isIgnoreSection = template.IsForm();
                     if (!isIgnoreSection)
                         ProgressPanelUtils.SetProgressText(ProgressPanelText.Dealing_with_locked_variables);
 
@@ -1228,7 +1228,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
 
                 PageSizeCorrector.Fixup(tempVariantFile, true);
 
-                bool isIgnoreSection = template.AssemblyCode == 3 || template.AssemblyCode == 5;
+                bool isIgnoreSection = template.IsForm();
 
                 using (var originalRtf = GetRTFFromPlugin(template.TemplateCode))
                 {
@@ -1697,7 +1697,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
         varianceChecker.Original = originalFileName;
         varianceChecker.Document = variantFileName;
         varianceChecker.InlineChanges = !isClean;
-        varianceChecker.IgnoreChanges = (template.AssemblyCode == 3 || template.AssemblyCode == 5);
+        varianceChecker.IgnoreChanges = (template.IsForm());
         varianceChecker.RemoveFirstSection = removeFirstSection;
         varianceChecker.UseTrackChanges = isWordOutput;
         varianceChecker.D401 = template.IncludeD401;
@@ -1724,7 +1724,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
 
     private bool DoVarianceCheckV3GFormConvert(string variantFileName, ITemplate template, VarianceCheckFormat VCfmt, string targetFileName)
     {
-        if (template.AssemblyCode != 3 && template.AssemblyCode != 5)
+        if (!template.IsForm())
             throw new InvalidOperationException("DoVarianceCheckV3GFormConvert: assembly code is " + template.AssemblyCode);
         return DoVarianceCheck(null, variantFileName, template, VCfmt, targetFileName);
     }
@@ -1739,7 +1739,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
             varianceChecker.InlineChanges = false;
         else
             varianceChecker.InlineChanges = true;
-        varianceChecker.IgnoreChanges = (template.AssemblyCode == 3 || template.AssemblyCode == 5);
+        varianceChecker.IgnoreChanges = (template.IsForm());
         varianceChecker.RemoveFirstSection = true;
         varianceChecker.UseTrackChanges = false;
         varianceChecker.D401 = template.IncludeD401;
