@@ -161,7 +161,7 @@ namespace Oblavel.BRIDATO.Tests
             else
             {
                 Domain.Plugins.IWAPlugin wordPlugin = (Domain.Plugins.IWAPlugin)plugin;
-                bool isForm = plugin.Template.AssemblyCode == 3 || plugin.Template.AssemblyCode == 5;
+                bool isForm = plugin.Template.IsForm();
                 string rtf = plugin.DialogFillList != null ? wordPlugin.AssembleDraft(team, plugin.DialogFillList, isForm, false) : wordPlugin.AssembleDraft(team, isForm, false);
                 draft = Path.Combine(_dir, templateCode + ".docx");
                 new Microsoft.Office.Interop.Word.ApplicationClass().Documents.Open(rtf).SaveAs(draft);

@@ -288,7 +288,7 @@ namespace Oblavel.BRIDATO.Tests
                 NewProjectWithTeam(form, "Riverside Library");
                 // the working-draft livery of a Word form (G701-2017 is assembly 3)
                 var liveries = new IO.Livery.v1_0.LiveryProvider();
-                File.Copy(liveries.WorkingDraftLivery(1), liveries.WorkingDraftLivery(3));
+                File.Copy(liveries.WorkingDraftLivery((int)AssemblyType.ContractDocuments), liveries.WorkingDraftLivery((int)AssemblyType.WordForm));
                 string note = null;
                 WhenInputFormShown<Plugins.G701_2017.UserInputForm>(dialog => note = Control<RichTextBox>(dialog, "rtbNote").Text);
                 WhenShown<MultiPartySelectionForm>(dialog => dialog.AcceptButton.PerformClick());
@@ -447,7 +447,7 @@ namespace Oblavel.BRIDATO.Tests
                 // behind the check: GenerateExcelFinal assembles the final from the draft's cells into the landscape Word form
                 // livery (G702-1992 is assembly 5) and runs to the licence footer
                 var liveries = new IO.Livery.v1_0.LiveryProvider();
-                File.Copy(liveries.WorkingDraftLivery(1), liveries.WorkingDraftLivery(5));
+                File.Copy(liveries.WorkingDraftLivery((int)AssemblyType.ContractDocuments), liveries.WorkingDraftLivery((int)AssemblyType.WordFormLandscape));
                 ProcessHandler handler = ProcessHandlerBehindTheLicenceCheck(form);
                 ITemplate template = Domain.DomainModel.Templates.TemplateManager.Instance.GetTemplateFromCode(draft.TemplateCode);
                 Exception refused = Assert.Throws<TargetInvocationException>(() => typeof(ProcessHandler).GetMethod("CreateExcelFinal", BindingFlags.NonPublic | BindingFlags.Instance)

@@ -56,7 +56,7 @@ namespace Oblavel.BRIDATO.Tests
             foreach (DictionaryEntry entry in project.GetProjectTeamMembers(plugin.GetPartyCategories()))
                 if (entry.Value != null)
                     team.Add((Oblavel.BRIDATO.Domain.Shared.DomainModel.Projects.ITeamMember)entry.Value);
-            bool isForm = plugin.Template.AssemblyCode == 3 || plugin.Template.AssemblyCode == 5;
+            bool isForm = plugin.Template.IsForm();
             string file = plugin.DialogFillList != null
                 ? plugin.AssembleDraft(team, plugin.DialogFillList, isForm, false)
                 : plugin.AssembleDraft(team, isForm, false);
