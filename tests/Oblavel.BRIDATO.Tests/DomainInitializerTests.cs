@@ -1,5 +1,3 @@
-// PENDING: move to tests/Oblavel.BRIDATO.Tests/DomainInitializerTests.cs once Oblavel.BRIDATO.Utilities.Paths (settable PluginPath) is in
-// and DomainInitializer.cs and PluginProvider.cs are taken back into build/parts/009.props and 013.props. Passes with them (checked).
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -62,7 +60,7 @@ public class TestPlugin : IPlugin
             foreach (string dll in Directory.GetFiles(bin, "*.dll"))
                 if (!Path.GetFileName(dll).StartsWith("xunit", StringComparison.OrdinalIgnoreCase))
                     parameters.ReferencedAssemblies.Add(dll);
-            // the program's own assembly is Oblavel.BRIDATO.exe once the client is in the build
+            // the program's own assembly, where it is an exe (Oblavel.BRIDATO.exe), is not among the *.dll
             if (!parameters.ReferencedAssemblies.Contains(typeof(IPlugin).Assembly.Location))
                 parameters.ReferencedAssemblies.Add(typeof(IPlugin).Assembly.Location);
             string source = PluginSource.Replace("CODE", code).Replace("VERSION", version).Replace("TITLE", title);
