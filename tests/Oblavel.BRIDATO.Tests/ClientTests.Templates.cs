@@ -189,8 +189,8 @@ namespace Oblavel.BRIDATO.Tests
                 global::BRIDATO.UI.ProjectTreeViewWrapper tree = Field<global::BRIDATO.UI.ProjectTreeViewWrapper>(form, "_documentsProjectTreeView");
                 Domain.DataProvider.IDocumentProvider provider;
                 Assert.True(Domain.DomainModel.Projects.ProjectHelpers.GetProvider(tree.SelectedProject.Project, out provider));
-                string document = ((Domain.DomainModel.Documents.IDocument)provider.AddDocument(tree.SelectedFolder,
-                    new IO.Document.v1_0.DocumentProviderData(mine, Domain.DomainModel.Documents.DraftType.CopyFile, "A101-2017 Draft"))).Filename;
+                string document = provider.AddDocument(tree.SelectedFolder,
+                    new IO.Document.v1_0.DocumentProviderData(mine, Domain.DomainModel.Documents.DraftType.CopyFile, "A101-2017 Draft")).Filename;
                 string storage = Oblavel.BRIDATO.Utilities.DocumentDataMining.GetStorageName(document);
                 Assert.Equal(new[] { "A101-2017" }, Oblavel.BRIDATO.Utilities.DocumentDataMining.ReadStorage(storage, "DORVIVIO_TemplateCode"));
 
