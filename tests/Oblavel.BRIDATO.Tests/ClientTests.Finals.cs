@@ -464,9 +464,9 @@ namespace Oblavel.BRIDATO.Tests
                 using (var word = new Microsoft.Office.Word.WordApplication(Microsoft.Office.Word.WordApplication.StartupKind.CreateNew))
                 using (Microsoft.Office.Word.WordDocument document = word.OpenDocument(finalized, FileAccess.ReadWrite))
                 {
-                    Word.WordAutomation w = new Word.WordAutomation(word, document);
-                    w.SetCustomProperties(draft.Project, template, DocumentType.OWNERARCHITECT);
-                    w.SetBuiltinProperties(template, DocumentType.OWNERARCHITECTPROTOCOL);
+                    Word.WordAutomation automation = new Word.WordAutomation(word, document);
+                    automation.SetCustomProperties(draft.Project, template, DocumentType.OWNERARCHITECT);
+                    automation.SetBuiltinProperties(template, DocumentType.OWNERARCHITECTPROTOCOL);
                     document.Save();
                 }
                 string comments;

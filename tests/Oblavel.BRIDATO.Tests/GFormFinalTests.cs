@@ -105,10 +105,10 @@ namespace Oblavel.BRIDATO.Tests
             using (WordApplication word = new WordApplication(WordApplication.StartupKind.Invisible))
             using (WordDocument wordDocument = word.OpenDocument(document, FileAccess.ReadWrite))
             {
-                var w = new Oblavel.BRIDATO.Word.WordAutomation(word, wordDocument);
-                w.AppendFile(rtfFile);
+                var automation = new Oblavel.BRIDATO.Word.WordAutomation(word, wordDocument);
+                automation.AppendFile(rtfFile);
                 text = wordDocument.Content.Text;
-                Exception refused = Assert.ThrowsAny<Exception>(() => w.SetHeadersAndFooters(plugin.Template));
+                Exception refused = Assert.ThrowsAny<Exception>(() => automation.SetHeadersAndFooters(plugin.Template));
                 Assert.Contains("FooterID", refused.StackTrace);
                 wordDocument.Save();
             }
@@ -263,10 +263,10 @@ namespace Oblavel.BRIDATO.Tests
             using (WordApplication word = new WordApplication(WordApplication.StartupKind.Invisible))
             using (WordDocument wordDocument = word.OpenDocument(document, FileAccess.ReadWrite))
             {
-                var w = new Oblavel.BRIDATO.Word.WordAutomation(word, wordDocument);
-                w.AppendFile(rtfFile);
+                var automation = new Oblavel.BRIDATO.Word.WordAutomation(word, wordDocument);
+                automation.AppendFile(rtfFile);
                 string text = wordDocument.Content.Text;
-                Exception refused = Assert.ThrowsAny<Exception>(() => w.SetHeadersAndFooters(plugin.Template));
+                Exception refused = Assert.ThrowsAny<Exception>(() => automation.SetHeadersAndFooters(plugin.Template));
                 Assert.Contains("FooterID", refused.StackTrace);
                 return text;
             }
