@@ -1000,10 +1000,10 @@ namespace Oblavel.BRIDATO.DataEditor
 
         private void LinkRadioGroup18()
         {
-            Item19 = (RadioButton)DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_TitleOfSpecExhibit");
+            Item19 = DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_TitleOfSpecExhibit");
             Item19.BookmarkReplacementText = "";
             Item19.ExpectedBookmarkValue = "!NotEmpty";
-            Item20 = (RadioButton)DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_SpecificationsTable");
+            Item20 = DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_SpecificationsTable");
             Item20.BookmarkReplacementText = "";
             Item20.ExpectedBookmarkValue = "!NotEmpty";
             Item19.CheckedChanged += new System.EventHandler(Item19_CheckedChanged);
@@ -1049,10 +1049,10 @@ namespace Oblavel.BRIDATO.DataEditor
         }
         private void LinkRadioGroup25()
         {
-            Item26 = (RadioButton)DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_TitleOfDrawingsExhibit");
+            Item26 = DataEditorRadioGroup.CreateRadioButton("attached as exhibit", "bm_TitleOfDrawingsExhibit");
             Item26.BookmarkReplacementText = "";
             Item26.ExpectedBookmarkValue = "!NotEmpty";
-            Item27 = (RadioButton)DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_DrawingsTable");
+            Item27 = DataEditorRadioGroup.CreateRadioButton("listed as follows:", "bm_DrawingsTable");
             Item27.BookmarkReplacementText = "";
             Item27.ExpectedBookmarkValue = "!NotEmpty";
             Item26.CheckedChanged += new System.EventHandler(Item26_CheckedChanged);
@@ -1097,10 +1097,10 @@ namespace Oblavel.BRIDATO.DataEditor
         }
         private void LinkRadioGroup33()
         {
-            Item34 = (RadioButton)DataEditorRadioGroup.CreateRadioButton("within a specific number of calendar days from the date of commencement", "bm_SubstantialCompletionDate");
+            Item34 = DataEditorRadioGroup.CreateRadioButton("within a specific number of calendar days from the date of commencement", "bm_SubstantialCompletionDate");
             Item34.BookmarkReplacementText = "";
             Item34.ExpectedBookmarkValue = "!NotDate";
-            Item35 = (RadioButton)DataEditorRadioGroup.CreateRadioButton("on a specific Substantial Completion date", "bm_SubstantialCompletionDate");
+            Item35 = DataEditorRadioGroup.CreateRadioButton("on a specific Substantial Completion date", "bm_SubstantialCompletionDate");
             Item35.BookmarkReplacementText = "";
             Item35.ExpectedBookmarkValue = "!Date";
             Item34.CheckedChanged += new System.EventHandler(Item34_CheckedChanged);

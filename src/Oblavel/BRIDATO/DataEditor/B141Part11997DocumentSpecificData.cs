@@ -38,13 +38,13 @@ namespace Oblavel.BRIDATO.DataEditor
 
 		private void LinkRadioGroup12()
 		{
-			Item13 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("unknown at time of execution", "bm_ProjectBudget");
+			Item13 = DataEditorRadioGroup.CreateRadioButton("unknown at time of execution", "bm_ProjectBudget");
 			Item13.BookmarkReplacementText = "unknown at time of execution of this Agreement";
 			Item13.ExpectedBookmarkValue = "unknown at time of execution of this Agreement";
-			Item14 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("to be determined later by mutual agreement", "bm_ProjectBudget");
+			Item14 = DataEditorRadioGroup.CreateRadioButton("to be determined later by mutual agreement", "bm_ProjectBudget");
 			Item14.BookmarkReplacementText = "to be determined later by mutual agreement";
 			Item14.ExpectedBookmarkValue = "to be determined later by mutual agreement";
-			Item15 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("as follows:", "");
+			Item15 = DataEditorRadioGroup.CreateRadioButton("as follows:", "");
 			Item15.BookmarkReplacementText = "";
 			Item15.ExpectedBookmarkValue = "!NothingSelected";
 			Item13.CheckedChanged += new System.EventHandler(Item13_CheckedChanged);
@@ -98,13 +98,13 @@ namespace Oblavel.BRIDATO.DataEditor
 
 		private void LinkRadioGroup18()
 		{
-			Item19 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("unknown at time of execution", "bm_CostOfWorkBudget");
+			Item19 = DataEditorRadioGroup.CreateRadioButton("unknown at time of execution", "bm_CostOfWorkBudget");
 			Item19.BookmarkReplacementText = "unknown at time of execution of this Agreement";
 			Item19.ExpectedBookmarkValue = "unknown at time of execution of this Agreement";
-			Item20 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("to be determined later by mutual agreement", "bm_CostOfWorkBudget");
+			Item20 = DataEditorRadioGroup.CreateRadioButton("to be determined later by mutual agreement", "bm_CostOfWorkBudget");
 			Item20.BookmarkReplacementText = "to be determined later by mutual agreement";
 			Item20.ExpectedBookmarkValue = "to be determined later by mutual agreement";
-			Item21 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("as follows:", "");
+			Item21 = DataEditorRadioGroup.CreateRadioButton("as follows:", "");
 			Item21.BookmarkReplacementText = "";
 			Item21.ExpectedBookmarkValue = "!NothingSelected";
 			Item19.CheckedChanged += new System.EventHandler(Item19_CheckedChanged);
@@ -158,10 +158,10 @@ namespace Oblavel.BRIDATO.DataEditor
 
 		private void LinkRadioGroup38()
 		{
-			Item39 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("DORVIVIO A201, current as of the date of this Agreement", "bm_GeneralConditions");
+			Item39 = DataEditorRadioGroup.CreateRadioButton("DORVIVIO A201, current as of the date of this Agreement", "bm_GeneralConditions");
 			Item39.BookmarkReplacementText = "";
 			Item39.ExpectedBookmarkValue = "!Empty";
-			Item40 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("Other", "bm_GeneralConditions");
+			Item40 = DataEditorRadioGroup.CreateRadioButton("Other", "bm_GeneralConditions");
 			Item40.BookmarkReplacementText = "";
 			Item40.ExpectedBookmarkValue = "!NotEmpty";
 			Item39.CheckedChanged += new System.EventHandler(Item39_CheckedChanged);
@@ -200,10 +200,10 @@ namespace Oblavel.BRIDATO.DataEditor
 
 		private void LinkRadioGroup44()
 		{
-			Item45 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("Design and Contract Administration, DORVIVIO Document B141-1997", "bm_ScopeOfServicesOtherDocs");
+			Item45 = DataEditorRadioGroup.CreateRadioButton("Design and Contract Administration, DORVIVIO Document B141-1997", "bm_ScopeOfServicesOtherDocs");
 			Item45.BookmarkReplacementText = "";
 			Item45.ExpectedBookmarkValue = "!Empty";
-			Item46 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("Other", "bm_ScopeOfServicesOtherDocs");
+			Item46 = DataEditorRadioGroup.CreateRadioButton("Other", "bm_ScopeOfServicesOtherDocs");
 			Item46.BookmarkReplacementText = "";
 			Item46.ExpectedBookmarkValue = "!NotEmpty";
 			Item45.CheckedChanged += new System.EventHandler(Item45_CheckedChanged);
@@ -242,10 +242,10 @@ namespace Oblavel.BRIDATO.DataEditor
 
 		private void LinkRadioGroup69()
 		{
-			Item70 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("annual", "bm_BasisForInterest");
+			Item70 = DataEditorRadioGroup.CreateRadioButton("annual", "bm_BasisForInterest");
 			Item70.BookmarkReplacementText = "per annum";
 			Item70.ExpectedBookmarkValue = "per annum";
-			Item71 = (Oblavel.BRIDATO.UIControlLibrary.DataEditor.RadioButton)DataEditorRadioGroup.CreateRadioButton("monthly", "bm_BasisForInterest");
+			Item71 = DataEditorRadioGroup.CreateRadioButton("monthly", "bm_BasisForInterest");
 			Item71.BookmarkReplacementText = "monthly";
 			Item71.ExpectedBookmarkValue = "monthly";
 			Item70.CheckedChanged += new System.EventHandler(Item70_CheckedChanged);

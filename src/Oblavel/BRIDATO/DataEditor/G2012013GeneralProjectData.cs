@@ -81,7 +81,7 @@ namespace Oblavel.BRIDATO.DataEditor
         private void SynchButton_Clicked(object sender, BookmarkNameEventArgs e)
         {
             if (SynchButtonClicked != null)
-                SynchButtonClicked(sender, (BookmarkNameEventArgs)e);
+                SynchButtonClicked(sender, e);
         }
         private void HelpButton_Clicked(object sender, HelpTextEventArgs helpText)
         {
