@@ -40,10 +40,10 @@ namespace BRIDATO.UI
                 return;
             foreach (GroupingGrid grid in grids)
             {
-                grid.HeaderHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.HeaderHeight);
-                grid.GroupHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.GroupHeight);
-                grid.GroupDividerHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.GroupDividerHeight);
-                grid.RowHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.RowHeight);
+                grid.HeaderHeight = (int)LargeFontsCompatibility.ScaleY(grid.HeaderHeight);
+                grid.GroupHeight = (int)LargeFontsCompatibility.ScaleY(grid.GroupHeight);
+                grid.GroupDividerHeight = (int)LargeFontsCompatibility.ScaleY(grid.GroupDividerHeight);
+                grid.RowHeight = (int)LargeFontsCompatibility.ScaleY(grid.RowHeight);
             }
         }
 

@@ -600,7 +600,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
           {
             RefreshProjectsTree();
             UpdateNoProjectsAvailablePanel();
-            _documentsProjectTreeView.SelectedProject = (ProjectItem)selectedProjects[0];
+            _documentsProjectTreeView.SelectedProject = selectedProjects[0];
           }
           break;
       }

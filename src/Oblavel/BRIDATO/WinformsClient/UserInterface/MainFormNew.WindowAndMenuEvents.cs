@@ -846,7 +846,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             {
                 ProcessHandler handler = new ProcessHandler(null);
                 IProjectData projectData = GetSelectedProject(true);
-                document = (IDocument)handler.ConvertV3Draft(document, projectData.ID, projectData.Name);
+                document = handler.ConvertV3Draft(document, projectData.ID, projectData.Name);
                 return document;
             }
             else
