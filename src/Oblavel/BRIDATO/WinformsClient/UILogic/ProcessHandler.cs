@@ -796,15 +796,15 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                             Oblavel.BRIDATO.Word.PrintMode pMode;
                             switch (template.AssemblyCode)
                             {
-                                case 3:
+                                case (int)AssemblyType.WordForm:
                                     DOC_TYPE = DocumentType.WordFormFinal;
                                     pMode = Oblavel.BRIDATO.Word.PrintMode.Portrait;
                                     break;
-                                case 5:
+                                case (int)AssemblyType.WordFormLandscape:
                                     DOC_TYPE = DocumentType.WordFormLandscapeFinal;
                                     pMode = Oblavel.BRIDATO.Word.PrintMode.Landscape;
                                     break;
-                                case 7:
+                                case (int)AssemblyType.MixedPageOrientationPortraitLandscape:
                                     DOC_TYPE = DocumentType.Final;
                                     pMode = Oblavel.BRIDATO.Word.PrintMode.Mixed;
                                     break;
@@ -1029,15 +1029,15 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                             Oblavel.BRIDATO.Word.PrintMode pMode;
                             switch (template.AssemblyCode)
                             {
-                                case 3:
+                                case (int)AssemblyType.WordForm:
                                     DOC_TYPE = DocumentType.WordFormFinal;
                                     pMode = Oblavel.BRIDATO.Word.PrintMode.Portrait;
                                     break;
-                                case 5:
+                                case (int)AssemblyType.WordFormLandscape:
                                     DOC_TYPE = DocumentType.WordFormLandscapeFinal;
                                     pMode = Oblavel.BRIDATO.Word.PrintMode.Landscape;
                                     break;
-                                case 7:
+                                case (int)AssemblyType.MixedPageOrientationPortraitLandscape:
                                     DOC_TYPE = DocumentType.Final;
                                     pMode = Oblavel.BRIDATO.Word.PrintMode.Mixed;
                                     break;
@@ -1292,13 +1292,13 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                                     PrintMode pMode;
                                     switch (template.AssemblyCode)
                                     {
-                                        case 5:
+                                        case (int)AssemblyType.WordFormLandscape:
                                             pMode = PrintMode.Landscape;
                                             break;
-                                        case 7:
+                                        case (int)AssemblyType.MixedPageOrientationPortraitLandscape:
                                             pMode = PrintMode.Mixed;
                                             break;
-                                        case 6:
+                                        case (int)AssemblyType.AGCSpecialCase:
                                         default:
                                             pMode = PrintMode.Portrait;
                                             break;

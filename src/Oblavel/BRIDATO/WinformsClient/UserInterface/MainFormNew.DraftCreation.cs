@@ -561,8 +561,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
             IPluginManager m = PluginManager.Instance;
             IPlugin plugin = m.PluginFromTemplateCode(template.TemplateCode);
-            int assemblyCode = template.AssemblyCode;
-            if (assemblyCode == 3 || assemblyCode == 5)
+            if (template.IsForm())
             {
                 MessageBox.Show("A Form cannot be Customized");
                 return false;
