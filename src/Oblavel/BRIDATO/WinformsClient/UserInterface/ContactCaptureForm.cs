@@ -100,9 +100,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         void CmbBoxCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str = cmbCategory.Text;
+            string category = cmbCategory.Text;
             errorProviderCategory.SetError(cmbCategory, "");
-            if (string.IsNullOrEmpty(str) || str.Trim() == "")
+            if (string.IsNullOrEmpty(category) || category.Trim() == "")
             {
                 errorProviderCategory.SetError(cmbCategory, "Must choose a category.");
                 btnOK.Enabled = false;

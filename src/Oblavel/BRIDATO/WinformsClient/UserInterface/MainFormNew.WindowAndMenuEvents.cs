@@ -55,23 +55,23 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
                 if (uri.IsAbsoluteUri)
                 {
-                    string Location = p.Location;
-                    var temp = Location.Split('\\');
-                    int templength = temp.Length;
-                    string midPath = @"\" + temp[templength - 2] + @"\" + temp[templength - 1]; 
+                    string location = p.Location;
+                    var locationParts = location.Split('\\');
+                    int partCount = locationParts.Length;
+                    string midPath = @"\" + locationParts[partCount - 2] + @"\" + locationParts[partCount - 1]; 
                     string oldPath = prevActivePath + midPath;
                     string newPath = activePath + midPath;
 
-                    if (Location == oldPath) addProject = true;
-                    if (Location == newPath) addProject = true;
+                    if (location == oldPath) addProject = true;
+                    if (location == newPath) addProject = true;
                     if (!addProject) filesToDelete.Add(p);
                 }
             }
 
-            var filename = System.IO.File.Exists(CustomUserSettings.Instance.ActiveProjectsPath + "\\" + "Active Project Set.xml");
+            var activeProjectSetExists = System.IO.File.Exists(CustomUserSettings.Instance.ActiveProjectsPath + "\\" + "Active Project Set.xml");
             _pModProject.ClearAndRefreshProjectSet();
             var activeProjectSetList = _pModProject.ActiveProjectSet;
-            if (!filename)
+            if (!activeProjectSetExists)
             {
                 activeProjectSetList.AddRange(filesToDelete);
             }

@@ -381,9 +381,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         private void InitializeStandardTemplatesGroupingGrid()
         {
             List<ToolStripItem> items = new List<ToolStripItem>();
-            var item1 = CreateMenuItem("New Document", acNewDraftOnTemplate);
-            items.Add(item1);
-            item1.Font = new Font(Font, FontStyle.Bold);
+            var newDocumentItem = CreateMenuItem("New Document", acNewDraftOnTemplate);
+            items.Add(newDocumentItem);
+            newDocumentItem.Font = new Font(Font, FontStyle.Bold);
             items.Add(CreateMenuItem("Add To Favorites", acAddToFavourites));
             items.Add(CreateMenuItem("Customize Template", acCustomizeStandardTemplate));
             items.Add(CreateSeparator());
@@ -395,9 +395,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         private void InitializeCustomTemplatesGroupingGrid()
         {
             List<ToolStripItem> items = new List<ToolStripItem>();
-            var item1 = CreateMenuItem("New Document", acNewDraftOnTemplate);
-            items.Add(item1);
-            item1.Font = new Font(Font, FontStyle.Bold);
+            var newDocumentItem = CreateMenuItem("New Document", acNewDraftOnTemplate);
+            items.Add(newDocumentItem);
+            newDocumentItem.Font = new Font(Font, FontStyle.Bold);
             items.Add(CreateMenuItem("Add To Favorites", acAddToFavourites));
             items.Add(CreateMenuItem("Edit Template", acEditCustomTemplate));
             items.Add(CreateSeparator());
@@ -418,9 +418,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
         private void InitializeFavouriteTemplatesGroupingGrid()
         {
             List<ToolStripItem> items = new List<ToolStripItem>();
-            var item1 = CreateMenuItem("New Document", acNewDraftOnTemplate);
-            items.Add(item1);
-            item1.Font = new Font(Font, FontStyle.Bold);
+            var newDocumentItem = CreateMenuItem("New Document", acNewDraftOnTemplate);
+            items.Add(newDocumentItem);
+            newDocumentItem.Font = new Font(Font, FontStyle.Bold);
             items.Add(CreateSeparator());
             items.Add(CreateMenuItem("Rename", acRenameTemplate));
             items.Add(CreateMenuItem("Delete", acDeleteTemplate));
@@ -543,9 +543,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                     var button = control as Button;
                     if (button != null && button.ImageList != null)
                     {
-                        var t = button.ImageIndex;
+                        var imageIndex = button.ImageIndex;
                         button.ImageList = imgs;
-                        button.ImageIndex = t;
+                        button.ImageIndex = imageIndex;
                     }
                 }
                 ix++;
