@@ -478,10 +478,10 @@ namespace Oblavel.BRIDATO.UIControlLibrary
 
                 case  FieldFormat.NumbersAndWords:
                 case  FieldFormat.CurrencyAndWords:
-                string str = NumbersToWords.NumberToWords(this.TextBoxText);
+                string numberInWords = NumbersToWords.NumberToWords(this.TextBoxText);
 
                     string fullText;
-                    if (string.IsNullOrEmpty(str) || str.Trim() == "")
+                    if (string.IsNullOrEmpty(numberInWords) || numberInWords.Trim() == "")
                         fullText = string.Format("{0}{1} ({2}{3}){4}", this.PrefixedText,
                                 this.TextBoxText,
                                 this.FieldFormat == FieldFormat.CurrencyAndWords ? "$" : "",
@@ -489,7 +489,7 @@ namespace Oblavel.BRIDATO.UIControlLibrary
                                 this.SuffixedText);
                     else
                         fullText = string.Format("{0}{1} ({2}{3}){4}", this.PrefixedText,
-                            this.FieldFormat == FieldFormat.CurrencyAndWords ? NumbersToWords.CurrencyToWords(this.TextBoxText): str,
+                            this.FieldFormat == FieldFormat.CurrencyAndWords ? NumbersToWords.CurrencyToWords(this.TextBoxText): numberInWords,
                             this.FieldFormat == FieldFormat.CurrencyAndWords ? "$" : "",
                             textValue = Globalization.DecimalStringToString(this.TextBoxText.Replace("$", ""),
                             this.FieldFormat == FieldFormat.NumbersAndWords),// Any numeric is allowed in a currency as there will be a followin decimal because of the style

@@ -1126,8 +1126,8 @@ namespace Oblavel.BRIDATO.DataEditor.Forms
                 ClockCyclePerformanceCounter _cycles = new ClockCyclePerformanceCounter();
                 _cycles.ProcessCPU.Add();
 
-                var s = " (CPU {0:00} %)";
-                timer1.Tick += (a, b) => Text = _header + String.Format(s, _cycles.ProcessCPU[0]);
+                var cpuFormat = " (CPU {0:00} %)";
+                timer1.Tick += (a, b) => Text = _header + String.Format(cpuFormat, _cycles.ProcessCPU[0]);
                 timer1.Interval = 1000;
                 timer1.Enabled = true;
             }
@@ -1139,9 +1139,9 @@ namespace Oblavel.BRIDATO.DataEditor.Forms
 
                 MainTabs.FixedTabSize = LargeFontsCompatibility.Scale(MainTabs.FixedTabSize).ToSize();
 
-                var f = LargeFontsCompatibility.Hypotenuse;
-                loadingCircle1.InnerCircleRadius = (int)(loadingCircle1.InnerCircleRadius * f);
-                loadingCircle1.OuterCircleRadius = (int)(loadingCircle1.OuterCircleRadius * f);
+                var scale = LargeFontsCompatibility.Hypotenuse;
+                loadingCircle1.InnerCircleRadius = (int)(loadingCircle1.InnerCircleRadius * scale);
+                loadingCircle1.OuterCircleRadius = (int)(loadingCircle1.OuterCircleRadius * scale);
             }
 
             _editedControls = new HashSet<Control>();
