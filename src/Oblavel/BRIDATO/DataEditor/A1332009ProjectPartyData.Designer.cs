@@ -83,7 +83,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         #endregion
 
-        #region Contstructors and destructors
+        #region Constructors and destructors
 
         public A1332009ProjectPartyData() :
             base()

@@ -119,7 +119,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         #endregion
 
-        #region textbox and butotn event triggers
+        #region textbox and button event triggers
         /// <summary>Fires when the Control_Edited sub to send events when the control is edited.</summary>
         [Category("Action")]
         [Description("Fires when the control is edited.")]

@@ -74,7 +74,7 @@ namespace Oblavel.BRIDATO.DataEditor
         #endregion
         #endregion
 
-        #region INITILISATION
+        #region INITIALISATION
         public A2322009ProjectPartyData()
         {
             // This call is required by the Windows.Forms Designer.

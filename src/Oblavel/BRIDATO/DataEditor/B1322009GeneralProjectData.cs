@@ -20,7 +20,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
        
 
-        #region Event Deletegates and Events
+        #region Event Delegates and Events
 
         [Description("Fires when the control is edited.")]
         [Category("Action")]

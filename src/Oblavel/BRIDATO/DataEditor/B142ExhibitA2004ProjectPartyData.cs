@@ -11,7 +11,7 @@ namespace Oblavel.BRIDATO.DataEditor
   public class B142ExhibitA2004ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData
   {
 
-    #region Eventss
+    #region Events
 
     #region ControlEdited
 

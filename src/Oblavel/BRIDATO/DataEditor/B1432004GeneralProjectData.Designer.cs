@@ -30,7 +30,7 @@ namespace Oblavel.BRIDATO.DataEditor
         #endregion
         
 
-        #region Consstructor
+        #region Constructor
         
         public B1432004GeneralProjectData()
         {
@@ -38,7 +38,7 @@ namespace Oblavel.BRIDATO.DataEditor
             
         }
         #endregion
-        #region Event Invokation
+        #region Event Invocation
 		
 		private void TextBox_HeightChanged(object sender, EventArgs e)
 		{

@@ -13,7 +13,7 @@ namespace Oblavel.BRIDATO.DataEditor
     {
         private System.ComponentModel.IContainer components = null;
 
-        #region Private Variables - Which conrols send a raise event for the *****************************
+        #region Private Variables - Which controls send a raise event for the *****************************
 
         private EventHandler mytxt_outer_ControlEdited;
         private TextboxSelectedHandler mytxt_outer_TextboxSelected;

@@ -130,7 +130,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         #region Events
 
-        #region State managment
+        #region State management
 
         [Category("Action")]
         [Description("Fires when the control is edited.")]
@@ -178,7 +178,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         #region Event Handlers
 
-        #region State managment
+        #region State management
 
         private void TextBox_HeightChanged(object sender, EventArgs e)
         {

@@ -9,7 +9,7 @@ namespace Oblavel.BRIDATO.DataEditor
     public partial class B2102004ProjectPartyData : DataEditorPanel, IContactData, IGeneralProjectData
     {
 
-        #region EventDelcaration to communicatie up the chain
+        #region EventDeclaration to communicate up the chain
 
         [Description("Fires when the control is edited."), Category("Action")]
         public event EventHandler ControlEdited;

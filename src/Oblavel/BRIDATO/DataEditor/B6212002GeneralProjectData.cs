@@ -346,7 +346,7 @@ namespace Oblavel.BRIDATO.DataEditor
             this.ResumeLayout(false);
         }
 
-        #region explicit interface implimentations
+        #region explicit interface implementations
 
         event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
         {

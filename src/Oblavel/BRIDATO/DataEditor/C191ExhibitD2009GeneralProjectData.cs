@@ -19,7 +19,7 @@ namespace Oblavel.BRIDATO.DataEditor
 		
 		#region RequiredCodeForDataEditor
 		
-		#region eventevents
+		#region events
 
 		#region ControlEdited
 

@@ -145,7 +145,7 @@ namespace Oblavel.BRIDATO.DataEditor
         #endregion
 
 
-        #region Controlls and Components
+        #region Controls and Components
 
 
         Oblavel.BRIDATO.UIControlLibrary.DataEditorEditLabel Item12;

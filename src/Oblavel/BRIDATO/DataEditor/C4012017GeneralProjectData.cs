@@ -120,7 +120,7 @@ namespace Oblavel.BRIDATO.DataEditor
 
         #endregion
 
-        #region ControlInterfacecEvents
+        #region ControlInterfaceEvents
         event EventHandler<ShowDateTimePickerArgs> IGeneralProjectData.ShowDateTimePicker
         {
             add { base.ShowDateTimePicker += value; }

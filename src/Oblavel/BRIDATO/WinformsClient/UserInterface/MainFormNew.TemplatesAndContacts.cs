@@ -137,7 +137,7 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         #endregion
 
-        #region Toolstip panel button appearances
+        #region Toolstrip panel button appearances
 
         private void SetTmpDocumentNewButtonEnabled(bool Enabled)
         {
