@@ -1462,8 +1462,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UILogic
                             using (SecureString ss = SecurityUtilities.SS())
                             {
                                 newDocument.TrackRevisions = trackChangesPreference;
-                                Oblavel.BRIDATO.Word.WordAutomation wordAutomation1 = new Oblavel.BRIDATO.Word.WordAutomation(newDocument);
-                                wordAutomation1.LockSections(template);
+                                Oblavel.BRIDATO.Word.WordAutomation newDocumentAutomation = new Oblavel.BRIDATO.Word.WordAutomation(newDocument);
+                                newDocumentAutomation.LockSections(template);
 
                                 newDocument.Protect(ss);
 
