@@ -850,9 +850,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         void ClearAndRefreshCustomTemplates()
         {
-            foreach (IDocument custTemp in _pModTemplate.CustomListTemplates)
+            foreach (IDocument customTemplate in _pModTemplate.CustomListTemplates)
             {
-                _pModTemplate.CustomListTemplates.Remove(custTemp);
+                _pModTemplate.CustomListTemplates.Remove(customTemplate);
             }
 
             int count = _pModTemplate.CustomListTemplates.Count;
@@ -874,9 +874,8 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
             bool canKeepAlive = false;
 
             #region Capture all the active projects that should be retained
-            foreach(ProjectItem reprItem in activeSet)
+            foreach(ProjectItem projectItem in activeSet)
             {
-                ProjectItem projectItem = reprItem;
                 canKeepAlive = false;
 
                 Uri uri = new Uri(projectItem.Location, UriKind.RelativeOrAbsolute);
