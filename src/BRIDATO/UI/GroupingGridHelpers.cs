@@ -399,9 +399,9 @@ namespace BRIDATO.UI
         public static void RefreshGridControl<T>(GroupingGrid groupingGrid, System.Collections.Generic.IEnumerable<T> collection, bool reconcile)
         {
             object[] selectedRows = groupingGrid.SelectedRows;
-            System.Collections.Generic.List<T> castlist = (System.Collections.Generic.List<T>)groupingGrid.DataSource;
-            castlist.Clear();
-            castlist.AddRange(collection);
+            System.Collections.Generic.List<T> gridRows = (System.Collections.Generic.List<T>)groupingGrid.DataSource;
+            gridRows.Clear();
+            gridRows.AddRange(collection);
 
             try
             {

@@ -251,17 +251,17 @@ namespace Oblavel.Forms
                             break;
                         case ExceptionFormType.User:
                             {
-                                MessageBoxButtons btns = MessageBoxButtons.OK;
+                                MessageBoxButtons buttons = MessageBoxButtons.OK;
                                 MessageBoxIcon icon = MessageBoxIcon.Error;
                                 CustomUserException customUserException = except as CustomUserException;
 
                                 if (customUserException != null)
                                 {
-                                    btns = customUserException.Buttons;
+                                    buttons = customUserException.Buttons;
                                     icon = customUserException.Icon;
                                 }
 
-                                result = MessageBox.Show(Form.ActiveForm, except.Message, UserExceptionDialogTitle, btns, icon);
+                                result = MessageBox.Show(Form.ActiveForm, except.Message, UserExceptionDialogTitle, buttons, icon);
                             }
                             break;
                         default:

@@ -254,9 +254,9 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
                 PmodProjectManager.SaveProjectSet( _pModProject.ActiveProjectSet, Domain.DomainModel.Projects.ProjectManager.Instance.ActiveProjectSetProviders );
                 _pModProject.ProjectSelectionChanged( relinkedProjectItem );
                 _documentsProjectTreeView.SelectedProject = relinkedProjectItem;
-                MyBRIDATO.UI.ProjectsRecentlyAccessedDocuments pracs; pracs = this._recentlyAccessedDocuments.Find( projectItem ); ;
+                MyBRIDATO.UI.ProjectsRecentlyAccessedDocuments projectDocuments; projectDocuments = this._recentlyAccessedDocuments.Find( projectItem ); ;
 
-                if( pracs != null )
+                if( projectDocuments != null )
                 {
                     homePage.UpdateProjects( this._recentlyAccessedDocuments );
                 }
