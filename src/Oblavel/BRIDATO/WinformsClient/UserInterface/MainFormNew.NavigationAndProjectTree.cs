@@ -414,17 +414,17 @@ namespace Oblavel.BRIDATO.WinformsClient.UserInterface
 
         #region Tree events
 
-        private void ChangeSelectedProject(TreeNode nd)
+        private void ChangeSelectedProject(TreeNode selectedNode)
         {
             Timing.StartLogEventTime(Time.ProjectDialog);
 
-            if (nd == null)
+            if (selectedNode == null)
                 _projectNavigationText = "None";
             else
             {
-                _projectNavigationText = nd.Text;
+                _projectNavigationText = selectedNode.Text;
 
-                for (TreeNode node = nd; node.Parent != null; node = node.Parent)
+                for (TreeNode node = selectedNode; node.Parent != null; node = node.Parent)
                 {
                     _projectNavigationText = node.Parent.Text.ToString()
                                              + " > "
