@@ -40,10 +40,10 @@ namespace BRIDATO.UI
                 return;
             foreach (GroupingGrid grid in grids)
             {
-                grid.HeaderHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.HeaderHeight);
-                grid.GroupHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.GroupHeight);
-                grid.GroupDividerHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.GroupDividerHeight);
-                grid.RowHeight = (int)LargeFontsCompatibility.ScaleY((float)grid.RowHeight);
+                grid.HeaderHeight = (int)LargeFontsCompatibility.ScaleY(grid.HeaderHeight);
+                grid.GroupHeight = (int)LargeFontsCompatibility.ScaleY(grid.GroupHeight);
+                grid.GroupDividerHeight = (int)LargeFontsCompatibility.ScaleY(grid.GroupDividerHeight);
+                grid.RowHeight = (int)LargeFontsCompatibility.ScaleY(grid.RowHeight);
             }
         }
 
@@ -399,9 +399,9 @@ namespace BRIDATO.UI
         public static void RefreshGridControl<T>(GroupingGrid groupingGrid, System.Collections.Generic.IEnumerable<T> collection, bool reconcile)
         {
             object[] selectedRows = groupingGrid.SelectedRows;
-            System.Collections.Generic.List<T> castlist = (System.Collections.Generic.List<T>)groupingGrid.DataSource;
-            castlist.Clear();
-            castlist.AddRange(collection);
+            System.Collections.Generic.List<T> gridRows = (System.Collections.Generic.List<T>)groupingGrid.DataSource;
+            gridRows.Clear();
+            gridRows.AddRange(collection);
 
             try
             {
