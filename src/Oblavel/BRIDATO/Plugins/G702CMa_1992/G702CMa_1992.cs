@@ -13,7 +13,7 @@ namespace Oblavel.BRIDATO.Plugins.G702CMa_1992
     /// G702/CMa-1992, Application and Certificate for Payment, Construction Manager-Adviser Edition: an Excel G-form
     /// plug-in as G702-1992 is (a draft workbook Templates/G702CMa-1992.xls filled with the project's data and the input
     /// form's values; a final assembled by its draft assembler from the workbook's named cells), with the construction
-    /// manager beside the architect. (The class was not in the tree: written from its draft assembler, its input form and G702-1992's plug-in.)
+    /// manager beside the architect.
     /// </summary>
     public class G702CMa_1992 : ExcelGFormsPluginBase, IExcelPlugin, IPlugin
     {

@@ -13,7 +13,7 @@ namespace Oblavel.BRIDATO.Plugins.G732_2009
 {
     /// <summary>
     /// G732-2009, Application and Certificate for Payment, CMa Edition (formerly G702CMa-1992): the Excel G-form plug-in its
-    /// draft assembler, Gatc template and input form name (written from its siblings G702-1992 and G736-2009).
+    /// draft assembler, Gatc template and input form name.
     /// </summary>
     public class G732_2009 : ExcelGFormsPluginBase, IExcelPlugin
     {

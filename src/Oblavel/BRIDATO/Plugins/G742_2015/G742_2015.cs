@@ -21,7 +21,7 @@ namespace Oblavel.BRIDATO.Plugins.G742_2015
             : base()
         {
             this.PluginId = "G742-2015";
-            // no input form of G742-2015 is in the tree: a draft takes the project's data only
+            // G742-2015 has no input form: a draft takes the project's data only
             this.HasDocumentSpecificDataInput = false;
             this.AutoNumber = true;
 

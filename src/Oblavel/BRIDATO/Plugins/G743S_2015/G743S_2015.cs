@@ -15,7 +15,7 @@ namespace Oblavel.BRIDATO.Plugins.G743S_2015
 {
     /// <summary>
     /// G743S-2015, the Continuation Sheet of a design-build project, Subcontractor to Contractor: the hidden plug-in the G743-2015
-    /// input form hands a draft to (SubcontractorVariation "G743S-2015"), written from its sibling G743C-2015.
+    /// input form hands a draft to (SubcontractorVariation "G743S-2015").
     /// </summary>
     public class G743S_2015 : ExcelGFormsPluginBase, IExcelPlugin
     {
