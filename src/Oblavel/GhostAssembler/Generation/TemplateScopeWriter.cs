@@ -99,9 +99,9 @@ namespace Oblavel.GhostAssembler.Generation
             Variable v = scopeWriter.DeclareVariable(value.Type, name);
             this.availableVariables[variable] = v;
             _namesOfVariables.Add(variable, v);
-            string name2 = name + "_set";
-            Variable flag = scopeWriter.DeclareAndAssign(name2, new ConstantExpression(false, TypeReference.Boolean));
-            _unsetVariableTracking.Add(variable, flag);
+            string isSetName = name + "_set";
+            Variable isSet = scopeWriter.DeclareAndAssign(isSetName, new ConstantExpression(false, TypeReference.Boolean));
+            _unsetVariableTracking.Add(variable, isSet);
 
         }
 

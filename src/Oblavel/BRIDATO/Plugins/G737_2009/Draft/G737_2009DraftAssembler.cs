@@ -78,16 +78,16 @@ namespace Oblavel.BRIDATO.Plugins.G737_2009.Draft
             string PeriodFrom = resultRanges["PeriodFrom"].ToString();
             string PeriodTo = resultRanges["PeriodTo"].ToString(); //toDate
 
-            string value4 = resultRanges["ArchitectProjectNumber"].ToString();
-            string value5 = resultRanges["ContractorProjectNumber"].ToString();
+            string architectProjectNumber = resultRanges["ArchitectProjectNumber"].ToString();
+            string contractorProjectNumber = resultRanges["ContractorProjectNumber"].ToString();
 
             List<List<string>> dataList = ((List<List<string>>)resultRanges["TableStart:TableEnd"]);
             
         
 
             IText t = new Text(" ");
-            IParty firstParty = new Party(t, t, t, new Text(value4), null, null, null, t, false, false, t, t, null, null, null);
-            IParty secParty = new Party(t, t, t, new Text(value5), null, null, null, t, false, false, t, t, null, null, null);
+            IParty firstParty = new Party(t, t, t, new Text(architectProjectNumber), null, null, null, t, false, false, t, t, null, null, null);
+            IParty secParty = new Party(t, t, t, new Text(contractorProjectNumber), null, null, null, t, false, false, t, t, null, null, null);
 
 
                 /////////////////////////Remove empty rows/////////////////////////////////////////////
