@@ -252,7 +252,7 @@ namespace Oblavel.BRIDATO.Plugins.G701CMa_1992
 
 			public string DistConstructionManager
 			{
-				get { return this._g701.DistContructionManager; }
+				get { return this._g701.DistConstructionManager; }
 			}
 
 			public string DistArchitect

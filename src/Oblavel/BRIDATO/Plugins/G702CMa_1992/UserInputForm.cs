@@ -395,9 +395,9 @@ namespace Oblavel.BRIDATO.Plugins.G702CMa_1992
 				get { return _g702CMa.DistOwner; }
 			}
 
-			public string DistContructionManager
+			public string DistConstructionManager
 			{
-				get { return _g702CMa.DistContructionManager; }
+				get { return _g702CMa.DistConstructionManager; }
 			}
 
 			public string DistArchitect
@@ -516,7 +516,7 @@ namespace Oblavel.BRIDATO.Plugins.G702CMa_1992
 				_dialogFillList["ContractFor"] = _contractFor;
 				_dialogFillList["ContractDate"] = _contractDate;
 				_dialogFillList["Owner"] = (((G702CMaComboboxItem)cmbG702CMa.SelectedItem).DistOwner);
-				_dialogFillList["ConstructionManager"] = (((G702CMaComboboxItem)cmbG702CMa.SelectedItem).DistContructionManager);
+				_dialogFillList["ConstructionManager"] = (((G702CMaComboboxItem)cmbG702CMa.SelectedItem).DistConstructionManager);
 				_dialogFillList["Architect"] = (((G702CMaComboboxItem)cmbG702CMa.SelectedItem).DistArchitect);
 				_dialogFillList["Contractor"] = (((G702CMaComboboxItem)cmbG702CMa.SelectedItem).DistContractor);
 				_dialogFillList["Field"] = (((G702CMaComboboxItem)cmbG702CMa.SelectedItem).DistField);

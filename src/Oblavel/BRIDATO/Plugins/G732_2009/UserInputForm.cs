@@ -296,7 +296,7 @@ namespace Oblavel.BRIDATO.Plugins.G732_2009
                 _dialogFillList["ContractDate"] = _contractDate;
 
                 _dialogFillList["Owner"] = ((G732ComboboxItem)cmbG732.SelectedItem).DistOwner;
-                _dialogFillList["ConstructionManager"] = ((G732ComboboxItem)cmbG732.SelectedItem).DistContructionManager;
+                _dialogFillList["ConstructionManager"] = ((G732ComboboxItem)cmbG732.SelectedItem).DistConstructionManager;
                 _dialogFillList["Architect"] = ((G732ComboboxItem)cmbG732.SelectedItem).DistArchitect;
                 _dialogFillList["Contractor"] = ((G732ComboboxItem)cmbG732.SelectedItem).DistContractor;
                 _dialogFillList["Field"] = ((G732ComboboxItem)cmbG732.SelectedItem).DistField;
@@ -434,9 +434,9 @@ namespace Oblavel.BRIDATO.Plugins.G732_2009
                 get { return _g732.DistOwner; }
             }
 
-            public string DistContructionManager
+            public string DistConstructionManager
             {
-                get { return _g732.DistContructionManager; }
+                get { return _g732.DistConstructionManager; }
             }
 
             public string DistArchitect

@@ -293,7 +293,7 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009
 			if (cbxImportG736.Checked && cmbG736.SelectedItem != null)
 			{
 				_dialogFillList["Owner"] = ((G736ComboboxItem)cmbG736.SelectedItem).DistOwner;
-				_dialogFillList["ConstructionManager"] = ((G736ComboboxItem)cmbG736.SelectedItem).DistContructionManager;
+				_dialogFillList["ConstructionManager"] = ((G736ComboboxItem)cmbG736.SelectedItem).DistConstructionManager;
 				_dialogFillList["Architect"] = ((G736ComboboxItem)cmbG736.SelectedItem).DistArchitect;
 				_dialogFillList["Other"] = ((G736ComboboxItem)cmbG736.SelectedItem).DistOther;
 				_dialogFillList["OtherDescription"] = ((G736ComboboxItem)cmbG736.SelectedItem).DistOtherDescription;
@@ -414,11 +414,11 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009
 				}
 			}
 
-			public string DistContructionManager
+			public string DistConstructionManager
 			{
 				get
 				{
-					return _g736CMa.DistContructionManager;
+					return _g736CMa.DistConstructionManager;
 				}
 			}
 

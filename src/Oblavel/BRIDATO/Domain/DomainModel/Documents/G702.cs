@@ -14,7 +14,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         private string _contractFor;
         private string _contractDate;
         private string _distOwner;
-        private string _distContructionManager;
+        private string _distConstructionManager;
         private string _distArchitect;
         private string _distContractor;
         private string _distField;
@@ -68,10 +68,10 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
             set { _distOwner = value; }
         }
 
-        public string DistContructionManager
+        public string DistConstructionManager
         {
-            get { Populate(); return _distContructionManager; }
-            set { _distContructionManager = value; }
+            get { Populate(); return _distConstructionManager; }
+            set { _distConstructionManager = value; }
         }
 
         public string DistArchitect

@@ -8,7 +8,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
     public class G722 : GForm, IG722
     {
         private string _distOwner;
-        private string _distContructionManager;
+        private string _distConstructionManager;
         private string _distArchitect;
         private string _distOther;
         private string _distOtherDescription;
@@ -24,10 +24,10 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
             set { _distOwner = value; }
         }
 
-        public string DistContructionManager
+        public string DistConstructionManager
         {
-            get { Populate(); return _distContructionManager; }
-            set { _distContructionManager = value; }
+            get { Populate(); return _distConstructionManager; }
+            set { _distConstructionManager = value; }
         }
 
         public string DistArchitect

@@ -12,7 +12,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
         string ContractFor { get; }
         string ContractDate { get; }
         string DistOwner { get; }
-        string DistContructionManager { get; }
+        string DistConstructionManager { get; }
         string DistArchitect { get; }
         string DistContractor { get; }
         string DistField { get; }

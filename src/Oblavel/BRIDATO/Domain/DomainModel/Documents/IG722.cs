@@ -8,7 +8,7 @@ namespace Oblavel.BRIDATO.Domain.DomainModel.Documents
     public interface IG722 : IGForm
     {
         string DistOwner { get; }
-        string DistContructionManager { get; }
+        string DistConstructionManager { get; }
         string DistArchitect { get; }
         string DistOther { get; }
         string DistOtherDescription { get; }

@@ -353,7 +353,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 /// distribution list
                 ///
                 g701.DistOwner = "";
-                g701.DistContructionManager = "";
+                g701.DistConstructionManager = "";
                 g701.DistArchitect = "";
                 g701.DistContractor = "";
                 g701.DistField = "";
@@ -362,7 +362,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 if (value != null)
                 {
                     if (value.Contains("Owner")) g701.DistOwner = "1";
-                    if (value.Contains("Construction Manager")) g701.DistContructionManager = "1";
+                    if (value.Contains("Construction Manager")) g701.DistConstructionManager = "1";
                     if (value.Contains("Architect")) g701.DistArchitect = "1";
                     if (value.Contains("Contractor")) g701.DistContractor = "1";
                     if (value.Contains("Field")) g701.DistField = "1";
@@ -490,7 +490,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 /// distribution list
                 ///
                 g702.DistOwner = "";
-                g702.DistContructionManager = "";
+                g702.DistConstructionManager = "";
                 g702.DistArchitect = "";
                 g702.DistContractor = "";
                 g702.DistField = "";
@@ -499,7 +499,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 if (value != null)
                 {
                     if (value.Contains("Owner")) g702.DistOwner = "X";
-                    if (value.Contains("Construction Manager")) g702.DistContructionManager = "X";
+                    if (value.Contains("Construction Manager")) g702.DistConstructionManager = "X";
                     if (value.Contains("Architect")) g702.DistArchitect = "X";
                     if (value.Contains("Contractor")) g702.DistContractor = "X";
                     if (value.Contains("Field")) g702.DistField = "X";
@@ -607,7 +607,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 /// distribution list
                 ///
                 g722.DistOwner = "";
-                g722.DistContructionManager = "";
+                g722.DistConstructionManager = "";
                 g722.DistArchitect = "";
 
                 /// 
@@ -623,7 +623,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 if (value != null)
                 {
                     if (value.Contains("Owner")) g722.DistOwner = "X";
-                    if (value.Contains("Construction Manager")) g722.DistContructionManager = "X";
+                    if (value.Contains("Construction Manager")) g722.DistConstructionManager = "X";
                     if (value.Contains("Architect")) g722.DistArchitect = "X";
                     if (value.Contains("Other")) g722.DistOther = "X";
                 }
