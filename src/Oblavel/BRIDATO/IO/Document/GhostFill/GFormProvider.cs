@@ -963,11 +963,11 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalWorkCompletedNow"));
             if (!Double.TryParse(value, out amount))
                 amount = 0d;
-            double amountTwo;
+            double amountPrevious;
             value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalWorkCompletedPrevious"));
-            if (!Double.TryParse(value, out amountTwo))
-                amountTwo = 0d;
-            g703.CompletedWork = amount + amountTwo;
+            if (!Double.TryParse(value, out amountPrevious))
+                amountPrevious = 0d;
+            g703.CompletedWork = amount + amountPrevious;
 
             value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalMaterialsStored"));
             if (!Double.TryParse(value, out amount))
