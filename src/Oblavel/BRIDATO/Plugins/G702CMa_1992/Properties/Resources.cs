@@ -21,8 +21,7 @@ namespace Oblavel.BRIDATO.Plugins.G702CMa_1992.Properties
         {
             get
             {
-                object objectValue = ResourceManager.GetObject("DORVIVIOLogo", resourceCulture);
-                return (Bitmap) objectValue;
+                return (Bitmap) ResourceManager.GetObject("DORVIVIOLogo", resourceCulture);
             }
         }
 

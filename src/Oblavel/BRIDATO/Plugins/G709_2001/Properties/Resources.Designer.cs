@@ -49,8 +49,7 @@ namespace Oblavel.BRIDATO.Plugins.G709_2001.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("DORVIVIOLogo", resourceCulture);
-                return (Bitmap) obj2;
+                return (Bitmap) ResourceManager.GetObject("DORVIVIOLogo", resourceCulture);
             }
         }
     }
