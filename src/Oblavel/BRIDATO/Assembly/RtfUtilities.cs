@@ -34,17 +34,17 @@ namespace Oblavel.BRIDATO.Assembly
 
 			for (int i = list.Count - 1; i >= 0; i--)
 			{				
-				AttributeInfo<MarkupAttribute> _info = list[i];
-			    doc.Body[_info.Range] = "  ";
+				AttributeInfo<MarkupAttribute> info = list[i];
+			    doc.Body[info.Range] = "  ";
 			}
 			
 			// Serialize the doc
-			MemoryStream _theStream = new MemoryStream();
-			DocumentModelSerializer.Serialize(doc, _theStream);
-			_theStream.Flush();
-			string _result = Encoding.ASCII.GetString(_theStream.ToArray());
+			MemoryStream theStream = new MemoryStream();
+			DocumentModelSerializer.Serialize(doc, theStream);
+			theStream.Flush();
+			string result = Encoding.ASCII.GetString(theStream.ToArray());
 
-			return _result;
+			return result;
 		}
 
         public static Hashtable ExtractDocumentMarkupAttributes(IDocumentModel doc)
@@ -59,8 +59,8 @@ namespace Oblavel.BRIDATO.Assembly
 
             for (int i = list.Count - 1; i >= 0; i--)
             {
-                AttributeInfo<MarkupAttribute> _info = list[i];
-                MarkupAttribute attr = _info.Attribute;
+                AttributeInfo<MarkupAttribute> info = list[i];
+                MarkupAttribute attr = info.Attribute;
 
                 if(attr.FillPoint != null)
                 {
@@ -112,15 +112,15 @@ namespace Oblavel.BRIDATO.Assembly
 			}
 
             // final serialize
-            string _result = null;
+            string result = null;
              using(MemoryStream theStream = new MemoryStream())
             {
                 DocumentModelSerializer.Serialize(doc, theStream);
                 theStream.Flush();
-                _result = Encoding.ASCII.GetString(theStream.ToArray());
+                result = Encoding.ASCII.GetString(theStream.ToArray());
             }
 
-            RtfDocument theDoc = new RtfDocument(_result);            
+            RtfDocument theDoc = new RtfDocument(result);            
             InsertRtfObjects(theDoc.Section1);            
             
             theDoc = new RtfDocument(theDoc.ToString());            
@@ -213,8 +213,8 @@ namespace Oblavel.BRIDATO.Assembly
                                 }
 
                                 otherChar.SetParagraphNestingLevel(0);
-                                StringBuilder _prevValue = new StringBuilder();
-                                otherChar.WriteRichText(_prevValue);
+                                StringBuilder prevValue = new StringBuilder();
+                                otherChar.WriteRichText(prevValue);
                                 otherChar.PlainText = "";
 
                                 string form1Limit = "";
@@ -223,7 +223,7 @@ namespace Oblavel.BRIDATO.Assembly
                                 RtfDumbObject fieldStuff = new RtfDumbObject(charText.Context);
                     			fieldStuff.Control = RtfControlID.field;
                                 fieldStuff.Data = @"{\field\fldlock{\*\fldinst\pard\ql\li0\ri0\widctlpar\aspalpha\aspnum\faauto0\adjustright\rin0\lin0\ltrpar\rtlch\fcs1\af0\alang1025\ltrch\fcs0\lang2057\langfe2057\cgrid0\langnp2057\langfenp2057{\rtlch\fcs1\af0\ltrch\fcs0  FORMTEXT }{\rtlch\fcs1\af0\ltrch\fcs0 {{\*\datafield 000000001400000005546578743100000000000000000000000000}}}{\rtlch\fcs1\af0\ltrch\fcs0 {{\formfield " +
-                                    @"{\fftype0\fftypetxt0" + form1Limit + @"\ffhps20{\*\ffname " + bookmarkName + @"}}}}}}{\fldrslt\pard\ql\li0\ri0\widctlpar\aspalpha\aspnum\faauto0\adjustright\rin0\lin0\ltrpar\rtlch\fcs1\af0\alang1025\ltrch\fcs0\lang2057\langfe2057\cgrid0\langnp2057\langfenp2057" + _prevValue.ToString() + @"}}";
+                                    @"{\fftype0\fftypetxt0" + form1Limit + @"\ffhps20{\*\ffname " + bookmarkName + @"}}}}}}{\fldrslt\pard\ql\li0\ri0\widctlpar\aspalpha\aspnum\faauto0\adjustright\rin0\lin0\ltrpar\rtlch\fcs1\af0\alang1025\ltrch\fcs0\lang2057\langfe2057\cgrid0\langnp2057\langfenp2057" + prevValue.ToString() + @"}}";
 
                                 otherChar.InsertChild(fieldStuff);
                             }

@@ -32,8 +32,8 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009.Draft {
         {
 
             Oblavel.BRIDATO.Domain.Plugins.DocumentPackage documentPackage = new Oblavel.BRIDATO.Domain.Plugins.DocumentPackage();
-            var _templateN = _templates.G736_2009;
-            documentPackage.BinaryTemplate = _templateN;
+            var template = _templates.G736_2009;
+            documentPackage.BinaryTemplate = template;
             List<string> rangesNames = new List<string>();
          
 
@@ -265,7 +265,7 @@ namespace Oblavel.BRIDATO.Plugins.G736_2009.Draft {
                                                       constructionManager,
                                                       projectSummary);
                                                         
-            TextLayout.IDocumentModel documentModel = _templateN.Assemble(templateData);
+            TextLayout.IDocumentModel documentModel = template.Assemble(templateData);
             documentPackage.DocumentModel = documentModel;
 
             return documentPackage;

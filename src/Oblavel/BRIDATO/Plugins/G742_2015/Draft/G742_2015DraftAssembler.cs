@@ -400,7 +400,7 @@ namespace Oblavel.BRIDATO.Plugins.G742_2015.Draft
                 new Text(OtherDescription)
                 );
 
-            var _Project = new Oblavel.BRIDATO.Assembly.Project(
+            var project = new Oblavel.BRIDATO.Assembly.Project(
                 ProjectName,
                 myBlankText,
                 null,
@@ -412,7 +412,7 @@ namespace Oblavel.BRIDATO.Plugins.G742_2015.Draft
                 );
 
             var DHProvider = new DMProvider(
-                _Project,
+                project,
                 Contract,
                 null,//LettingContract,
                 ConstructionContract,

@@ -58,8 +58,8 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version1
                     }
                 }
 
-                var _conversionMembers = codeMap.ConversionMembers.Pairs;
-                foreach (var kvp in _conversionMembers) {
+                var conversionMembers = codeMap.ConversionMembers.Pairs;
+                foreach (var kvp in conversionMembers) {
                     if (kvp.Key.Owner.VersionIdentifier == conceptLibrary.VersionIdentifier) {
                         codeMember = codeMap.ConversionMembers[kvp.Key, kvp.Value];
                         var map = new twoItemsMemberMapAnnotationElt();
