@@ -19,7 +19,7 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
 
         #region Helper Methods
 
-        private string GetContactLibrarypath() {
+        private string GetContactLibraryPath() {
             return BridatoPaths.MyContactsPath ;
         }
 
@@ -41,17 +41,17 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
         }
 
         private void LoadContacts(List<IContact> contacts) {
-            string _contractsFolderLibraryPath = GetContactLibrarypath();
-            if (!Directory.Exists(_contractsFolderLibraryPath))
+            string contactLibraryPath = GetContactLibraryPath();
+            if (!Directory.Exists(contactLibraryPath))
                 return;
 
-            List<string> lstFiles = new List<string>(Directory.GetFiles(_contractsFolderLibraryPath, "*.xml"));
+            List<string> lstFiles = new List<string>(Directory.GetFiles(contactLibraryPath, "*.xml"));
 
-            IContact o;
+            IContact contact;
             foreach (string filename in lstFiles) {
                 try {
-                    o = Deserialize(filename);
-                    contacts.Add(o);
+                    contact = Deserialize(filename);
+                    contacts.Add(contact);
                 }
                 catch (Exception ex) {
                     Trace.WriteLine(new string('_', 80));
@@ -65,10 +65,10 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
             using (FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read)) {
 
                 try {
-                    IContact pro = Serializer.Deserialize(stream, Version);
-                    _filenameLookup[pro.ID] = filename;
+                    IContact contact = Serializer.Deserialize(stream, Version);
+                    _filenameLookup[contact.ID] = filename;
 
-                    return pro;
+                    return contact;
                 }
                 catch (Exception ex) {
                     Trace.WriteLine(new string('_', 80));
@@ -94,7 +94,7 @@ namespace Oblavel.BRIDATO.IO.Contact.v1_0 {
                 if (string.IsNullOrEmpty(contact.Name))
                     throw new InvalidOperationException("contact name is invalid");
 
-                string path = GetContactLibrarypath();
+                string path = GetContactLibraryPath();
                 filename = BridatoFileName.ConstructContactFileName(contact.Name, path, ".xml");
             }
 
