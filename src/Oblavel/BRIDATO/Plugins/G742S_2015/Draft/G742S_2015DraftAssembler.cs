@@ -43,8 +43,8 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
       DocumentPackage package = new DocumentPackage();
 
       // initialize the Ghost Assembler document and set it on the package
-      IBinaryTemplate document = _templates.G742S_2015;
-      package.BinaryTemplate = document;
+      IBinaryTemplate template = _templates.G742S_2015;
+      package.BinaryTemplate = template;
 
       // Define the template fields to load into the tCell property
       // These field names must correspond to those found in the Ghost Assembler template definition
@@ -297,7 +297,7 @@ namespace Oblavel.BRIDATO.Plugins.G742S_2015.Draft {
                                            cs, ownerParty, null, generalContractor, subContractor, null, designBuilderParty);
 
       // create the DocumentModel object that TextLayout will use to create the document
-      IDocumentModel doc = document.Assemble(provider);
+      IDocumentModel doc = template.Assemble(provider);
 
       // set the DocumentModel on the package
       package.DocumentModel = doc;
