@@ -86,9 +86,8 @@ namespace Oblavel.BRIDATO.Plugins.G737_2009 {
         public Oblavel.TextLayout.IDocumentModel OriginalDocument
         {
             get {
-                Oblavel.BRIDATO.Plugins.G737_2009.Gatc.G7372009Template _templates = new Oblavel.BRIDATO.Plugins.G737_2009.Gatc.G7372009Template();
-                var _template = _templates.G737_2009;
-                return _template.OriginalDocument; 
+                Oblavel.BRIDATO.Plugins.G737_2009.Gatc.G7372009Template templates = new Oblavel.BRIDATO.Plugins.G737_2009.Gatc.G7372009Template();
+                return templates.G737_2009.OriginalDocument; 
             }
         }
         #endregion

@@ -92,8 +92,7 @@ namespace Oblavel.GhostAssembler.Generation.AssemblyBuilder
 			{
 				if (_originalDocument == null)
 				{
-					IRawDocument originalDocument = DocumentSerializer.Deserialize(GetDocumentFromResourceBlob((byte[])_resourceManager.GetObject(_resource)));
-					_originalDocument = originalDocument;
+					_originalDocument = DocumentSerializer.Deserialize(GetDocumentFromResourceBlob((byte[])_resourceManager.GetObject(_resource)));
 				}
 				return _originalDocument;
 			}
