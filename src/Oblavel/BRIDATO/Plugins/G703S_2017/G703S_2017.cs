@@ -167,7 +167,7 @@ namespace Oblavel.BRIDATO.Plugins.G703S_2017
             }
         }
         #endregion
-        #region interface backwards compadibility
+        #region interface backwards compatibility
         /// <summary>
         /// Explicit implementation of the IExcelPlugin.AddSheetFillList method.
         /// </summary>

@@ -89,7 +89,7 @@ namespace Oblavel.BRIDATO.Plugins.G723CMa_1992
         }
         #endregion
 
-        #region IExcelPlugin memebers
+        #region IExcelPlugin members
 
         public IExcelProvider ExcelProvider
         {

@@ -191,7 +191,7 @@ namespace Oblavel.BRIDATO.Plugins.PluginBase
         }
         #endregion
 
-        #region CreatTempFile
+        #region CreateTempFile
         private string CreateTempFile(Stream resourceStream, string tempFile)
         {
             BinaryReader binReader = new BinaryReader(resourceStream);
