@@ -263,7 +263,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 switch (version)
                 {
                     case "4.3.10.580":
-                        Populate1(documentElement, g703); break;
+                        PopulateFromEmbeddedXml(documentElement, g703); break;
 
                     case "4.3.9.580":
                     case "4.8.2.896":
@@ -272,12 +272,12 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     case "5.0.5.985":
                     case "5.1.6.1077":
                     case "5.1.7.1078":
-                        Populate2(documentElement, g703);
+                        PopulateFromElements(documentElement, g703);
                         break;
                     default:
                         try
                         {
-                            Populate2(documentElement, g703);
+                            PopulateFromElements(documentElement, g703);
                         }
                         catch (Exception e)
                         {
@@ -552,7 +552,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 {
 
                     case "4.3.10.580":
-                        Populate1(documentElement, g703);
+                        PopulateFromEmbeddedXml(documentElement, g703);
                         break;
 
                     case "4.3.9.580":
@@ -562,13 +562,13 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     case "5.0.5.985":
                     case "5.1.6.1077":
                     case "5.1.7.1078":
-                        Populate2(documentElement, g703);
+                        PopulateFromElements(documentElement, g703);
                         break;
 
                     default:
                         try
                         {
-                            Populate2(documentElement, g703);
+                            PopulateFromElements(documentElement, g703);
                         }
                         catch (Exception e)
                         {
@@ -669,11 +669,11 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
                 g723.Matrix = new List<List<string>>();
 
-                Populate2(documentElement, g723);
+                PopulateFromElements(documentElement, g723);
             }
         }
 
-        private void Populate1(XmlNode node, G703 g703)
+        private void PopulateFromEmbeddedXml(XmlNode node, G703 g703)
         {
             #region Setup
             string value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "XML"));
@@ -788,7 +788,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             #endregion
         }
 
-        private void Populate1(XmlNode node, G723 g723)
+        private void PopulateFromEmbeddedXml(XmlNode node, G723 g723)
         {
             #region Setup
             string value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "XML"));
@@ -921,7 +921,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             }
         }
 
-        private void Populate2(XmlNode node, G703 g703)
+        private void PopulateFromElements(XmlNode node, G703 g703)
         {
             #region setup Nomenclature
             string[] nomenclature = new string[]
@@ -998,7 +998,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             #endregion
         }
 
-        private void Populate2(XmlNode node, G723 g723)
+        private void PopulateFromElements(XmlNode node, G723 g723)
         {
             #region setup Nomenclature
             string[] nomenclature = new string[]
