@@ -133,74 +133,74 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version2
                         TypeDescription type = new TypeDescription(elt.type.@namespace, elt.type.name);
                         map.SetConceptType(concept, type);
                     }
-                    foreach (itemTypeMapAnnotationElt elt2 in current.listItemTypes)
+                    foreach (itemTypeMapAnnotationElt elt in current.listItemTypes)
                     {
-                        IListConcept concept2 = ConceptLibraryHelper.GetItemWithId(elt2.source, sourceLibrary.Concepts) as IListConcept;
-                        TypeDescription description2 = new TypeDescription(elt2.type.@namespace, elt2.type.name);
-                        map.SetListConceptItemType(concept2, description2);
+                        IListConcept listConcept = ConceptLibraryHelper.GetItemWithId(elt.source, sourceLibrary.Concepts) as IListConcept;
+                        TypeDescription type = new TypeDescription(elt.type.@namespace, elt.type.name);
+                        map.SetListConceptItemType(listConcept, type);
                     }
-                    foreach (twoItemsMemberMapAnnotationElt elt3 in current.listItemMembers)
+                    foreach (twoItemsMemberMapAnnotationElt elt in current.listItemMembers)
                     {
-                        IListConcept concept3 = ConceptLibraryHelper.GetItemWithId(elt3.source, sourceLibrary.Concepts) as IListConcept;
-                        MemberDescription description3 = new MemberDescription(elt3.member.name);
-                        map.SetListConceptItemKindMember(new KeyValuePair<IListConcept, IConcept>(concept3, ConceptLibraryHelper.GetItemWithId(elt3.source2, sourceLibrary.Concepts)), description3);
+                        IListConcept listConcept = ConceptLibraryHelper.GetItemWithId(elt.source, sourceLibrary.Concepts) as IListConcept;
+                        MemberDescription member = new MemberDescription(elt.member.name);
+                        map.SetListConceptItemKindMember(new KeyValuePair<IListConcept, IConcept>(listConcept, ConceptLibraryHelper.GetItemWithId(elt.source2, sourceLibrary.Concepts)), member);
                     }
-                    foreach (twoItemsMemberMapAnnotationElt elt4 in current.listItemConversions)
+                    foreach (twoItemsMemberMapAnnotationElt elt in current.listItemConversions)
                     {
-                        IListConcept concept4 = ConceptLibraryHelper.GetItemWithId(elt4.source, sourceLibrary.Concepts) as IListConcept;
-                        MemberDescription description4 = new MemberDescription(elt4.member.name);
-                        map.SetListConceptItemConversionMember(new KeyValuePair<IListConcept, IListConcept>(concept4, ConceptLibraryHelper.GetItemWithId(elt4.source2, sourceLibrary.Concepts) as IListConcept), description4);
+                        IListConcept listConcept = ConceptLibraryHelper.GetItemWithId(elt.source, sourceLibrary.Concepts) as IListConcept;
+                        MemberDescription member = new MemberDescription(elt.member.name);
+                        map.SetListConceptItemConversionMember(new KeyValuePair<IListConcept, IListConcept>(listConcept, ConceptLibraryHelper.GetItemWithId(elt.source2, sourceLibrary.Concepts) as IListConcept), member);
                     }
-                    foreach (itemTypeMapAnnotationElt elt5 in current.renderingTypes)
+                    foreach (itemTypeMapAnnotationElt elt in current.renderingTypes)
                     {
-                        IRenderingBehaviour item = ConceptLibraryHelper.GetItemWithId(elt5.source, sourceLibrary.RenderingBehaviours);
-                        map.SetRenderingBehaviourType(item, new TypeDescription(elt5.type.@namespace, elt5.type.name));
+                        IRenderingBehaviour item = ConceptLibraryHelper.GetItemWithId(elt.source, sourceLibrary.RenderingBehaviours);
+                        map.SetRenderingBehaviourType(item, new TypeDescription(elt.type.@namespace, elt.type.name));
                     }
-                    foreach (itemMemberMapAnnotationElt elt6 in current.attributeMembers)
+                    foreach (itemMemberMapAnnotationElt elt in current.attributeMembers)
                     {
-                        IAttribute attribute = ConceptLibraryHelper.GetItemWithId(elt6.source, new AttributeIterator(sourceLibrary));
+                        IAttribute attribute = ConceptLibraryHelper.GetItemWithId(elt.source, new AttributeIterator(sourceLibrary));
                         MemberDescription member = null;
-                        if (elt6.member.__type == null)
+                        if (elt.member.__type == null)
                         {
-                            member = new MemberDescription(elt6.member.name);
+                            member = new MemberDescription(elt.member.name);
                         }
                         else
                         {
-                            member = new MemberDescription(elt6.member.name, new TypeDescription(elt6.member.type.@namespace, elt6.member.type.name));
+                            member = new MemberDescription(elt.member.name, new TypeDescription(elt.member.type.@namespace, elt.member.type.name));
                         }
                         map.SetAttributeMember(attribute, member);
                     }
-                    foreach (itemMemberMapAnnotationElt elt7 in current.testMembers)
+                    foreach (itemMemberMapAnnotationElt elt in current.testMembers)
                     {
-                        ITest test = ConceptLibraryHelper.GetItemWithId(elt7.source, new TestIterator(sourceLibrary));
-                        map.SetTestMember(test, new MemberDescription(elt7.member.name));
+                        ITest test = ConceptLibraryHelper.GetItemWithId(elt.source, new TestIterator(sourceLibrary));
+                        map.SetTestMember(test, new MemberDescription(elt.member.name));
                     }
-                    foreach (itemMemberMapAnnotationElt elt8 in current.selectorMembers)
+                    foreach (itemMemberMapAnnotationElt elt in current.selectorMembers)
                     {
-                        ISelector selector = ConceptLibraryHelper.GetItemWithId(elt8.source, new SelectorIterator(sourceLibrary));
-                        map.SetSelectorMember(selector, new MemberDescription(elt8.member.name));
+                        ISelector selector = ConceptLibraryHelper.GetItemWithId(elt.source, new SelectorIterator(sourceLibrary));
+                        map.SetSelectorMember(selector, new MemberDescription(elt.member.name));
                     }
-                    foreach (itemMemberMapAnnotationElt elt9 in current.singletonSelectorMembers)
+                    foreach (itemMemberMapAnnotationElt elt in current.singletonSelectorMembers)
                     {
-                        ISelector selector2 = ConceptLibraryHelper.GetItemWithId(elt9.source, new SelectorIterator(sourceLibrary));
-                        map.SetSingletonSelectorMember(selector2, new MemberDescription(elt9.member.name));
+                        ISelector selector = ConceptLibraryHelper.GetItemWithId(elt.source, new SelectorIterator(sourceLibrary));
+                        map.SetSingletonSelectorMember(selector, new MemberDescription(elt.member.name));
                     }
-                    foreach (twoItemsMemberMapAnnotationElt elt10 in current.conversions)
+                    foreach (twoItemsMemberMapAnnotationElt elt in current.conversions)
                     {
-                        IConcept firstConcept = ConceptLibraryHelper.GetItemWithId(elt10.source, sourceLibrary.Concepts);
-                        IConcept secondConcept = ConceptLibraryHelper.GetItemWithId(elt10.source2, sourceLibrary.Concepts);
-                        MemberDescription description7 = new MemberDescription(elt10.member.name);
-                        map.SetConceptConversionMember(firstConcept, secondConcept, description7);
+                        IConcept firstConcept = ConceptLibraryHelper.GetItemWithId(elt.source, sourceLibrary.Concepts);
+                        IConcept secondConcept = ConceptLibraryHelper.GetItemWithId(elt.source2, sourceLibrary.Concepts);
+                        MemberDescription member = new MemberDescription(elt.member.name);
+                        map.SetConceptConversionMember(firstConcept, secondConcept, member);
                     }
-                    foreach (itemMemberMapAnnotationElt elt11 in current.allItemsMembers)
+                    foreach (itemMemberMapAnnotationElt elt in current.allItemsMembers)
                     {
-                        IListConcept concept5 = ConceptLibraryHelper.GetItemWithId(elt11.source, sourceLibrary.Concepts) as IListConcept;
-                        map.SetListConceptAllItemsMember(concept5, new MemberDescription(elt11.member.name));
+                        IListConcept listConcept = ConceptLibraryHelper.GetItemWithId(elt.source, sourceLibrary.Concepts) as IListConcept;
+                        map.SetListConceptAllItemsMember(listConcept, new MemberDescription(elt.member.name));
                     }
-                    foreach (itemMemberMapAnnotationElt elt12 in current.adornmentMembers)
+                    foreach (itemMemberMapAnnotationElt elt in current.adornmentMembers)
                     {
-                        IAdornment adornment = ConceptLibraryHelper.GetItemWithId(elt12.source, new AdornmentIterator(sourceLibrary));
-                        map.SetAdornmentMember(adornment, new MemberDescription(elt12.member.name));
+                        IAdornment adornment = ConceptLibraryHelper.GetItemWithId(elt.source, new AdornmentIterator(sourceLibrary));
+                        map.SetAdornmentMember(adornment, new MemberDescription(elt.member.name));
                     }
                 }
             }
