@@ -260,7 +260,7 @@ namespace Oblavel.GhostAssembler.Generation
 
         private void WriteConditionalInstruction(IScopeWriter scopeWriter, TemplateConditionalInstruction conditionalInstruction, List<DomainModelNode> checkedVariables)
         {
-            Stack<IConditionalBlockWriter> staage1ScopeStack = new Stack<IConditionalBlockWriter>();
+            Stack<IConditionalBlockWriter> stage1ScopeStack = new Stack<IConditionalBlockWriter>();
             Stack<IScopeWriter> stage3ScopeStack = new Stack<IScopeWriter>();
 
             IScopeWriter currentScope = scopeWriter;
@@ -310,7 +310,7 @@ namespace Oblavel.GhostAssembler.Generation
                             currentScope.Begin();
 
 
-                            staage1ScopeStack.Push(stage1Writer);
+                            stage1ScopeStack.Push(stage1Writer);
                             stage3ScopeStack.Push(currentScope);
 
                         }
@@ -338,9 +338,9 @@ namespace Oblavel.GhostAssembler.Generation
 
             }
 
-            while (staage1ScopeStack.Count > 0)
+            while (stage1ScopeStack.Count > 0)
             {
-                staage1ScopeStack.Pop().End();
+                stage1ScopeStack.Pop().End();
             }
 
 
