@@ -13,7 +13,7 @@
 // and, where the code reads TableStart:TableEnd or the rows below Header (SetMatrixCells), the continuation table:
 // Header (a caption), TableStart (the column letters) and a second heading row, three item rows and the totals row
 // (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J); where the code reads
-// TableStart and TableEnd alone (the Excel add-in's Add Row and Delete Row, 004 ExcelAddin.cs), the same table without
+// TableStart and TableEnd alone (the Excel add-in's Add Row and Delete Row, ExcelAddin.cs), the same table without
 // Header and Totals.
 // The values an application for payment computes from its inputs (Totals, where the workbook names them and their
 // inputs: G702's lines as its captions say, see MakeG702Workbook.csx) hold their formulas, and the totals row the sums
