@@ -5,7 +5,7 @@
 //    them; the key lists it walks, new[] { "Name", ... }),
 //  - its draft assembler reads (.Add("Name"), cells["Name"], new List<string> { "Name", ... }; "Name:Name" is two
 //    merged cells, read as a range),
-//  - 010's ExcelAutomation.cs writes (the licence footer: FooterTarget, DORVIVIO_*),
+//  - ExcelAutomation.cs writes (the licence footer: FooterTarget, DORVIVIO_*),
 //  - a GForms.Shared class (Shared/G7xx.cs) holds (the certificate cells the Excel add-in and the draft assembler use;
 //    the first such file given also gives the certificate texts, in order, to its plain certificate cells, their
 //    "...2" cells, their "...USER" cells (the text the add-in's Edit Certificates opens with and marks the changes
