@@ -128,10 +128,10 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version1
                     }
 
                     foreach (twoItemsMemberMapAnnotationElt map in mapItem.conversions) {
-                        var a = ConceptLibraryHelper.GetItemWithId(map.source, conceptLibrary.Concepts);
-                        var b = ConceptLibraryHelper.GetItemWithId(map.source2, conceptLibrary.Concepts);
+                        var firstConcept = ConceptLibraryHelper.GetItemWithId(map.source, conceptLibrary.Concepts);
+                        var secondConcept = ConceptLibraryHelper.GetItemWithId(map.source2, conceptLibrary.Concepts);
                         var member = new MemberDescription(map.member.name);
-                        codeMap.SetConceptConversionMember(a, b, member);
+                        codeMap.SetConceptConversionMember(firstConcept, secondConcept, member);
                     }
 
                     foreach (itemMemberMapAnnotationElt map in mapItem.allItemsMembers) {
