@@ -99,9 +99,9 @@ namespace Oblavel.GhostAssembler.Generation
             Variable v = scopeWriter.DeclareVariable(value.Type, name);
             this.availableVariables[variable] = v;
             _namesOfVariables.Add(variable, v);
-            string name2 = name + "_set";
-            Variable flag = scopeWriter.DeclareAndAssign(name2, new ConstantExpression(false, TypeReference.Boolean));
-            _unsetVariableTracking.Add(variable, flag);
+            string isSetName = name + "_set";
+            Variable isSet = scopeWriter.DeclareAndAssign(isSetName, new ConstantExpression(false, TypeReference.Boolean));
+            _unsetVariableTracking.Add(variable, isSet);
 
         }
 
@@ -260,7 +260,7 @@ namespace Oblavel.GhostAssembler.Generation
 
         private void WriteConditionalInstruction(IScopeWriter scopeWriter, TemplateConditionalInstruction conditionalInstruction, List<DomainModelNode> checkedVariables)
         {
-            Stack<IConditionalBlockWriter> staage1ScopeStack = new Stack<IConditionalBlockWriter>();
+            Stack<IConditionalBlockWriter> stage1ScopeStack = new Stack<IConditionalBlockWriter>();
             Stack<IScopeWriter> stage3ScopeStack = new Stack<IScopeWriter>();
 
             IScopeWriter currentScope = scopeWriter;
@@ -310,7 +310,7 @@ namespace Oblavel.GhostAssembler.Generation
                             currentScope.Begin();
 
 
-                            staage1ScopeStack.Push(stage1Writer);
+                            stage1ScopeStack.Push(stage1Writer);
                             stage3ScopeStack.Push(currentScope);
 
                         }
@@ -338,9 +338,9 @@ namespace Oblavel.GhostAssembler.Generation
 
             }
 
-            while (staage1ScopeStack.Count > 0)
+            while (stage1ScopeStack.Count > 0)
             {
-                staage1ScopeStack.Pop().End();
+                stage1ScopeStack.Pop().End();
             }
 
 

@@ -263,7 +263,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 switch (version)
                 {
                     case "4.3.10.580":
-                        Populate1(documentElement, g703); break;
+                        PopulateFromEmbeddedXml(documentElement, g703); break;
 
                     case "4.3.9.580":
                     case "4.8.2.896":
@@ -272,12 +272,12 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     case "5.0.5.985":
                     case "5.1.6.1077":
                     case "5.1.7.1078":
-                        Populate2(documentElement, g703);
+                        PopulateFromElements(documentElement, g703);
                         break;
                     default:
                         try
                         {
-                            Populate2(documentElement, g703);
+                            PopulateFromElements(documentElement, g703);
                         }
                         catch (Exception e)
                         {
@@ -353,7 +353,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 /// distribution list
                 ///
                 g701.DistOwner = "";
-                g701.DistContructionManager = "";
+                g701.DistConstructionManager = "";
                 g701.DistArchitect = "";
                 g701.DistContractor = "";
                 g701.DistField = "";
@@ -362,7 +362,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 if (value != null)
                 {
                     if (value.Contains("Owner")) g701.DistOwner = "1";
-                    if (value.Contains("Construction Manager")) g701.DistContructionManager = "1";
+                    if (value.Contains("Construction Manager")) g701.DistConstructionManager = "1";
                     if (value.Contains("Architect")) g701.DistArchitect = "1";
                     if (value.Contains("Contractor")) g701.DistContractor = "1";
                     if (value.Contains("Field")) g701.DistField = "1";
@@ -490,7 +490,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 /// distribution list
                 ///
                 g702.DistOwner = "";
-                g702.DistContructionManager = "";
+                g702.DistConstructionManager = "";
                 g702.DistArchitect = "";
                 g702.DistContractor = "";
                 g702.DistField = "";
@@ -499,7 +499,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 if (value != null)
                 {
                     if (value.Contains("Owner")) g702.DistOwner = "X";
-                    if (value.Contains("Construction Manager")) g702.DistContructionManager = "X";
+                    if (value.Contains("Construction Manager")) g702.DistConstructionManager = "X";
                     if (value.Contains("Architect")) g702.DistArchitect = "X";
                     if (value.Contains("Contractor")) g702.DistContractor = "X";
                     if (value.Contains("Field")) g702.DistField = "X";
@@ -552,7 +552,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 {
 
                     case "4.3.10.580":
-                        Populate1(documentElement, g703);
+                        PopulateFromEmbeddedXml(documentElement, g703);
                         break;
 
                     case "4.3.9.580":
@@ -562,13 +562,13 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                     case "5.0.5.985":
                     case "5.1.6.1077":
                     case "5.1.7.1078":
-                        Populate2(documentElement, g703);
+                        PopulateFromElements(documentElement, g703);
                         break;
 
                     default:
                         try
                         {
-                            Populate2(documentElement, g703);
+                            PopulateFromElements(documentElement, g703);
                         }
                         catch (Exception e)
                         {
@@ -607,7 +607,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 /// distribution list
                 ///
                 g722.DistOwner = "";
-                g722.DistContructionManager = "";
+                g722.DistConstructionManager = "";
                 g722.DistArchitect = "";
 
                 /// 
@@ -623,7 +623,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
                 if (value != null)
                 {
                     if (value.Contains("Owner")) g722.DistOwner = "X";
-                    if (value.Contains("Construction Manager")) g722.DistContructionManager = "X";
+                    if (value.Contains("Construction Manager")) g722.DistConstructionManager = "X";
                     if (value.Contains("Architect")) g722.DistArchitect = "X";
                     if (value.Contains("Other")) g722.DistOther = "X";
                 }
@@ -669,11 +669,11 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
 
                 g723.Matrix = new List<List<string>>();
 
-                Populate2(documentElement, g723);
+                PopulateFromElements(documentElement, g723);
             }
         }
 
-        private void Populate1(XmlNode node, G703 g703)
+        private void PopulateFromEmbeddedXml(XmlNode node, G703 g703)
         {
             #region Setup
             string value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "XML"));
@@ -788,7 +788,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             #endregion
         }
 
-        private void Populate1(XmlNode node, G723 g723)
+        private void PopulateFromEmbeddedXml(XmlNode node, G723 g723)
         {
             #region Setup
             string value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "XML"));
@@ -921,7 +921,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             }
         }
 
-        private void Populate2(XmlNode node, G703 g703)
+        private void PopulateFromElements(XmlNode node, G703 g703)
         {
             #region setup Nomenclature
             string[] nomenclature = new string[]
@@ -963,11 +963,11 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalWorkCompletedNow"));
             if (!Double.TryParse(value, out amount))
                 amount = 0d;
-            double amountTwo;
+            double amountPrevious;
             value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalWorkCompletedPrevious"));
-            if (!Double.TryParse(value, out amountTwo))
-                amountTwo = 0d;
-            g703.CompletedWork = amount + amountTwo;
+            if (!Double.TryParse(value, out amountPrevious))
+                amountPrevious = 0d;
+            g703.CompletedWork = amount + amountPrevious;
 
             value = Xml.FindNodeValue(Xml.FindNodeWithName(node, "TotalMaterialsStored"));
             if (!Double.TryParse(value, out amount))
@@ -998,7 +998,7 @@ namespace Oblavel.BRIDATO.IO.Document.GhostFill
             #endregion
         }
 
-        private void Populate2(XmlNode node, G723 g723)
+        private void PopulateFromElements(XmlNode node, G723 g723)
         {
             #region setup Nomenclature
             string[] nomenclature = new string[]

@@ -58,8 +58,8 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version1
                     }
                 }
 
-                var _conversionMembers = codeMap.ConversionMembers.Pairs;
-                foreach (var kvp in _conversionMembers) {
+                var conversionMembers = codeMap.ConversionMembers.Pairs;
+                foreach (var kvp in conversionMembers) {
                     if (kvp.Key.Owner.VersionIdentifier == conceptLibrary.VersionIdentifier) {
                         codeMember = codeMap.ConversionMembers[kvp.Key, kvp.Value];
                         var map = new twoItemsMemberMapAnnotationElt();
@@ -128,10 +128,10 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap.Persistence.Version1
                     }
 
                     foreach (twoItemsMemberMapAnnotationElt map in mapItem.conversions) {
-                        var a = ConceptLibraryHelper.GetItemWithId(map.source, conceptLibrary.Concepts);
-                        var b = ConceptLibraryHelper.GetItemWithId(map.source2, conceptLibrary.Concepts);
+                        var firstConcept = ConceptLibraryHelper.GetItemWithId(map.source, conceptLibrary.Concepts);
+                        var secondConcept = ConceptLibraryHelper.GetItemWithId(map.source2, conceptLibrary.Concepts);
                         var member = new MemberDescription(map.member.name);
-                        codeMap.SetConceptConversionMember(a, b, member);
+                        codeMap.SetConceptConversionMember(firstConcept, secondConcept, member);
                     }
 
                     foreach (itemMemberMapAnnotationElt map in mapItem.allItemsMembers) {
