@@ -25,19 +25,19 @@ namespace Oblavel.UndoManager
                 throw new ArgumentNullException("group");
 
             if (_group != null)
-                ((ICommandContainer)_group).BeginGroup(group);
+                _group.BeginGroup(group);
             else
                 this._group = group;
         }
 
         public void BeginGroup(string description)
         {
-            BeginGroup((IParentCommand)new ParentCommand(description));
+            BeginGroup(new ParentCommand(description));
         }
 
         public void BeginGroup(string description, string groupClass)
         {
-            BeginGroup((IParentCommand)new ParentCommand(description, groupClass));
+            BeginGroup(new ParentCommand(description, groupClass));
         }
         #endregion
         public virtual void AbortGroup()
@@ -60,7 +60,7 @@ namespace Oblavel.UndoManager
         {
             if (_group == null)
                 return false;
-            if (((ICommandContainer)_group).EndGroup(commit))
+            if (_group.EndGroup(commit))
                 return true;
 
             ICommand cmd = this._group;
