@@ -24,8 +24,7 @@ namespace Oblavel.UndoManager {
 
 		public void Execute(IUndoManager undoManager) {
 			if(undoManager != null) {
-				ICommand ic = CreateInverseCommand();
-				undoManager.Add(ic);
+				undoManager.Add(CreateInverseCommand());
 			} // if
 
 			DoExecute();

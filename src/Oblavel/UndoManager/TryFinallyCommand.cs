@@ -121,9 +121,7 @@ namespace Oblavel.UndoManager
             //we want a finallycommand thats exented one extra level
             if (undoManager != null)
             {
-                TryFinallyCommand end = new TryFinallyCommand(_description, _finally, null);
-
-                undoManager.BeginGroup(end); //we want to have one extra nesting level
+                undoManager.BeginGroup(new TryFinallyCommand(_description, _finally, null)); //we want to have one extra nesting level
             }
 
             _group.Execute(undoManager);
