@@ -75,8 +75,7 @@ namespace Oblavel.Serialization
             }
             catch (Exception ex)
             {
-                Exception m = FindInformativeException(ex);
-                throw m;
+                throw FindInformativeException(ex);
             }
         }
 
@@ -100,8 +99,7 @@ namespace Oblavel.Serialization
             }
             catch (Exception ex)
             {
-                Exception m = FindInformativeException(ex);
-                throw m;
+                throw FindInformativeException(ex);
             }
         }
 
