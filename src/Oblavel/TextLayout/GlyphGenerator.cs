@@ -690,7 +690,7 @@ namespace Oblavel.TextLayout
 
 						//Find the number to use to insert
 						//Note this may lead to invalidation of following paragraph numbers.
-						num = AquireNumber(lastValidGlyph, seq, indentLevel);
+						num = AcquireNumber(lastValidGlyph, seq, indentLevel);
 
 						//add the number to the list of numbers currently used (so that we invalidate as we go)
 						renewNumber[num.ListSequence] = num;
@@ -771,7 +771,7 @@ namespace Oblavel.TextLayout
 		/// <param name="listSequence"></param>
 		/// <param name="listLevel"></param>
 		/// <returns></returns>
-		protected virtual NumberInstance AquireNumber(int glyphIndex, IListSequence listSequence, int listLevel)
+		protected virtual NumberInstance AcquireNumber(int glyphIndex, IListSequence listSequence, int listLevel)
 		{
 			IGlyphStorage gs = GlyphStorage;
 			return DefaultPreviousNumber(gs, glyphIndex, listSequence, listLevel);
