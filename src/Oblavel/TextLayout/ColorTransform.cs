@@ -141,8 +141,7 @@ namespace Oblavel.TextLayout
 		/// <returns>The color transformed pen.</returns>
 		public PenDescription Transform(PenDescription pen)
 		{
-			PenDescription pd = new PenDescription(Transform(pen.Color), pen);
-			return pd;
+			return new PenDescription(Transform(pen.Color), pen);
 		}
 
 		/// <summary>

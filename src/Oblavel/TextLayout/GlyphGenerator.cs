@@ -773,8 +773,7 @@ namespace Oblavel.TextLayout
 		/// <returns></returns>
 		protected virtual NumberInstance AcquireNumber(int glyphIndex, IListSequence listSequence, int listLevel)
 		{
-			IGlyphStorage gs = GlyphStorage;
-			return DefaultPreviousNumber(gs, glyphIndex, listSequence, listLevel);
+			return DefaultPreviousNumber(GlyphStorage, glyphIndex, listSequence, listLevel);
 		}
 
 		/// <summary>

@@ -202,8 +202,7 @@ namespace Oblavel.TextLayout
 		{
 			float w = image.Width / image.HorizontalResolution * PdfDpi;
 			float h = image.Height / image.VerticalResolution * PdfDpi;
-			SizeF size = new SizeF(w, h);
-			return size;
+			return new SizeF(w, h);
 		}
 
 		/// <summary>

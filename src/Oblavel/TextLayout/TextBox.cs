@@ -39,8 +39,7 @@ namespace Oblavel.TextLayout
 
         public override object Clone()
         {
-            TextBox tb = MemberwiseClone() as TextBox;
-            return tb;
+            return MemberwiseClone() as TextBox;
         }
 
         public PointF Location { get; set; }

@@ -358,8 +358,7 @@ namespace Oblavel.TextLayout
             RangeList affectedAreas =
                       this.GetAffectedRangesForStyles(new Range(0, this.TextStorage.Length), affectedStyles);
             // Save a copy of the custom properties that had been previously applied
-            List<CustomProperties> properties = this.BackupCustomPropertiesForStyles(styleSheet, affectedAreas);
-            return properties;
+            return this.BackupCustomPropertiesForStyles(styleSheet, affectedAreas);
         }
 
 

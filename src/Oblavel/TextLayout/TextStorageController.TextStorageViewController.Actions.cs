@@ -234,8 +234,7 @@ namespace Oblavel.TextLayout
 			{
 				Range selection = this.GetSelectionCharRange();
 
-				TableCellSplitRestrictions restrictions = this.BaseController.GetCellSplitRestrictions(selection, mergeBeforeSplit);
-				return restrictions;
+				return this.BaseController.GetCellSplitRestrictions(selection, mergeBeforeSplit);
 			}
 
 			private Range SplitCells(TableCellSplitOptions splitOptions)

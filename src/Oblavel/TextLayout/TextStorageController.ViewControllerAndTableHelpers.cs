@@ -972,8 +972,7 @@ namespace Oblavel.TextLayout
 			}
 
 			int tableStart = TableHelpersGetTableStartIndex(attr, charIndex, nesting, true);
-			Range range = TableHelpersGetTableRangeFor(attr, tableStart, nesting);
-			return range;
+			return TableHelpersGetTableRangeFor(attr, tableStart, nesting);
 		}
 		#endregion
 

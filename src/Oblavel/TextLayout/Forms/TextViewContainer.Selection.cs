@@ -429,8 +429,7 @@ public partial class TextViewContainer : System.Windows.Forms.UserControl, IText
                     AdjustSelectionForTextChange();
                 }
 
-                Selection sel = new Selection(_selRange, _selStart, _selEnd, _selectionRanges);
-                return sel;
+                return new Selection(_selRange, _selStart, _selEnd, _selectionRanges);
             }
             set {
                 if (value.Start.Index != _selStart.Index || value.End.Index != _selEnd.Index || value.Start.Affinity != _selStart.Affinity || value.End.Affinity != _selEnd.Affinity) {
