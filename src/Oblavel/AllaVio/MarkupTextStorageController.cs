@@ -1101,8 +1101,7 @@ namespace Oblavel.AllaVio {
 					IFillPoint fillpoint = SelectedMarkupItem as IFillPoint;
 					if(fillpoint != null){
 						IListContext listContext = SelectedListContext;
-						FillpointAnswer answer = scenario.AskFillpointValue(fillpoint, SelectedMarkupContext, listContext);
-						return answer;
+						return scenario.AskFillpointValue(fillpoint, SelectedMarkupContext, listContext);
 					}
 				}
 				return null;
@@ -1559,8 +1558,7 @@ namespace Oblavel.AllaVio {
 			docModel.Body.Attributes.RemoveAttribute(limitingRange, "AllaVioMarkup");
             docModel.Body.Attributes.RemoveAttribute(limitingRange, "AllaVioMarkupFragment");
             
-			Range scrubRange = Replace(charRange, docModel);
-			return scrubRange;
+			return Replace(charRange, docModel);
 		}
 
 		public override Range Replace(Range charRange, IDocumentModel replacementContent) {
@@ -2308,8 +2306,7 @@ namespace Oblavel.AllaVio {
 		private INaturalLanguageRenderer GetMarkupDescriptionRenderer(IMarkupContext context) {
 			PathFinderController pathFinder = new PathFinderController(PathFinderControllerFeatures.ShowTestImplications);
 			pathFinder.PopulateModelFromContext(context);
-			INaturalLanguageRenderer result = new NaturalLanguageRenderer(this.Document.ConceptLibrary, this.MarkupModel, pathFinder);
-			return result;
+			return new NaturalLanguageRenderer(this.Document.ConceptLibrary, this.MarkupModel, pathFinder);
 		}
 
 		protected override void Undo(bool isUndo, int lastN){
@@ -2738,8 +2735,7 @@ namespace Oblavel.AllaVio {
 
 		public IContainerPart GetContainerPartForChildStream(IControlledChildStream childTextStream) {
 			ChildStreamLocation location = this.GetChildStreamLocation(childTextStream);
-			IContainerPart part = this.GetContainerPart(location.Index);
-			return part;
+			return this.GetContainerPart(location.Index);
 		}
 
 		public bool InMarkup(int charIndex) {
@@ -2998,8 +2994,7 @@ namespace Oblavel.AllaVio {
 		protected Range AppendPart(IContainerPart previousPart, IContainerPart newContainerPart, IDocumentModel content) {
 			Range partRange = this.GetPartRange(previousPart);
 			Range endOfPartRange = this.SplitPart(previousPart, partRange.End, newContainerPart);
-			Range charRange = this.Insert(content, endOfPartRange.Start, false, false);
-			return charRange;
+			return this.Insert(content, endOfPartRange.Start, false, false);
 		}
 
 		protected Range SplitPart(IContainerPart previousPart, int charIndex, IPart newPart) {

@@ -250,8 +250,7 @@ namespace Oblavel.AllaVio.ConceptLibrary
 		{
 			try
 			{
-				Guid g = new Guid(guid);
-				return g;
+				return new Guid(guid);
 			}
 			catch
 			{

@@ -78,8 +78,7 @@ namespace Oblavel.AllaVio.Controls
                 font = node.TreeView.Font;
             var size = _renderer.MeasureText(node.Text, font);
             var location = new Point(rect.X - 1, rect.Y);
-            var region = new Rectangle(location, new Size(size.Width + 1, rect.Height));
-            return region;
+            return new Rectangle(location, new Size(size.Width + 1, rect.Height));
         }
 
         protected override void OnDrawNode(DrawTreeNodeEventArgs e)

@@ -28,8 +28,7 @@ namespace Oblavel.AllaVio.MarkupModel
 
             }
 
-            IPath path = new Path(nodes);
-            return path;
+            return new Path(nodes);
         }
 
         /// <summary>

@@ -16,8 +16,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1
         public object Deserialize(XmlReader reader)
         {
             conceptLibrary library = serialiser.Deserialize(reader) as conceptLibrary;
-            IConceptLibrary conceptLibrary = Load(library);
-            return conceptLibrary;
+            return Load(library);
         }
 
         public void Serialize(XmlWriter writer, object data)

@@ -19,8 +19,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_2
         public object Deserialize(XmlReader reader)
         {
             conceptLibrary model = serialiser.Deserialize(reader) as conceptLibrary;
-            IConceptLibrary theConceptLibrary = Load(model);
-            return theConceptLibrary;
+            return Load(model);
         }
 
         public void Serialize(XmlWriter writer, object data)

@@ -18,8 +18,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 		{
 			conceptLibrary conceptLibraryData = serialiser.Deserialize(reader) as conceptLibrary;
 
-			Oblavel.AllaVio.ConceptLibrary.IConceptLibrary conceptData = Load(conceptLibraryData);
-			return conceptData;
+			return Load(conceptLibraryData);
 		}
 
 		public void Serialize(XmlWriter writer, object data)
@@ -387,8 +386,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 				}
 			}
 			{
-				IPath ipath = new AllaVio.Common.Path(nodes);
-				return ipath;
+				return new AllaVio.Common.Path(nodes);
 			}
 		}
 

@@ -593,8 +593,7 @@ namespace Oblavel.AllaVio.IO.MarkupModel.v1_0
                 }
             }
 
-            IPath path = new Path(nodes);
-            return path;
+            return new Path(nodes);
         }
 
 

@@ -37,8 +37,7 @@ namespace Oblavel.AllaVio.IO.StyleLibrary.v1_0{
             EnsureValidGuid(dmMaster.StyleSheet);
 
             StyleLibraryIdentifier styleLibraryIdentifier = new StyleLibraryIdentifier(new Guid(styleLibraryIn.libraryid));
-            IStyleLibrary styleLibrary = new Oblavel.TextLayout.StyleLibrary(styleLibraryIdentifier, dmMaster.StyleSheet, dmMaster.ListTable);
-            return styleLibrary;
+            return new Oblavel.TextLayout.StyleLibrary(styleLibraryIdentifier, dmMaster.StyleSheet, dmMaster.ListTable);
 		}
 
         private void EnsureValidGuid(IStyleSheet styleSheet)
