@@ -59,8 +59,7 @@ public static class HexConverter
                 strIndex += 2;
             }
 
-            long bytesWritten = stream.Position - startPosition;
-            return bytesWritten;
+            return stream.Position - startPosition;
         }
 
         internal static long Convert(System.IO.Stream stream, out string hex)

@@ -14,8 +14,7 @@ namespace Oblavel.GhostFill.RTF {
             date >>= 4;
             int year = date & (0x1FF);
             // bits 29 - 31 hold the day of the week
-            DateTime result = new DateTime(year + 1900, month, day, hour, minute, 0, 0,DateTimeKind.Unspecified);
-            return result;
+            return new DateTime(year + 1900, month, day, hour, minute, 0, 0,DateTimeKind.Unspecified);
         }
 
         public static int Convert(DateTime date) {
