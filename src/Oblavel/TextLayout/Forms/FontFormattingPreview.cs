@@ -99,7 +99,7 @@ namespace Oblavel.TextLayout.Forms
             {
                 vscaling = 1f;
             }
-            float scaling = vscaling * (1 - (float)simpleAnimator.Progress) + 1 * (float)simpleAnimator.Progress;
+            float scaling = vscaling * (1 - simpleAnimator.Progress) + 1 * simpleAnimator.Progress;
 
 
             RectangleF clientRectangle = e.ClipRectangle;
