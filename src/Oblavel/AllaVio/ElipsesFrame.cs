@@ -56,8 +56,7 @@ namespace Oblavel.AllaVio
             float adv2 = 0f;
             foreach (float adv3 in adv)
             {
-                float adv4 = (float)adv3;
-                adv2 += adv4;
+                adv2 += adv3;
             }
 
 
