@@ -51,12 +51,12 @@ namespace Oblavel.AllaVio
 
             float asc = graphics.Ascent;
 
-            float[] adv = graphics.GetAdvancements(glyphs);
+            float[] advances = graphics.GetAdvancements(glyphs);
 
-            float adv2 = 0f;
-            foreach (float adv3 in adv)
+            float textWidth = 0f;
+            foreach (float advance in advances)
             {
-                adv2 += adv3;
+                textWidth += advance;
             }
 
 
@@ -66,7 +66,7 @@ namespace Oblavel.AllaVio
                 graphics.SelectBrush(new Oblavel.TextLayout.BrushDescription(System.Drawing.Color.DarkOliveGreen));
 
                 System.Drawing.PointF point = new System.Drawing.PointF(
-                    Bounds.Location.X + (Bounds.Width - adv2) / 2f,
+                    Bounds.Location.X + (Bounds.Width - textWidth) / 2f,
                     Bounds.Location.Y + (Bounds.Height + asc) / 2f);
 
                 graphics.MoveTo(point);
