@@ -71,7 +71,7 @@ namespace Oblavel.TextLayout
               // And a newline before the instruction block
               storage[new Range(range.Start, 0)] = '\r'.ToString();
               range = new Range(range.Start, range.Length + 2);
-              attrStorage.AddAttribute(range, "ParagraphFormatting", new ParagraphFormatting((object)true));
+              attrStorage.AddAttribute(range, "ParagraphFormatting", new ParagraphFormatting(true));
             }
           }
           if (markupAttr.Part != null)

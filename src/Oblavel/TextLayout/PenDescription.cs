@@ -78,7 +78,7 @@ namespace Oblavel.TextLayout
 
         public override bool Equals(object obj)
         {
-            if ((object) this == obj)
+            if (this == obj)
                 return true;
             PenDescription pd = obj as PenDescription;
             return (pd != null) && (pd.color == this.color) && (pd.width == this.width) && (pd.style == this.style);
