@@ -160,7 +160,7 @@ namespace Oblavel.AllaVio
                 IListInstruction listInstruction = listPart.Owner as IListInstruction;
                 foreach (KeyValuePair<IListInstruction, int> listInstructionPair in segmentListContext)
                 {
-                    if ((object)listInstructionPair.Key == listInstruction)
+                    if (listInstructionPair.Key == listInstruction)
                     {
                         if (listContext[listInstructionPair.Key] != listInstructionPair.Value)
                         {

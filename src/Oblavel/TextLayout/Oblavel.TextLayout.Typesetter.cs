@@ -1658,7 +1658,7 @@ namespace Oblavel.TextLayout
 
                         for (int i = ofl.Length - 1; i >= 0; i--)
                         {
-                            if ((object)ofl[i] == (object)frame)
+                            if (ofl[i] == frame)
                                 break;
 
                             ir = ofl[i].Bounds;
@@ -2919,7 +2919,7 @@ namespace Oblavel.TextLayout
                 if (glyphIndex > this.LayoutManager.FirstUnlaidGlyphIndex) return true;
                 // Text container check - TIWFC122.doc tests this - objects on the first container
                 // are laid out from 2, but first unlaid is not 0 so swallowed
-                if ((object)GetTargetTextContainer(glyphIndex - 1) == (object)this.TextContainer) return false;
+                if (GetTargetTextContainer(glyphIndex - 1) == this.TextContainer) return false;
 
                 Range curTextContainerRange = this.LayoutManager.GlyphRangeForTextContainer(this.TextContainer, true);
                 if (!curTextContainerRange.IsValid) return true;
