@@ -130,10 +130,10 @@ namespace Oblavel.AllaVio
 		{
 			get
 			{
-				RectangleF temp = base.LayoutBoundary;
-				temp.X = 60;
-				temp.Y = 48;
-				return temp;
+				RectangleF boundary = base.LayoutBoundary;
+				boundary.X = 60;
+				boundary.Y = 48;
+				return boundary;
 			}
 			set
 			{

@@ -71,12 +71,12 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1
 
             if (domainModel.domainModelKinds.Count > 0)
             {
-                List<string> tmp = new List<string>();
+                List<string> references = new List<string>();
                 foreach (string item in domainModel.domainModelKinds)
                 {
-                    tmp.Add(item);
+                    references.Add(item);
                 }
-                domModel.References = tmp.ToArray();
+                domModel.References = references.ToArray();
             }
             else
             {

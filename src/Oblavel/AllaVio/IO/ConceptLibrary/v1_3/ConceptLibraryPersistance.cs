@@ -333,12 +333,12 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 			IDomainModel iDomainModel = ConceptLibraryFactory.CreateDomainModel(domainModel.name, ConceptLibraryUtilityFunctions.getGuid(domainModel.guid));
 			if (domainModel.domainModelKinds.Count > 0)
 			{
-				List<string> tmp = new List<string>();
+				List<string> references = new List<string>();
 				foreach (string s in domainModel.domainModelKinds)
 				{
-					tmp.Add(s);
+					references.Add(s);
 				}
-				iDomainModel.References = tmp.ToArray();
+				iDomainModel.References = references.ToArray();
 			}
 			else
 			{
