@@ -451,23 +451,23 @@ namespace Oblavel.TextLayout.Forms {
                     this.activeGapIndex = -1;
                 }
 
-                RectangleF rect = GetIndentRect(IndentKind.FirstLineIndent);
-                if (rect.Contains(e.Location)) {
+                RectangleF firstLineIndentRect = GetIndentRect(IndentKind.FirstLineIndent);
+                if (firstLineIndentRect.Contains(e.Location)) {
                     this.currentInstruction = Instruction.FirstLineIndentMove;
                     tooltipArgs = new ToolTipShowEventArgs(-1, "", this.currentInstruction, e.Location);
                 } else {
-                    RectangleF rect2 = GetIndentRect(IndentKind.HangingIndent);
-                    if (rect2.Contains(e.Location)) {
+                    RectangleF hangingIndentRect = GetIndentRect(IndentKind.HangingIndent);
+                    if (hangingIndentRect.Contains(e.Location)) {
                         this.currentInstruction = Instruction.HangingIndentMove;
                         tooltipArgs = new ToolTipShowEventArgs(-1, "", this.currentInstruction, e.Location);
                     } else {
-                        RectangleF rect3 = Inflate(GetIndentRect(IndentKind.LeftIndent));
-                        if (rect3.Contains(e.Location)) {
+                        RectangleF leftIndentRect = Inflate(GetIndentRect(IndentKind.LeftIndent));
+                        if (leftIndentRect.Contains(e.Location)) {
                             this.currentInstruction = Instruction.LeftIndentMove;
                             tooltipArgs = new ToolTipShowEventArgs(-1, "", this.currentInstruction, e.Location);
                         } else {
-                            RectangleF rect4 = GetIndentRect(IndentKind.RightIndent);
-                            if (rect4.Contains(e.Location)) {
+                            RectangleF rightIndentRect = GetIndentRect(IndentKind.RightIndent);
+                            if (rightIndentRect.Contains(e.Location)) {
                                 this.currentInstruction = Instruction.RightIndentMove;
                                 tooltipArgs = new ToolTipShowEventArgs(-1, "", this.currentInstruction, e.Location);
                             }
@@ -487,21 +487,21 @@ namespace Oblavel.TextLayout.Forms {
                 }
 
                 if ((activeGapIndex > -1) && (g1.Movable) && (currentInstruction == Instruction.NoInstruction)) {
-                    RectangleF rect5 = new RectangleF(pageRulerRect.Left + g1.MidPoint * this.RulerData.ZoomFactor - 4, pageRulerRect.Top, 8, pageRulerRect.Height);
-                    if (rect5.Contains(e.Location)) {
+                    RectangleF moveHandleRect = new RectangleF(pageRulerRect.Left + g1.MidPoint * this.RulerData.ZoomFactor - 4, pageRulerRect.Top, 8, pageRulerRect.Height);
+                    if (moveHandleRect.Contains(e.Location)) {
                         this.currentInstruction = Instruction.MoveInstruction;
                         tooltipArgs = new ToolTipShowEventArgs(activeGapIndex, "", this.currentInstruction, e.Location);
                     }
                 }
                 if ((activeGapIndex > -1) && (g1.Sizable)) {
-                    Rectangle rect2 = new Rectangle(gapRegion.Left + 2, gapRegion.Top, 3, gapRegion.Height);
-                    Rectangle rect3 = new Rectangle(gapRegion.Right - 4, gapRegion.Top, 3, gapRegion.Height);
+                    Rectangle sizeStartRect = new Rectangle(gapRegion.Left + 2, gapRegion.Top, 3, gapRegion.Height);
+                    Rectangle sizeEndRect = new Rectangle(gapRegion.Right - 4, gapRegion.Top, 3, gapRegion.Height);
 
-                    if (rect2.Contains(e.Location)) {
+                    if (sizeStartRect.Contains(e.Location)) {
                         this.currentInstruction = Instruction.SizeStartInstruction;
                         tooltipArgs = new ToolTipShowEventArgs(activeGapIndex, "", this.currentInstruction, e.Location); ;
                     }
-                    if (rect3.Contains(e.Location)) {
+                    if (sizeEndRect.Contains(e.Location)) {
                         this.currentInstruction = Instruction.SizeEndInstruction;
                         tooltipArgs = new ToolTipShowEventArgs(activeGapIndex, "", this.currentInstruction, e.Location);
                     }
