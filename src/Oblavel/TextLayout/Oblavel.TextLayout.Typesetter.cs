@@ -1981,15 +1981,15 @@ namespace Oblavel.TextLayout
             // These are all the constrained ending points.. there 
             // may be some that are cell frames so we must check them too for row height changes.
             // and merged cell frames, since we don't want to split the row for a single merged cell overflow
-            IFrame[] ranges = GetFramesForLayoutPoint(
+            IFrame[] frames = GetFramesForLayoutPoint(
                 previousTextContainer,
                 glyphIndex - 1,
                 WrapStyles.None
             );
 
-            ranges = GetRowAndMergedCellFrames(ranges);
+            frames = GetRowAndMergedCellFrames(frames);
 
-            if (ranges.Length == 0)
+            if (frames.Length == 0)
             {
                 // no frames - return to skip processing
                 return FramesResult.None;
@@ -2002,7 +2002,7 @@ namespace Oblavel.TextLayout
             // and the constrained part of the frame does not attempt overflow into the next text container.
             // In this case we avoid the split frame process all together - all legacy behavior is maintained.
             bool frameOverflow = false;
-            foreach (IFrame frame in ranges)
+            foreach (IFrame frame in frames)
             {
                 if (frame.Overflow)
                 {
@@ -2030,7 +2030,7 @@ namespace Oblavel.TextLayout
 
             // write down row glyph ranges
             RangeList rows = new RangeList();
-            foreach (IFrame cf in ranges)
+            foreach (IFrame cf in frames)
                 rows.Add(this.LayoutManager.GlyphRangeForFrame(cf));
 
             List<IFrame> listBase = new List<IFrame>();
@@ -2039,9 +2039,9 @@ namespace Oblavel.TextLayout
                 // with merged cells it is possible that two separate rows frames on the same text container
                 // may have combined merged cell frame lists. At the end of this loop listBase will contain
                 // a list of cell frames in a unique order.
-                ranges = this.LayoutManager.GetFrames(previousTextContainer, r, WrapStyles.None);
+                frames = this.LayoutManager.GetFrames(previousTextContainer, r, WrapStyles.None);
 
-                foreach (IFrame cell in ranges)
+                foreach (IFrame cell in frames)
                 {
                     TableCellFrame cellFrame = cell as TableCellFrame;
                     if (cellFrame != null)
@@ -2056,8 +2056,8 @@ namespace Oblavel.TextLayout
             }
 
             // row needs h adjustment?
-            ranges = listBase.ToArray();
-            if (ranges.Length == 0) return FramesResult.None; // return to skip processing
+            frames = listBase.ToArray();
+            if (frames.Length == 0) return FramesResult.None; // return to skip processing
 
             /* In a constrained table row some cells may have more content
                 * than what fits in the remaining space of the text container.
@@ -2076,17 +2076,17 @@ namespace Oblavel.TextLayout
                 */
 
             // create new range list and frames and relayout all based on the new cell frame set
-            Range[] ranges2 = new Range[ranges.Length];
-            for (int i = ranges.Length - 1; i >= 0; i--)
-                ranges2[i] = this.LayoutManager.GlyphRangeForFrame(ranges[i]);
+            Range[] frameGlyphRanges = new Range[frames.Length];
+            for (int i = frames.Length - 1; i >= 0; i--)
+                frameGlyphRanges[i] = this.LayoutManager.GlyphRangeForFrame(frames[i]);
 
 
             // Do a union on all table row frames from bottom to top
-            for (int i = ranges.Length - 1; i > 0; i--)
+            for (int i = frames.Length - 1; i > 0; i--)
             {
                 // NOTE: unions of ranges may not actually be used -
                 // was used with doc TIWFC206 which had a constrained overflow border?
-                IFrame rowFrame = ranges[i];
+                IFrame rowFrame = frames[i];
                 IFrame parentFrame;
                 // union the constrained range of all parent frames
                 for (parentFrame = rowFrame.Parent; parentFrame != null; parentFrame = parentFrame.Parent)
@@ -2126,9 +2126,9 @@ namespace Oblavel.TextLayout
 
             List<TableCellFrame> overflowFrames = new List<TableCellFrame>();
             RangeList newPageRanges = new RangeList();
-            for (int i = 0; i < ranges.Length; i++)
+            for (int i = 0; i < frames.Length; i++)
             {
-                IFrame ofFrame = ranges[i];
+                IFrame ofFrame = frames[i];
                 if (ofFrame.Overflow)
                 {
                     // new ranges are have a limit UP TO THE ORIGINAL END GLYPH -
@@ -2140,7 +2140,7 @@ namespace Oblavel.TextLayout
 
                     newPageRanges.Add(new Range(
                         newPageRangeStart,
-                        ranges2[i].End - newPageRangeStart
+                        frameGlyphRanges[i].End - newPageRangeStart
                     ));
 
                     TableCellFrame ofFrameCell = ofFrame as TableCellFrame;
@@ -2187,9 +2187,9 @@ namespace Oblavel.TextLayout
             Dictionary<TableBorderFrame, TableBorderFrame> nextBf = new Dictionary<TableBorderFrame, TableBorderFrame>();
 
             //---------------------- make a new frame for each cell
-            for (int i = 0; i < ranges.Length; i++)
+            for (int i = 0; i < frames.Length; i++)
             {
-                TableCellFrame tmp = ranges[i] as TableCellFrame;
+                TableCellFrame tmp = frames[i] as TableCellFrame;
 
                 if (tmp == null)
                     continue;
