@@ -2189,29 +2189,29 @@ namespace Oblavel.TextLayout
             //---------------------- make a new frame for each cell
             for (int i = 0; i < frames.Length; i++)
             {
-                TableCellFrame tmp = frames[i] as TableCellFrame;
+                TableCellFrame cellFrame = frames[i] as TableCellFrame;
 
-                if (tmp == null)
+                if (cellFrame == null)
                     continue;
 
-                bfCell[tmp.Cell] = tmp.BorderFrame;
+                bfCell[cellFrame.Cell] = cellFrame.BorderFrame;
 
-                if (!tmp.Overflow)
+                if (!cellFrame.Overflow)
                     continue;
 
-                Range cr = tmp.ConstrainedRange;
-                this.LayoutManager.AdjustFrame(cr, tmp);
+                Range cr = cellFrame.ConstrainedRange;
+                this.LayoutManager.AdjustFrame(cr, cellFrame);
 
                 if (cr.Length <= 0)
                 {
                     // remove completely
-                    TableCellFrame tcf = tmp;
+                    TableCellFrame tcf = cellFrame;
                     if (tcf != null)
                     {
                         bool removeCase = true;
                         for (int k = tcf.RowCellFrames.Count - 1; k >= 0; k--)
                         {
-                            if (tcf.RowCellFrames[k] != tmp && this.LayoutManager.GlyphRangeForFrame(tcf.RowCellFrames[k]).Length > 0)
+                            if (tcf.RowCellFrames[k] != cellFrame && this.LayoutManager.GlyphRangeForFrame(tcf.RowCellFrames[k]).Length > 0)
                             {
                                 removeCase = false;
                                 break;
@@ -2219,7 +2219,7 @@ namespace Oblavel.TextLayout
                         }
                         if (removeCase)
                         {
-                            tmp.Remove();
+                            cellFrame.Remove();
                         }
                     }
                 }
