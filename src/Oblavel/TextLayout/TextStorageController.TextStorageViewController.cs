@@ -49,7 +49,7 @@ namespace Oblavel.TextLayout
 				Range newSel;
 				if (index1 < index2) {
 					// user selects from top to bottom
-					if (index2 - index1 > 1 || (double)selStart.FractionIntoGlyph < 0.5) {
+					if (index2 - index1 > 1 || selStart.FractionIntoGlyph < 0.5) {
 						newSel = new Range(index1, index2 - index1);
 					} else {
 						newSel = new Range(index1, 0);
