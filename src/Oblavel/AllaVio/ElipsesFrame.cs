@@ -51,13 +51,12 @@ namespace Oblavel.AllaVio
 
             float asc = graphics.Ascent;
 
-            float[] adv = graphics.GetAdvancements(glyphs);
+            float[] advances = graphics.GetAdvancements(glyphs);
 
-            float adv2 = 0f;
-            foreach (float adv3 in adv)
+            float textWidth = 0f;
+            foreach (float advance in advances)
             {
-                float adv4 = (float)adv3;
-                adv2 += adv4;
+                textWidth += advance;
             }
 
 
@@ -67,7 +66,7 @@ namespace Oblavel.AllaVio
                 graphics.SelectBrush(new Oblavel.TextLayout.BrushDescription(System.Drawing.Color.DarkOliveGreen));
 
                 System.Drawing.PointF point = new System.Drawing.PointF(
-                    Bounds.Location.X + (Bounds.Width - adv2) / 2f,
+                    Bounds.Location.X + (Bounds.Width - textWidth) / 2f,
                     Bounds.Location.Y + (Bounds.Height + asc) / 2f);
 
                 graphics.MoveTo(point);

@@ -16,8 +16,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1
         public object Deserialize(XmlReader reader)
         {
             conceptLibrary library = serialiser.Deserialize(reader) as conceptLibrary;
-            IConceptLibrary conceptLibrary = Load(library);
-            return conceptLibrary;
+            return Load(library);
         }
 
         public void Serialize(XmlWriter writer, object data)
@@ -72,12 +71,12 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_1
 
             if (domainModel.domainModelKinds.Count > 0)
             {
-                List<string> tmp = new List<string>();
+                List<string> references = new List<string>();
                 foreach (string item in domainModel.domainModelKinds)
                 {
-                    tmp.Add(item);
+                    references.Add(item);
                 }
-                domModel.References = tmp.ToArray();
+                domModel.References = references.ToArray();
             }
             else
             {

@@ -18,8 +18,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 		{
 			conceptLibrary conceptLibraryData = serialiser.Deserialize(reader) as conceptLibrary;
 
-			Oblavel.AllaVio.ConceptLibrary.IConceptLibrary conceptData = Load(conceptLibraryData);
-			return conceptData;
+			return Load(conceptLibraryData);
 		}
 
 		public void Serialize(XmlWriter writer, object data)
@@ -334,12 +333,12 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 			IDomainModel iDomainModel = ConceptLibraryFactory.CreateDomainModel(domainModel.name, ConceptLibraryUtilityFunctions.getGuid(domainModel.guid));
 			if (domainModel.domainModelKinds.Count > 0)
 			{
-				List<string> tmp = new List<string>();
+				List<string> references = new List<string>();
 				foreach (string s in domainModel.domainModelKinds)
 				{
-					tmp.Add(s);
+					references.Add(s);
 				}
-				iDomainModel.References = tmp.ToArray();
+				iDomainModel.References = references.ToArray();
 			}
 			else
 			{
@@ -387,8 +386,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 				}
 			}
 			{
-				IPath ipath = new AllaVio.Common.Path(nodes);
-				return ipath;
+				return new AllaVio.Common.Path(nodes);
 			}
 		}
 
