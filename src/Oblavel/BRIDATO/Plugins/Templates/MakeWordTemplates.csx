@@ -3,9 +3,9 @@
 // then the fill points its draft fills: the agreement date (agreements), each party of its party categories that
 // DocumentFiller fills (<Role>FullFirmName, <Role>LongAddress for a category named as its role), the project
 // (ProjectName, ProjectLocation) and the keys of its dialog's fill list (tables go in at bm_Insert... bookmarks). A draft fills bm_<FillPoint> bookmarks (DocumentFiller.FillDocument); a form (AssemblyCode 3 or
-// 5, as DraftProduction) fills only ff_<FillPoint> form fields (FillForm), so a form's fill points are form fields; a
+// 5, as 020 DraftProduction) fills only ff_<FillPoint> form fields (FillForm), so a form's fill points are form fields; a
 // "working assembly" (B161, B163, B611: FillDocument, then FillForm) has its parties as bookmarks and the rest as form fields.
-// Last, a bookmark for each bookmark that the Data Editor's panels of its template bind (DataEditorPanelTypes: the
+// Last, a bookmark for each bookmark that the Data Editor's panels of its template bind (007 DataEditorPanelTypes: the
 // Project Data, Project Team and Document Specific panels, each field in panel order), after the field's caption (led by
 // the heading or party the panel shows above it), as the field reads and writes it: a text, number or date field its
 // bookmark (and its words' bookmark, a linked text its "_1"), a day/month/year date its three, a check box its own, a radio

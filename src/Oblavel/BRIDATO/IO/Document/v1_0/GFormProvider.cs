@@ -9,7 +9,7 @@ namespace Oblavel.BRIDATO.IO.Document.v1_0
 {
     /// <summary>
     /// The G-forms of a project. A version 1.0 project keeps its G-forms as Excel drafts, which are read through Excel
-    /// (ExcelProvider) and not as G-form files: this provider finds none. The GhostFill provider derives
+    /// (ExcelProvider) and not as G-form files: this provider finds none. The GhostFill provider (part 012) derives
     /// from it and reads the BRIDATO 3 G-form files in the project's Dialogs folder.
     /// </summary>
     public class GFormProvider : IGFormProvider

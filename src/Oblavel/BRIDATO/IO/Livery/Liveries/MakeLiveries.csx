@@ -1,4 +1,4 @@
-// Makes the liveries (the page frames a draft, a final or a custom template is made in) that LiveryProvider names,
+// Makes the liveries (the page frames a draft, a final or a custom template is made in) that 013's LiveryProvider names,
 // in their plainest working form, beside this script:
 // - the Word liveries (*.doc: Working Draft, WordForm Draft, WordForm Draft Landscape, AGC Working Draft, P-L Working Draft,
 //   Template Editor, P-L Template Editor), written with the Word stand-in (its own document file): an empty first section,

@@ -1,5 +1,5 @@
 // Makes the instruction sheet Help/frame/<sheet>.htm of every plug-in (beside this script), in its plainest working form:
-// the document's number (the sheet's name: Template.InstructionSheet, else the template code, as
+// the document's number (the sheet's name: Template.InstructionSheet, else the template code, as 013's
 // PluginProvider.GetPluginHelp names it) and its title (Template.DORVIVIO_DocTitle1/2). The build copies them beside the
 // plug-ins, Plugins/Help/frame/ (build/parts/018.props), where View Instruction Sheet opens them. Run from the repository
 // root, after a build:

@@ -40,7 +40,7 @@ public static class MakeG702Workbook
         // the certificates (the Excel add-in's Edit Certificates)
         "ContractorCertificate", "ContractorCertificate2", "ContractorCertificateUSER", "ContractorCertificateRTF",
         "ArchitectCertificate", "ArchitectCertificate2", "ArchitectCertificateUSER", "ArchitectCertificateRTF",
-        // the footer (ExcelAutomation.SetFooter)
+        // the footer (010 ExcelAutomation.SetFooter)
         "FooterTarget", "DORVIVIO_DocCopyright", "DORVIVIO_DocGenDate", "DORVIVIO_DocGenTime", "DORVIVIO_DocNoPrefix",
         "DORVIVIO_DocNoSuffix", "DORVIVIO_DocYear", "DORVIVIO_DocYearSuffix", "DORVIVIO_ExtraInfo", "DORVIVIO_Hashcode",
         "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes",

@@ -21,7 +21,7 @@ public static class MakeG743Workbook
     {
         // the application (GetSheetFillList, the draft assembler)
         "ApplicationNumber", "ApplicationDate", "PeriodTo", "OwnerProjectNumber",
-        // the footer (ExcelAutomation.SetFooter)
+        // the footer (010 ExcelAutomation.SetFooter)
         "FooterTarget", "DORVIVIO_DocCopyright", "DORVIVIO_DocGenDate", "DORVIVIO_DocGenTime", "DORVIVIO_DocNoPrefix",
         "DORVIVIO_DocNoSuffix", "DORVIVIO_DocYear", "DORVIVIO_DocYearSuffix", "DORVIVIO_ExtraInfo", "DORVIVIO_Hashcode",
         "DORVIVIO_LicenseExpiry", "DORVIVIO_LicenseNo", "DORVIVIO_UserNotes",

@@ -5,7 +5,7 @@
 //    them; the key lists it walks, new[] { "Name", ... }),
 //  - its draft assembler reads (.Add("Name"), cells["Name"], new List<string> { "Name", ... }; "Name:Name" is two
 //    merged cells, read as a range),
-//  - ExcelAutomation.cs writes (the licence footer: FooterTarget, DORVIVIO_*),
+//  - 010's ExcelAutomation.cs writes (the licence footer: FooterTarget, DORVIVIO_*),
 //  - a GForms.Shared class (Shared/G7xx.cs) holds (the certificate cells the Excel add-in and the draft assembler use;
 //    the first such file given also gives the certificate texts, in order, to its plain certificate cells, their
 //    "...2" cells, their "...USER" cells (the text the add-in's Edit Certificates opens with and marks the changes
@@ -13,7 +13,7 @@
 // and, where the code reads TableStart:TableEnd or the rows below Header (SetMatrixCells), the continuation table:
 // Header (a caption), TableStart (the column letters) and a second heading row, three item rows and the totals row
 // (Totals, TableEnd at its last column), as wide as the columns the code reads (at least A to J); where the code reads
-// TableStart and TableEnd alone (the Excel add-in's Add Row and Delete Row, ExcelAddin.cs), the same table without
+// TableStart and TableEnd alone (the Excel add-in's Add Row and Delete Row, 004 ExcelAddin.cs), the same table without
 // Header and Totals.
 // The values an application for payment computes from its inputs (Totals, where the workbook names them and their
 // inputs: G702's lines as its captions say, see MakeG702Workbook.csx) hold their formulas, and the totals row the sums

@@ -1,8 +1,8 @@
 #!/bin/sh
 # Makes the G-form draft workbooks that MakeGFormWorkbook.csx makes (see its head), each from the code that fills and
-# reads it: the plug-in, its draft assembler, ExcelAutomation's footer, the GForms.Shared certificate cells and, for the forms whose
+# reads it: the plug-in, its draft assembler, 010's footer, the GForms.Shared certificate cells and, for the forms whose
 # table the Excel add-in adds rows to (G702, G703, G723CMa, G737, G742, G743), the add-in's ExcelAddin.cs. Of G702.cs's
-# certificate texts, each G702 edition takes those the add-in's Edit Certificates (ExcelAddinWorker) marks the
+# certificate texts, each G702 edition takes those the add-in's Edit Certificates (003 ExcelAddinWorker) marks the
 # changes from for the form. Run from the repository root after a build.
 set -e
 W=src/Oblavel/BRIDATO/Plugins/Templates/Workbooks
