@@ -177,8 +177,8 @@ namespace Oblavel.BRIDATO.Excel
             //Graphics object.
             var bmp = new Bitmap(1, 1);
             Graphics g = Graphics.FromImage(bmp);
-            var memoryStream = new MemoryStream();
-            var metafile = new Metafile(memoryStream, g.GetHdc());
+            var memStrem = new MemoryStream();
+            var metafile = new Metafile(memStrem, g.GetHdc());
 
             string[] s00 = _s00.Split(' ');
             string[] s0 = _s0.Split(' ');
@@ -210,8 +210,8 @@ namespace Oblavel.BRIDATO.Excel
                 currentLocation = DrawStringsToImage(hashCode, font, image, Brushes.Black, rect, currentLocation);
             }
 
-            IntPtr emfHandle = metafile.GetHenhmetafile();
-            int int32Handle = emfHandle.ToInt32(); // For use with the GetEnhMetaFileBits call
+            IntPtr emfTo464 = metafile.GetHenhmetafile();
+            int int32Handle = emfTo464.ToInt32(); // For use with the GetEnhMetaFileBits call
             int iSize = GetEnhMetaFileBits(int32Handle, 0, null);
 
             byte[] emfBytes = new byte[iSize];
