@@ -149,7 +149,7 @@ namespace Oblavel.BRIDATO.Win32.StructuredStorage
         stgMode = Methods.GetStorageMode(FileMode.Open, _access) | STGM.SHARE_DENY_WRITE;
         _stgError = (int) NativeMethods.StgOpenStorage(_filename, null, stgMode, IntPtr.Zero, 0, out stgIStorage);
       }
-      else if (_mode == FileMode.OpenOrCreate)
+      else if (_mode == FileMode.OpenOrCreate || _mode == FileMode.Append)
       {
         if (Exists(_filename))
         {
@@ -162,6 +162,12 @@ namespace Oblavel.BRIDATO.Win32.StructuredStorage
           stgMode = Methods.GetStorageMode(FileMode.Create, _access) | STGM.SHARE_EXCLUSIVE;
           _stgError = (int) NativeMethods.StgCreateDocfile(_filename, stgMode, 0, out stgIStorage);
         }
+      }
+      else if (_mode == FileMode.Create || _mode == FileMode.CreateNew || _mode == FileMode.Truncate)
+      {
+        // create, or overwrite the existing file, with share exclusive
+        stgMode = Methods.GetStorageMode(FileMode.Create, _access) | STGM.SHARE_EXCLUSIVE;
+        _stgError = (int) NativeMethods.StgCreateDocfile(_filename, stgMode, 0, out stgIStorage);
       }
       else
       {
