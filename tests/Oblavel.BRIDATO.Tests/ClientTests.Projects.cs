@@ -235,6 +235,29 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void RecentProjectsReplacedOnTheHomeTabAreEachDisposed()
+        {
+            FieldInfo configField; object userConfig;
+            MainFormNew form = OpenMainWindow(out configField, out userConfig);
+            try
+            {
+                NewProject(form, "Kiln Lane");
+                NewProject(form, "Linden Mews");
+                FlowLayoutPanel projects = (FlowLayoutPanel)typeof(MyBRIDATO.UI.HomePage).GetField("pnlProjects", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(Field<MyBRIDATO.UI.HomePage>(form, "homePage"));
+                Control[] listed = projects.Controls.Cast<Control>().ToArray();
+                Assert.Equal(2, listed.Length);
+                NewProject(form, "Mill Race");
+                Assert.Equal(new[] { "Mill Race", "Linden Mews", "Kiln Lane" }, RecentProjects(form));
+                Assert.All(listed, control => Assert.True(control.IsDisposed));
+            }
+            finally
+            {
+                CloseMainWindow(form, configField, userConfig);
+            }
+        }
+
         /// <summary>What BRIDATO 3 left: its preferences in the registry and a projects folder with one project.</summary>
         private string WriteV3Data()
         {

@@ -57,8 +57,8 @@ namespace MyBRIDATO.UI
             pnlProjects.SuspendLayout();
             try
             {
-                foreach (Control control in pnlProjects.Controls)
-                    control.Dispose();
+                for (int i = pnlProjects.Controls.Count - 1; i >= 0; i--)
+                    pnlProjects.Controls[i].Dispose();
                 pnlProjects.Controls.Clear();
                 lnkViewAllProjects.Visible = recentlyAccessedDocuments != null && recentlyAccessedDocuments.ViewAllProjectsVisible;
                 if (recentlyAccessedDocuments == null)
