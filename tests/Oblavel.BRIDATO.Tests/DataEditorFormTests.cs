@@ -111,6 +111,41 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void ThePartyButtonLeavesAnotherPartysFieldsAsTheyAre()
+        {
+            var word = new Word.ApplicationClass();
+            Word.Document doc = Draft(word, "C102-2015", "Owner: OWNER NAME. Team Manager: MANAGER NAME, by REP NAME",
+                "bm_OwnerFullFirmName=OWNER NAME", "bm_TeamManagerFullFirmName=MANAGER NAME", "bm_TeamManagerRepName=REP NAME");
+            var project = new Oblavel.BRIDATO.Domain.DomainModel.Projects.ProjectData();
+            project.ProjectTeam.Add(new Oblavel.BRIDATO.Domain.DomainModel.Projects.TeamMember(
+                Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner, new Oblavel.BRIDATO.Domain.DomainModel.Contacts.Contact { Name = "Harbour Authority", RepName = "Ann Quay" }));
+
+            using (DataDialogForm form = CrossAppDomainClass.CreateDataDialog(doc))
+            using (var timer = new Timer { Interval = 200 })
+            {
+                form.ProjectData = project;
+                form.Show();
+                Fire(form, "SyncRefreshBookmarkList");
+
+                // the user picks the project's owner for the Owner, not for the Team Manager
+                timer.Tick += delegate
+                {
+                    PartySelectionForm list = Application.OpenForms.OfType<PartySelectionForm>().FirstOrDefault();
+                    if (list != null)
+                        ((Button)list.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                Fire(form, "PartyButton_Clicked", form, new PartyButtonEventArgs(Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner, null));
+
+                Assert.Equal("Harbour Authority", form.Controls.Find("this.Item83", true).OfType<DataEditorEditLabel>().Single().TextBoxText);
+                Assert.Equal("MANAGER NAME", form.Controls.Find("this.Item71", true).OfType<DataEditorEditLabel>().Single().TextBoxText);
+                Assert.Equal("REP NAME", form.Controls.Find("this.Item90", true).OfType<DataEditorEditLabel>().Single().TextBoxText);
+                Assert.Equal("MANAGER NAME", BookmarkText(doc, "bm_TeamManagerFullFirmName"));
+                Assert.Equal("REP NAME", BookmarkText(doc, "bm_TeamManagerRepName"));
+            }
+        }
+
+        [Fact]
         public void APercentageFieldIsWrittenToTheDraftAsAPercentage()
         {
             var word = new Word.ApplicationClass();

@@ -102,7 +102,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item71.MinimumSize = new System.Drawing.Size(0, 38);
 			this.Item71.Name = "this.Item71";
 			this.Item71.ProjectDataField = false;
-			this.Item71.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+			this.Item71.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Manager;
 			this.Item71.PartyCategoryIndex = null;
 			this.Item71.ProjectPartyFieldName = "Name";
 			this.Item71.Size = new System.Drawing.Size(463, 43);
@@ -132,7 +132,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item72.MinimumSize = new System.Drawing.Size(0, 38);
 			this.Item72.Name = "this.Item72";
 			this.Item72.ProjectDataField = false;
-			this.Item72.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+			this.Item72.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Manager;
 			this.Item72.PartyCategoryIndex = null;
 			this.Item72.ProjectPartyFieldName = "LegalEntity";
 			this.Item72.Size = new System.Drawing.Size(463, 43);
@@ -162,7 +162,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item73.MinimumSize = new System.Drawing.Size(0, 38);
 			this.Item73.Name = "this.Item73";
 			this.Item73.ProjectDataField = false;
-			this.Item73.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+			this.Item73.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Manager;
 			this.Item73.PartyCategoryIndex = null;
 			this.Item73.ProjectPartyFieldName = "Address";
 			this.Item73.Size = new System.Drawing.Size(463, 43);
@@ -192,7 +192,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item74.MinimumSize = new System.Drawing.Size(0, 38);
 			this.Item74.Name = "this.Item74";
 			this.Item74.ProjectDataField = false;
-			this.Item74.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+			this.Item74.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Manager;
 			this.Item74.PartyCategoryIndex = null;
 			this.Item74.ProjectPartyFieldName = "TelNumber";
 			this.Item74.Size = new System.Drawing.Size(463, 43);
@@ -223,7 +223,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item75.MinimumSize = new System.Drawing.Size(0, 38);
 			this.Item75.Name = "this.Item75";
 			this.Item75.ProjectDataField = false;
-			this.Item75.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+			this.Item75.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Manager;
 			this.Item75.PartyCategoryIndex = null;
 			this.Item75.ProjectPartyFieldName = "FaxNumber";
 			this.Item75.Size = new System.Drawing.Size(463, 43);
@@ -625,7 +625,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item90.MinimumSize = new System.Drawing.Size(0, 38);
 			this.Item90.Name = "this.Item90";
 			this.Item90.ProjectDataField = false;
-			this.Item90.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+			this.Item90.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Manager;
 			this.Item90.PartyCategoryIndex = null;
 			this.Item90.ProjectPartyFieldName = "RepName";
 			this.Item90.Size = new System.Drawing.Size(463, 43);
@@ -655,7 +655,7 @@ namespace Oblavel.BRIDATO.DataEditor
 			this.Item91.MinimumSize = new System.Drawing.Size(0, 38);
 			this.Item91.Name = "this.Item91";
 			this.Item91.ProjectDataField = false;
-			this.Item91.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Owner;
+			this.Item91.ProjectPartyCategory = Oblavel.BRIDATO.Utilities.Constants.PartyCategory.Manager;
 			this.Item91.PartyCategoryIndex = null;
 			this.Item91.ProjectPartyFieldName = "RepTitle";
 			this.Item91.Size = new System.Drawing.Size(463, 43);
