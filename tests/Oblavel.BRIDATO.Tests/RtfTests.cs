@@ -92,6 +92,30 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void AShapesPerspectiveWeightIsReadAndWrittenAsANumber()
+        {
+            RtfDocument doc = new RtfDocument(@"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\pard {\shp{\*\shpinst\shpleft0\shptop0\shpright1440\shpbottom1440{\sp{\sn shapeType}{\sv 1}}}}\par}");
+            RtfShape shape = FindShape(doc.Section1);
+
+            Assert.Equal(256m, shape.Properties.perspectiveWeight);  // the default weight
+            shape.Properties.perspectiveWeight = 300m;
+            string written = doc.ToString();
+            Assert.Contains(@"\sv 300}", written);
+            Assert.Equal(300m, FindShape(new RtfDocument(written).Section1).Properties.perspectiveWeight);
+        }
+
+        private static RtfShape FindShape(RtfObject obj)
+        {
+            for (; obj != null; obj = obj.Next)
+            {
+                RtfShape shape = obj as RtfShape ?? FindShape(obj.Child);
+                if (shape != null)
+                    return shape;
+            }
+            return null;
+        }
+
+        [Fact]
         public void ATableRowIsWrittenBackAsRead()
         {
             RtfDocument doc = new RtfDocument(@"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\trowd\cellx2000\cellx4000\pard\intbl A\cell B\cell\row\pard After\par}");

@@ -4127,19 +4127,20 @@ namespace Oblavel.GhostFill.RTF
       }
 
 
-      public Boolean perspectiveWeight
+      public decimal perspectiveWeight
       {
         get
         {
           RtfObject obj;
           var result = (TryGetValue(RtfShape.PropertyNames.perspectiveWeight, out obj)) ?
                          obj.ToString() : Defaults.perspectiveWeight;
-          return result.Trim() == "1";
+          int parsed = 0;
+          int.TryParse(result, out parsed);
+          return (decimal)parsed;
         }
         set
         {
-          var v = value ? "1" : "0";
-          this[RtfShape.PropertyNames.perspectiveWeight] = new RtfDumbObject(Context, RtfControlID.sv, 0, v);
+          this[RtfShape.PropertyNames.perspectiveWeight] = new RtfDumbObject(Context, RtfControlID.sv, 0, ((Int32)value).ToString());
         }
       }
 
