@@ -187,6 +187,23 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        [Fact]
+        public void TextAfterATabStartsAtTheParagraphsNextTabStop()
+        {
+            // tab stops at one and at two inches (96 and 192 units)
+            IDocumentModel doc = Oblavel.TextLayout.IO.RtfSerializer.Load(@"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\pard\tx1440\tx2880 A\tab B\tab C\par}");
+            using (LayoutManager layout = new LayoutManager(doc.Body))
+            {
+                layout.TextContainers.Add(new TextContainer());
+                int b = doc.Body.String.IndexOf('B'), c = doc.Body.String.IndexOf('C');
+                layout.ValidateLayoutforGlyphIndex(c);
+
+                float left = layout.LocationForGlyphAtIndex(0).X;
+                Assert.InRange(layout.LocationForGlyphAtIndex(b).X - left, 95f, 97f);
+                Assert.InRange(layout.LocationForGlyphAtIndex(c).X - left, 191f, 193f);
+            }
+        }
+
         private static FontFormattingProperties BoldFormatting()
         {
             FontFormattingProperties bold = new FontFormattingProperties();

@@ -9,7 +9,7 @@ namespace Oblavel.TextLayout
 	{
 		public override int Compare(TabStop item1, TabStop item2)
 		{
-			return item1.X.CompareTo(item2.X);
+			return item2.X.CompareTo(item1.X);
 		}
 	}
 }
