@@ -130,6 +130,50 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void ContinueNumberingPastAParagraphWithNoFormattingJoinsTheEarlierList()
+        {
+            IDocumentModel doc = new DocumentModel("One\rPlain\rThree\r");
+            using (RichDocumentController rich = new RichDocumentController(doc))
+            using (LayoutManager layout = new LayoutManager())
+            {
+                layout.Options.UseSingleTextContainer = true;
+                TextContainer page = new TextContainer();
+                page.TextView = new TextView();
+                page.Size = new SizeF(600f, 800f);
+                layout.TextContainers.Add(page);
+                layout.TextStorage = doc.Body;
+
+                using (Form form = new Form())
+                {
+                    form.ClientSize = new Size(700, 500);
+                    TypingView view = new TypingView(rich, layout);
+                    view.Dock = DockStyle.Fill;
+                    form.Controls.Add(view);
+                    form.Show();
+                    try
+                    {
+                        Assert.True(PumpUntil(() => view.AutoScrollMinSize.Height > 0), "the page was not placed in the view");
+                        // the first and the last paragraph numbered, each as a list of its own
+                        view.Select(new Range(0, 0));
+                        view.Actions["Numbering"].Execute();
+                        view.Select(new Range(10, 0));
+                        view.Actions["Numbering"].Execute();
+                        Func<int, int> list = i => ((ParagraphFormatting)doc.Body.Attributes.GetAttribute(i, "ParagraphFormatting")).Numbering.SequenceID;
+                        Assert.Null(doc.Body.Attributes.GetAttribute(4, "ParagraphFormatting"));
+                        Assert.NotEqual(list(0), list(10));
+
+                        view.Actions["ContinueNumbering"].Execute();
+                        Assert.Equal(list(0), list(10));
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void BorderWeightBoxListsTheWeightsOfTheChosenLineStyle()
         {
             using (WeightComboBox box = new WeightComboBox())

@@ -459,10 +459,10 @@ namespace Oblavel.TextLayout
 						}
 						previousFormat = attrStorage.GetAttribute(previousIndex, "ParagraphFormatting", out range) as ParagraphFormatting;
 						
-						int previousNumberingID = previousFormat.Numbering.SequenceID;
-
 						if(previousFormat != null)
 						{
+							int previousNumberingID = previousFormat.Numbering.SequenceID;
+
 							if(previousNumberingID != 0  )
 							{
 								IListSequence previousSequence = BaseController.LookupListSequence(previousNumberingID);
