@@ -174,6 +174,25 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void NoShadingFillsNothingInAPlainOrARoundedRectangleOrAPolygon()
+        {
+            using (Bitmap image = new Bitmap(40, 40))
+            using (Graphics g = Graphics.FromImage(image))
+            using (DefaultGraphicsEngine engine = new DefaultGraphicsEngine())
+            {
+                g.Clear(Color.White);
+                engine.Context = g;
+                // an automatic colour with no density, as a cell or text with no shading has
+                engine.SelectBrush(new BrushDescription(Color.Empty));
+                engine.FillRectangle(new RectangleF(0, 0, 40, 40));
+                engine.FillRectangle(new RectangleF(0, 0, 40, 40), 4f);
+                engine.FillPolygon(new PointF[] { new PointF(0, 0), new PointF(40, 0), new PointF(40, 40), new PointF(0, 40) });
+                g.Flush();
+                Assert.Equal(Color.White.ToArgb(), image.GetPixel(20, 20).ToArgb());
+            }
+        }
+
+        [Fact]
         public void BorderWeightBoxListsTheWeightsOfTheChosenLineStyle()
         {
             using (WeightComboBox box = new WeightComboBox())

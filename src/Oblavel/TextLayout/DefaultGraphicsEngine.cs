@@ -128,8 +128,9 @@ namespace Oblavel.TextLayout
 
 		public void FillRectangle(RectangleF rect, float cornerRadius)
 		{
-			using (GraphicsPath path = RoundedRectangle(rect, cornerRadius))
-				Target.FillPath(_brush, path);
+			if (!_noShading)
+				using (GraphicsPath path = RoundedRectangle(rect, cornerRadius))
+					Target.FillPath(_brush, path);
 		}
 
 		public void DrawEllipse(RectangleF rect)
@@ -148,7 +149,8 @@ namespace Oblavel.TextLayout
 
 		public void FillPolygon(PointF[] points)
 		{
-			Target.FillPolygon(_brush, points);
+			if (!_noShading)
+				Target.FillPolygon(_brush, points);
 		}
 
 		public void DrawLines(PointF[] points, bool closeShape)
