@@ -139,6 +139,7 @@ namespace _ {
         private class ProjectProvider : IDomainModelProvider
         {
             private object _project;
+            public int LookUps;
 
             public ProjectProvider(System.Reflection.Assembly domain, string name, bool paid, params string[] parties)
             {
@@ -147,6 +148,7 @@ namespace _ {
 
             public T GetDomainModel<T>(ConceptLibraryVersion conceptLibraryVersion, string domainModelName) where T : class
             {
+                LookUps++;
                 return domainModelName == "Project" ? _project as T : null;
             }
         }
@@ -244,6 +246,44 @@ namespace _ {
                 Assert.Equal("Name: Riverside Library\rpaid\r- Stone Architects\r- Build Co\rEnd.\r",
                     template.Assemble(new ProjectProvider(domain, "Riverside Library", true, "Stone Architects", "Build Co")).Body.String);
                 Assert.Equal("Name: Hill School\rEnd.\r", template.Assemble(new ProjectProvider(domain, "Hill School", false)).Body.String);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ProjectUsedInAConditionalIsLookedUpOnceThroughTheVariableItsParentDefines()
+        {
+            // "<If>paid: <Name> <Name>\r<End>End.\r": the part tests and twice fills from the Project, which its parent holds.
+            IConceptLibrary cl = MakeLibrary();
+            RawDocument document = new RawDocument(new DocumentModel("<If>paid: <Name> <Name>\r<End>End.\r"));
+            document.ConceptLibraryVersion = cl.VersionIdentifier;
+            document.MarkupModel.Markup.DomainModels = new IPathNode[] { PathHelpers.FromString("Project") };
+            IConditionalInstruction conditional = document.MarkupModel.MarkupFactory.CreateConditional();
+            ((IConditionalPart)conditional.Parts[0]).Paths = new IPath[] { new Path(new IPathNode[] { PathHelpers.FromString("Project"), PathHelpers.FromString("Paid") }) };
+            string text = document.Body.String;
+            document.Body.Attributes.AddAttribute(new Range(text.IndexOf("<If>"), 4), MarkupAttribute.AttributeName, new MarkupAttribute(conditional.Parts[0]));
+            document.Body.Attributes.AddAttribute(new Range(text.IndexOf("<End>"), 5), MarkupAttribute.AttributeName, new MarkupAttribute(conditional.Parts[1]));
+            foreach (int at in new int[] { text.IndexOf("<Name>"), text.LastIndexOf("<Name>") })
+            {
+                IFillPoint name = document.MarkupModel.MarkupFactory.CreateFillPoint();
+                name.Path = new Path(new IPathNode[] { PathHelpers.FromString("Project"), PathHelpers.FromString("Name") });
+                ((IContainerPart)conditional.Parts[0]).Instructions.Add(name);
+                document.Body.Attributes.AddAttribute(new Range(at, 6), MarkupAttribute.AttributeName, new MarkupAttribute(name));
+            }
+            document.MarkupModel.Markup.Instructions.Add(conditional);
+            ICodeMap map = MakeCodeMap(cl);
+            string folder = MakeFolder();
+            try
+            {
+                System.Reflection.Assembly domain = Compile(folder, new string[0], GenerateInterfaces(map), DomainSource);
+                IBinaryTemplate template = new Oblavel.GhostAssembler.Generation.ILBuilder.JITBinaryTemplate(new TemplateName("Summary"), document, map, domain);
+                ProjectProvider provider = new ProjectProvider(domain, "Riverside Library", true);
+
+                Assert.Equal("paid: Riverside Library Riverside Library\rEnd.\r", template.Assemble(provider).Body.String);
+                Assert.Equal(1, provider.LookUps);
             }
             finally
             {

@@ -55,12 +55,12 @@ namespace Oblavel.GhostAssembler.Generation.DomainNodes
 
             if(!_answerCache.TryGetValue(part, out answer))
             {
+                answer = false;
                 foreach(TemplateContainerPart usingParts in _usedInParts)
                 {
                     if(part.Parent!=null && IsDefinedBy(part.Parent.Parent))
                         answer = true;
                 }
-                    answer = false;
 
                 _answerCache[part] = answer;
             }
