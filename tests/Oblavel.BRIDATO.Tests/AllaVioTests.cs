@@ -4,6 +4,7 @@ using System.Text;
 using Oblavel.AllaVio;
 using Oblavel.AllaVio.Common;
 using Oblavel.AllaVio.ConceptLibrary;
+using Oblavel.AllaVio.ConceptLibrary.DomainNodes;
 using Oblavel.AllaVio.IO.ConceptLibrary;
 using Oblavel.AllaVio.MarkupModel;
 using Oblavel.TextLayout;
@@ -67,6 +68,21 @@ namespace Oblavel.BRIDATO.Tests
 
             CLVerificationReport report = CLVerifier.Verify(loaded);
             Assert.True(report.IsValid);
+        }
+
+        [Fact]
+        public void ACloneOfALibraryKeepsItsDomainModelsRenderingBehavioursAndPathStates()
+        {
+            IConceptLibrary cl = MakeLibrary();
+            DomainNodeKey name = new DomainNodeKey(new Path(new IPathNode[] { PathHelpers.FromString("Project"), PathHelpers.FromString("Name") }));
+            cl.DomainPathStates[name] = DomainPathState.Disabled;
+
+            IConceptLibrary clone = cl.Clone();
+
+            Assert.Equal(new string[] { "Project" }, clone.DomainModels["Project"].References);
+            Assert.True(clone.RenderingBehaviours.Contains("Plain"));
+            Assert.Equal(DomainPathState.Disabled, clone.DomainPathStates[name]);
+            Assert.True(CLVerifier.Verify(clone).IsValid);
         }
 
         [Fact]

@@ -88,6 +88,18 @@ namespace Oblavel.AllaVio.ConceptLibrary
 
 				}
 			}
+			foreach (IDomainModel domainModel in _domainModelList)
+			{
+				clone.DomainModels.Add(domainModel.Clone());
+			}
+			foreach (IRenderingBehaviour renderingBehaviour in _renderingBehaviourList)
+			{
+				clone.RenderingBehaviours.Add(renderingBehaviour.Clone());
+			}
+			foreach (KeyValuePair<DomainNodeKey, DomainPathState> pathState in _domainPathStates)
+			{
+				clone.DomainPathStates[pathState.Key] = pathState.Value;
+			}
 			return clone;
 		}
 
