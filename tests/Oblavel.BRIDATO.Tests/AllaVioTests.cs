@@ -71,6 +71,21 @@ namespace Oblavel.BRIDATO.Tests
         }
 
         [Fact]
+        public void ALoadedLibraryKeepsTheIdentifierItWasSavedWith()
+        {
+            IConceptLibrary cl = MakeLibrary();
+            IConceptLibrary loaded;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                ConceptLibrarySerializer.Serialize(stream, cl);
+                stream.Position = 0;
+                loaded = ConceptLibrarySerializer.Deserialize(stream);
+            }
+
+            Assert.Equal(cl.Guid, loaded.Guid);
+        }
+
+        [Fact]
         public void ACloneOfALibraryKeepsItsDomainModelsRenderingBehavioursAndPathStates()
         {
             IConceptLibrary cl = MakeLibrary();

@@ -281,7 +281,7 @@ namespace Oblavel.AllaVio.IO.ConceptLibrary.v1_3
 
 		public Oblavel.AllaVio.ConceptLibrary.IConceptLibrary Load(conceptLibrary library)
 		{
-			Oblavel.AllaVio.ConceptLibrary.IConceptLibrary conceptLibrary = new Oblavel.AllaVio.ConceptLibrary.ConceptLibrary();
+			Oblavel.AllaVio.ConceptLibrary.IConceptLibrary conceptLibrary = new Oblavel.AllaVio.ConceptLibrary.ConceptLibrary() { _guid = ConceptLibraryUtilityFunctions.getGuid(library.guid) };
 			getExplanation(library.explanation, conceptLibrary.Explanation);
 			conceptLibrary.Name = library.name;
 			conceptLibrary.VersionIdentifier = Oblavel.AllaVio.ConceptLibrary.ConceptLibraryVersion.Deserialize(library.versionIdentifier);
