@@ -198,6 +198,16 @@ namespace _ {
         }
 
         [Fact]
+        public void LibraryWithoutADomainModelIsRefusedWithTheVerifiersReport()
+        {
+            IConceptLibrary cl = MakeLibrary();
+            cl.DomainModels.Remove("Project");
+
+            InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => MakeCodeMap(cl));
+            Assert.Contains("NoDomainModelsDefined", error.Message);
+        }
+
+        [Fact]
         public void TemplateIsCompiledToSourceAndAssembledWithADomainModel()
         {
             IConceptLibrary cl = MakeLibrary();

@@ -1384,7 +1384,7 @@ namespace Oblavel.GhostAssembler.ConceptLibraryCodeMap
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine("The concept library is invalid:");
                     foreach (CLErrorDetail error in report.Errors)
-                        sb.AppendLine(error.Error + "; additional info: (" + (error.ErrorSource as IConceptLibraryItem).Name + ", " + error.ErrorItem + ")");
+                        sb.AppendLine(error.Error + "; additional info: (" + error.ErrorSource + ", " + error.ErrorItem + ")");
                     throw new InvalidOperationException(sb.ToString());
                 }
             }
