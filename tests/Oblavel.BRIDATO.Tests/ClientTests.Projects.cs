@@ -201,11 +201,15 @@ namespace Oblavel.BRIDATO.Tests
             }
         }
 
+        private static FlowLayoutPanel RecentProjectsPanel(MainFormNew form)
+        {
+            return (FlowLayoutPanel)typeof(MyBRIDATO.UI.HomePage).GetField("pnlProjects", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(Field<MyBRIDATO.UI.HomePage>(form, "homePage"));
+        }
+
         private static string[] RecentProjects(MainFormNew form)
         {
-            FlowLayoutPanel projects = (FlowLayoutPanel)typeof(MyBRIDATO.UI.HomePage).GetField("pnlProjects", BindingFlags.NonPublic | BindingFlags.Instance)
-                .GetValue(Field<MyBRIDATO.UI.HomePage>(form, "homePage"));
-            return projects.Controls.Cast<MyBRIDATO.UI.HomePageRecentProject>().Select(p => p.Projdocs.Project.Project.Name).ToArray();
+            return RecentProjectsPanel(form).Controls.Cast<MyBRIDATO.UI.HomePageRecentProject>().Select(p => p.Projdocs.Project.Project.Name).ToArray();
         }
 
         [Fact]
@@ -244,9 +248,7 @@ namespace Oblavel.BRIDATO.Tests
             {
                 NewProject(form, "Kiln Lane");
                 NewProject(form, "Linden Mews");
-                FlowLayoutPanel projects = (FlowLayoutPanel)typeof(MyBRIDATO.UI.HomePage).GetField("pnlProjects", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .GetValue(Field<MyBRIDATO.UI.HomePage>(form, "homePage"));
-                Control[] listed = projects.Controls.Cast<Control>().ToArray();
+                Control[] listed = RecentProjectsPanel(form).Controls.Cast<Control>().ToArray();
                 Assert.Equal(2, listed.Length);
                 NewProject(form, "Mill Race");
                 Assert.Equal(new[] { "Mill Race", "Linden Mews", "Kiln Lane" }, RecentProjects(form));
